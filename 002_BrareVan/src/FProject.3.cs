@@ -1,3 +1,4 @@
+using MultiLang;
 namespace BrareVan
 {
     using BrareVan.Dialogs;
@@ -15,7 +16,6 @@ namespace BrareVan
     using System.Drawing;
     using System.Windows.Forms;
     using BrareVan.Reports;
-    using MultiLang;
 
     public partial class FProject : BrareVan.EditorMaster
     {

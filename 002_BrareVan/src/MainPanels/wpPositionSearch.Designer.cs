@@ -1,3 +1,4 @@
+using MultiLang;
 namespace BrareVan.MainPanels
 {
     using BrareVan.MainPanelsDS;
@@ -11,7 +12,6 @@ namespace BrareVan.MainPanels
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using MultiLang;
     using System;
     using System.ComponentModel;
     using System.Data;
