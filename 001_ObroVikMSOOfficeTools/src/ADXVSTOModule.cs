@@ -1,5 +1,6 @@
 namespace ObroVik.MSO.OfficeTools
 {
+    using Microsoft.Office.Core;
     using Microsoft.Office.Tools;
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using System;
