@@ -56,6 +56,30 @@ namespace CRMManager.Properties
             get { return ((string)(this["CALTATOConnectionString"])); }
         }
 
+        [UserScopedSetting]
+        [DefaultSettingValue(".\\SQLEXPRESS")]
+        public string LogonServer
+        {
+            get { return ((string)(this["LogonServer"])); }
+            set { this["LogonServer"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool LogonUseIntegratedSec
+        {
+            get { return ((bool)(this["LogonUseIntegratedSec"])); }
+            set { this["LogonUseIntegratedSec"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("sa")]
+        public string LogonUserId
+        {
+            get { return ((string)(this["LogonUserId"])); }
+            set { this["LogonUserId"] = value; }
+        }
+
         /// <summary>
         /// Made from the logon in Settings.Logon.cs.
         /// </summary>
