@@ -1,0 +1,180 @@
+// Part of a stand-in for the DevExpress WinForms suite: the base of every editor. An editor holds an
+// EditValue, shows it through a WinForms control inside it and raises EditValueChanging/EditValueChanged when
+// the value changes (by the user or by code). Its settings are its Properties (a RepositoryItem); the
+// editor's events are the Properties' events, raised with the editor as sender.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class BaseEdit : BaseControl, ISupportInitialize
+    {
+        static ErrorProvider errorProvider;
+        readonly RepositoryItem properties;
+        object editValue, oldEditValue;
+        string errorText = "";
+        int initializing;
+
+        public BaseEdit()
+        {
+            properties = CreateRepositoryItem();
+            properties.OwnerEdit = this;
+            properties.PropertiesChanged += delegate { if (initializing == 0) OnPropertiesChanged(); };
+            SetStyle(ControlStyles.Selectable, true);
+            Size = new Size(100, 20);
+            InnerControl = CreateInnerControl();
+            if (InnerControl != null)
+            {
+                InnerControl.Dock = DockStyle.Fill;
+                Controls.Add(InnerControl);
+                HookInner(InnerControl);
+            }
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+        /// <summary>The WinForms control that shows and edits the value (null if the editor paints itself).</summary>
+        protected virtual Control CreateInnerControl() { return null; }
+        protected Control InnerControl { get; private set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties { get { return properties; } }
+        public virtual string EditorTypeName { get { return properties.EditorTypeName; } }
+        public IDXMenuManager MenuManager { get; set; }
+        public bool IsModified { get; set; }
+        public object OldEditValue { get { return oldEditValue; } }
+        public bool AutoSizeInLayoutControl { get; set; }
+        public bool InplaceType { get; set; }
+
+        public event EventHandler EditValueChanged { add { properties.EditValueChanged += value; } remove { properties.EditValueChanged -= value; } }
+        public event ChangingEventHandler EditValueChanging { add { properties.EditValueChanging += value; } remove { properties.EditValueChanging -= value; } }
+        public event EventHandler Modified;
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, false); }
+        }
+
+        /// <summary>Sets the value: raises EditValueChanging (which may cancel it) and EditValueChanged.</summary>
+        protected bool SetEditValue(object value, bool byUser)
+        {
+            value = ConvertEditValue(value);
+            if (ValuesEqual(editValue, value)) { if (!byUser) UpdateDisplay(); return true; }
+            var changing = new ChangingEventArgs(editValue, value);
+            properties.RaiseEditValueChanging(this, changing);
+            if (changing.Cancel) { UpdateDisplay(); return false; }
+            oldEditValue = editValue;
+            editValue = ConvertEditValue(changing.NewValue);
+            if (byUser)
+            {
+                IsModified = true;
+                if (Modified != null) Modified(this, EventArgs.Empty);
+            }
+            UpdateDisplay(byUser);
+            OnEditValueChanged();
+            return true;
+        }
+
+        static bool ValuesEqual(object a, object b)
+        {
+            bool aNull = a == null || a is DBNull, bNull = b == null || b is DBNull;
+            if (aNull || bNull) return aNull && bNull && (a == null) == (b == null);
+            return a.Equals(b);
+        }
+
+        /// <summary>Brings a value set from outside to the editor's type (a DateEdit keeps dates, a SpinEdit decimals).</summary>
+        protected virtual object ConvertEditValue(object value) { return value; }
+
+        protected virtual void OnEditValueChanged()
+        {
+            properties.RaiseEditValueChanged(this);
+            OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>The text the editor shows for its value.</summary>
+        public virtual string DisplayText { get { return properties.GetDisplayText(editValue); } }
+
+        public override string Text
+        {
+            get { return DisplayText; }
+            set { EditValue = value; }
+        }
+
+        void UpdateDisplay() { UpdateDisplay(false); }
+        /// <summary>Shows the value in the inner control; byUser is set while the user is typing it.</summary>
+        protected virtual void UpdateDisplay(bool byUser) { Invalidate(); }
+        protected virtual void OnPropertiesChanged() { UpdateDisplay(false); UpdateReadOnly(); }
+        protected virtual void UpdateReadOnly() { }
+
+        public string ErrorText
+        {
+            get { return errorText; }
+            set
+            {
+                errorText = value ?? "";
+                if (errorProvider == null) errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+                errorProvider.SetError(this, errorText);
+            }
+        }
+
+        public virtual bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            if (e.Cancel) return false;
+            OnValidated(EventArgs.Empty);
+            return true;
+        }
+
+        public virtual void Reset() { EditValue = null; }
+        public virtual void SelectAll() { }
+        public void SendKey(Keys key) { }
+
+        public virtual void BeginInit() { initializing++; properties.BeginInit(); }
+        public virtual void EndInit()
+        {
+            properties.EndInit();
+            if (initializing > 0) initializing--;
+            if (initializing == 0) OnPropertiesChanged();
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            properties.RaiseValidating(this, e);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (InnerControl != null && InnerControl.CanFocus) InnerControl.Focus();
+        }
+
+        public override bool Focused { get { return base.Focused || ContainsFocus; } }
+
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); UpdateReadOnly(); }
+
+        /// <summary>Passes the inner control's keys and mouse to the editor, so that handlers of the editor get them.</summary>
+        protected void HookInner(Control inner)
+        {
+            inner.KeyDown += (s, e) => { OnKeyDown(e); properties.RaiseKeyDown(this, e); };
+            inner.KeyUp += (s, e) => { OnKeyUp(e); properties.RaiseKeyUp(this, e); };
+            inner.KeyPress += (s, e) => { OnKeyPress(e); properties.RaiseKeyPress(this, e); };
+            inner.MouseDown += (s, e) => { OnMouseDown(e); properties.RaiseMouseDown(this, e); };
+            inner.MouseUp += (s, e) => { OnMouseUp(e); properties.RaiseMouseUp(this, e); };
+            inner.MouseMove += (s, e) => OnMouseMove(e);
+            inner.MouseWheel += (s, e) => { OnMouseWheel(e); properties.RaiseMouseWheel(this, e); };
+            inner.Click += (s, e) => { OnClick(e); properties.RaiseClick(this, e); };
+            inner.DoubleClick += (s, e) => { OnDoubleClick(e); properties.RaiseDoubleClick(this, e); };
+            inner.Enter += (s, e) => properties.RaiseEnter(this, e);
+            inner.Leave += (s, e) => properties.RaiseLeave(this, e);
+        }
+    }
+}

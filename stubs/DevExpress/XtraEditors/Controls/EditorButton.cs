@@ -1,0 +1,96 @@
+// Part of a stand-in for the DevExpress WinForms suite: the buttons of a button editor.
+using System;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
+            object tag, SuperToolTip superTip, bool enableImageTransparency)
+        {
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
+            ImageLocation = imageLocation; Image = image; Shortcut = shortcut ?? KeyShortcut.Empty; ToolTip = toolTip;
+            Tag = tag; SuperTip = superTip;
+            if (appearance != null) Appearance.Assign(appearance);
+        }
+
+        ButtonPredefines kind;
+        string caption = "";
+        bool enabled = true, visible = true;
+        public ButtonPredefines Kind { get { return kind; } set { kind = value; Changed(); } }
+        public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
+        public int Width { get; set; } = -1;
+        public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
+        public bool Visible { get { return visible; } set { visible = value; Changed(); } }
+        public bool IsLeft { get; set; }
+        public ImageLocation ImageLocation { get; set; }
+        public Image Image { get; set; }
+        public KeyShortcut Shortcut { get; set; } = KeyShortcut.Empty;
+        public AppearanceObject Appearance { get; } = new SerializableAppearanceObject();
+        public string ToolTip { get; set; }
+        public object Tag { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public bool IsDefaultButton { get; set; }
+
+        internal EditorButtonCollection Collection { get; set; }
+        public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
+
+        void Changed() { if (Collection != null) Collection.OnChanged(); }
+
+        /// <summary>The text a plain button shows for this kind.</summary>
+        public string DisplayText
+        {
+            get
+            {
+                if (Kind == ButtonPredefines.Glyph) return Caption;
+                switch (Kind)
+                {
+                    case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "\u25BE";
+                    case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "\u25B4";
+                    case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return "<";
+                    case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return ">";
+                    case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "\u00D7";
+                    case ButtonPredefines.OK: return "OK";
+                    case ButtonPredefines.Plus: return "+";
+                    case ButtonPredefines.Minus: return "-";
+                    case ButtonPredefines.Search: return "?";
+                    case ButtonPredefines.Redo: return "\u21B7";
+                    case ButtonPredefines.Undo: return "\u21B6";
+                    default: return "...";
+                }
+            }
+        }
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        public event EventHandler CollectionChanged;
+
+        public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
+
+        public EditorButton this[ButtonPredefines kind]
+        {
+            get { foreach (EditorButton b in this) if (b.Kind == kind) return b; return null; }
+        }
+
+        internal void OnChanged() { if (CollectionChanged != null) CollectionChanged(this, EventArgs.Empty); }
+
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.Collection = this; OnChanged(); }
+        protected override void SetItem(int index, EditorButton item) { this[index].Collection = null; base.SetItem(index, item); item.Collection = this; OnChanged(); }
+        protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); OnChanged(); }
+        protected override void ClearItems() { foreach (EditorButton b in this) b.Collection = null; base.ClearItems(); OnChanged(); }
+
+        public void Assign(EditorButtonCollection source)
+        {
+            Clear();
+            foreach (EditorButton b in source)
+                Add(new EditorButton(b.Kind, b.Caption, b.Width, b.Enabled, b.Visible, b.IsLeft, b.ImageLocation, b.Image, b.Shortcut, b.Appearance, b.ToolTip, b.Tag, b.SuperTip, true));
+        }
+    }
+}
