@@ -23,7 +23,8 @@ namespace DevExpress.XtraEditors
 
         public BaseEdit()
         {
-            properties = CreateRepositoryItem();
+            properties = SharedProperties != null && SharedProperties.GetType() == CreateRepositoryItem().GetType() ? SharedProperties : CreateRepositoryItem();
+            SharedProperties = null;
             properties.OwnerEdit = this;
             properties.PropertiesChanged += delegate { if (initializing == 0) OnPropertiesChanged(); };
             SetStyle(ControlStyles.Selectable, true);
@@ -38,6 +39,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+        /// <summary>Settings handed to the next editor made by RepositoryItem.CreateEditor.</summary>
+        [ThreadStatic] internal static RepositoryItem SharedProperties;
         /// <summary>The WinForms control that shows and edits the value (null if the editor paints itself).</summary>
         protected virtual Control CreateInnerControl() { return null; }
         protected Control InnerControl { get; private set; }

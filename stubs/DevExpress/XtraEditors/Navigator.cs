@@ -3,6 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
@@ -27,9 +30,9 @@ namespace DevExpress.XtraEditors
         public NavigatorButton(NavigatorButtonType buttonType) : base(buttonType) { Name = buttonType.ToString(); }
     }
 
-    public class NavigatorCustomButton : NavigatorButtonBase
+    public class NavigatorCustomButton : NavigatorButton
     {
-        public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { }
+        public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { Name = ""; }
         public NavigatorCustomButton(int imageIndex) : this() { ImageIndex = imageIndex; }
         public NavigatorCustomButton(int imageIndex, string hint) : this(imageIndex) { Hint = hint; }
         public NavigatorCustomButton(int imageIndex, int tag) : this(imageIndex) { Tag = tag; }
@@ -48,11 +51,21 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The standard buttons of a navigator.</summary>
-    public class NavigatorButtonsBase
+    public class NavigatorButtons
     {
-        public NavigatorButtonsBase(NavigatorCustomButtons customButtons)
+        public NavigatorButtons() : this(new NavigatorCustomButtons()) { }
+        public NavigatorButtons(NavigatorCustomButtons customButtons)
         {
             CustomButtons = customButtons;
+            DefaultImageList = new ImageCollection();
+            foreach (string glyph in new[] { "|<", "<<", "<", ">", ">>", ">|", "+", "-", "e", "v", "x" })
+            {
+                var image = new Bitmap(16, 16);
+                using (Graphics g = Graphics.FromImage(image))
+                using (var font = new Font(FontFamily.GenericSansSerif, 7f))
+                    TextRenderer.DrawText(g, glyph, font, new Rectangle(0, 0, 16, 16), Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                DefaultImageList.AddImage(image);
+            }
             int i = 0;
             foreach (NavigatorButton b in new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }) b.Index = i++;
         }
@@ -69,7 +82,8 @@ namespace DevExpress.XtraEditors
         public NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit);
         public NavigatorCustomButtons CustomButtons { get; private set; }
         public object ImageList { get; set; }
-        public object DefaultImageList { get; set; }
+        /// <summary>One image per standard button, in their order.</summary>
+        public ImageCollection DefaultImageList { get; private set; }
 
         /// <summary>Every button in the order a navigator shows them.</summary>
         public IEnumerable<NavigatorButtonBase> All

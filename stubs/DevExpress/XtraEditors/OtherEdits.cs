@@ -1,6 +1,7 @@
 // Part of a stand-in for the DevExpress WinForms suite: spin, time, check, radio, picture and progress
 // editors.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -13,22 +14,28 @@ namespace DevExpress.XtraEditors
 {
     public class BaseSpinEdit : ButtonEdit
     {
-        public BaseSpinEdit()
-        {
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinUp) { Width = 16 });
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.SpinDown) { Width = 16 });
-        }
-
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemBaseSpinEdit(); }
         protected virtual void Spin(bool up) { }
 
+        protected override IEnumerable<Control> CreateButtonControls(EditorButton button)
+        {
+            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.SpinUp && button.Kind != ButtonPredefines.SpinDown)
+            {
+                foreach (Control c in base.CreateButtonControls(button)) yield return c;
+                yield break;
+            }
+            foreach (bool up in new[] { true, false })
+            {
+                if (!up && button.Kind == ButtonPredefines.SpinUp || up && button.Kind == ButtonPredefines.SpinDown) continue;
+                var b = new Button { Text = up ? "\u25B4" : "\u25BE", Width = 16, FlatStyle = FlatStyle.System, TabStop = false, Tag = button, Enabled = button.Enabled };
+                bool spinUp = up;
+                b.Click += delegate { if (!Properties.ReadOnly && Enabled) Spin(spinUp); };
+                yield return b;
+            }
+        }
+
         protected override void OnClickButton(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.SpinDown)
-            {
-                if (!Properties.ReadOnly) Spin(button.Kind == ButtonPredefines.SpinUp);
-                return;
-            }
             base.OnClickButton(button);
         }
 

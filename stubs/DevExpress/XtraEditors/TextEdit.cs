@@ -175,21 +175,32 @@ namespace DevExpress.XtraEditors
             {
                 if (!eb.Visible) continue;
                 Panel panel = eb.IsLeft ? leftPanel : buttonPanel;
-                var b = new Button
+                var made = new List<Control>(CreateButtonControls(eb));
+                made.Reverse();
+                foreach (Control b in made)
                 {
-                    Text = eb.Image == null ? eb.DisplayText : "",
-                    Image = eb.Image,
-                    Enabled = eb.Enabled && Enabled,
-                    Dock = DockStyle.Left,
-                    Width = eb.Width > 0 ? eb.Width : Math.Max(18, TextRenderer.MeasureText(eb.DisplayText, Font).Width + 8),
-                    FlatStyle = FlatStyle.System,
-                    TabStop = false,
-                    Tag = eb,
-                };
-                b.Click += delegate { PerformClick(eb); };
-                panel.Controls.Add(b);
-                panel.Width += b.Width;
+                    b.Dock = DockStyle.Left;
+                    panel.Controls.Add(b);
+                    panel.Width += b.Width;
+                }
             }
+        }
+
+        /// <summary>The WinForms buttons that show an editor button.</summary>
+        protected virtual IEnumerable<Control> CreateButtonControls(EditorButton eb)
+        {
+            var b = new Button
+            {
+                Text = eb.Image == null ? eb.DisplayText : "",
+                Image = eb.Image,
+                Enabled = eb.Enabled,
+                Width = eb.Width > 0 ? eb.Width : Math.Max(18, TextRenderer.MeasureText(eb.DisplayText, Font).Width + 8),
+                FlatStyle = FlatStyle.System,
+                TabStop = false,
+                Tag = eb,
+            };
+            b.Click += delegate { if (Enabled) PerformClick(eb); };
+            yield return b;
         }
 
         /// <summary>Presses a button as the user's click does: raises ButtonPressed and ButtonClick.</summary>

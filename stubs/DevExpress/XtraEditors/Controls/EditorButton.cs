@@ -8,7 +8,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton() : this(ButtonPredefines.Combo) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
@@ -72,6 +72,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
 
+        /// <summary>The button an editor starts with; the first button added in its place replaces it.</summary>
+        internal EditorButton AutoDefault { get; set; }
+
         public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
 
         public EditorButton this[ButtonPredefines kind]
@@ -81,7 +84,12 @@ namespace DevExpress.XtraEditors.Controls
 
         internal void OnChanged() { if (CollectionChanged != null) CollectionChanged(this, EventArgs.Empty); }
 
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); item.Collection = this; OnChanged(); }
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            if (AutoDefault != null && item != AutoDefault && Count == 1 && this[0] == AutoDefault) { AutoDefault.Collection = null; base.RemoveItem(0); index = 0; }
+            if (item != AutoDefault) AutoDefault = null;
+            base.InsertItem(index, item); item.Collection = this; OnChanged();
+        }
         protected override void SetItem(int index, EditorButton item) { this[index].Collection = null; base.SetItem(index, item); item.Collection = this; OnChanged(); }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); OnChanged(); }
         protected override void ClearItems() { foreach (EditorButton b in this) b.Collection = null; base.ClearItems(); OnChanged(); }
@@ -89,6 +97,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Assign(EditorButtonCollection source)
         {
             Clear();
+            AutoDefault = null;
             foreach (EditorButton b in source)
                 Add(new EditorButton(b.Kind, b.Caption, b.Width, b.Enabled, b.Visible, b.IsLeft, b.ImageLocation, b.Image, b.Shortcut, b.Appearance, b.ToolTip, b.Tag, b.SuperTip, true));
         }

@@ -73,12 +73,13 @@ namespace DevExpress.XtraEditors.Repository
             if (updating == 0 && PropertiesChanged != null) PropertiesChanged(this, EventArgs.Empty);
         }
 
-        /// <summary>Makes an editor that uses a copy of these settings (as grids and bars do for in-place editing).</summary>
+        /// <summary>Makes an editor working on these settings (as grids and bars do for in-place editing): later
+        /// changes of the settings show in it.</summary>
         public virtual BaseEdit CreateEditor()
         {
-            BaseEdit edit = CreateEditorCore();
-            edit.Properties.Assign(this);
-            return edit;
+            BaseEdit.SharedProperties = this;
+            try { return CreateEditorCore(); }
+            finally { BaseEdit.SharedProperties = null; }
         }
 
         protected virtual BaseEdit CreateEditorCore() { return new TextEdit(); }

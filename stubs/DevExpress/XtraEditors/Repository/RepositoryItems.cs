@@ -71,7 +71,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit()
         {
             Buttons.CollectionChanged += delegate { OnPropertiesChanged(); };
-            if (CreateDefaultButton) Buttons.Add(new EditorButton(DefaultButtonKind));
+            if (CreateDefaultButton) { var b = new EditorButton(DefaultButtonKind); Buttons.AutoDefault = b; Buttons.Add(b); }
         }
 
         protected virtual bool CreateDefaultButton { get { return true; } }
@@ -313,10 +313,10 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
+    /// <summary>A spin editor shows its Combo-kind button as an up and a down arrow.</summary>
     public class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit
     {
-        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.SpinUp; } }
-        protected override bool CreateDefaultButton { get { return false; } }
+        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
@@ -456,8 +456,6 @@ namespace DevExpress.XtraEditors.Repository
 
         protected override string GetDisplayTextCore(object editValue)
         {
-            if (object.Equals(editValue, ValueChecked)) return "Checked";
-            if (object.Equals(editValue, ValueUnchecked)) return "Unchecked";
             return "";
         }
 
