@@ -213,6 +213,7 @@ namespace CRMManager.Properties {
         internal static System.Drawing.Bitmap db_Previous_2 { get { return GetBitmap("db_Previous_2"); } }
         internal static System.Drawing.Bitmap db_refresh { get { return GetBitmap("db_refresh"); } }
 
+        internal static string DDL6001 { get { return ResourceManager.GetString("DDL6001", resourceCulture); } }
         internal static string DDL6002 { get { return ResourceManager.GetString("DDL6002", resourceCulture); } }
         internal static string DDL6003 { get { return ResourceManager.GetString("DDL6003", resourceCulture); } }
         internal static string DDL6004 { get { return ResourceManager.GetString("DDL6004", resourceCulture); } }

@@ -1,0 +1,18 @@
+-- Upgrade to 6006: Form layouts and client versions.
+CREATE TABLE [caltato].[FormLayout] (
+    [FormName] NVARCHAR(50) NOT NULL,
+    [Data] NVARCHAR(MAX) NULL,
+    CONSTRAINT [PK_FormLayout] PRIMARY KEY ([FormName])
+)
+GO
+
+CREATE TABLE [caltato].[ClientVersion] (
+    [UserId] NVARCHAR(20) NOT NULL,
+    [Version] NVARCHAR(50) NULL,
+    [LastLogon] DATETIME NULL,
+    CONSTRAINT [PK_ClientVersion] PRIMARY KEY ([UserId])
+)
+GO
+
+UPDATE [caltato].[DBVersion] SET [VersionNo] = 6006
+GO

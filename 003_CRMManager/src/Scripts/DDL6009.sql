@@ -1,0 +1,85 @@
+-- Upgrade to 6009: To-do view and full-text search.
+CREATE VIEW [caltato].[vToDo]
+AS
+SELECT [a].[ActivityId], [a].[TypeId], [a].[Subject], [a].[Text], [a].[StartTime], [a].[FinishTime], [a].[Owner], [a].[Owner] AS [UserId],
+    (SELECT MIN([ac].[Category]) FROM [caltato].[ActivityCategory] AS [ac] WHERE [ac].[ActivityId] = [a].[ActivityId]) AS [Category],
+    [a].[CompanyId], [c].[Name] AS [Company], [c].[Department], [c].[CustomerKey], [c].[Address1], [c].[Zip], [c].[City], [c].[Country], [c].[Phone],
+    [a].[ContactId], [ct].[FirstNames] + ' ' + [ct].[LastNames] AS [Contact], [ct].[Mail], [ct].[PhoneMobile], [o].[PhoneDirect],
+    [a].[ProjectId], [p].[Name] AS [Project], [p].[ProjectKey]
+FROM [caltato].[Activity] AS [a]
+    LEFT OUTER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [a].[CompanyId]
+    LEFT OUTER JOIN [caltato].[Contact] AS [ct] ON [ct].[ContactId] = [a].[ContactId]
+    LEFT OUTER JOIN [caltato].[Occupation] AS [o] ON [o].[ContactId] = [a].[ContactId] AND [o].[CompanyId] = [a].[CompanyId]
+    LEFT OUTER JOIN [caltato].[Project] AS [p] ON [p].[ProjectId] = [a].[ProjectId]
+WHERE [a].[Done] = 0
+GO
+
+CREATE FULLTEXT CATALOG [CRMCatalog] AS DEFAULT
+GO
+
+CREATE FULLTEXT INDEX ON [caltato].[Company] ([Name], [Text]) KEY INDEX [PK_Company]
+GO
+
+CREATE FULLTEXT INDEX ON [caltato].[Contact] ([Text]) KEY INDEX [PK_Contact]
+GO
+
+CREATE FULLTEXT INDEX ON [caltato].[Project] ([Text]) KEY INDEX [PK_Project]
+GO
+
+CREATE FULLTEXT INDEX ON [caltato].[Activity] ([Subject], [Text]) KEY INDEX [PK_Activity]
+GO
+
+CREATE FULLTEXT INDEX ON [caltato].[HR_Applicant] ([CvText], [NoteText]) KEY INDEX [PK_HR_Applicant]
+GO
+
+CREATE FULLTEXT INDEX ON [caltato].[HR_FreeLancer] ([CvText]) KEY INDEX [PK_HR_FreeLancer]
+GO
+
+CREATE PROCEDURE [caltato].[spSearchFTCompanyByName]
+    @Name NVARCHAR(4000),
+    @Top INT
+AS
+    SET NOCOUNT ON
+    SELECT TOP (@Top) [CompanyId], [Name], [Department], [CustomerKey], [Address1], [Zip], [City], [Phone], [Country]
+    FROM [caltato].[Company]
+    WHERE CONTAINS([Name], @Name)
+    ORDER BY [Name]
+GO
+
+CREATE PROCEDURE [caltato].[spFtSearchTabs]
+    @SearchCondition NVARCHAR(4000)
+AS
+    SET NOCOUNT ON
+    SELECT [ft].[RANK] AS [Rank], [c].[CompanyId] AS [ParentId], [c].[Name], 'Comp' AS [ParentType], 'Text' AS [ParentTab], [c].[CompanyId] AS [ItemId]
+    FROM CONTAINSTABLE([caltato].[Company], [Text], @SearchCondition) AS [ft]
+        INNER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [ft].[KEY]
+    UNION ALL
+    SELECT [ft].[RANK], [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames], 'Cont', 'Text', [c].[ContactId]
+    FROM CONTAINSTABLE([caltato].[Contact], [Text], @SearchCondition) AS [ft]
+        INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [ft].[KEY]
+    UNION ALL
+    SELECT [ft].[RANK], [p].[ProjectId], [p].[Name], 'Proj', 'Text', [p].[ProjectId]
+    FROM CONTAINSTABLE([caltato].[Project], [Text], @SearchCondition) AS [ft]
+        INNER JOIN [caltato].[Project] AS [p] ON [p].[ProjectId] = [ft].[KEY]
+    UNION ALL
+    SELECT [ft].[RANK], [a].[ActivityId], [a].[Subject], 'Acti', 'Text', [a].[ActivityId]
+    FROM CONTAINSTABLE([caltato].[Activity], [Text], @SearchCondition) AS [ft]
+        INNER JOIN [caltato].[Activity] AS [a] ON [a].[ActivityId] = [ft].[KEY]
+    UNION ALL
+    SELECT [ft].[RANK], [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames], 'CV', 'CV', [h].[ContactId]
+    FROM CONTAINSTABLE([caltato].[HR_Applicant], [CvText], @SearchCondition) AS [ft]
+        INNER JOIN [caltato].[HR_Applicant] AS [h] ON [h].[ContactId] = [ft].[KEY]
+        INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [h].[ContactId]
+    UNION ALL
+    SELECT [ft].[RANK], [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames], 'Cons', 'CV', [h].[ContactId]
+    FROM CONTAINSTABLE([caltato].[HR_FreeLancer], [CvText], @SearchCondition) AS [ft]
+        INNER JOIN [caltato].[HR_FreeLancer] AS [h] ON [h].[ContactId] = [ft].[KEY]
+        INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [h].[ContactId]
+    ORDER BY [Rank] DESC
+GO
+
+INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val], [Central]) VALUES (N'SYSTEM', N'IsFullTextIndexed', N'True', 1)
+GO
+
+UPDATE [caltato].[DBVersion] SET [VersionNo] = 6009
+GO
