@@ -225,6 +225,24 @@ namespace OfficeTools.Tests
         }
 
         [Fact]
+        public void ReferencesEditorTakesTheFirstVisualCppConfigurationNamingTheActiveOne()
+        {
+            Dte project = new Dte
+            {
+                Kind = "{8BC9CEB8-8B4A-11D0-8D11-00A0C91BC942}",
+                Object = new Dte { Configurations = Dte.List(
+                    new Dte { Name = "Release|Win32", PrimaryOutput = Path.Combine(binDir, "Missing.dll") },
+                    new Dte { Name = "Debug|Win32", PrimaryOutput = Path.Combine(binDir, "VSTO.dll") },
+                    new Dte { Name = "Debug|x64", PrimaryOutput = Path.Combine(binDir, "Missing.dll") }) },
+                DTE = new Dte { Solution = new Dte { SolutionBuild = new Dte { ActiveConfiguration = new Dte { Name = "Debug" } } } },
+            };
+            ADXCodeGroup group = new ADXCodeGroup();
+            EditorService edSvc = new EditorService { Pick = "VSTO.dll" };
+
+            Assert.Equal("VSTO.dll", Edit(ReferencesEditor(group), group, project, edSvc, ""));
+        }
+
+        [Fact]
         public void CodeGroupsShowACaptionAndADisposedGroupLeavesItsCollection()
         {
             ADXAddin module = new ADXAddin();
