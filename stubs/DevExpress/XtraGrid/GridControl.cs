@@ -253,7 +253,7 @@ namespace DevExpress.XtraGrid
         internal GridControlNavigator(GridControl grid)
         {
             this.grid = grid;
-            Buttons = new NavigatorButtonsBase(new NavigatorCustomButtons());
+            Buttons = new NavigatorButtons(new NavigatorCustomButtons());
             Height = 24;
             strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System };
             label = new ToolStripLabel();
@@ -261,7 +261,7 @@ namespace DevExpress.XtraGrid
             VisibleChanged += delegate { if (Visible) BuildButtons(); };
         }
 
-        public NavigatorButtonsBase Buttons { get; private set; }
+        public NavigatorButtons Buttons { get; private set; }
         public NavigatorCustomButtons CustomButtons { get { return Buttons.CustomButtons; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ToolTipController ToolTipController { get; set; }
@@ -300,9 +300,10 @@ namespace DevExpress.XtraGrid
             {
                 if (!button.Visible) continue;
                 ToolStripButton item = new ToolStripButton(Glyph(button.ButtonType)) { ToolTipText = button.Hint ?? button.ButtonType.ToString(), Enabled = button.Enabled, Tag = button };
-                if (button.ButtonType == NavigatorButtonType.Custom && images != null && button.ImageIndex >= 0 && button.ImageIndex < images.Images.Count)
+                int imageIndex = button.ImageIndex >= 0 || button.ButtonType == NavigatorButtonType.Custom ? button.ImageIndex : button.Index;
+                if (images != null && imageIndex >= 0 && imageIndex < images.Images.Count)
                 {
-                    item.Image = images.Images[button.ImageIndex];
+                    item.Image = images.Images[imageIndex];
                     item.DisplayStyle = ToolStripItemDisplayStyle.Image;
                 }
                 NavigatorButtonBase b = button;
