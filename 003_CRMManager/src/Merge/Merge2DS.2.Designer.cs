@@ -8,7 +8,6 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -286,7 +285,7 @@ namespace CRMManager.Merge {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ActivityImportRow : global::System.Data.DataRow {
+        public partial class ActivityImportRow : global::System.Data.DataRow {
             
             private ActivityImportDataTable tableActivityImport;
             
@@ -651,7 +650,7 @@ namespace CRMManager.Merge {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ActivityRow : global::System.Data.DataRow {
+        public partial class ActivityRow : global::System.Data.DataRow {
             
             private ActivityDataTable tableActivity;
             

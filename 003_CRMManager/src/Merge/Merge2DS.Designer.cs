@@ -126,7 +126,7 @@ namespace CRMManager.Merge {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ProjectRow : DataRow {
+        public partial class ProjectRow : DataRow {
             
             private ProjectDataTable tableProject;
             
@@ -566,7 +566,7 @@ namespace CRMManager.Merge {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CampaignImportRow : DataRow {
+        public partial class CampaignImportRow : DataRow {
             
             private CampaignImportDataTable tableCampaignImport;
             

@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+namespace CRMManager.Merge.Merge2DSTableAdapters
+{
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    public partial class ActivityImportTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter _adapter;
+        private SqlConnection _connection;
+        private SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ActivityImportTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private SqlDataAdapter Adapter
+        {
+            get
+            {
+                if (_adapter == null)
+                    InitAdapter();
+                return _adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        internal SqlConnection Connection
+        {
+            get
+            {
+                if ((_connection == null))
+                    InitConnection();
+                return _connection;
+            }
+            set
+            {
+                _connection = value;
+                if ((Adapter.InsertCommand != null))
+                {
+                    Adapter.InsertCommand.Connection = value;
+                }
+                if ((Adapter.DeleteCommand != null))
+                {
+                    Adapter.DeleteCommand.Connection = value;
+                }
+                if ((Adapter.UpdateCommand != null))
+                {
+                    Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < CommandCollection.Length); i = (i + 1))
+                {
+                    if ((CommandCollection[i] != null))
+                    {
+                        ((SqlCommand)(CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected SqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((_commandCollection == null))
+                    InitCommandCollection();
+                return _commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return _clearBeforeFill;
+            }
+            set
+            {
+                _clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            _adapter = new SqlDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "ActivityImport";
+            tableMapping.ColumnMappings.Add("ActivityId", "ActivityId");
+            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
+            tableMapping.ColumnMappings.Add("CompanyId", "CompanyId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("PositionId", "PositionId");
+            tableMapping.ColumnMappings.Add("CampaignId", "CampaignId");
+            tableMapping.ColumnMappings.Add("StartTime", "StartTime");
+            tableMapping.ColumnMappings.Add("FinishTime", "FinishTime");
+            tableMapping.ColumnMappings.Add("Text", "Text");
+            tableMapping.ColumnMappings.Add("CreatedOn", "CreatedOn");
+            tableMapping.ColumnMappings.Add("ChangedOn", "ChangedOn");
+            tableMapping.ColumnMappings.Add("CreatedBy", "CreatedBy");
+            tableMapping.ColumnMappings.Add("ChangedBy", "ChangedBy");
+            tableMapping.ColumnMappings.Add("Owner", "Owner");
+            tableMapping.ColumnMappings.Add("Done", "Done");
+            tableMapping.ColumnMappings.Add("WizGen", "WizGen");
+            tableMapping.ColumnMappings.Add("Priority", "Priority");
+            tableMapping.ColumnMappings.Add("Subject", "Subject");
+            tableMapping.ColumnMappings.Add("HR_ProcessId", "HR_ProcessId");
+            tableMapping.ColumnMappings.Add("NextActivityId", "NextActivityId");
+            tableMapping.ColumnMappings.Add("Location", "Location");
+            tableMapping.ColumnMappings.Add("AllDay", "AllDay");
+            tableMapping.ColumnMappings.Add("BusyStatus", "BusyStatus");
+            tableMapping.ColumnMappings.Add("IsTimeTracked", "IsTimeTracked");
+            tableMapping.ColumnMappings.Add("KindId", "KindId");
+            tableMapping.ColumnMappings.Add("RecurrenceInfo", "RecurrenceInfo");
+            tableMapping.ColumnMappings.Add("RecurrenceType", "RecurrenceType");
+            _adapter.TableMappings.Add(tableMapping);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            _connection = new SqlConnection();
+            _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ImportConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            _commandCollection = new System.Data.SqlClient.SqlCommand[1];
+            _commandCollection[0] = new SqlCommand();
+            _commandCollection[0].Connection = Connection;
+            _commandCollection[0].CommandText = "SELECT [ActivityId], [ProjectId], [CompanyId], [ContactId], [TypeId], [PositionId], [CampaignId], [StartTime], [FinishTime], [Text], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner], [Done], [WizGen], [Priority], [Subject], [HR_ProcessId], [NextActivityId], [Location], [AllDay], [BusyStatus], [IsTimeTracked], [KindId], [RecurrenceInfo], [RecurrenceType] FROM [caltato].[Activity]";
+            _commandCollection[0].CommandType = System.Data.CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Fill(Merge2DS.ActivityImportDataTable dataTable)
+        {
+            Adapter.SelectCommand = CommandCollection[0];
+            if ((ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            int returnValue = Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
