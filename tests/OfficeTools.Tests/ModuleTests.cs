@@ -50,7 +50,6 @@ namespace OfficeTools.Tests
             Assert.Same(host.Application, module.HostApplication);
             Assert.Equal(ADXOfficeHostApp.Outlook, module.HostType);
             Assert.Equal("<customUI ribbon='Microsoft.Outlook.Explorer'/>", host.RibbonXml);
-            Assert.False(((AddIn)addIn).IsInitializing);
         }
 
         [Fact]

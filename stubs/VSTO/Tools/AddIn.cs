@@ -18,17 +18,12 @@ namespace Microsoft.Office.Tools
         {
         }
 
-        /// <summary>True between BeginInit and the matching EndInit.</summary>
-        public bool IsInitializing
-        {
-            get { return initLevel > 0; }
-        }
-
         public void BeginInit()
         {
             initLevel++;
         }
 
+        /// <summary>Each EndInit closes a BeginInit; one without is a fault in the add-in's start-up.</summary>
         public void EndInit()
         {
             if (initLevel == 0)
