@@ -162,7 +162,12 @@ namespace SqlServer
             return tableNames.FirstOrDefault(t => t.EndsWith("." + name, StringComparison.OrdinalIgnoreCase)) ?? name;
         }
 
-        Rewriter NewRewriter(TSqlFragment f) { tableNames = null; return new Rewriter(f, Resolve); }
+        Rewriter NewRewriter(TSqlFragment f) { tableNames = null; return new Rewriter(f, Resolve) { KeyOf = KeyOf }; }
+
+        string KeyOf(string table)
+        {
+            return Server.Scalar(S.Conn, "SELECT name FROM pragma_table_info(@t) WHERE pk = 1", "@t", table) as string ?? "rowid";
+        }
 
         // ---- running SQLite text ----
         SqliteCommand Command(string sql, Rewriter rw, Frame f)
@@ -184,7 +189,7 @@ namespace SqlServer
         long NonQuery(string sql, Rewriter rw, Frame f)
         {
             try { using (SqliteCommand c = Command(sql, rw, f)) return c.ExecuteNonQuery(); }
-            catch (SqliteException e) { throw Map(e); }
+            catch (SqliteException e) { Console.WriteLine("failed: " + sql + "\n  " + e.Message); throw Map(e); }
         }
 
         /// <summary>Runs a query; returns its columns' names and rows.</summary>
@@ -213,7 +218,7 @@ namespace SqlServer
                     }
                 }
             }
-            catch (SqliteException e) { throw Map(e); }
+            catch (SqliteException e) { Console.WriteLine("failed: " + sql + "\n  " + e.Message); throw Map(e); }
             return rows;
         }
 

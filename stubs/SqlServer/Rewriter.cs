@@ -20,6 +20,9 @@ namespace SqlServer
         public readonly HashSet<string> Variables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public readonly HashSet<string> SysTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>The key column of a table (CONTAINSTABLE's KEY).</summary>
+        public Func<string, string> KeyOf;
+
         public Rewriter(TSqlFragment root, Func<string, string, string> resolve)
         {
             toks = root.ScriptTokenStream;
@@ -30,7 +33,11 @@ namespace SqlServer
         public string Text(TSqlFragment f)
         {
             f.Accept(this);
-            return Emit(f.FirstTokenIndex, f.LastTokenIndex);
+            int first = f.FirstTokenIndex;
+            // an EXISTS predicate's tokens begin at its subquery
+            if (f is ExistsPredicate)
+                while (first > 0 && toks[first].TokenType != TSqlTokenType.Exists) first--;
+            return Emit(first, f.LastTokenIndex);
         }
 
         /// <summary>The SQLite text of a fragment whose parts are replaced by others (variable assignments in a SELECT).</summary>
@@ -172,6 +179,22 @@ namespace SqlServer
             int i = node.FirstTokenIndex + 1;
             while (i < toks.Count && (toks[i].TokenType == TSqlTokenType.WhiteSpace || toks[i].TokenType == TSqlTokenType.MultilineComment)) i++;
             if (i < toks.Count && toks[i].TokenType != TSqlTokenType.Into) Add(i, i, "INTO " + toks[i].Text);
+        }
+
+        public override void Visit(FullTextPredicate node)
+        {
+            Add(node.FirstTokenIndex, node.LastTokenIndex, () => "tsql_contains(" + Emit(node.Value) + ", " + string.Join(", ", node.Columns.Select(Emit)) + ")");
+        }
+
+        public override void Visit(FullTextTableReference node)
+        {
+            string table = resolve(node.TableName.SchemaIdentifier?.Value, node.TableName.BaseIdentifier.Value);
+            Add(node.FirstTokenIndex, node.LastTokenIndex, () =>
+            {
+                string cond = Emit(node.SearchCondition), cols = string.Join(", ", node.Columns.Select(Emit));
+                return "(SELECT " + Quote(KeyOf(table)) + " AS [KEY], tsql_rank(" + cond + ", " + cols + ") AS [RANK] FROM " + Quote(table)
+                    + " WHERE tsql_contains(" + cond + ", " + cols + "))" + (node.Alias != null ? " AS " + Quote(node.Alias.Value) : "");
+            });
         }
 
         public override void Visit(NamedTableReference node)

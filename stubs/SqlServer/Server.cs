@@ -342,6 +342,8 @@ namespace SqlServer
                 }
             }, isDeterministic: true);
             c.CreateFunction("scope_identity", () => SQLitePCL.raw.sqlite3_last_insert_rowid(c.Handle), isDeterministic: false);
+            c.CreateFunction("tsql_contains", (object[] a) => FullText.Rank(a[0] as string, a.Skip(1)) > 0 ? 1L : 0L, isDeterministic: true);
+            c.CreateFunction("tsql_rank", (object[] a) => FullText.Rank(a[0] as string, a.Skip(1)), isDeterministic: true);
             c.CreateFunction("tsql_version", () => Server.Version, isDeterministic: true);
             c.CreateFunction("db_name", () => session?.Database, isDeterministic: false);
             c.CreateFunction("user_name", () => session?.Login, isDeterministic: false);

@@ -90,6 +90,7 @@ namespace SqlServer
                 case SetOnOffStatement _: case SetCommandStatement _: case SetTransactionIsolationLevelStatement _: case SetRowCountStatement _: case SetTextSizeStatement _:
                 case GrantStatement _: case DenyStatement _: case RevokeStatement _: case CreateSchemaStatement _:
                 case AlterLoginEnableDisableStatement _: case CheckpointStatement _:
+                case CreateFullTextCatalogStatement _: case CreateFullTextIndexStatement _: case DropFullTextIndexStatement _: case DropFullTextCatalogStatement _:
                     break;
                 case BeginTransactionStatement _:
                     if (S.TranCount++ == 0) Sql("BEGIN");
