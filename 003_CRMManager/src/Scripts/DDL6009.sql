@@ -14,27 +14,6 @@ FROM [caltato].[Activity] AS [a]
 WHERE [a].[Done] = 0
 GO
 
-CREATE FULLTEXT CATALOG [CRMCatalog] AS DEFAULT
-GO
-
-CREATE FULLTEXT INDEX ON [caltato].[Company] ([Name], [Text]) KEY INDEX [PK_Company]
-GO
-
-CREATE FULLTEXT INDEX ON [caltato].[Contact] ([Text]) KEY INDEX [PK_Contact]
-GO
-
-CREATE FULLTEXT INDEX ON [caltato].[Project] ([Text]) KEY INDEX [PK_Project]
-GO
-
-CREATE FULLTEXT INDEX ON [caltato].[Activity] ([Subject], [Text]) KEY INDEX [PK_Activity]
-GO
-
-CREATE FULLTEXT INDEX ON [caltato].[HR_Applicant] ([CvText], [NoteText]) KEY INDEX [PK_HR_Applicant]
-GO
-
-CREATE FULLTEXT INDEX ON [caltato].[HR_FreeLancer] ([CvText]) KEY INDEX [PK_HR_FreeLancer]
-GO
-
 CREATE PROCEDURE [caltato].[spSearchFTCompanyByName]
     @Name NVARCHAR(4000),
     @Top INT
@@ -76,9 +55,6 @@ AS
         INNER JOIN [caltato].[HR_FreeLancer] AS [h] ON [h].[ContactId] = [ft].[KEY]
         INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [h].[ContactId]
     ORDER BY [Rank] DESC
-GO
-
-INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val], [Central]) VALUES (N'SYSTEM', N'IsFullTextIndexed', N'True', 1)
 GO
 
 UPDATE [caltato].[DBVersion] SET [VersionNo] = 6009
