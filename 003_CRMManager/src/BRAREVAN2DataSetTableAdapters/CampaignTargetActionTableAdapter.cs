@@ -1,0 +1,207 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+namespace CRMManager.BRAREVAN2DataSetTableAdapters
+{
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    public partial class CampaignTargetActionTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter _adapter;
+        private SqlConnection _connection;
+        private SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public CampaignTargetActionTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private SqlDataAdapter Adapter
+        {
+            get
+            {
+                if (_adapter == null)
+                    InitAdapter();
+                return _adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        internal SqlConnection Connection
+        {
+            get
+            {
+                if ((_connection == null))
+                    InitConnection();
+                return _connection;
+            }
+            set
+            {
+                _connection = value;
+                if ((Adapter.InsertCommand != null))
+                {
+                    Adapter.InsertCommand.Connection = value;
+                }
+                if ((Adapter.DeleteCommand != null))
+                {
+                    Adapter.DeleteCommand.Connection = value;
+                }
+                if ((Adapter.UpdateCommand != null))
+                {
+                    Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < CommandCollection.Length); i = (i + 1))
+                {
+                    if ((CommandCollection[i] != null))
+                    {
+                        ((SqlCommand)(CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected SqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((_commandCollection == null))
+                    InitCommandCollection();
+                return _commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return _clearBeforeFill;
+            }
+            set
+            {
+                _clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            _adapter = new SqlDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "CampaignTargetAction";
+            tableMapping.ColumnMappings.Add("CampaignId", "CampaignId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("CompanyId", "CompanyId");
+            tableMapping.ColumnMappings.Add("ActionId", "ActionId");
+            tableMapping.ColumnMappings.Add("Value", "Value");
+            tableMapping.ColumnMappings.Add("Date", "Date");
+            tableMapping.ColumnMappings.Add("Comment", "Comment");
+            _adapter.TableMappings.Add(tableMapping);
+            _adapter.InsertCommand = new SqlCommand();
+            _adapter.InsertCommand.Connection = Connection;
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CampaignTargetAction] ([CampaignId], [ContactId], [CompanyId], [ActionId], [Value], [Date], [Comment]) VALUES (@CampaignId, @ContactId, @CompanyId, @ActionId, @Value, @Date, @Comment)";
+            _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CampaignId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CampaignId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ContactId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ContactId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompanyId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CompanyId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ActionId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ActionId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Value", SqlDbType.Variant, 0, ParameterDirection.Input, 0, 0, "Value", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Date", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "Date", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Comment", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Comment", DataRowVersion.Current, false, null, "", "", ""));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            _connection = new SqlConnection();
+            _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            _commandCollection = new System.Data.SqlClient.SqlCommand[1];
+            _commandCollection[0] = new SqlCommand();
+            _commandCollection[0].Connection = Connection;
+            _commandCollection[0].CommandText = "SELECT [CampaignId], [ContactId], [CompanyId], [ActionId], [Value], [Date], [Comment] FROM [caltato].[CampaignTargetAction]";
+            _commandCollection[0].CommandType = System.Data.CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Fill(BRAREVAN2DataSet.CampaignTargetActionDataTable dataTable)
+        {
+            Adapter.SelectCommand = CommandCollection[0];
+            if ((ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            int returnValue = Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(BRAREVAN2DataSet.CampaignTargetActionDataTable dataTable)
+        {
+            return Adapter.Update(dataTable);
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Insert(int CampaignId, int ContactId, int CompanyId, int ActionId, object Value, System.DateTime Date, string Comment)
+        {
+            Adapter.InsertCommand.Parameters[0].Value = ((int)(CampaignId));
+            Adapter.InsertCommand.Parameters[1].Value = ((int)(ContactId));
+            Adapter.InsertCommand.Parameters[2].Value = ((int)(CompanyId));
+            Adapter.InsertCommand.Parameters[3].Value = ((int)(ActionId));
+            if ((Value == null))
+            {
+                Adapter.InsertCommand.Parameters[4].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[4].Value = ((object)(Value));
+            }
+            Adapter.InsertCommand.Parameters[5].Value = ((System.DateTime)(Date));
+            if ((Comment == null))
+            {
+                Adapter.InsertCommand.Parameters[6].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[6].Value = ((string)(Comment));
+            }
+            global::System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
+            if (((Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open))
+            {
+                Adapter.InsertCommand.Connection.Open();
+            }
+            int returnValue;
+            try
+            {
+                returnValue = Adapter.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed))
+                {
+                    Adapter.InsertCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,229 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+namespace CRMManager.BRAREVAN2DataSetTableAdapters
+{
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    public partial class CampaignTargetTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter _adapter;
+        private SqlConnection _connection;
+        private SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public CampaignTargetTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private SqlDataAdapter Adapter
+        {
+            get
+            {
+                if (_adapter == null)
+                    InitAdapter();
+                return _adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        internal SqlConnection Connection
+        {
+            get
+            {
+                if ((_connection == null))
+                    InitConnection();
+                return _connection;
+            }
+            set
+            {
+                _connection = value;
+                if ((Adapter.InsertCommand != null))
+                {
+                    Adapter.InsertCommand.Connection = value;
+                }
+                if ((Adapter.DeleteCommand != null))
+                {
+                    Adapter.DeleteCommand.Connection = value;
+                }
+                if ((Adapter.UpdateCommand != null))
+                {
+                    Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < CommandCollection.Length); i = (i + 1))
+                {
+                    if ((CommandCollection[i] != null))
+                    {
+                        ((SqlCommand)(CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected SqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((_commandCollection == null))
+                    InitCommandCollection();
+                return _commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return _clearBeforeFill;
+            }
+            set
+            {
+                _clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            _adapter = new SqlDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "CampaignTarget";
+            tableMapping.ColumnMappings.Add("CampaignId", "CampaignId");
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("CompanyId", "CompanyId");
+            tableMapping.ColumnMappings.Add("Touched", "Touched");
+            tableMapping.ColumnMappings.Add("FirstCall", "FirstCall");
+            tableMapping.ColumnMappings.Add("Excluded", "Excluded");
+            tableMapping.ColumnMappings.Add("ActionOwner", "ActionOwner");
+            tableMapping.ColumnMappings.Add("Assigned", "Assigned");
+            tableMapping.ColumnMappings.Add("Comments", "Comments");
+            tableMapping.ColumnMappings.Add("ActivityId", "ActivityId");
+            tableMapping.ColumnMappings.Add("LeadRating", "LeadRating");
+            tableMapping.ColumnMappings.Add("Participating", "Participating");
+            _adapter.TableMappings.Add(tableMapping);
+            _adapter.InsertCommand = new SqlCommand();
+            _adapter.InsertCommand.Connection = Connection;
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CampaignTarget] ([CampaignId], [ContactId], [CompanyId], [Touched], [FirstCall], [Excluded], [ActionOwner], [Assigned], [Comments], [ActivityId], [LeadRating], [Participating]) VALUES (@CampaignId, @ContactId, @CompanyId, @Touched, @FirstCall, @Excluded, @ActionOwner, @Assigned, @Comments, @ActivityId, @LeadRating, @Participating)";
+            _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CampaignId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CampaignId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ContactId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ContactId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompanyId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CompanyId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Touched", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "Touched", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@FirstCall", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "FirstCall", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Excluded", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "Excluded", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ActionOwner", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "ActionOwner", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Assigned", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "Assigned", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Comments", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Comments", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ActivityId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ActivityId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@LeadRating", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "LeadRating", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Participating", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "Participating", DataRowVersion.Current, false, null, "", "", ""));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            _connection = new SqlConnection();
+            _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            _commandCollection = new System.Data.SqlClient.SqlCommand[1];
+            _commandCollection[0] = new SqlCommand();
+            _commandCollection[0].Connection = Connection;
+            _commandCollection[0].CommandText = "SELECT [CampaignId], [ContactId], [CompanyId], [Touched], [FirstCall], [Excluded], [ActionOwner], [Assigned], [Comments], [ActivityId], [LeadRating], [Participating] FROM [caltato].[CampaignTarget]";
+            _commandCollection[0].CommandType = System.Data.CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Fill(BRAREVAN2DataSet.CampaignTargetDataTable dataTable)
+        {
+            Adapter.SelectCommand = CommandCollection[0];
+            if ((ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            int returnValue = Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(BRAREVAN2DataSet.CampaignTargetDataTable dataTable)
+        {
+            return Adapter.Update(dataTable);
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Insert(int CampaignId, int ContactId, int CompanyId, System.DateTime Touched, System.DateTime FirstCall, bool Excluded, string ActionOwner, bool Assigned, string Comments, int ActivityId, string LeadRating, bool Participating)
+        {
+            Adapter.InsertCommand.Parameters[0].Value = ((int)(CampaignId));
+            Adapter.InsertCommand.Parameters[1].Value = ((int)(ContactId));
+            Adapter.InsertCommand.Parameters[2].Value = ((int)(CompanyId));
+            Adapter.InsertCommand.Parameters[3].Value = ((System.DateTime)(Touched));
+            Adapter.InsertCommand.Parameters[4].Value = ((System.DateTime)(FirstCall));
+            Adapter.InsertCommand.Parameters[5].Value = ((bool)(Excluded));
+            if ((ActionOwner == null))
+            {
+                Adapter.InsertCommand.Parameters[6].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[6].Value = ((string)(ActionOwner));
+            }
+            Adapter.InsertCommand.Parameters[7].Value = ((bool)(Assigned));
+            if ((Comments == null))
+            {
+                Adapter.InsertCommand.Parameters[8].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[8].Value = ((string)(Comments));
+            }
+            Adapter.InsertCommand.Parameters[9].Value = ((int)(ActivityId));
+            if ((LeadRating == null))
+            {
+                Adapter.InsertCommand.Parameters[10].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[10].Value = ((string)(LeadRating));
+            }
+            Adapter.InsertCommand.Parameters[11].Value = ((bool)(Participating));
+            global::System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
+            if (((Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open))
+            {
+                Adapter.InsertCommand.Connection.Open();
+            }
+            int returnValue;
+            try
+            {
+                returnValue = Adapter.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed))
+                {
+                    Adapter.InsertCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,195 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+namespace CRMManager.BRAREVAN2DataSetTableAdapters
+{
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    public partial class CompanyTeamTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter _adapter;
+        private SqlConnection _connection;
+        private SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public CompanyTeamTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private SqlDataAdapter Adapter
+        {
+            get
+            {
+                if (_adapter == null)
+                    InitAdapter();
+                return _adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        internal SqlConnection Connection
+        {
+            get
+            {
+                if ((_connection == null))
+                    InitConnection();
+                return _connection;
+            }
+            set
+            {
+                _connection = value;
+                if ((Adapter.InsertCommand != null))
+                {
+                    Adapter.InsertCommand.Connection = value;
+                }
+                if ((Adapter.DeleteCommand != null))
+                {
+                    Adapter.DeleteCommand.Connection = value;
+                }
+                if ((Adapter.UpdateCommand != null))
+                {
+                    Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < CommandCollection.Length); i = (i + 1))
+                {
+                    if ((CommandCollection[i] != null))
+                    {
+                        ((SqlCommand)(CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected SqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((_commandCollection == null))
+                    InitCommandCollection();
+                return _commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return _clearBeforeFill;
+            }
+            set
+            {
+                _clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            _adapter = new SqlDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "CompanyTeam";
+            tableMapping.ColumnMappings.Add("CompanyId", "CompanyId");
+            tableMapping.ColumnMappings.Add("UserId", "UserId");
+            tableMapping.ColumnMappings.Add("RolePart", "RolePart");
+            _adapter.TableMappings.Add(tableMapping);
+            _adapter.InsertCommand = new SqlCommand();
+            _adapter.InsertCommand.Connection = Connection;
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CompanyTeam] ([CompanyId], [UserId], [RolePart]) VALUES (@CompanyId, @UserId, @RolePart)";
+            _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompanyId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CompanyId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "UserId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@RolePart", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "RolePart", DataRowVersion.Current, false, null, "", "", ""));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            _connection = new SqlConnection();
+            _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            _commandCollection = new System.Data.SqlClient.SqlCommand[1];
+            _commandCollection[0] = new SqlCommand();
+            _commandCollection[0].Connection = Connection;
+            _commandCollection[0].CommandText = "SELECT [CompanyId], [UserId], [RolePart] FROM [caltato].[CompanyTeam]";
+            _commandCollection[0].CommandType = System.Data.CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Fill(BRAREVAN2DataSet.CompanyTeamDataTable dataTable)
+        {
+            Adapter.SelectCommand = CommandCollection[0];
+            if ((ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            int returnValue = Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(BRAREVAN2DataSet.CompanyTeamDataTable dataTable)
+        {
+            return Adapter.Update(dataTable);
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Insert(int CompanyId, string UserId, string RolePart)
+        {
+            Adapter.InsertCommand.Parameters[0].Value = ((int)(CompanyId));
+            if ((UserId == null))
+            {
+                Adapter.InsertCommand.Parameters[1].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[1].Value = ((string)(UserId));
+            }
+            if ((RolePart == null))
+            {
+                Adapter.InsertCommand.Parameters[2].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[2].Value = ((string)(RolePart));
+            }
+            global::System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
+            if (((Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open))
+            {
+                Adapter.InsertCommand.Connection.Open();
+            }
+            int returnValue;
+            try
+            {
+                returnValue = Adapter.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed))
+                {
+                    Adapter.InsertCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}

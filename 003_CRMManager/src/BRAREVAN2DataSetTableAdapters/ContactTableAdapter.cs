@@ -1,0 +1,413 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+namespace CRMManager.BRAREVAN2DataSetTableAdapters
+{
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    public partial class ContactTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter _adapter;
+        private SqlConnection _connection;
+        private SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ContactTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private SqlDataAdapter Adapter
+        {
+            get
+            {
+                if (_adapter == null)
+                    InitAdapter();
+                return _adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        internal SqlConnection Connection
+        {
+            get
+            {
+                if ((_connection == null))
+                    InitConnection();
+                return _connection;
+            }
+            set
+            {
+                _connection = value;
+                if ((Adapter.InsertCommand != null))
+                {
+                    Adapter.InsertCommand.Connection = value;
+                }
+                if ((Adapter.DeleteCommand != null))
+                {
+                    Adapter.DeleteCommand.Connection = value;
+                }
+                if ((Adapter.UpdateCommand != null))
+                {
+                    Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < CommandCollection.Length); i = (i + 1))
+                {
+                    if ((CommandCollection[i] != null))
+                    {
+                        ((SqlCommand)(CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected SqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((_commandCollection == null))
+                    InitCommandCollection();
+                return _commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return _clearBeforeFill;
+            }
+            set
+            {
+                _clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            _adapter = new SqlDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Contact";
+            tableMapping.ColumnMappings.Add("ContactId", "ContactId");
+            tableMapping.ColumnMappings.Add("FirstNames", "FirstNames");
+            tableMapping.ColumnMappings.Add("LastNames", "LastNames");
+            tableMapping.ColumnMappings.Add("TypeId", "TypeId");
+            tableMapping.ColumnMappings.Add("Text", "Text");
+            tableMapping.ColumnMappings.Add("CreatedOn", "CreatedOn");
+            tableMapping.ColumnMappings.Add("ChangedOn", "ChangedOn");
+            tableMapping.ColumnMappings.Add("CreatedBy", "CreatedBy");
+            tableMapping.ColumnMappings.Add("ChangedBy", "ChangedBy");
+            tableMapping.ColumnMappings.Add("Owner", "Owner");
+            tableMapping.ColumnMappings.Add("Mail", "Mail");
+            tableMapping.ColumnMappings.Add("PhoneMobile", "PhoneMobile");
+            tableMapping.ColumnMappings.Add("PhoneHome", "PhoneHome");
+            tableMapping.ColumnMappings.Add("Address1", "Address1");
+            tableMapping.ColumnMappings.Add("Address2", "Address2");
+            tableMapping.ColumnMappings.Add("Zip", "Zip");
+            tableMapping.ColumnMappings.Add("City", "City");
+            tableMapping.ColumnMappings.Add("State", "State");
+            tableMapping.ColumnMappings.Add("Country", "Country");
+            tableMapping.ColumnMappings.Add("PhoneCode", "PhoneCode");
+            tableMapping.ColumnMappings.Add("ImportKey", "ImportKey");
+            tableMapping.ColumnMappings.Add("SSN", "SSN");
+            tableMapping.ColumnMappings.Add("Salutation", "Salutation");
+            tableMapping.ColumnMappings.Add("NoMail", "NoMail");
+            tableMapping.ColumnMappings.Add("AuditDate", "AuditDate");
+            tableMapping.ColumnMappings.Add("AuditUserId", "AuditUserId");
+            tableMapping.ColumnMappings.Add("DateOfBirth", "DateOfBirth");
+            tableMapping.ColumnMappings.Add("Gender", "Gender");
+            tableMapping.ColumnMappings.Add("Photo", "Photo");
+            _adapter.TableMappings.Add(tableMapping);
+            _adapter.InsertCommand = new SqlCommand();
+            _adapter.InsertCommand.Connection = Connection;
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[Contact] ([ContactId], [FirstNames], [LastNames], [TypeId], [Text], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner], [Mail], [PhoneMobile], [PhoneHome], [Address1], [Address2], [Zip], [City], [State], [Country], [PhoneCode], [ImportKey], [SSN], [Salutation], [NoMail], [AuditDate], [AuditUserId], [DateOfBirth], [Gender], [Photo]) VALUES (@ContactId, @FirstNames, @LastNames, @TypeId, @Text, @CreatedOn, @ChangedOn, @CreatedBy, @ChangedBy, @Owner, @Mail, @PhoneMobile, @PhoneHome, @Address1, @Address2, @Zip, @City, @State, @Country, @PhoneCode, @ImportKey, @SSN, @Salutation, @NoMail, @AuditDate, @AuditUserId, @DateOfBirth, @Gender, @Photo)";
+            _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ContactId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ContactId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@FirstNames", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "FirstNames", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@LastNames", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "LastNames", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@TypeId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "TypeId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Text", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Text", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CreatedOn", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "CreatedOn", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ChangedOn", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "ChangedOn", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CreatedBy", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "CreatedBy", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ChangedBy", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "ChangedBy", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Owner", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Owner", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Mail", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Mail", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PhoneMobile", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PhoneMobile", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PhoneHome", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PhoneHome", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Address1", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Address1", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Address2", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Address2", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Zip", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Zip", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@City", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "City", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@State", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "State", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Country", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Country", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PhoneCode", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PhoneCode", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ImportKey", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "ImportKey", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@SSN", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "SSN", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Salutation", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Salutation", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@NoMail", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "NoMail", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@AuditDate", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "AuditDate", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@AuditUserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "AuditUserId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@DateOfBirth", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "DateOfBirth", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Gender", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Gender", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Photo", SqlDbType.VarBinary, 0, ParameterDirection.Input, 0, 0, "Photo", DataRowVersion.Current, false, null, "", "", ""));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            _connection = new SqlConnection();
+            _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            _commandCollection = new System.Data.SqlClient.SqlCommand[1];
+            _commandCollection[0] = new SqlCommand();
+            _commandCollection[0].Connection = Connection;
+            _commandCollection[0].CommandText = "SELECT [ContactId], [FirstNames], [LastNames], [TypeId], [Text], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner], [Mail], [PhoneMobile], [PhoneHome], [Address1], [Address2], [Zip], [City], [State], [Country], [PhoneCode], [ImportKey], [SSN], [Salutation], [NoMail], [AuditDate], [AuditUserId], [DateOfBirth], [Gender], [Photo] FROM [caltato].[Contact]";
+            _commandCollection[0].CommandType = System.Data.CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Fill(BRAREVAN2DataSet.ContactDataTable dataTable)
+        {
+            Adapter.SelectCommand = CommandCollection[0];
+            if ((ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            int returnValue = Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(BRAREVAN2DataSet.ContactDataTable dataTable)
+        {
+            return Adapter.Update(dataTable);
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Insert(int ContactId, string FirstNames, string LastNames, int TypeId, string Text, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, string Mail, string PhoneMobile, string PhoneHome, string Address1, string Address2, string Zip, string City, string State, string Country, string PhoneCode, string ImportKey, string SSN, string Salutation, bool NoMail, System.DateTime AuditDate, string AuditUserId, System.DateTime DateOfBirth, string Gender, byte[] Photo)
+        {
+            Adapter.InsertCommand.Parameters[0].Value = ((int)(ContactId));
+            if ((FirstNames == null))
+            {
+                Adapter.InsertCommand.Parameters[1].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[1].Value = ((string)(FirstNames));
+            }
+            if ((LastNames == null))
+            {
+                Adapter.InsertCommand.Parameters[2].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[2].Value = ((string)(LastNames));
+            }
+            Adapter.InsertCommand.Parameters[3].Value = ((int)(TypeId));
+            if ((Text == null))
+            {
+                Adapter.InsertCommand.Parameters[4].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[4].Value = ((string)(Text));
+            }
+            Adapter.InsertCommand.Parameters[5].Value = ((System.DateTime)(CreatedOn));
+            Adapter.InsertCommand.Parameters[6].Value = ((System.DateTime)(ChangedOn));
+            if ((CreatedBy == null))
+            {
+                Adapter.InsertCommand.Parameters[7].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[7].Value = ((string)(CreatedBy));
+            }
+            if ((ChangedBy == null))
+            {
+                Adapter.InsertCommand.Parameters[8].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[8].Value = ((string)(ChangedBy));
+            }
+            if ((Owner == null))
+            {
+                Adapter.InsertCommand.Parameters[9].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[9].Value = ((string)(Owner));
+            }
+            if ((Mail == null))
+            {
+                Adapter.InsertCommand.Parameters[10].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[10].Value = ((string)(Mail));
+            }
+            if ((PhoneMobile == null))
+            {
+                Adapter.InsertCommand.Parameters[11].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[11].Value = ((string)(PhoneMobile));
+            }
+            if ((PhoneHome == null))
+            {
+                Adapter.InsertCommand.Parameters[12].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[12].Value = ((string)(PhoneHome));
+            }
+            if ((Address1 == null))
+            {
+                Adapter.InsertCommand.Parameters[13].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[13].Value = ((string)(Address1));
+            }
+            if ((Address2 == null))
+            {
+                Adapter.InsertCommand.Parameters[14].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[14].Value = ((string)(Address2));
+            }
+            if ((Zip == null))
+            {
+                Adapter.InsertCommand.Parameters[15].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[15].Value = ((string)(Zip));
+            }
+            if ((City == null))
+            {
+                Adapter.InsertCommand.Parameters[16].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[16].Value = ((string)(City));
+            }
+            if ((State == null))
+            {
+                Adapter.InsertCommand.Parameters[17].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[17].Value = ((string)(State));
+            }
+            if ((Country == null))
+            {
+                Adapter.InsertCommand.Parameters[18].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[18].Value = ((string)(Country));
+            }
+            if ((PhoneCode == null))
+            {
+                Adapter.InsertCommand.Parameters[19].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[19].Value = ((string)(PhoneCode));
+            }
+            if ((ImportKey == null))
+            {
+                Adapter.InsertCommand.Parameters[20].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[20].Value = ((string)(ImportKey));
+            }
+            if ((SSN == null))
+            {
+                Adapter.InsertCommand.Parameters[21].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[21].Value = ((string)(SSN));
+            }
+            if ((Salutation == null))
+            {
+                Adapter.InsertCommand.Parameters[22].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[22].Value = ((string)(Salutation));
+            }
+            Adapter.InsertCommand.Parameters[23].Value = ((bool)(NoMail));
+            Adapter.InsertCommand.Parameters[24].Value = ((System.DateTime)(AuditDate));
+            if ((AuditUserId == null))
+            {
+                Adapter.InsertCommand.Parameters[25].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[25].Value = ((string)(AuditUserId));
+            }
+            Adapter.InsertCommand.Parameters[26].Value = ((System.DateTime)(DateOfBirth));
+            if ((Gender == null))
+            {
+                Adapter.InsertCommand.Parameters[27].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[27].Value = ((string)(Gender));
+            }
+            if ((Photo == null))
+            {
+                Adapter.InsertCommand.Parameters[28].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[28].Value = ((byte[])(Photo));
+            }
+            global::System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
+            if (((Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open))
+            {
+                Adapter.InsertCommand.Connection.Open();
+            }
+            int returnValue;
+            try
+            {
+                returnValue = Adapter.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed))
+                {
+                    Adapter.InsertCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}

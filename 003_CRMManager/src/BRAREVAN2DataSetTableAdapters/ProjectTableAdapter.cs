@@ -1,0 +1,404 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+namespace CRMManager.BRAREVAN2DataSetTableAdapters
+{
+    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+    [System.ComponentModel.DataObject(true)]
+    [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    public partial class ProjectTableAdapter : System.ComponentModel.Component
+    {
+        private SqlDataAdapter _adapter;
+        private SqlConnection _connection;
+        private SqlCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public ProjectTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private SqlDataAdapter Adapter
+        {
+            get
+            {
+                if (_adapter == null)
+                    InitAdapter();
+                return _adapter;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        internal SqlConnection Connection
+        {
+            get
+            {
+                if ((_connection == null))
+                    InitConnection();
+                return _connection;
+            }
+            set
+            {
+                _connection = value;
+                if ((Adapter.InsertCommand != null))
+                {
+                    Adapter.InsertCommand.Connection = value;
+                }
+                if ((Adapter.DeleteCommand != null))
+                {
+                    Adapter.DeleteCommand.Connection = value;
+                }
+                if ((Adapter.UpdateCommand != null))
+                {
+                    Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < CommandCollection.Length); i = (i + 1))
+                {
+                    if ((CommandCollection[i] != null))
+                    {
+                        ((SqlCommand)(CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected SqlCommand[] CommandCollection
+        {
+            get
+            {
+                if ((_commandCollection == null))
+                    InitCommandCollection();
+                return _commandCollection;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        public bool ClearBeforeFill
+        {
+            get
+            {
+                return _clearBeforeFill;
+            }
+            set
+            {
+                _clearBeforeFill = value;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitAdapter()
+        {
+            _adapter = new SqlDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Project";
+            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
+            tableMapping.ColumnMappings.Add("Name", "Name");
+            tableMapping.ColumnMappings.Add("CompanyId", "CompanyId");
+            tableMapping.ColumnMappings.Add("PriorityId", "PriorityId");
+            tableMapping.ColumnMappings.Add("ContractDate", "ContractDate");
+            tableMapping.ColumnMappings.Add("PeriodId", "PeriodId");
+            tableMapping.ColumnMappings.Add("CreatedOn", "CreatedOn");
+            tableMapping.ColumnMappings.Add("ChangedOn", "ChangedOn");
+            tableMapping.ColumnMappings.Add("CreatedBy", "CreatedBy");
+            tableMapping.ColumnMappings.Add("ChangedBy", "ChangedBy");
+            tableMapping.ColumnMappings.Add("Owner", "Owner");
+            tableMapping.ColumnMappings.Add("Text", "Text");
+            tableMapping.ColumnMappings.Add("Budget", "Budget");
+            tableMapping.ColumnMappings.Add("Forecast", "Forecast");
+            tableMapping.ColumnMappings.Add("Realized", "Realized");
+            tableMapping.ColumnMappings.Add("Weight", "Weight");
+            tableMapping.ColumnMappings.Add("Closed", "Closed");
+            tableMapping.ColumnMappings.Add("ProjectKey", "ProjectKey");
+            tableMapping.ColumnMappings.Add("LocationCode", "LocationCode");
+            tableMapping.ColumnMappings.Add("Confidential", "Confidential");
+            tableMapping.ColumnMappings.Add("CampaignId", "CampaignId");
+            tableMapping.ColumnMappings.Add("LeadRating", "LeadRating");
+            tableMapping.ColumnMappings.Add("WonLost", "WonLost");
+            tableMapping.ColumnMappings.Add("WonLostReason", "WonLostReason");
+            tableMapping.ColumnMappings.Add("ProjectTypeId", "ProjectTypeId");
+            tableMapping.ColumnMappings.Add("T1Date", "T1Date");
+            tableMapping.ColumnMappings.Add("T1", "T1");
+            tableMapping.ColumnMappings.Add("T1UserId", "T1UserId");
+            tableMapping.ColumnMappings.Add("T2Date", "T2Date");
+            tableMapping.ColumnMappings.Add("T2", "T2");
+            tableMapping.ColumnMappings.Add("T2UserId", "T2UserId");
+            tableMapping.ColumnMappings.Add("T3Date", "T3Date");
+            tableMapping.ColumnMappings.Add("T3", "T3");
+            tableMapping.ColumnMappings.Add("T3UserId", "T3UserId");
+            tableMapping.ColumnMappings.Add("T4Date", "T4Date");
+            tableMapping.ColumnMappings.Add("T4", "T4");
+            tableMapping.ColumnMappings.Add("T4UserId", "T4UserId");
+            tableMapping.ColumnMappings.Add("T5Date", "T5Date");
+            tableMapping.ColumnMappings.Add("T5", "T5");
+            tableMapping.ColumnMappings.Add("T5UserId", "T5UserId");
+            _adapter.TableMappings.Add(tableMapping);
+            _adapter.InsertCommand = new SqlCommand();
+            _adapter.InsertCommand.Connection = Connection;
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[Project] ([ProjectId], [Name], [CompanyId], [PriorityId], [ContractDate], [PeriodId], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner], [Text], [Budget], [Forecast], [Realized], [Weight], [Closed], [ProjectKey], [LocationCode], [Confidential], [CampaignId], [LeadRating], [WonLost], [WonLostReason], [ProjectTypeId], [T1Date], [T1], [T1UserId], [T2Date], [T2], [T2UserId], [T3Date], [T3], [T3UserId], [T4Date], [T4], [T4UserId], [T5Date], [T5], [T5UserId]) VALUES (@ProjectId, @Name, @CompanyId, @PriorityId, @ContractDate, @PeriodId, @CreatedOn, @ChangedOn, @CreatedBy, @ChangedBy, @Owner, @Text, @Budget, @Forecast, @Realized, @Weight, @Closed, @ProjectKey, @LocationCode, @Confidential, @CampaignId, @LeadRating, @WonLost, @WonLostReason, @ProjectTypeId, @T1Date, @T1, @T1UserId, @T2Date, @T2, @T2UserId, @T3Date, @T3, @T3UserId, @T4Date, @T4, @T4UserId, @T5Date, @T5, @T5UserId)";
+            _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ProjectId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ProjectId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Name", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Name", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompanyId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CompanyId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PriorityId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "PriorityId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ContractDate", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "ContractDate", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PeriodId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "PeriodId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CreatedOn", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "CreatedOn", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ChangedOn", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "ChangedOn", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CreatedBy", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "CreatedBy", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ChangedBy", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "ChangedBy", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Owner", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Owner", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Text", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Text", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Budget", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "Budget", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Forecast", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "Forecast", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Realized", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "Realized", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Weight", SqlDbType.Decimal, 0, ParameterDirection.Input, 0, 0, "Weight", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Closed", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "Closed", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ProjectKey", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "ProjectKey", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@LocationCode", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "LocationCode", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Confidential", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "Confidential", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CampaignId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CampaignId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@LeadRating", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "LeadRating", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@WonLost", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "WonLost", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@WonLostReason", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "WonLostReason", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ProjectTypeId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "ProjectTypeId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T1Date", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "T1Date", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T1", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "T1", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T1UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "T1UserId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T2Date", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "T2Date", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T2", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "T2", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T2UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "T2UserId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T3Date", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "T3Date", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T3", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "T3", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T3UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "T3UserId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T4Date", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "T4Date", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T4", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "T4", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T4UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "T4UserId", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T5Date", SqlDbType.DateTime, 0, ParameterDirection.Input, 0, 0, "T5Date", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T5", SqlDbType.Bit, 0, ParameterDirection.Input, 0, 0, "T5", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T5UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "T5UserId", DataRowVersion.Current, false, null, "", "", ""));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitConnection()
+        {
+            _connection = new SqlConnection();
+            _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitCommandCollection()
+        {
+            _commandCollection = new System.Data.SqlClient.SqlCommand[1];
+            _commandCollection[0] = new SqlCommand();
+            _commandCollection[0].Connection = Connection;
+            _commandCollection[0].CommandText = "SELECT [ProjectId], [Name], [CompanyId], [PriorityId], [ContractDate], [PeriodId], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner], [Text], [Budget], [Forecast], [Realized], [Weight], [Closed], [ProjectKey], [LocationCode], [Confidential], [CampaignId], [LeadRating], [WonLost], [WonLostReason], [ProjectTypeId], [T1Date], [T1], [T1UserId], [T2Date], [T2], [T2UserId], [T3Date], [T3], [T3UserId], [T4Date], [T4], [T4UserId], [T5Date], [T5], [T5UserId] FROM [caltato].[Project]";
+            _commandCollection[0].CommandType = System.Data.CommandType.Text;
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Fill(BRAREVAN2DataSet.ProjectDataTable dataTable)
+        {
+            Adapter.SelectCommand = CommandCollection[0];
+            if ((ClearBeforeFill == true))
+            {
+                dataTable.Clear();
+            }
+            int returnValue = Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        [System.Diagnostics.DebuggerNonUserCode]
+        public virtual int Update(BRAREVAN2DataSet.ProjectDataTable dataTable)
+        {
+            return Adapter.Update(dataTable);
+        }
+
+        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
+        public virtual int Insert(int ProjectId, string Name, int CompanyId, int PriorityId, System.DateTime ContractDate, int PeriodId, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, string Text, decimal Budget, decimal Forecast, decimal Realized, decimal Weight, bool Closed, string ProjectKey, string LocationCode, bool Confidential, int CampaignId, string LeadRating, string WonLost, string WonLostReason, string ProjectTypeId, System.DateTime T1Date, bool T1, string T1UserId, System.DateTime T2Date, bool T2, string T2UserId, System.DateTime T3Date, bool T3, string T3UserId, System.DateTime T4Date, bool T4, string T4UserId, System.DateTime T5Date, bool T5, string T5UserId)
+        {
+            Adapter.InsertCommand.Parameters[0].Value = ((int)(ProjectId));
+            if ((Name == null))
+            {
+                Adapter.InsertCommand.Parameters[1].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[1].Value = ((string)(Name));
+            }
+            Adapter.InsertCommand.Parameters[2].Value = ((int)(CompanyId));
+            Adapter.InsertCommand.Parameters[3].Value = ((int)(PriorityId));
+            Adapter.InsertCommand.Parameters[4].Value = ((System.DateTime)(ContractDate));
+            Adapter.InsertCommand.Parameters[5].Value = ((int)(PeriodId));
+            Adapter.InsertCommand.Parameters[6].Value = ((System.DateTime)(CreatedOn));
+            Adapter.InsertCommand.Parameters[7].Value = ((System.DateTime)(ChangedOn));
+            if ((CreatedBy == null))
+            {
+                Adapter.InsertCommand.Parameters[8].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[8].Value = ((string)(CreatedBy));
+            }
+            if ((ChangedBy == null))
+            {
+                Adapter.InsertCommand.Parameters[9].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[9].Value = ((string)(ChangedBy));
+            }
+            if ((Owner == null))
+            {
+                Adapter.InsertCommand.Parameters[10].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[10].Value = ((string)(Owner));
+            }
+            if ((Text == null))
+            {
+                Adapter.InsertCommand.Parameters[11].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[11].Value = ((string)(Text));
+            }
+            Adapter.InsertCommand.Parameters[12].Value = ((decimal)(Budget));
+            Adapter.InsertCommand.Parameters[13].Value = ((decimal)(Forecast));
+            Adapter.InsertCommand.Parameters[14].Value = ((decimal)(Realized));
+            Adapter.InsertCommand.Parameters[15].Value = ((decimal)(Weight));
+            Adapter.InsertCommand.Parameters[16].Value = ((bool)(Closed));
+            if ((ProjectKey == null))
+            {
+                Adapter.InsertCommand.Parameters[17].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[17].Value = ((string)(ProjectKey));
+            }
+            if ((LocationCode == null))
+            {
+                Adapter.InsertCommand.Parameters[18].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[18].Value = ((string)(LocationCode));
+            }
+            Adapter.InsertCommand.Parameters[19].Value = ((bool)(Confidential));
+            Adapter.InsertCommand.Parameters[20].Value = ((int)(CampaignId));
+            if ((LeadRating == null))
+            {
+                Adapter.InsertCommand.Parameters[21].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[21].Value = ((string)(LeadRating));
+            }
+            if ((WonLost == null))
+            {
+                Adapter.InsertCommand.Parameters[22].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[22].Value = ((string)(WonLost));
+            }
+            if ((WonLostReason == null))
+            {
+                Adapter.InsertCommand.Parameters[23].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[23].Value = ((string)(WonLostReason));
+            }
+            if ((ProjectTypeId == null))
+            {
+                Adapter.InsertCommand.Parameters[24].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[24].Value = ((string)(ProjectTypeId));
+            }
+            Adapter.InsertCommand.Parameters[25].Value = ((System.DateTime)(T1Date));
+            Adapter.InsertCommand.Parameters[26].Value = ((bool)(T1));
+            if ((T1UserId == null))
+            {
+                Adapter.InsertCommand.Parameters[27].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[27].Value = ((string)(T1UserId));
+            }
+            Adapter.InsertCommand.Parameters[28].Value = ((System.DateTime)(T2Date));
+            Adapter.InsertCommand.Parameters[29].Value = ((bool)(T2));
+            if ((T2UserId == null))
+            {
+                Adapter.InsertCommand.Parameters[30].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[30].Value = ((string)(T2UserId));
+            }
+            Adapter.InsertCommand.Parameters[31].Value = ((System.DateTime)(T3Date));
+            Adapter.InsertCommand.Parameters[32].Value = ((bool)(T3));
+            if ((T3UserId == null))
+            {
+                Adapter.InsertCommand.Parameters[33].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[33].Value = ((string)(T3UserId));
+            }
+            Adapter.InsertCommand.Parameters[34].Value = ((System.DateTime)(T4Date));
+            Adapter.InsertCommand.Parameters[35].Value = ((bool)(T4));
+            if ((T4UserId == null))
+            {
+                Adapter.InsertCommand.Parameters[36].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[36].Value = ((string)(T4UserId));
+            }
+            Adapter.InsertCommand.Parameters[37].Value = ((System.DateTime)(T5Date));
+            Adapter.InsertCommand.Parameters[38].Value = ((bool)(T5));
+            if ((T5UserId == null))
+            {
+                Adapter.InsertCommand.Parameters[39].Value = System.DBNull.Value;
+            }
+            else
+            {
+                Adapter.InsertCommand.Parameters[39].Value = ((string)(T5UserId));
+            }
+            global::System.Data.ConnectionState previousConnectionState = Adapter.InsertCommand.Connection.State;
+            if (((Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open))
+            {
+                Adapter.InsertCommand.Connection.Open();
+            }
+            int returnValue;
+            try
+            {
+                returnValue = Adapter.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed))
+                {
+                    Adapter.InsertCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}
