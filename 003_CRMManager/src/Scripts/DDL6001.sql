@@ -505,8 +505,8 @@ GO
 
 CREATE TABLE [caltato].[Calendar] (
     [PeriodId] INT NOT NULL,
-    [Start] DATETIME NULL,
-    [End] DATETIME NULL,
+    [StartTime] DATETIME NULL,
+    [FinishTime] DATETIME NULL,
     [MonthLabel] NVARCHAR(20) NULL,
     [Quarter] INT NULL,
     [QuarterLabel] NVARCHAR(20) NULL,
@@ -996,6 +996,8 @@ CREATE TABLE [caltato].[CampaignTarget] (
     [ActivityId] INT NULL,
     [LeadRating] NVARCHAR(1) NULL,
     [Participating] BIT NULL CONSTRAINT [DF_CampaignTarget_Participating] DEFAULT 0,
+    [Priority] INT NULL,
+    [Score] INT NULL,
     CONSTRAINT [PK_CampaignTarget] PRIMARY KEY ([CampaignId], [ContactId], [CompanyId])
 )
 GO
@@ -1104,6 +1106,7 @@ GO
 
 CREATE TABLE [caltato].[Order] (
     [OrderId] INT IDENTITY(1,1) NOT NULL,
+    [OrderKey] NVARCHAR(40) NULL,
     [CompanyId] INT NULL,
     [ProjectId] INT NULL,
     [ContactId] INT NULL,
@@ -1140,6 +1143,7 @@ GO
 CREATE TABLE [caltato].[OrderDetail] (
     [OrderDetail_Id] INT IDENTITY(1,1) NOT NULL,
     [OrderId] INT NULL,
+    [ForecastId] INT NULL,
     [ProductId] INT NULL,
     [ProductName] NVARCHAR(100) NULL,
     [Account] NVARCHAR(20) NULL,
