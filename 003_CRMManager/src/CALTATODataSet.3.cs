@@ -924,7 +924,6 @@ namespace CRMManager {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CONTACT_TYPERow : global::System.Data.DataRow {
             
-            private CONTACT_TYPEDataTable tableCONTACT_TYPE;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CONTACT_TYPERow(global::System.Data.DataRowBuilder rb) : 
