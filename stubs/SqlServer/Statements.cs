@@ -31,7 +31,8 @@ namespace SqlServer
                 case CreateIndexStatement ci: CreateIndex(ci, f); break;
                 case AlterTableAddTableElementStatement at: AlterAdd(at, f); break;
                 case AlterTableDropTableElementStatement ad: AlterDrop(ad, f); break;
-                case AlterTableAlterColumnStatement _: case AlterTableConstraintModificationStatement _: Done(0, 0, 0); break;
+                case AlterTableAlterColumnStatement ac: AlterColumn(ac); break;
+                case AlterTableConstraintModificationStatement _: Done(0, 0, 0); break;
                 case DropTableStatement dt: Drop("TABLE", dt.Objects, dt.IsIfExists); break;
                 case DropViewStatement dv: Drop("VIEW", dv.Objects, dv.IsIfExists); break;
                 case DropIndexStatement di:
@@ -319,6 +320,26 @@ namespace SqlServer
                 if (k is UniqueConstraintDefinition u)
                     Sql("CREATE UNIQUE INDEX " + Quote(table + "." + (u.ConstraintIdentifier?.Value ?? Guid.NewGuid().ToString("N"))) + " ON " + Quote(table) + " ("
                         + string.Join(", ", u.Columns.Select(x => Quote(x.Column.MultiPartIdentifier.Identifiers.Last().Value))) + ")");
+            Done(0, 0, 0);
+        }
+
+        /// <summary>ALTER COLUMN: SQLite keeps any value in any column, so only the declared type in the table's schema text changes.</summary>
+        void AlterColumn(AlterTableAlterColumnStatement ac)
+        {
+            string table = Resolve(ac.SchemaObjectName.SchemaIdentifier?.Value, ac.SchemaObjectName.BaseIdentifier.Value);
+            if (ac.DataType != null)
+            {
+                string sql = Server.Scalar(S.Conn, "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @n", "@n", table) as string
+                    ?? throw new SqlError(4902, 16, "Cannot find the object \"" + table + "\" because it does not exist or you do not have permissions.");
+                string col = System.Text.RegularExpressions.Regex.Escape(ac.ColumnIdentifier.Value.Replace("]", "]]"));
+                string changed = System.Text.RegularExpressions.Regex.Replace(sql, @"(\[" + col + @"\]\s+)[A-Za-z0-9_]+(\([^)]*\))?", "${1}" + TypeDecl(ac.DataType),
+                    System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                long version = (long)Server.Scalar(S.Conn, "PRAGMA schema_version");
+                Sql("PRAGMA writable_schema = ON");
+                Server.Run(S.Conn, "UPDATE sqlite_master SET sql = @s WHERE type = 'table' AND name = @n", "@s", changed, "@n", table);
+                Sql("PRAGMA schema_version = " + (version + 1));
+                Sql("PRAGMA writable_schema = OFF");
+            }
             Done(0, 0, 0);
         }
 

@@ -89,6 +89,12 @@ namespace SqlServer
             Byte(0xE3); UShort(body.Length); Bytes(body);
         }
 
+        public void EnvChangeBytes(int type, byte[] newValue, byte[] oldValue)
+        {
+            Byte(0xE3); UShort(1 + 1 + newValue.Length + 1 + oldValue.Length);
+            Byte(type); Byte(newValue.Length); Bytes(newValue); Byte(oldValue.Length); Bytes(oldValue);
+        }
+
         public void EnvCollation()
         {
             Byte(0xE3); UShort(1 + 1 + 5 + 1); Byte(7); Byte(5); Bytes(Collation); Byte(0);
@@ -390,6 +396,13 @@ namespace SqlServer
                         case 18: PreLogin(w); break;
                         case 16: if (!Login(msg, w)) { w.Flush(stream, 4, packetSize); return; } break;
                         case 6: w.Done(TdsWriter.TokDone, TdsWriter.DoneAttn, 0, 0); break;
+                        case 14:
+                            {
+                                TdsReader tr = new TdsReader(msg);
+                                tr.Pos = tr.Int();
+                                lock (server) Transaction(tr.UShort(), w);
+                                break;
+                            }
                         case 1: case 3:
                             if ((status & 0x08) != 0 || (status & 0x10) != 0) session.Reset();
                             TdsReader r = new TdsReader(msg);
@@ -474,6 +487,32 @@ namespace SqlServer
             w.EnvChange(4, packetSize.ToString(), packetSize.ToString());
             w.Done(TdsWriter.TokDone, 0, 0, 0);
             return true;
+        }
+
+        /// <summary>Transaction manager requests (SqlConnection.BeginTransaction, Commit, Rollback) on the session's database.</summary>
+        void Transaction(int request, TdsWriter w)
+        {
+            byte[] id = BitConverter.GetBytes((long)session.GetHashCode() + 1);
+            try
+            {
+                switch (request)
+                {
+                    case 5:
+                        Server.Run(session.Conn, session.TranCount++ == 0 ? "BEGIN" : "SELECT 1");
+                        w.EnvChangeBytes(8, id, new byte[0]);
+                        break;
+                    case 7: case 8:
+                        if (session.TranCount > 0) Server.Run(session.Conn, request == 7 ? "COMMIT" : "ROLLBACK");
+                        session.TranCount = 0;
+                        w.EnvChangeBytes(request == 7 ? 9 : 10, new byte[0], id);
+                        break;
+                    default:
+                        w.Message(true, 40000, 1, 16, "The stand-in does not handle transaction manager request " + request + ".");
+                        break;
+                }
+            }
+            catch (Microsoft.Data.Sqlite.SqliteException e) { w.Message(true, 3902, 1, 16, e.Message); }
+            w.Done(TdsWriter.TokDone, w.HasError ? TdsWriter.DoneError : 0, 0, 0);
         }
 
         void Rpc(TdsReader r, TdsWriter w)
