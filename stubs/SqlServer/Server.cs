@@ -21,7 +21,7 @@ namespace SqlServer
             Dir = Path.GetFullPath(dir);
             Directory.CreateDirectory(Dir);
             bool fresh = !File.Exists(DbPath("master"));
-            using (SqliteConnection c = Open("master"))
+            using (SqliteConnection c = Open("master", null, true))
             {
                 if (!fresh) return;
                 Run(c, "CREATE TABLE IF NOT EXISTS __logins (principal_id INTEGER PRIMARY KEY, name TEXT NOT NULL UNIQUE COLLATE NOCASE, " +
@@ -89,11 +89,19 @@ namespace SqlServer
 
         public bool DatabaseExists(string name) { return FindDatabase(name) != null; }
 
-        public SqliteConnection Open(string database, Session session = null)
+        readonly Dictionary<string, int> generations = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Counts how often a database's file was dropped or replaced, so open sessions reopen it.</summary>
+        public int Generation(string database) { lock (generations) return generations.TryGetValue(database ?? "", out int g) ? g : 0; }
+
+        public void Replaced(string database) { lock (generations) generations[database] = Generation(database) + 1; }
+
+        public SqliteConnection Open(string database, Session session = null, bool create = false)
         {
             SqliteConnection c = new SqliteConnection(new SqliteConnectionStringBuilder
             {
                 DataSource = DbPath(FindDatabase(database) ?? database),
+                Mode = create ? SqliteOpenMode.ReadWriteCreate : SqliteOpenMode.ReadWrite,
                 Pooling = false,
                 DefaultTimeout = 30,
             }.ToString());
@@ -152,14 +160,24 @@ namespace SqlServer
             Server = server;
             Login = login;
             Database = loginDatabase = server.FindDatabase(database);
+            generation = server.Generation(Database);
             Conn = server.Open(Database, this);
         }
+
+        int generation;
 
         public void Use(string database)
         {
             Conn?.Dispose();
             Database = Server.FindDatabase(database);
+            generation = Server.Generation(Database);
             Conn = Server.Open(Database, this);
+        }
+
+        /// <summary>Reopens the database when another session dropped and created or restored it since.</summary>
+        public void Check()
+        {
+            if (generation != Server.Generation(Database) && Server.DatabaseExists(Database)) Use(Database);
         }
 
         /// <summary>Pooling's reset-connection: back to the state after login.</summary>

@@ -138,6 +138,7 @@ namespace SqlServer
                         if (db.Equals("master", StringComparison.OrdinalIgnoreCase) || db.Equals(S.Database, StringComparison.OrdinalIgnoreCase))
                             throw new SqlError(3702, 16, "Cannot drop database \"" + db + "\" because it is currently in use.");
                         File.Delete(S.Server.DbPath(db));
+                        S.Server.Replaced(db);
                     }
                     Done(0, 0, 0);
                     break;
@@ -456,7 +457,7 @@ namespace SqlServer
         void CreateDatabase(string name)
         {
             if (S.Server.DatabaseExists(name)) throw new SqlError(1801, 16, "Database '" + name + "' already exists. Choose a different database name.");
-            using (SqliteConnection c = S.Server.Open(name)) Server.InitDatabase(c);
+            using (SqliteConnection c = S.Server.Open(name, null, true)) Server.InitDatabase(c);
         }
 
         /// <summary>A file path as the client wrote it, made usable here (backslashes, drive letters).</summary>
@@ -517,6 +518,7 @@ namespace SqlServer
                 src.Open(); dst.Open();
                 src.BackupDatabase(dst);
             }
+            S.Server.Replaced(existing ?? name);
             Flush();
             W.Message(false, 3014, 1, 0, "RESTORE DATABASE successfully processed (" + name + " from " + path + ").");
             Done(0, 0, 0);

@@ -400,14 +400,14 @@ namespace SqlServer
                             {
                                 TdsReader tr = new TdsReader(msg);
                                 tr.Pos = tr.Int();
-                                lock (server) Transaction(tr.UShort(), w);
+                                lock (server) { session.Check(); Transaction(tr.UShort(), w); }
                                 break;
                             }
                         case 1: case 3:
                             if ((status & 0x08) != 0 || (status & 0x10) != 0) session.Reset();
                             TdsReader r = new TdsReader(msg);
                             r.Pos = r.Int();   // ALL_HEADERS
-                            lock (server) { if (type == 1) new Executor(session, w).Batch(r.Unicode((msg.Length - r.Pos) / 2)); else Rpc(r, w); }
+                            lock (server) { session.Check(); if (type == 1) new Executor(session, w).Batch(r.Unicode((msg.Length - r.Pos) / 2)); else Rpc(r, w); }
                             break;
                         default:
                             w.Message(true, 40000, 1, 16, "The stand-in does not handle TDS message type " + type + ".");
