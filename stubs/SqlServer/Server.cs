@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlServer
@@ -282,8 +283,55 @@ namespace SqlServer
     /// <summary>T-SQL functions that SQLite lacks, registered on each connection.</summary>
     public static class Functions
     {
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Regex> likes = new System.Collections.Concurrent.ConcurrentDictionary<string, Regex>();
+
+        /// <summary>T-SQL's LIKE (%, _, [set], [^set], ESCAPE), without case as the server's collation has it.</summary>
+        public static bool? Like(string pattern, string value, string escape)
+        {
+            if (pattern == null || value == null) return null;
+            Regex re = likes.GetOrAdd(pattern + "\0" + escape, _ =>
+            {
+                StringBuilder sb = new StringBuilder("^");
+                for (int i = 0; i < pattern.Length; i++)
+                {
+                    char ch = pattern[i];
+                    if (escape != null && escape.Length == 1 && ch == escape[0] && i + 1 < pattern.Length) sb.Append(Regex.Escape(pattern[++i].ToString()));
+                    else if (ch == '%') sb.Append(".*");
+                    else if (ch == '_') sb.Append('.');
+                    else if (ch == '[' && pattern.IndexOf(']', i + 1) > i + 1)
+                    {
+                        int end = pattern.IndexOf(']', i + 1);
+                        string set = pattern.Substring(i + 1, end - i - 1);
+                        bool not = set.StartsWith("^");
+                        if (not) set = set.Substring(1);
+                        sb.Append(not ? "[^" : "[").Append(set.Replace("\\", "\\\\")).Append(']');
+                        i = end;
+                    }
+                    else sb.Append(Regex.Escape(ch.ToString()));
+                }
+                return new Regex(sb.Append('$').ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+            });
+            return re.IsMatch(value);
+        }
+
+        /// <summary>Text order without case: characters folded to lower case (as SQLite's own NOCASE does for A-Z), then by code.</summary>
+        static int CompareNoCase(string x, string y)
+        {
+            int n = Math.Min(x.Length, y.Length);
+            for (int i = 0; i < n; i++)
+            {
+                int d = char.ToLowerInvariant(x[i]) - char.ToLowerInvariant(y[i]);
+                if (d != 0) return d;
+            }
+            return x.Length - y.Length;
+        }
+
         public static void Register(SqliteConnection c, Server server, Session session)
         {
+            // the server's collation compares text without case (also beyond ASCII: æ/Æ, ø/Ø, å/Å)
+            c.CreateCollation("NOCASE", CompareNoCase);
+            c.CreateFunction("like", (string pattern, string value) => Like(pattern, value, null), isDeterministic: true);
+            c.CreateFunction("like", (string pattern, string value, string escape) => Like(pattern, value, escape), isDeterministic: true);
             c.CreateFunction("tsql_add", (object a, object b) =>
             {
                 if (a == null || b == null || a is DBNull || b is DBNull) return null;
