@@ -1,4 +1,4 @@
--- CRM database, schema caltato at version 6001: tables, stored procedures and the rows the programs start with.
+-- CRM database, schema caltato at version 6001: tables, stored procedures, the two CRM roles and the rows the programs start with.
 CREATE SCHEMA [caltato]
 GO
 
@@ -1907,6 +1907,18 @@ AS
         WHERE (@Name IS NULL OR [c].[FirstNames] + ' ' + [c].[LastNames] LIKE @Name OR [c].[LastNames] LIKE @Name)
             AND (@UserId IS NULL OR [p].[Owner] = @UserId)
         ORDER BY [c].[LastNames], [c].[FirstNames]
+GO
+
+CREATE ROLE [crm_user]
+GO
+
+CREATE ROLE [crm_administrator]
+GO
+
+GRANT SELECT, INSERT, UPDATE, DELETE, EXECUTE ON SCHEMA::[caltato] TO [crm_user]
+GO
+
+GRANT SELECT, INSERT, UPDATE, DELETE, EXECUTE, ALTER ON SCHEMA::[caltato] TO [crm_administrator]
 GO
 
 INSERT INTO [caltato].[DBVersion] ([Id], [VersionNo]) VALUES (1, 6001)
