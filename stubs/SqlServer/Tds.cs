@@ -405,9 +405,19 @@ namespace SqlServer
                             }
                         case 1: case 3:
                             if ((status & 0x08) != 0 || (status & 0x10) != 0) session.Reset();
-                            TdsReader r = new TdsReader(msg);
-                            r.Pos = r.Int();   // ALL_HEADERS
-                            lock (server) { session.Check(); if (type == 1) new Executor(session, w).Batch(r.Unicode((msg.Length - r.Pos) / 2)); else Rpc(r, w); }
+                            try
+                            {
+                                TdsReader r = new TdsReader(msg);
+                                r.Pos = r.Int();   // ALL_HEADERS
+                                lock (server) { session.Check(); if (type == 1) new Executor(session, w).Batch(r.Unicode((msg.Length - r.Pos) / 2)); else Rpc(r, w); }
+                            }
+                            catch (Exception e) when (!(e is IOException))
+                            {
+                                Console.WriteLine("request failed: " + e);
+                                w = new TdsWriter();
+                                w.Message(true, 50000, 1, 16, e.Message);
+                                w.Done(TdsWriter.TokDone, TdsWriter.DoneError, 0, 0);
+                            }
                             break;
                         default:
                             w.Message(true, 40000, 1, 16, "The stand-in does not handle TDS message type " + type + ".");
