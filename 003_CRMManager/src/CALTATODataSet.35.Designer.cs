@@ -10142,7 +10142,7 @@ namespace CRMManager {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public COMPANY_NACERow AddCOMPANY_NACERow(string PRIMARY_CODE, int COMPANY_ID, string NACE_CODE, string NACE_TEXT) {
+            public COMPANY_NACERow AddCOMPANY_NACERow(int PRIMARY_CODE, int COMPANY_ID, string NACE_CODE, string NACE_TEXT) {
                 COMPANY_NACERow rowCOMPANY_NACERow = ((COMPANY_NACERow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         PRIMARY_CODE,
@@ -10181,7 +10181,7 @@ namespace CRMManager {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnPRIMARY_CODE = new global::System.Data.DataColumn("PRIMARY CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnPRIMARY_CODE = new global::System.Data.DataColumn("PRIMARY CODE", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPRIMARY_CODE);
                 this.columnCOMPANY_ID = new global::System.Data.DataColumn("COMPANY ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCOMPANY_ID);
@@ -10259,13 +10259,13 @@ namespace CRMManager {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string PRIMARY_CODE {
+            public int PRIMARY_CODE {
                 get {
-                    if ((this.IsPRIMARY_CODENull() == true)) {
-                        return string.Empty;
+                    try {
+                        return ((int)(this[this.tableCOMPANY_NACE.PRIMARY_CODEColumn]));
                     }
-                    else {
-                        return ((string)(this[this.tableCOMPANY_NACE.PRIMARY_CODEColumn]));
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PRIMARY CODE\' in table \'COMPANY_NACE\' is DBNull.", e);
                     }
                 }
                 set {
@@ -10316,11 +10316,6 @@ namespace CRMManager {
                 set {
                     this[this.tableCOMPANY_NACE.NACE_TEXTColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPRIMARY_CODENull() {
-                return this.IsNull(this.tableCOMPANY_NACE.PRIMARY_CODEColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
