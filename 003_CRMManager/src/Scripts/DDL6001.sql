@@ -100,9 +100,9 @@ CREATE TABLE [caltato].[User] (
 GO
 
 CREATE TABLE [caltato].[UserGroups] (
-    [GroupName] NVARCHAR(50) NOT NULL,
+    [GroupId] NVARCHAR(50) NOT NULL,
     [UserId] NVARCHAR(20) NOT NULL,
-    CONSTRAINT [PK_UserGroups] PRIMARY KEY ([GroupName], [UserId])
+    CONSTRAINT [PK_UserGroups] PRIMARY KEY ([GroupId], [UserId])
 )
 GO
 
@@ -129,16 +129,15 @@ GO
 CREATE TABLE [caltato].[ViewGlobal] (
     [ViewName] NVARCHAR(100) NOT NULL,
     [Description] NVARCHAR(255) NULL,
-    [Options] NVARCHAR(255) NULL,
-    [ServerOnly] INT NULL,
+    [ViewGroup] NVARCHAR(50) NULL,
+    [ReqSecLevel] INT NULL,
     [IconIndex] INT NULL,
-    [Sorting] INT NULL,
+    [GridMode] INT NULL,
     [CreatedBy] NVARCHAR(20) NULL,
-    [SQL] NVARCHAR(MAX) NULL,
+    [SQLText] NVARCHAR(MAX) NULL,
     [GridSettings] NVARCHAR(MAX) NULL,
-    [Running] BIT NULL CONSTRAINT [DF_ViewGlobal_Running] DEFAULT 0,
+    [Personal] BIT NULL CONSTRAINT [DF_ViewGlobal_Personal] DEFAULT 0,
     [KeyFields] NVARCHAR(255) NULL,
-    [ReqLevel] INT NULL,
     CONSTRAINT [PK_ViewGlobal] PRIMARY KEY ([ViewName])
 )
 GO
