@@ -1197,7 +1197,10 @@ CREATE TABLE [caltato].[Document] (
     [MailId] NVARCHAR(255) NULL,
     [Document_Type] NVARCHAR(50) NULL,
     [InOutbound] NVARCHAR(1) NULL,
-    [IsSecure] BIT NULL CONSTRAINT [DF_Document_IsSecure] DEFAULT 0,
+    [ProjectId] INT NULL,
+    [CompanyId] INT NULL,
+    [SecureFolder] BIT NULL CONSTRAINT [DF_Document_SecureFolder] DEFAULT 0,
+    [Attachment] BIT NULL CONSTRAINT [DF_Document_Attachment] DEFAULT 0,
     CONSTRAINT [PK_Document] PRIMARY KEY ([DocumentId])
 )
 GO

@@ -1,4 +1,4 @@
--- Upgrade to 6008: Invoices from C5 and Navision.
+-- Upgrade to 6008: Invoices from C5 and Navision, and the history of order lines.
 CREATE TABLE [caltato].[FinC5Invoice] (
     [InvoiceId] INT NOT NULL,
     [DebtorId] NVARCHAR(50) NULL,
@@ -72,6 +72,22 @@ CREATE TABLE [caltato].[FinNavisionInvoiceLine] (
     [UnitGrossPrice] DECIMAL(18, 2) NULL,
     [UnitNetPrice] DECIMAL(18, 2) NULL,
     CONSTRAINT [PK_FinNavisionInvoiceLine] PRIMARY KEY ([DocumentNumber], [LineNumber])
+)
+GO
+
+CREATE TABLE [caltato].[HistoryOrderDetail] (
+    [ChangeId] INT IDENTITY(1,1) NOT NULL,
+    [ChangeTime] DATETIME NULL,
+    [ChangedBy] NVARCHAR(20) NULL,
+    [OrderDetail_Id] INT NULL,
+    [OrderId] INT NULL,
+    [Owner] NVARCHAR(20) NULL,
+    [Account] NVARCHAR(20) NULL,
+    [PeriodId] INT NULL,
+    [Quantity] FLOAT NULL,
+    [Value] DECIMAL(18, 2) NULL,
+    [Weight] FLOAT NULL,
+    CONSTRAINT [PK_HistoryOrderDetail] PRIMARY KEY ([ChangeId])
 )
 GO
 
