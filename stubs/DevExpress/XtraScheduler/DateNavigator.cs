@@ -1,30 +1,36 @@
 // Part of a stand-in for the DevExpress WinForms suite: a month calendar that picks the days its scheduler
-// shows; it marks the scheduler's shown days and the days that hold appointments.
+// shows. It marks the scheduler's shown days and, in bold, the days that hold appointments.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraScheduler
 {
     public class DateNavigator : Control, ISupportInitialize
     {
-        readonly MonthCalendar calendar;
+        const int HeaderHeight = 22;
+        DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+        DateTime dateTime = DateTime.Today;
         SchedulerControl schedulerControl;
-        bool syncing;
+        Rectangle prevButton, nextButton;
+        readonly List<KeyValuePair<Rectangle, DateTime>> dayCells = new List<KeyValuePair<Rectangle, DateTime>>();
+        DateTime? pressedDay;
 
         public DateNavigator()
         {
-            calendar = new MonthCalendar { Dock = DockStyle.Fill, MaxSelectionCount = 42, ShowToday = true };
-            calendar.DateSelected += OnDateSelected;
-            Controls.Add(calendar);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            BackColor = Color.White;
+            Size = new Size(180, 160);
         }
 
+        /// <summary>The picked day; setting it shows its month.</summary>
         public DateTime DateTime
         {
-            get { return calendar.SelectionStart; }
-            set { calendar.SetDate(value); }
+            get { return dateTime; }
+            set { dateTime = value.Date; month = new DateTime(dateTime.Year, dateTime.Month, 1); Invalidate(); }
         }
 
         /// <summary>The day under the mouse (none when null).</summary>
@@ -45,36 +51,95 @@ namespace DevExpress.XtraScheduler
         public void BeginInit() { }
         public void EndInit() { }
 
-        void OnDateSelected(object sender, DateRangeEventArgs e)
-        {
-            if (syncing || schedulerControl == null) return;
-            schedulerControl.Start = e.Start;
-            schedulerControl.SetSelection(new TimeInterval(e.Start.Date, e.End.Date.AddDays(1)), schedulerControl.SelectedResource);
-        }
-
         void OnSchedulerChanged(object sender, EventArgs e)
         {
-            if (schedulerControl == null) return;
-            TimeInterval visible = schedulerControl.VisibleInterval;
-            syncing = true;
-            try { calendar.SelectionRange = new SelectionRange(visible.Start, visible.End.AddDays(-1)); }
-            finally { syncing = false; }
+            if (schedulerControl != null)
+            {
+                TimeInterval shown = schedulerControl.VisibleInterval;
+                DateTime = shown.Start + TimeSpan.FromTicks(shown.Duration.Ticks / 2);
+            }
+            Invalidate();
         }
 
-        void OnSchedulerPainted(object sender, PaintEventArgs e)
+        void OnSchedulerPainted(object sender, PaintEventArgs e) { Invalidate(); }
+
+        /// <summary>The Monday on or before the first of the shown month.</summary>
+        DateTime FirstCell { get { return SchedulerViewBase.Monday(month); } }
+
+        protected override void OnPaint(PaintEventArgs e)
         {
-            List<DateTime> days = new List<DateTime>();
-            foreach (Appointment apt in schedulerControl.VisibleAppointments)
-                for (DateTime d = apt.Start.Date; d <= apt.End.Date && days.Count < 400; d = d.AddDays(1)) if (!days.Contains(d)) days.Add(d);
-            DateTime[] bolded = days.ToArray();
-            if (!SameDays(calendar.BoldedDates, bolded)) calendar.BoldedDates = bolded;
+            Graphics g = e.Graphics;
+            g.Clear(BackColor);
+            dayCells.Clear();
+            Rectangle header = new Rectangle(0, 0, Width, HeaderHeight);
+            g.FillRectangle(SystemBrushes.Control, header);
+            prevButton = new Rectangle(2, 2, 20, HeaderHeight - 4);
+            nextButton = new Rectangle(Width - 22, 2, 20, HeaderHeight - 4);
+            using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            using (Font bold = new Font(Font, FontStyle.Bold))
+            {
+                g.DrawString("<", bold, Brushes.Black, prevButton, center);
+                g.DrawString(">", bold, Brushes.Black, nextButton, center);
+                g.DrawString(month.ToString("MMMM yyyy"), bold, Brushes.Black, header, center);
+                float cellWidth = Width / 7f, cellHeight = Math.Max(12, (Height - HeaderHeight * 2) / 6f);
+                string[] names = CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames;
+                for (int d = 0; d < 7; d++)
+                    g.DrawString(names[(d + 1) % 7], Font, Brushes.DimGray, new RectangleF(d * cellWidth, HeaderHeight, cellWidth, HeaderHeight), center);
+                g.DrawLine(Pens.Gray, 2, HeaderHeight * 2 - 1, Width - 2, HeaderHeight * 2 - 1);
+                TimeInterval shown = schedulerControl != null ? schedulerControl.VisibleInterval : null;
+                HashSet<DateTime> busy = new HashSet<DateTime>();
+                if (schedulerControl != null)
+                    foreach (Appointment apt in schedulerControl.VisibleAppointments)
+                        for (DateTime day = apt.Start.Date; day < apt.End && busy.Count < 400; day = day.AddDays(1)) busy.Add(day);
+                for (int i = 0; i < 42; i++)
+                {
+                    DateTime day = FirstCell.AddDays(i);
+                    Rectangle cell = Rectangle.Round(new RectangleF(i % 7 * cellWidth, HeaderHeight * 2 + i / 7 * cellHeight, cellWidth, cellHeight));
+                    dayCells.Add(new KeyValuePair<Rectangle, DateTime>(cell, day));
+                    if (shown != null && day >= shown.Start && day < shown.End) g.FillRectangle(Brushes.LightSteelBlue, cell);
+                    if (day == DateTime.Today) g.DrawRectangle(Pens.Firebrick, cell.X, cell.Y, cell.Width - 1, cell.Height - 1);
+                    g.DrawString(day.Day.ToString(), busy.Contains(day) ? bold : Font, day.Month == month.Month ? Brushes.Black : Brushes.Gray, cell, center);
+                }
+            }
         }
 
-        static bool SameDays(DateTime[] a, DateTime[] b)
+        DateTime? DayAt(Point p)
         {
-            if (a.Length != b.Length) return false;
-            for (int i = 0; i < a.Length; i++) if (a[i] != b[i]) return false;
-            return true;
+            foreach (KeyValuePair<Rectangle, DateTime> cell in dayCells) if (cell.Key.Contains(p)) return cell.Value;
+            return null;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button != MouseButtons.Left) return;
+            if (prevButton.Contains(e.Location)) { month = month.AddMonths(-1); Invalidate(); return; }
+            if (nextButton.Contains(e.Location)) { month = month.AddMonths(1); Invalidate(); return; }
+            pressedDay = DayAt(e.Location);
+        }
+
+        /// <summary>A click picks a day, a drag picks the days between.</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            DateTime? released = DayAt(e.Location);
+            if (pressedDay == null || released == null) { pressedDay = null; return; }
+            DateTime first = pressedDay.Value < released.Value ? pressedDay.Value : released.Value;
+            DateTime last = pressedDay.Value < released.Value ? released.Value : pressedDay.Value;
+            pressedDay = null;
+            dateTime = first;
+            if (schedulerControl != null)
+            {
+                schedulerControl.Start = first;
+                schedulerControl.SetSelection(new TimeInterval(first, last.AddDays(1)), schedulerControl.SelectedResource);
+            }
+            Invalidate();
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            HotDate = DayAt(e.Location);
         }
     }
 }
