@@ -428,6 +428,7 @@ CREATE TABLE [caltato].[Contact] (
     [T_ID] ROWVERSION,
     [OLD_Contact_Id] INT NULL,
     [FaktanetId] INT NULL,
+    [SecureFolder] BIT NULL CONSTRAINT [DF_Contact_SecureFolder] DEFAULT 0,
     CONSTRAINT [PK_Contact] PRIMARY KEY ([ContactId])
 )
 GO

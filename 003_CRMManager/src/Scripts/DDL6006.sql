@@ -1,4 +1,4 @@
--- Upgrade to 6006: Form layouts and client versions.
+-- Upgrade to 6006: Form layouts, client versions and the contacts each user syncs with Outlook.
 CREATE TABLE [caltato].[FormLayout] (
     [FormName] NVARCHAR(50) NOT NULL,
     [Data] NVARCHAR(MAX) NULL,
@@ -11,6 +11,13 @@ CREATE TABLE [caltato].[ClientVersion] (
     [Version] NVARCHAR(50) NULL,
     [LastLogon] DATETIME NULL,
     CONSTRAINT [PK_ClientVersion] PRIMARY KEY ([UserId])
+)
+GO
+
+CREATE TABLE [caltato].[OutlookSyncContacts] (
+    [ContactId] INT NOT NULL,
+    [UserId] NVARCHAR(20) NOT NULL,
+    CONSTRAINT [PK_OutlookSyncContacts] PRIMARY KEY ([ContactId], [UserId])
 )
 GO
 
