@@ -80,7 +80,6 @@ namespace DevExpress.XtraCharts
             Points = new SeriesPointCollection();
             ValueDataMembers = new ValueDataMemberCollection();
             DataFilters = new DataFilterCollection();
-            Label = new SeriesLabelBase();
         }
 
         public string Name { get; set; }
@@ -91,7 +90,6 @@ namespace DevExpress.XtraCharts
         public ValueDataMemberCollection ValueDataMembers { get; private set; }
         public DataFilterCollection DataFilters { get; private set; }
         public SeriesPointCollection Points { get; private set; }
-        public SeriesLabelBase Label { get; private set; }
         internal System.Drawing.Color Color { get; set; }
     }
 
@@ -102,7 +100,6 @@ namespace DevExpress.XtraCharts
 
     public class SeriesLabelBase
     {
-        public bool Visible { get; set; }
     }
 
     public class Diagram

@@ -148,7 +148,6 @@ namespace DevExpress.XtraPrinting
             return new BrickStringFormat { Value = format };
         }
 
-        internal static StringFormat ToStringFormat(TextAlignment alignment, bool wordWrap) { return Create(alignment, wordWrap).Value; }
     }
 
     /// <summary>Exports a printable control's rows to a file.</summary>

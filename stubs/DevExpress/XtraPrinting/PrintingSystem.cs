@@ -81,9 +81,13 @@ namespace DevExpress.XtraPrinting
         List<List<PageOp>> pages;
 
         public int AutoFitToPagesWidth { get; set; }
-        internal bool Landscape { get; set; }
-        internal PaperKind PaperKind { get; set; } = PaperKind.A4;
-        internal Size CustomPaperSize { get; set; }
+        bool landscape;
+        PaperKind paperKind = PaperKind.A4;
+        Size customPaperSize;
+
+        internal bool Landscape { get { return landscape; } set { landscape = value; pages = null; } }
+        internal PaperKind PaperKind { get { return paperKind; } set { paperKind = value; pages = null; } }
+        internal Size CustomPaperSize { get { return customPaperSize; } set { customPaperSize = value; pages = null; } }
 
         internal void Clear() { Blocks.Clear(); pages = null; }
         internal void Add(DocBlock block) { Blocks.Add(block); pages = null; }

@@ -7,7 +7,6 @@ namespace DevExpress.XtraReports.Parameters
     public class Parameter
     {
         public string Name { get; set; }
-        public string Description { get; set; }
         public Type Type { get; set; } = typeof(string);
         public object Value { get; set; }
     }
