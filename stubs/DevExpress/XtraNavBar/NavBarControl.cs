@@ -415,10 +415,7 @@ namespace DevExpress.XtraNavBar
         public NavBarGroup Group { get; }
     }
     public delegate void NavBarGroupEventHandler(object sender, NavBarGroupEventArgs e);
-}
 
-namespace DevExpress.XtraNavBar.ViewInfo
-{
     public enum NavBarHitTest { None, GroupCaption, GroupClient, Link, LinkCaption, LinkImage }
 
     public class NavBarHitInfo
@@ -427,7 +424,10 @@ namespace DevExpress.XtraNavBar.ViewInfo
         public NavBarItemLink Link { get; internal set; }
         public NavBarGroup Group { get; internal set; }
     }
+}
 
+namespace DevExpress.XtraNavBar.ViewInfo
+{
     /// <summary>Which way the bar is painted: plain values (the stand-in draws one way).</summary>
     public class BaseViewInfoRegistrator
     {
