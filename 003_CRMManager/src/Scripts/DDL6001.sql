@@ -742,6 +742,7 @@ CREATE TABLE [caltato].[ProjectScoreDef] (
     [ValueNon14] INT NULL,
     [ValueNon15] INT NULL,
     [ValueNon16] INT NULL,
+    [Text] NVARCHAR(MAX) NULL,
     CONSTRAINT [PK_ProjectScoreDef] PRIMARY KEY ([Id])
 )
 GO
@@ -839,6 +840,8 @@ CREATE TABLE [caltato].[Activity] (
     [WizGen] BIT NULL CONSTRAINT [DF_Activity_WizGen] DEFAULT 0,
     [RecurrenceInfo] NVARCHAR(MAX) NULL,
     [RecurrenceType] SMALLINT NULL,
+    [RemindOnStart] BIT NULL CONSTRAINT [DF_Activity_RemindOnStart] DEFAULT 0,
+    [RemindBeforeStart] INT NULL,
     [T_ID] ROWVERSION,
     CONSTRAINT [PK_Activity] PRIMARY KEY ([ActivityId])
 )

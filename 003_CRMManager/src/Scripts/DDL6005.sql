@@ -1,4 +1,4 @@
--- Upgrade to 6005: More lookups.
+-- Upgrade to 6005: More lookups and the call scripts.
 CREATE TABLE [caltato].[FreelanceRole] (
     [RoleId] INT NOT NULL,
     [RoleName] NVARCHAR(50) NULL,
@@ -46,6 +46,15 @@ CREATE TABLE [caltato].[NACE] (
     [Key] NVARCHAR(20) NOT NULL,
     [Text] NVARCHAR(255) NULL,
     CONSTRAINT [PK_NACE] PRIMARY KEY ([Key])
+)
+GO
+
+CREATE TABLE [caltato].[Script] (
+    [ContextId] NVARCHAR(50) NOT NULL,
+    [Label] NVARCHAR(100) NULL,
+    [Hint] NVARCHAR(255) NULL,
+    [ScriptText] NVARCHAR(MAX) NULL,
+    CONSTRAINT [PK_Script] PRIMARY KEY ([ContextId])
 )
 GO
 

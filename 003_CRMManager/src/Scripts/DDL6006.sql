@@ -1,4 +1,4 @@
--- Upgrade to 6006: Form layouts, client versions and the contacts each user syncs with Outlook.
+-- Upgrade to 6006: Per-user data: form layouts, client versions, window history and the contacts each user syncs with Outlook.
 CREATE TABLE [caltato].[FormLayout] (
     [FormName] NVARCHAR(50) NOT NULL,
     [Data] NVARCHAR(MAX) NULL,
@@ -18,6 +18,15 @@ CREATE TABLE [caltato].[OutlookSyncContacts] (
     [ContactId] INT NOT NULL,
     [UserId] NVARCHAR(20) NOT NULL,
     CONSTRAINT [PK_OutlookSyncContacts] PRIMARY KEY ([ContactId], [UserId])
+)
+GO
+
+CREATE TABLE [caltato].[History] (
+    [UserId] NVARCHAR(20) NOT NULL,
+    [WindowKind] INT NULL,
+    [WindowId] INT NULL,
+    [Text] NVARCHAR(255) NULL,
+    [DateTime] DATETIME NULL
 )
 GO
 
