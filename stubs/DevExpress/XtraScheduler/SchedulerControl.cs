@@ -566,13 +566,19 @@ namespace DevExpress.XtraScheduler
             return rows;
         }
 
-        /// <summary>The days a print style covers.</summary>
+        /// <summary>The days a print style covers (its range's dates, both included).</summary>
         TimeInterval PrintRange(SchedulerPrintStyle style)
         {
             PrintStyleWithDateRange ranged = style as PrintStyleWithDateRange;
-            if (ranged == null || ranged.UseDefaultRange) return VisibleInterval;
-            DateTime first = ranged.StartRangeDate.Date;
-            DateTime last = ranged.EndRangeDate > ranged.StartRangeDate && ranged.EndRangeDate.TimeOfDay == TimeSpan.Zero ? ranged.EndRangeDate.Date.AddDays(-1) : ranged.EndRangeDate.Date;
+            TimeInterval visible = VisibleInterval;
+            if (ranged == null) return visible;
+            DateTime first = ranged.StartRangeDate.Date, last = ranged.EndRangeDate.Date;
+            if (ranged.UseDefaultRange)
+            {
+                // the shown days; a month printout takes the month the view shows
+                first = visible.Start; last = visible.End.AddDays(-1);
+                if (style.Kind == SchedulerPrintStyleKind.Monthly) first = last = (visible.Start + TimeSpan.FromTicks(visible.Duration.Ticks / 2)).Date;
+            }
             if (last < first) last = first;
             switch (style.Kind)
             {
