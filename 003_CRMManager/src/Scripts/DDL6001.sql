@@ -52,15 +52,15 @@ GO
 CREATE TABLE [caltato].[SecurityMatrix] (
     [SecId] NVARCHAR(20) NOT NULL,
     [SortId] INT NULL,
-    [L1] NVARCHAR(20) NULL,
-    [L2] NVARCHAR(20) NULL,
-    [L3] NVARCHAR(20) NULL,
-    [L4] NVARCHAR(20) NULL,
-    [L5] NVARCHAR(20) NULL,
-    [L6] NVARCHAR(20) NULL,
-    [L7] NVARCHAR(20) NULL,
-    [L8] NVARCHAR(20) NULL,
-    [L9] NVARCHAR(20) NULL,
+    [L1] BIT NULL CONSTRAINT [DF_SecurityMatrix_L1] DEFAULT 0,
+    [L2] BIT NULL CONSTRAINT [DF_SecurityMatrix_L2] DEFAULT 0,
+    [L3] BIT NULL CONSTRAINT [DF_SecurityMatrix_L3] DEFAULT 0,
+    [L4] BIT NULL CONSTRAINT [DF_SecurityMatrix_L4] DEFAULT 0,
+    [L5] BIT NULL CONSTRAINT [DF_SecurityMatrix_L5] DEFAULT 0,
+    [L6] BIT NULL CONSTRAINT [DF_SecurityMatrix_L6] DEFAULT 0,
+    [L7] BIT NULL CONSTRAINT [DF_SecurityMatrix_L7] DEFAULT 0,
+    [L8] BIT NULL CONSTRAINT [DF_SecurityMatrix_L8] DEFAULT 0,
+    [L9] BIT NULL CONSTRAINT [DF_SecurityMatrix_L9] DEFAULT 0,
     CONSTRAINT [PK_SecurityMatrix] PRIMARY KEY ([SecId])
 )
 GO
@@ -1933,6 +1933,20 @@ GO
 INSERT INTO [caltato].[SecurityLevels] ([SecLevel], [Name]) VALUES (1, N'Administrator')
 INSERT INTO [caltato].[SecurityLevels] ([SecLevel], [Name]) VALUES (5, N'Manager')
 INSERT INTO [caltato].[SecurityLevels] ([SecLevel], [Name]) VALUES (9, N'User')
+GO
+
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'Administrator', 1, 1, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'SalesManagement', 2, 1, 0, 0, 0, 1, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'MarketingManagement', 3, 1, 0, 0, 0, 1, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'UIModifyLocal', 4, 1, 0, 0, 0, 1, 0, 0, 0, 1)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'UIModifyGlobal', 5, 1, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'SecureFolderAccess', 6, 1, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'ViewSecureFields', 7, 1, 0, 0, 0, 1, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'OnlyOpenCompanyIfOnTeam', 8, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'OnlyOpenLinkedIfOnTeam', 9, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'AllowOwnerChangeCompany', 10, 1, 0, 0, 0, 1, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'AllowAddToCampaign', 11, 1, 0, 0, 0, 1, 0, 0, 0, 1)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'HideFinancialNumbers', 12, 0, 0, 0, 0, 0, 0, 0, 0, 0)
 GO
 
 INSERT INTO [caltato].[User] ([UserId], [FirstNames], [LastNames], [ManagerId], [HasBudget], [EMail], [IsActive], [IsVisible], [PhoneMobile], [PhoneHome], [PhoneDirect], [FaxDirect],
