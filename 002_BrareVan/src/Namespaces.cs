@@ -1,0 +1,4 @@
+// Namespaces the files name in using directives without using anything of them.
+namespace BrareVan.Data { }
+namespace BrareVan.VirtualLayer { }
+namespace BrareVan.Utils.Nullable { }

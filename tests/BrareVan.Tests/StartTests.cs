@@ -1,0 +1,104 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    /// <summary>One SQL Server stand-in with a CRM database made by the shipped scripts.</summary>
+    public sealed class CrmDatabaseFixture : IDisposable
+    {
+        public readonly SqlStandIn Server = new SqlStandIn();
+
+        public CrmDatabaseFixture()
+        {
+            Server.CreateCrmDatabase("CCRMDB");
+        }
+
+        public void Execute(string sql)
+        {
+            using (SqlConnection c = new SqlConnection(Server.ConnectionString("CCRMDB")))
+            {
+                c.Open();
+                new SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            Server.Dispose();
+        }
+    }
+
+    // The start jobs of FMain_Load after the logon. They share FMain's static session and the
+    // program's settings, so they run one after the other.
+    [Collection("BrareVan session")]
+    public class StartTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public StartTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            // What dlgLogon leaves behind, then the settings' reload of FMain_Load, which makes the
+            // connection string from it.
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            FMain.CloseReason = "";
+            FMain.CloseErrorMessage = "";
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+        }
+
+        // Defaults.ReadRights reads the logged-on user's rights from the column of his security
+        // level in the security matrix; a user the database doesn't know stops the start.
+        [Fact]
+        public void RightsAreReadForTheLoggedOnUser()
+        {
+            db.Execute("DELETE FROM [caltato].[SecurityMatrix] WHERE [SecId] IN ('Administrator', 'SalesManagement')");
+            db.Execute("INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L9]) VALUES ('Administrator', 1, 1, 0)");
+            db.Execute("INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L9]) VALUES ('SalesManagement', 2, 0, 1)");
+            Defaults.ReadRights();
+            Assert.Equal("", FMain.CloseReason);
+            Assert.True(Rights.Administrator);
+            Assert.False(Rights.SalesManagement);
+
+            FMain.UserName = "NOBODY";
+            Defaults.ReadRights();
+            Assert.Equal("NoUser", FMain.CloseReason);
+        }
+
+        // The database made by the shipped scripts is at the program's version; an older one
+        // stops the start and sends the user to the database upgrade.
+        [Fact]
+        public void ClientVersionIsCheckedAgainstTheDatabase()
+        {
+            Utilities.SetClientVersion();
+            Assert.Equal("", FMain.CloseReason);
+
+            db.Execute("UPDATE [caltato].[DBVersion] SET [VersionNo] = 6008");
+            try
+            {
+                Utilities.SetClientVersion();
+                Assert.Equal("VersionConflict1", FMain.CloseReason);
+            }
+            finally
+            {
+                db.Execute("UPDATE [caltato].[DBVersion] SET [VersionNo] = 6009");
+            }
+        }
+
+        // The licence library refuses the registration key, and the start gets the reason.
+        [Fact]
+        public void LicenceIsRefused()
+        {
+            new LookupsTableAdapters.RegistrationTableAdapter().Fill(FMain.RegistrationLookup);
+            Assert.False(Utilities.CheckLicense());
+            Assert.NotEqual("", FMain.CloseErrorMessage);
+        }
+    }
+}
