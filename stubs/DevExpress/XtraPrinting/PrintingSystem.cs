@@ -39,17 +39,15 @@ namespace DevExpress.XtraPrinting
 
         internal void Print()
         {
-            using (PrintDocument doc = Document.CreatePrintDocument())
-            using (PrintDialog dialog = new PrintDialog { Document = doc, UseEXDialog = true })
+            try
             {
-                try
-                {
+                using (PrintDocument doc = Document.CreatePrintDocument())
+                using (PrintDialog dialog = new PrintDialog { Document = doc, UseEXDialog = true })
                     if (dialog.ShowDialog() == DialogResult.OK) doc.Print();
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

@@ -86,9 +86,10 @@ namespace DevExpress.XtraScheduler
                 for (int d = 0; d < 7; d++)
                     g.DrawString(names[(d + 1) % 7], Font, Brushes.DimGray, new RectangleF(d * cellWidth, HeaderHeight, cellWidth, HeaderHeight), center);
                 g.DrawLine(Pens.Gray, 2, HeaderHeight * 2 - 1, Width - 2, HeaderHeight * 2 - 1);
-                TimeInterval shown = schedulerControl != null ? schedulerControl.VisibleInterval : null;
+                bool live = schedulerControl != null && !schedulerControl.IsDisposed;
+                TimeInterval shown = live ? schedulerControl.VisibleInterval : null;
                 HashSet<DateTime> busy = new HashSet<DateTime>();
-                if (schedulerControl != null)
+                if (live)
                     foreach (Appointment apt in schedulerControl.VisibleAppointments)
                         for (DateTime day = apt.Start.Date; day < apt.End && busy.Count < 400; day = day.AddDays(1)) busy.Add(day);
                 for (int i = 0; i < 42; i++)
@@ -128,7 +129,7 @@ namespace DevExpress.XtraScheduler
             DateTime last = pressedDay.Value < released.Value ? released.Value : pressedDay.Value;
             pressedDay = null;
             dateTime = first;
-            if (schedulerControl != null)
+            if (schedulerControl != null && !schedulerControl.IsDisposed)
             {
                 schedulerControl.Start = first;
                 schedulerControl.SetSelection(new TimeInterval(first, last.AddDays(1)), schedulerControl.SelectedResource);
