@@ -1890,9 +1890,9 @@ AS
 GO
 
 CREATE PROCEDURE [caltato].[spSearchPerson]
-    @Name NVARCHAR(100),
-    @UserId NVARCHAR(20),
-    @FreeLancer BIT
+    @Name NVARCHAR(100) = NULL,
+    @UserId NVARCHAR(20) = NULL,
+    @FreeLancer BIT = 0
 AS
     SET NOCOUNT ON
     IF @FreeLancer = 1
