@@ -348,12 +348,21 @@ namespace DevExpress.XtraPrinting
             y = bottom;
         }
 
+        /// <summary>One row per line of bricks (same top), its texts left to right.</summary>
         public override void AddRows(List<string[]> rows)
         {
-            foreach (Brick brick in Bricks)
+            List<LabelBrick> labels = new List<LabelBrick>();
+            foreach (Brick brick in Bricks) { LabelBrick label = brick as LabelBrick; if (label != null) labels.Add(label); }
+            labels.Sort((a, b) => a.Rect.Y != b.Rect.Y ? a.Rect.Y.CompareTo(b.Rect.Y) : a.Rect.X.CompareTo(b.Rect.X));
+            List<string> line = new List<string>();
+            for (int i = 0; i < labels.Count; i++)
             {
-                LabelBrick label = brick as LabelBrick;
-                if (label != null && !string.IsNullOrEmpty(label.Text)) rows.Add(new[] { label.Text });
+                line.Add(labels[i].Text ?? "");
+                if (i + 1 == labels.Count || labels[i + 1].Rect.Y != labels[i].Rect.Y)
+                {
+                    if (line.Exists(text => text.Length > 0)) rows.Add(line.ToArray());
+                    line.Clear();
+                }
             }
         }
     }
