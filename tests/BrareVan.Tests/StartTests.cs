@@ -54,6 +54,38 @@ namespace BrareVan.Tests
                 .GetProperty("Default").GetValue(null, null)).Reload();
         }
 
+        // Utilities.LoadLookups fills FMain's lookup tables: the administrator of a new database
+        // is among the users, with his full name made from his names.
+        [Fact]
+        public void LookupsAreLoadedFromTheDatabase()
+        {
+            Utilities.LoadLookups();
+            Lookups.UserSelectRow sa = FMain.UserLookup.FindByUserId("SA");
+            Assert.NotNull(sa);
+            Assert.Equal("System Administrator", sa.FullName);
+            Assert.Equal(1, FMain.RegistrationLookup.Count);
+        }
+
+        // FMain saves the history panel when it closes and loads it at the next start.
+        [Fact]
+        public void HistoryIsSavedAndLoaded()
+        {
+            HistoryData.HistoryDataset.HistoryTable.Clear();
+            HistoryData.PutInHistory(WindowType.wtCompany, 42, "Fabrikam");
+            HistoryData.PutInHistory(WindowType.wtProject, 7, "New roof");
+            HistoryData.PutInHistory(WindowType.wtCompany, 42, "Fabrikam A/S");
+            HistoryData.RemoveFromHistory(WindowType.wtProject, 7);
+            HistoryData.SaveHistory();
+
+            HistoryData.HistoryDataset.HistoryTable.Clear();
+            HistoryData.LoadHistory();
+            Assert.Equal(1, HistoryData.HistoryDataset.HistoryTable.Count);
+            History.History.HistoryTableRow r = HistoryData.HistoryDataset.HistoryTable[0];
+            Assert.Equal((int)WindowType.wtCompany, r.WindowKind);
+            Assert.Equal(42, r.WindowId);
+            Assert.Equal("Fabrikam A/S", r.Text);
+        }
+
         // Defaults.ReadRights reads the logged-on user's rights from the column of his security
         // level in the security matrix; a user the database doesn't know stops the start.
         [Fact]
