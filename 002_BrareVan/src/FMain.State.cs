@@ -23,6 +23,14 @@ namespace BrareVan
         public static string CloseErrorMessage = "";
         public static bool DetailLogging;
 
+        // The main window's shared parts, set in its constructor and FMain_Load
+        public static DevExpress.XtraBars.Alerter.AlertControl Alerter;
+        public static DevExpress.XtraBars.Alerter.AlertControl ActivityAlerter;
+        public static DevExpress.Utils.ImageCollection imagesActivityType;
+        public static DevExpress.Utils.ToolTipController ToolTipMain;
+        public static DevExpress.XtraBars.BarManager MainBarManager;
+        public static DevExpress.XtraEditors.Repository.PersistentRepository MainRepository;
+
         // The first period of the forecast year, and the tabs last used in the pick lists
         public static int YearStartPeriod;
         public static int PickPersonTabIndex;
