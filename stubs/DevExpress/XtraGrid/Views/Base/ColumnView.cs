@@ -137,10 +137,19 @@ namespace DevExpress.XtraGrid.Views.Base
             props = list == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(list);
             if (list is IBindingList) ((IBindingList)list).ListChanged += OnListChanged;
             if (currency != null) currency.PositionChanged += OnCurrencyPositionChanged;
-            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumnsCore();
             rowModified = false;
+            AutoPopulate();
             OnDataSettingsChanged();
         }
+
+        /// <summary>A view without columns shows every field of its rows (not while the designer code runs).</summary>
+        void AutoPopulate()
+        {
+            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && !IsInitializing && (GridControl == null || !GridControl.IsInitializing))
+                PopulateColumnsCore();
+        }
+
+        public override void EndInit() { base.EndInit(); AutoPopulate(); }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
@@ -930,8 +939,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 List<KeyValuePair<GridColumn, int>> order = new List<KeyValuePair<GridColumn, int>>();
                 foreach (XmlElement e in root.GetElementsByTagName("Column"))
                 {
-                    GridColumn column = Columns.ColumnByName(e.GetAttribute("Name"));
-                    if (column == null && string.IsNullOrEmpty(e.GetAttribute("Name"))) column = Columns.ColumnByFieldName(e.GetAttribute("FieldName"));
+                    string name = e.GetAttribute("Name");
+                    GridColumn column = name.Length > 0 ? Columns.ColumnByName(name) : Columns.ColumnByFieldName(e.GetAttribute("FieldName"));
                     if (column == null) continue;
                     column.Width = Int(e, "Width", column.Width);
                     order.Add(new KeyValuePair<GridColumn, int>(column, Int(e, "VisibleIndex", -1)));

@@ -267,10 +267,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (expandedMasterRow != GridControl.InvalidRowHandle && !IsLockUpdate)
             {
-                // The expanded master row keeps its details only while it is still the same row.
+                // The expanded master row keeps its details while it is still shown (its handle may change).
                 object row = GetRow(expandedMasterRow);
                 base.OnDataSettingsChanged();
-                if (row == null || !ReferenceEquals(GetRow(expandedMasterRow), row)) SetMasterRowExpanded(expandedMasterRow, false);
+                int index = -1;
+                for (int i = 0; row != null && DataSource != null && i < DataSource.Count; i++) if (ReferenceEquals(DataSource[i], row)) { index = i; break; }
+                int handle = index < 0 ? GridControl.InvalidRowHandle : GetRowHandle(index);
+                if (handle == GridControl.InvalidRowHandle) SetMasterRowExpanded(expandedMasterRow, false);
+                else
+                {
+                    expandedMasterRow = handle;
+                    foreach (BaseView view in detailViews) view.SourceRowHandle = handle;
+                }
                 return;
             }
             base.OnDataSettingsChanged();
