@@ -570,9 +570,9 @@ namespace BrareVan {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NACEDataTable : global::System.Data.TypedTableBase<NACERow> {
 
-            private global::System.Data.DataColumn columnNaceCode;
+            private global::System.Data.DataColumn columnKey;
 
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnText;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACEDataTable() {
@@ -597,16 +597,16 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NaceCodeColumn {
+            public global::System.Data.DataColumn KeyColumn {
                 get {
-                    return this.columnNaceCode;
+                    return this.columnKey;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn TextColumn {
                 get {
-                    return this.columnName;
+                    return this.columnText;
                 }
             }
 
@@ -633,20 +633,20 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NACERow AddNACERow(string NaceCode, string Name) {
+            public NACERow AddNACERow(string Key, string Text) {
                 NACERow rowNACERow = ((NACERow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        NaceCode,
-                        Name};
+                        Key,
+                        Text};
                 rowNACERow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowNACERow);
                 return rowNACERow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NACERow FindByNaceCode(string NaceCode) {
+            public NACERow FindByKey(string Key) {
                 return ((NACERow)(this.Rows.Find(new object[] {
-                            NaceCode})));
+                            Key})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -663,19 +663,19 @@ namespace BrareVan {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnNaceCode = base.Columns["NaceCode"];
-                this.columnName = base.Columns["Name"];
+                this.columnKey = base.Columns["Key"];
+                this.columnText = base.Columns["Text"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnNaceCode = new global::System.Data.DataColumn("NaceCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnNaceCode);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
+                this.columnKey = new global::System.Data.DataColumn("Key", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKey);
+                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNaceCode}, true));
-                this.columnNaceCode.AllowDBNull = false;
+                                this.columnKey}, true));
+                this.columnKey.AllowDBNull = false;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -718,38 +718,38 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string NaceCode {
+            public string Key {
                 get {
-                    return ((string)(this[this.tableNACE.NaceCodeColumn]));
+                    return ((string)(this[this.tableNACE.KeyColumn]));
                 }
                 set {
-                    this[this.tableNACE.NaceCodeColumn] = value;
+                    this[this.tableNACE.KeyColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public string Text {
                 get {
                     try {
-                        return ((string)(this[this.tableNACE.NameColumn]));
+                        return ((string)(this[this.tableNACE.TextColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column 'Name' in table 'NACE' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column 'Text' in table 'NACE' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableNACE.NameColumn] = value;
+                    this[this.tableNACE.TextColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableNACE.NameColumn);
+            public bool IsTextNull() {
+                return this.IsNull(this.tableNACE.TextColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableNACE.NameColumn] = global::System.Convert.DBNull;
+            public void SetTextNull() {
+                this[this.tableNACE.TextColumn] = global::System.Convert.DBNull;
             }
 
         }
@@ -1044,7 +1044,9 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnStageId;
 
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnStage;
+
+            private global::System.Data.DataColumn columnDescription;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageDataTable() {
@@ -1076,9 +1078,16 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn StageColumn {
                 get {
-                    return this.columnName;
+                    return this.columnStage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
                 }
             }
 
@@ -1105,11 +1114,12 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HR_PersonOnProjectStageRow AddHR_PersonOnProjectStageRow(int StageId, string Name) {
+            public HR_PersonOnProjectStageRow AddHR_PersonOnProjectStageRow(int StageId, string Stage, string Description) {
                 HR_PersonOnProjectStageRow rowHR_PersonOnProjectStageRow = ((HR_PersonOnProjectStageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         StageId,
-                        Name};
+                        Stage,
+                        Description};
                 rowHR_PersonOnProjectStageRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowHR_PersonOnProjectStageRow);
                 return rowHR_PersonOnProjectStageRow;
@@ -1136,15 +1146,18 @@ namespace BrareVan {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStageId = base.Columns["StageId"];
-                this.columnName = base.Columns["Name"];
+                this.columnStage = base.Columns["Stage"];
+                this.columnDescription = base.Columns["Description"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStageId = new global::System.Data.DataColumn("StageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStageId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
+                this.columnStage = new global::System.Data.DataColumn("Stage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStage);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnStageId}, true));
                 this.columnStageId.AllowDBNull = false;
@@ -1200,28 +1213,53 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public string Stage {
                 get {
                     try {
-                        return ((string)(this[this.tableHR_PersonOnProjectStage.NameColumn]));
+                        return ((string)(this[this.tableHR_PersonOnProjectStage.StageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column 'Name' in table 'HR_PersonOnProjectStage' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column 'Stage' in table 'HR_PersonOnProjectStage' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableHR_PersonOnProjectStage.NameColumn] = value;
+                    this[this.tableHR_PersonOnProjectStage.StageColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableHR_PersonOnProjectStage.NameColumn);
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableHR_PersonOnProjectStage.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column 'Description' in table 'HR_PersonOnProjectStage' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHR_PersonOnProjectStage.DescriptionColumn] = value;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableHR_PersonOnProjectStage.NameColumn] = global::System.Convert.DBNull;
+            public bool IsStageNull() {
+                return this.IsNull(this.tableHR_PersonOnProjectStage.StageColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStageNull() {
+                this[this.tableHR_PersonOnProjectStage.StageColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableHR_PersonOnProjectStage.DescriptionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableHR_PersonOnProjectStage.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
         }
@@ -12353,7 +12391,7 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRoleId;
 
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnRoleName;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleDataTable() {
@@ -12385,9 +12423,9 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn RoleNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnRoleName;
                 }
             }
 
@@ -12414,11 +12452,11 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FreelanceRoleRow AddFreelanceRoleRow(int RoleId, string Name) {
+            public FreelanceRoleRow AddFreelanceRoleRow(int RoleId, string RoleName) {
                 FreelanceRoleRow rowFreelanceRoleRow = ((FreelanceRoleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         RoleId,
-                        Name};
+                        RoleName};
                 rowFreelanceRoleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFreelanceRoleRow);
                 return rowFreelanceRoleRow;
@@ -12445,15 +12483,15 @@ namespace BrareVan {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRoleId = base.Columns["RoleId"];
-                this.columnName = base.Columns["Name"];
+                this.columnRoleName = base.Columns["RoleName"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnRoleId = new global::System.Data.DataColumn("RoleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoleId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
+                this.columnRoleName = new global::System.Data.DataColumn("RoleName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoleName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnRoleId}, true));
                 this.columnRoleId.AllowDBNull = false;
@@ -12509,28 +12547,28 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public string RoleName {
                 get {
                     try {
-                        return ((string)(this[this.tableFreelanceRole.NameColumn]));
+                        return ((string)(this[this.tableFreelanceRole.RoleNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column 'Name' in table 'FreelanceRole' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column 'RoleName' in table 'FreelanceRole' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableFreelanceRole.NameColumn] = value;
+                    this[this.tableFreelanceRole.RoleNameColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableFreelanceRole.NameColumn);
+            public bool IsRoleNameNull() {
+                return this.IsNull(this.tableFreelanceRole.RoleNameColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableFreelanceRole.NameColumn] = global::System.Convert.DBNull;
+            public void SetRoleNameNull() {
+                this[this.tableFreelanceRole.RoleNameColumn] = global::System.Convert.DBNull;
             }
 
         }
@@ -12570,7 +12608,7 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnStatusId;
 
-            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnStatusName;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusDataTable() {
@@ -12602,9 +12640,9 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NameColumn {
+            public global::System.Data.DataColumn StatusNameColumn {
                 get {
-                    return this.columnName;
+                    return this.columnStatusName;
                 }
             }
 
@@ -12631,11 +12669,11 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FreelanceStatusRow AddFreelanceStatusRow(int StatusId, string Name) {
+            public FreelanceStatusRow AddFreelanceStatusRow(int StatusId, string StatusName) {
                 FreelanceStatusRow rowFreelanceStatusRow = ((FreelanceStatusRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         StatusId,
-                        Name};
+                        StatusName};
                 rowFreelanceStatusRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowFreelanceStatusRow);
                 return rowFreelanceStatusRow;
@@ -12662,15 +12700,15 @@ namespace BrareVan {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStatusId = base.Columns["StatusId"];
-                this.columnName = base.Columns["Name"];
+                this.columnStatusName = base.Columns["StatusName"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusId);
-                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnName);
+                this.columnStatusName = new global::System.Data.DataColumn("StatusName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnStatusId}, true));
                 this.columnStatusId.AllowDBNull = false;
@@ -12726,28 +12764,28 @@ namespace BrareVan {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Name {
+            public string StatusName {
                 get {
                     try {
-                        return ((string)(this[this.tableFreelanceStatus.NameColumn]));
+                        return ((string)(this[this.tableFreelanceStatus.StatusNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column 'Name' in table 'FreelanceStatus' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column 'StatusName' in table 'FreelanceStatus' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableFreelanceStatus.NameColumn] = value;
+                    this[this.tableFreelanceStatus.StatusNameColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableFreelanceStatus.NameColumn);
+            public bool IsStatusNameNull() {
+                return this.IsNull(this.tableFreelanceStatus.StatusNameColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableFreelanceStatus.NameColumn] = global::System.Convert.DBNull;
+            public void SetStatusNameNull() {
+                this[this.tableFreelanceStatus.StatusNameColumn] = global::System.Convert.DBNull;
             }
 
         }

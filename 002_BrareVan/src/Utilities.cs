@@ -27,7 +27,9 @@ namespace BrareVan
         /// </summary>
         public static void LoadLookups()
         {
+            new LookupsTableAdapters.NACETableAdapter().Fill(FMain.NaceLookup);
             new LookupsTableAdapters.PrimRelationTableAdapter().Fill(FMain.PrimRelationLookup);
+            new LookupsTableAdapters.HR_PersonOnProjectStageTableAdapter().Fill(FMain.PersonOnProjectStageLookup);
             new LookupsTableAdapters.PotentialTableAdapter().Fill(FMain.PotentialLookup);
             new LookupsTableAdapters.CountryTableAdapter().Fill(FMain.CountryLookup);
             new LookupsTableAdapters.UserSelectTableAdapter().Fill(FMain.UserLookup);
@@ -49,6 +51,8 @@ namespace BrareVan
             new LookupsTableAdapters.DocumentTypeTableAdapter().Fill(FMain.DocumentTypeLookup);
             new LookupsTableAdapters.HR_StageTypeTableAdapter().Fill(FMain.StageTypeLookup);
             new LookupsTableAdapters.HR_ProfileTableAdapter().Fill(FMain.ProfileLookup);
+            new LookupsTableAdapters.FreelanceRoleTableAdapter().Fill(FMain.FreelanceRoleLookup);
+            new LookupsTableAdapters.FreelanceStatusTableAdapter().Fill(FMain.FreelanceStatusLookup);
             // The forecast year starts at the year-start period of this year.
             int now = GetPeriodIdFromDate(DateTime.Now.Date);
             foreach (Lookups.CalendarRow r in FMain.CalendarLookup)
