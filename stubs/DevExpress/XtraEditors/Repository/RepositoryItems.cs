@@ -441,6 +441,7 @@ namespace DevExpress.XtraEditors.Repository
         string caption = "";
         public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
         public CheckStyles CheckStyle { get; set; }
+        public bool UseParentBackground { get; set; }
         public Image PictureChecked { get; set; }
         public Image PictureUnchecked { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
