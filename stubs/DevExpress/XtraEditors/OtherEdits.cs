@@ -27,7 +27,7 @@ namespace DevExpress.XtraEditors
             foreach (bool up in new[] { true, false })
             {
                 if (!up && button.Kind == ButtonPredefines.SpinUp || up && button.Kind == ButtonPredefines.SpinDown) continue;
-                var b = new Button { Text = up ? "\u25B4" : "\u25BE", Width = 16, FlatStyle = FlatStyle.System, TabStop = false, Tag = button, Enabled = button.Enabled };
+                var b = new Button { Image = EditorButton.GlyphImage(up ? "\u25B4" : "\u25BE"), Width = 16, FlatStyle = FlatStyle.Standard, TabStop = false, Padding = Padding.Empty, Tag = button, Enabled = button.Enabled };
                 bool spinUp = up;
                 b.Click += delegate { if (!Properties.ReadOnly && Enabled) Spin(spinUp); };
                 yield return b;

@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : BaseEdit
     {
-        bool syncing;
+        bool syncing, typing;
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
         protected override Control CreateInnerControl()
@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors
         protected virtual string GetEditText()
         {
             object v = EditValue;
+            if (!IsTextEditable) return DisplayText;
             if (v == null || v is DBNull) return "";
             if (Properties.EditFormat.FormatType != DevExpress.Utils.FormatType.None && !string.IsNullOrEmpty(Properties.EditFormat.FormatString))
                 return Properties.EditFormat.GetDisplayText(v);
@@ -64,7 +65,11 @@ namespace DevExpress.XtraEditors
             catch (FormatException) { return; }
             catch (OverflowException) { return; }
             value = Properties.ParseText(this, value);
-            SetEditValue(value, true);
+            bool accepted;
+            typing = true;
+            try { accepted = SetEditValue(value, true); }
+            finally { typing = false; }
+            if (!accepted) { int caret = MaskBox.SelectionStart; ShowText(GetEditText()); MaskBox.SelectionStart = Math.Min(caret, MaskBox.TextLength); }
         }
 
         void Box_KeyPress(object sender, KeyPressEventArgs e)
@@ -85,7 +90,7 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay(bool byUser)
         {
-            if (byUser) return;
+            if (typing) return;
             ShowText(MaskBox.Focused ? GetEditText() : DisplayText);
         }
 
@@ -112,12 +117,24 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { Size = new Size(100, 96); }
+        public MemoEdit()
+        {
+            Size = new Size(100, 96);
+            // Mono's TextBox falls back to a single-line height after docking; the memo places it itself.
+            MaskBox.Dock = DockStyle.None;
+            MaskBox.SizeChanged += delegate { if (MaskBox.Size != ClientSize) BeginInvoke(new MethodInvoker(PerformLayout)); };
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (InnerControl != null && InnerControl.Dock == DockStyle.None && MaskBox.Bounds != ClientRectangle) MaskBox.Bounds = ClientRectangle;
+        }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         protected override Control CreateInnerControl()
         {
             var box = (TextBox)base.CreateInnerControl();
-            box.Multiline = true; box.AcceptsReturn = true; box.ScrollBars = ScrollBars.Vertical;
+            box.AutoSize = false; box.Multiline = true; box.AcceptsReturn = true; box.ScrollBars = ScrollBars.Vertical;
             return box;
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -191,11 +208,11 @@ namespace DevExpress.XtraEditors
         {
             var b = new Button
             {
-                Text = eb.Image == null ? eb.DisplayText : "",
-                Image = eb.Image,
+                Text = eb.Image == null && eb.Kind == ButtonPredefines.Glyph ? eb.Caption : "",
+                Image = eb.Image ?? (eb.Kind == ButtonPredefines.Glyph ? null : EditorButton.GlyphImage(eb.DisplayText)),
                 Enabled = eb.Enabled,
                 Width = eb.Width > 0 ? eb.Width : Math.Max(18, TextRenderer.MeasureText(eb.DisplayText, Font).Width + 8),
-                FlatStyle = FlatStyle.System,
+                FlatStyle = FlatStyle.Standard, Padding = Padding.Empty,
                 TabStop = false,
                 Tag = eb,
             };

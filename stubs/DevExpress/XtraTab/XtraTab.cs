@@ -162,6 +162,7 @@ namespace DevExpress.XtraTab
                     if (shown.Contains(visible[i])) shown.Remove(visible[i]);
                     shown.Insert(i, visible[i]);
                 }
+                if (selected != null && visible.Contains(selected) && base.SelectedTab != selected) base.SelectedTab = selected;
             }
             finally { syncing = false; }
             XtraTabPage now = base.SelectedTab as XtraTabPage;

@@ -43,6 +43,23 @@ namespace DevExpress.XtraEditors.Controls
 
         void Changed() { if (Collection != null) Collection.OnChanged(); }
 
+        /// <summary>A small picture of a button's text (plain buttons too small for text show it as an image).</summary>
+        public static Image GlyphImage(string text)
+        {
+            var image = new Bitmap(12, 12);
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+                if (text == "\u25BE") g.FillPolygon(Brushes.Black, new[] { new Point(2, 4), new Point(10, 4), new Point(6, 9) });
+                else if (text == "\u25B4") g.FillPolygon(Brushes.Black, new[] { new Point(2, 8), new Point(10, 8), new Point(6, 3) });
+                else
+                    using (var font = new Font(FontFamily.GenericSansSerif, 7f))
+                    using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                        g.DrawString(text, font, Brushes.Black, new RectangleF(-4, -2, 20, 16), format);
+            }
+            return image;
+        }
+
         /// <summary>The text a plain button shows for this kind.</summary>
         public string DisplayText
         {
@@ -76,11 +93,6 @@ namespace DevExpress.XtraEditors.Controls
         internal EditorButton AutoDefault { get; set; }
 
         public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
-
-        public EditorButton this[ButtonPredefines kind]
-        {
-            get { foreach (EditorButton b in this) if (b.Kind == kind) return b; return null; }
-        }
 
         internal void OnChanged() { if (CollectionChanged != null) CollectionChanged(this, EventArgs.Empty); }
 
