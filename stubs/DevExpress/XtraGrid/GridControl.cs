@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
@@ -63,7 +64,7 @@ namespace DevExpress.XtraGrid
     {
     }
 
-    public class GridControl : BaseControl, ISupportInitialize
+    public class GridControl : BaseControl, ISupportInitialize, IPrintable
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
@@ -218,17 +219,18 @@ namespace DevExpress.XtraGrid
 
         public void RefreshDataSource() { Rebind(); }
 
-        public void ExportToXls(string filePath) { ExportMain(filePath, GridExport.Format.Xls); }
-        public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
-        public void ExportToXlsx(string filePath) { ExportMain(filePath, GridExport.Format.Xlsx); }
-        public void ExportToXlsx(string filePath, object options) { ExportToXlsx(filePath); }
-        public void ExportToHtml(string filePath) { ExportMain(filePath, GridExport.Format.Html); }
-        public void ExportToPdf(string filePath) { ExportMain(filePath, GridExport.Format.Pdf); }
-        public void ExportToText(string filePath) { ExportMain(filePath, GridExport.Format.Text); }
-        void ExportMain(string filePath, GridExport.Format format)
+        public void ExportToXls(string filePath) { ExportToXls(filePath, new XlsExportOptions()); }
+        public void ExportToXls(string filePath, XlsExportOptions options) { PrintHelper.ExportToXls(this, filePath, options); }
+        public void ExportToXlsx(string filePath) { ExportToXlsx(filePath, new XlsxExportOptions()); }
+        public void ExportToXlsx(string filePath, XlsxExportOptions options) { PrintHelper.ExportToXlsx(this, filePath, options); }
+        public void ExportToHtml(string filePath) { PrintHelper.ExportToHtml(this, filePath); }
+        public void ExportToPdf(string filePath) { PrintHelper.ExportToPdf(this, filePath); }
+
+        /// <summary>The main view's rows, for printing and export.</summary>
+        public List<string[]> GetPrintRows()
         {
             ColumnView view = mainView as ColumnView;
-            if (view != null) GridExport.Export(view, filePath, format);
+            return view == null ? new List<string[]>() : view.GetPrintRows();
         }
 
         protected override void Dispose(bool disposing)

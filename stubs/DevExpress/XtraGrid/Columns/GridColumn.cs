@@ -106,6 +106,9 @@ namespace DevExpress.XtraGrid.Columns
         }
         internal void SetVisibleIndexCore(int value) { visibleIndex = value; }
 
+        /// <summary>The type of the column's values (the field's type in the data source).</summary>
+        public Type ColumnType { get { return View == null ? typeof(object) : View.GetColumnType(this); } }
+
         public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
 
         public ColumnSortOrder SortOrder

@@ -38,7 +38,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal IEnumerable<string> FilterStrings { get { foreach (var p in items) yield return p.Value.FilterString; } }
     }
 
-    public abstract class ColumnView : BaseView
+    public abstract class ColumnView : BaseView, DevExpress.XtraPrinting.IPrintable
     {
         internal sealed class GroupRow
         {
@@ -893,6 +893,23 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnSelectionChanged() { if (Grid != null) Grid.SyncSelection(); }
         public bool PostEditor() { return Grid == null || Grid.PostEdit(); }
         public void ShowEditor() { if (Grid != null && Grid.CurrentCell != null) Grid.BeginEdit(true); }
+
+        /// <summary>The visible columns' captions, then the display texts of every data row in display order.</summary>
+        public List<string[]> GetPrintRows()
+        {
+            List<GridColumn> columns = VisibleColumns;
+            List<string[]> rows = new List<string[]>();
+            string[] header = new string[columns.Count];
+            for (int c = 0; c < columns.Count; c++) header[c] = columns[c].GetTextCaption();
+            rows.Add(header);
+            for (int h = 0; h < DataRowCount; h++)
+            {
+                string[] cells = new string[columns.Count];
+                for (int c = 0; c < columns.Count; c++) cells[c] = GetRowCellDisplayText(h, columns[c]);
+                rows.Add(cells);
+            }
+            return rows;
+        }
 
         // ---- layout --------------------------------------------------------------------------------------
 

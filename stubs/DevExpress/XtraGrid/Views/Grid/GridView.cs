@@ -11,6 +11,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -284,16 +285,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.OnDataSettingsChanged();
         }
 
-        // ---- export ----------------------------------------------------------------------------------------
+        // ---- export: handed on to the printing part -------------------------------------------------------
 
-        public void ExportToXls(string filePath) { GridExport.Export(this, filePath, GridExport.Format.Xls); }
-        public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
-        public void ExportToXlsx(string filePath) { GridExport.Export(this, filePath, GridExport.Format.Xlsx); }
-        public void ExportToXlsx(string filePath, object options) { ExportToXlsx(filePath); }
-        public void ExportToHtml(string filePath) { GridExport.Export(this, filePath, GridExport.Format.Html); }
-        public void ExportToHtml(string filePath, object options) { ExportToHtml(filePath); }
-        public void ExportToPdf(string filePath) { GridExport.Export(this, filePath, GridExport.Format.Pdf); }
-        public void ExportToText(string filePath) { GridExport.Export(this, filePath, GridExport.Format.Text); }
-        public void ExportToText(string filePath, object options) { ExportToText(filePath); }
+        public void ExportToXls(string filePath) { ExportToXls(filePath, new XlsExportOptions()); }
+        public void ExportToXls(string filePath, XlsExportOptions options) { PrintHelper.ExportToXls(this, filePath, options); }
+        public void ExportToXlsx(string filePath) { ExportToXlsx(filePath, new XlsxExportOptions()); }
+        public void ExportToXlsx(string filePath, XlsxExportOptions options) { PrintHelper.ExportToXlsx(this, filePath, options); }
+        public void ExportToHtml(string filePath) { PrintHelper.ExportToHtml(this, filePath); }
+        public void ExportToHtml(string filePath, HtmlExportOptions options) { PrintHelper.ExportToHtml(this, filePath); }
+        public void ExportToPdf(string filePath) { PrintHelper.ExportToPdf(this, filePath); }
     }
 }
