@@ -90,7 +90,19 @@ namespace DevExpress.XtraEditors
         SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
         int splitterPosition = -1;
 
-        public SplitContainerControl() { LookAndFeel = new UserLookAndFeel(this); base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1; }
+        public SplitContainerControl()
+        {
+            LookAndFeel = new UserLookAndFeel(this);
+            base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            base.Panel1.Controls.Add(Panel1);
+            base.Panel2.Controls.Add(Panel2);
+        }
+
+        /// <summary>The panels that hold the controls (each fills one side of the splitter).</summary>
+        public new SplitGroupPanel Panel1 { get; private set; }
+        public new SplitGroupPanel Panel2 { get; private set; }
 
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -155,6 +167,12 @@ namespace DevExpress.XtraEditors
             base.OnHandleCreated(e);
             ApplySplitterPosition();
         }
+    }
+
+    public class SplitGroupPanel : Panel
+    {
+        public bool ShowCaption { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class XtraMessageBox
