@@ -44,7 +44,7 @@ namespace BrareVan.MainPanels
         private GridColumn colDepartment;
         private GridColumn colCustomerKey;
         private GridColumn colOwnerName;
-        private PositionSearchDSTableAdapters.PositionsTableAdapter positionsTableAdapter;
+        private BrareVan.MainPanelsDS.PositionSearchDSTableAdapters.PositionsTableAdapter positionsTableAdapter;
         private RepositoryItemCheckEdit repositoryItemCheckEdit1;
         private Stream str2;
 

@@ -1,0 +1,3151 @@
+//------------------------------------------------------------------------------
+// Typed DataSet Search in the style of the Visual Studio DataSet designer: the tables and columns the search panels, quick search and pick lists use.
+//------------------------------------------------------------------------------
+
+#pragma warning disable 1591
+
+namespace BrareVan.MainPanelsDS {
+
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlRootAttribute("Search")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class Search : global::System.Data.DataSet {
+
+        private SearchCompanyDataTable tableSearchCompany;
+
+        private CompanyInfoDataTable tableCompanyInfo;
+
+        private ContactInfoDataTable tableContactInfo;
+
+        private SearchContactDataTable tableSearchContact;
+
+        private SearcApplicantOnPositionDataTable tableSearcApplicantOnPosition;
+
+        private SearchProjectDataTable tableSearchProject;
+
+        private spSearchPersonDataTable tablespSearchPerson;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Search() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchCompanyDataTable SearchCompany {
+            get {
+                return this.tableSearchCompany;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CompanyInfoDataTable CompanyInfo {
+            get {
+                return this.tableCompanyInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ContactInfoDataTable ContactInfo {
+            get {
+                return this.tableContactInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchContactDataTable SearchContact {
+            get {
+                return this.tableSearchContact;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearcApplicantOnPositionDataTable SearcApplicantOnPosition {
+            get {
+                return this.tableSearcApplicantOnPosition;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchProjectDataTable SearchProject {
+            get {
+                return this.tableSearchProject;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public spSearchPersonDataTable spSearchPerson {
+            get {
+                return this.tablespSearchPerson;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            Search cln = ((Search)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableSearchCompany = ((SearchCompanyDataTable)(base.Tables["SearchCompany"]));
+            if ((this.tableSearchCompany != null)) {
+                this.tableSearchCompany.InitVars();
+            }
+            this.tableCompanyInfo = ((CompanyInfoDataTable)(base.Tables["CompanyInfo"]));
+            if ((this.tableCompanyInfo != null)) {
+                this.tableCompanyInfo.InitVars();
+            }
+            this.tableContactInfo = ((ContactInfoDataTable)(base.Tables["ContactInfo"]));
+            if ((this.tableContactInfo != null)) {
+                this.tableContactInfo.InitVars();
+            }
+            this.tableSearchContact = ((SearchContactDataTable)(base.Tables["SearchContact"]));
+            if ((this.tableSearchContact != null)) {
+                this.tableSearchContact.InitVars();
+            }
+            this.tableSearcApplicantOnPosition = ((SearcApplicantOnPositionDataTable)(base.Tables["SearcApplicantOnPosition"]));
+            if ((this.tableSearcApplicantOnPosition != null)) {
+                this.tableSearcApplicantOnPosition.InitVars();
+            }
+            this.tableSearchProject = ((SearchProjectDataTable)(base.Tables["SearchProject"]));
+            if ((this.tableSearchProject != null)) {
+                this.tableSearchProject.InitVars();
+            }
+            this.tablespSearchPerson = ((spSearchPersonDataTable)(base.Tables["spSearchPerson"]));
+            if ((this.tablespSearchPerson != null)) {
+                this.tablespSearchPerson.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "Search";
+            this.Prefix = "";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableSearchCompany = new SearchCompanyDataTable();
+            base.Tables.Add(this.tableSearchCompany);
+            this.tableCompanyInfo = new CompanyInfoDataTable();
+            base.Tables.Add(this.tableCompanyInfo);
+            this.tableContactInfo = new ContactInfoDataTable();
+            base.Tables.Add(this.tableContactInfo);
+            this.tableSearchContact = new SearchContactDataTable();
+            base.Tables.Add(this.tableSearchContact);
+            this.tableSearcApplicantOnPosition = new SearcApplicantOnPositionDataTable();
+            base.Tables.Add(this.tableSearcApplicantOnPosition);
+            this.tableSearchProject = new SearchProjectDataTable();
+            base.Tables.Add(this.tableSearchProject);
+            this.tablespSearchPerson = new spSearchPersonDataTable();
+            base.Tables.Add(this.tablespSearchPerson);
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchCompanyDataTable : global::System.Data.TypedTableBase<SearchCompanyRow> {
+
+            private global::System.Data.DataColumn columnCompanyId;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnAddress1;
+
+            private global::System.Data.DataColumn columnZip;
+
+            private global::System.Data.DataColumn columnCity;
+
+            private global::System.Data.DataColumn columnState;
+
+            private global::System.Data.DataColumn columnPhone;
+
+            private global::System.Data.DataColumn columnUserName;
+
+            private global::System.Data.DataColumn columnRelation;
+
+            private global::System.Data.DataColumn columnPotential;
+
+            private global::System.Data.DataColumn columnCountry;
+
+            private global::System.Data.DataColumn columnDepartment;
+
+            private global::System.Data.DataColumn columnCustomerKey;
+
+            private global::System.Data.DataColumn columnTopOrg;
+
+            private global::System.Data.DataColumn columnVAT;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyDataTable() {
+                this.TableName = "SearchCompany";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchCompanyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIdColumn {
+                get {
+                    return this.columnCompanyId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Address1Column {
+                get {
+                    return this.columnAddress1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StateColumn {
+                get {
+                    return this.columnState;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneColumn {
+                get {
+                    return this.columnPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserNameColumn {
+                get {
+                    return this.columnUserName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RelationColumn {
+                get {
+                    return this.columnRelation;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PotentialColumn {
+                get {
+                    return this.columnPotential;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.columnCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentColumn {
+                get {
+                    return this.columnDepartment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomerKeyColumn {
+                get {
+                    return this.columnCustomerKey;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TopOrgColumn {
+                get {
+                    return this.columnTopOrg;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VATColumn {
+                get {
+                    return this.columnVAT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyRow this[int index] {
+                get {
+                    return ((SearchCompanyRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchCompanyRowChangeEventHandler SearchCompanyRowChanged;
+
+            public event SearchCompanyRowChangeEventHandler SearchCompanyRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchCompanyRow(SearchCompanyRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyRow AddSearchCompanyRow(int CompanyId, string Name, string Address1, string Zip, string City, string State, string Phone, string UserName, string Relation, string Potential, string Country, string Department, string CustomerKey, bool TopOrg, string VAT) {
+                SearchCompanyRow rowSearchCompanyRow = ((SearchCompanyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CompanyId,
+                        Name,
+                        Address1,
+                        Zip,
+                        City,
+                        State,
+                        Phone,
+                        UserName,
+                        Relation,
+                        Potential,
+                        Country,
+                        Department,
+                        CustomerKey,
+                        TopOrg,
+                        VAT};
+                rowSearchCompanyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchCompanyRow);
+                return rowSearchCompanyRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyRow FindByCompanyId(int CompanyId) {
+                return ((SearchCompanyRow)(this.Rows.Find(new object[] {
+                            CompanyId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchCompanyDataTable cln = ((SearchCompanyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchCompanyDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCompanyId = base.Columns["CompanyId"];
+                this.columnName = base.Columns["Name"];
+                this.columnAddress1 = base.Columns["Address1"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnCity = base.Columns["City"];
+                this.columnState = base.Columns["State"];
+                this.columnPhone = base.Columns["Phone"];
+                this.columnUserName = base.Columns["UserName"];
+                this.columnRelation = base.Columns["Relation"];
+                this.columnPotential = base.Columns["Potential"];
+                this.columnCountry = base.Columns["Country"];
+                this.columnDepartment = base.Columns["Department"];
+                this.columnCustomerKey = base.Columns["CustomerKey"];
+                this.columnTopOrg = base.Columns["TopOrg"];
+                this.columnVAT = base.Columns["VAT"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnAddress1 = new global::System.Data.DataColumn("Address1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress1);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnState = new global::System.Data.DataColumn("State", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnState);
+                this.columnPhone = new global::System.Data.DataColumn("Phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhone);
+                this.columnUserName = new global::System.Data.DataColumn("UserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserName);
+                this.columnRelation = new global::System.Data.DataColumn("Relation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRelation);
+                this.columnPotential = new global::System.Data.DataColumn("Potential", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPotential);
+                this.columnCountry = new global::System.Data.DataColumn("Country", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCountry);
+                this.columnDepartment = new global::System.Data.DataColumn("Department", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartment);
+                this.columnCustomerKey = new global::System.Data.DataColumn("CustomerKey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerKey);
+                this.columnTopOrg = new global::System.Data.DataColumn("TopOrg", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTopOrg);
+                this.columnVAT = new global::System.Data.DataColumn("VAT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVAT);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCompanyId}, true));
+                this.columnCompanyId.AllowDBNull = false;
+                this.columnCompanyId.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyRow NewSearchCompanyRow() {
+                return ((SearchCompanyRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchCompanyRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchCompanyRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchCompanyRowChanged != null)) {
+                    this.SearchCompanyRowChanged(this, new SearchCompanyRowChangeEvent(((SearchCompanyRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchCompanyRowDeleted != null)) {
+                    this.SearchCompanyRowDeleted(this, new SearchCompanyRowChangeEvent(((SearchCompanyRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchCompanyRow(SearchCompanyRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchCompanyRow : global::System.Data.DataRow {
+
+            private SearchCompanyDataTable tableSearchCompany;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchCompanyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchCompany = ((SearchCompanyDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyId {
+                get {
+                    return ((int)(this[this.tableSearchCompany.CompanyIdColumn]));
+                }
+                set {
+                    this[this.tableSearchCompany.CompanyIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.Address1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address1\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.Address1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.ZipColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.CityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string State {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.StateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'State\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.StateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Phone {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.PhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Phone\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.PhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.UserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UserName\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.UserNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Relation {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.RelationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Relation\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.RelationColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Potential {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.PotentialColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Potential\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.PotentialColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.CountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Country\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.CountryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.DepartmentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CustomerKey {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.CustomerKeyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CustomerKey\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.CustomerKeyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool TopOrg {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearchCompany.TopOrgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TopOrg\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.TopOrgColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VAT {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCompany.VATColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VAT\' in table \'SearchCompany\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCompany.VATColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableSearchCompany.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableSearchCompany.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddress1Null() {
+                return this.IsNull(this.tableSearchCompany.Address1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddress1Null() {
+                this[this.tableSearchCompany.Address1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableSearchCompany.ZipColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableSearchCompany.ZipColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableSearchCompany.CityColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableSearchCompany.CityColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStateNull() {
+                return this.IsNull(this.tableSearchCompany.StateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStateNull() {
+                this[this.tableSearchCompany.StateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPhoneNull() {
+                return this.IsNull(this.tableSearchCompany.PhoneColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPhoneNull() {
+                this[this.tableSearchCompany.PhoneColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUserNameNull() {
+                return this.IsNull(this.tableSearchCompany.UserNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUserNameNull() {
+                this[this.tableSearchCompany.UserNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRelationNull() {
+                return this.IsNull(this.tableSearchCompany.RelationColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRelationNull() {
+                this[this.tableSearchCompany.RelationColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPotentialNull() {
+                return this.IsNull(this.tableSearchCompany.PotentialColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPotentialNull() {
+                this[this.tableSearchCompany.PotentialColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountryNull() {
+                return this.IsNull(this.tableSearchCompany.CountryColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountryNull() {
+                this[this.tableSearchCompany.CountryColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNull() {
+                return this.IsNull(this.tableSearchCompany.DepartmentColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNull() {
+                this[this.tableSearchCompany.DepartmentColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustomerKeyNull() {
+                return this.IsNull(this.tableSearchCompany.CustomerKeyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustomerKeyNull() {
+                this[this.tableSearchCompany.CustomerKeyColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTopOrgNull() {
+                return this.IsNull(this.tableSearchCompany.TopOrgColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTopOrgNull() {
+                this[this.tableSearchCompany.TopOrgColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVATNull() {
+                return this.IsNull(this.tableSearchCompany.VATColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVATNull() {
+                this[this.tableSearchCompany.VATColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchCompanyRowChangeEventHandler(object sender, SearchCompanyRowChangeEvent e);
+
+        public class SearchCompanyRowChangeEvent : global::System.EventArgs {
+
+            private SearchCompanyRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyRowChangeEvent(SearchCompanyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCompanyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class CompanyInfoDataTable : global::System.Data.TypedTableBase<CompanyInfoRow> {
+
+            private global::System.Data.DataColumn columnText;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoDataTable() {
+                this.TableName = "CompanyInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CompanyInfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextColumn {
+                get {
+                    return this.columnText;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoRow this[int index] {
+                get {
+                    return ((CompanyInfoRow)(this.Rows[index]));
+                }
+            }
+
+            public event CompanyInfoRowChangeEventHandler CompanyInfoRowChanged;
+
+            public event CompanyInfoRowChangeEventHandler CompanyInfoRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCompanyInfoRow(CompanyInfoRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoRow AddCompanyInfoRow(string Text) {
+                CompanyInfoRow rowCompanyInfoRow = ((CompanyInfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Text};
+                rowCompanyInfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCompanyInfoRow);
+                return rowCompanyInfoRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoRow FindByText(string Text) {
+                return ((CompanyInfoRow)(this.Rows.Find(new object[] {
+                            Text})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CompanyInfoDataTable cln = ((CompanyInfoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CompanyInfoDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnText = base.Columns["Text"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnText}, true));
+                this.columnText.AllowDBNull = false;
+                this.columnText.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoRow NewCompanyInfoRow() {
+                return ((CompanyInfoRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CompanyInfoRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CompanyInfoRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CompanyInfoRowChanged != null)) {
+                    this.CompanyInfoRowChanged(this, new CompanyInfoRowChangeEvent(((CompanyInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CompanyInfoRowDeleted != null)) {
+                    this.CompanyInfoRowDeleted(this, new CompanyInfoRowChangeEvent(((CompanyInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveCompanyInfoRow(CompanyInfoRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class CompanyInfoRow : global::System.Data.DataRow {
+
+            private CompanyInfoDataTable tableCompanyInfo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CompanyInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCompanyInfo = ((CompanyInfoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Text {
+                get {
+                    return ((string)(this[this.tableCompanyInfo.TextColumn]));
+                }
+                set {
+                    this[this.tableCompanyInfo.TextColumn] = value;
+                }
+            }
+
+        }
+
+        public delegate void CompanyInfoRowChangeEventHandler(object sender, CompanyInfoRowChangeEvent e);
+
+        public class CompanyInfoRowChangeEvent : global::System.EventArgs {
+
+            private CompanyInfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoRowChangeEvent(CompanyInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ContactInfoDataTable : global::System.Data.TypedTableBase<ContactInfoRow> {
+
+            private global::System.Data.DataColumn columnText;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoDataTable() {
+                this.TableName = "ContactInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ContactInfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextColumn {
+                get {
+                    return this.columnText;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoRow this[int index] {
+                get {
+                    return ((ContactInfoRow)(this.Rows[index]));
+                }
+            }
+
+            public event ContactInfoRowChangeEventHandler ContactInfoRowChanged;
+
+            public event ContactInfoRowChangeEventHandler ContactInfoRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddContactInfoRow(ContactInfoRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoRow AddContactInfoRow(string Text) {
+                ContactInfoRow rowContactInfoRow = ((ContactInfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Text};
+                rowContactInfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowContactInfoRow);
+                return rowContactInfoRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoRow FindByText(string Text) {
+                return ((ContactInfoRow)(this.Rows.Find(new object[] {
+                            Text})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ContactInfoDataTable cln = ((ContactInfoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ContactInfoDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnText = base.Columns["Text"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnText}, true));
+                this.columnText.AllowDBNull = false;
+                this.columnText.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoRow NewContactInfoRow() {
+                return ((ContactInfoRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ContactInfoRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ContactInfoRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ContactInfoRowChanged != null)) {
+                    this.ContactInfoRowChanged(this, new ContactInfoRowChangeEvent(((ContactInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ContactInfoRowDeleted != null)) {
+                    this.ContactInfoRowDeleted(this, new ContactInfoRowChangeEvent(((ContactInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveContactInfoRow(ContactInfoRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class ContactInfoRow : global::System.Data.DataRow {
+
+            private ContactInfoDataTable tableContactInfo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ContactInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableContactInfo = ((ContactInfoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Text {
+                get {
+                    return ((string)(this[this.tableContactInfo.TextColumn]));
+                }
+                set {
+                    this[this.tableContactInfo.TextColumn] = value;
+                }
+            }
+
+        }
+
+        public delegate void ContactInfoRowChangeEventHandler(object sender, ContactInfoRowChangeEvent e);
+
+        public class ContactInfoRowChangeEvent : global::System.EventArgs {
+
+            private ContactInfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoRowChangeEvent(ContactInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchContactDataTable : global::System.Data.TypedTableBase<SearchContactRow> {
+
+            private global::System.Data.DataColumn columnContactId;
+
+            private global::System.Data.DataColumn columnCompanyId;
+
+            private global::System.Data.DataColumn columnContact;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnDepartment;
+
+            private global::System.Data.DataColumn columnTitle;
+
+            private global::System.Data.DataColumn columnMail;
+
+            private global::System.Data.DataColumn columnOwner;
+
+            private global::System.Data.DataColumn columnIsPrimary;
+
+            private global::System.Data.DataColumn columnApplicantId;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchContactDataTable() {
+                this.TableName = "SearchContact";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchContactDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIdColumn {
+                get {
+                    return this.columnCompanyId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentColumn {
+                get {
+                    return this.columnDepartment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MailColumn {
+                get {
+                    return this.columnMail;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerColumn {
+                get {
+                    return this.columnOwner;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPrimaryColumn {
+                get {
+                    return this.columnIsPrimary;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplicantIdColumn {
+                get {
+                    return this.columnApplicantId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchContactRow this[int index] {
+                get {
+                    return ((SearchContactRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchContactRowChangeEventHandler SearchContactRowChanged;
+
+            public event SearchContactRowChangeEventHandler SearchContactRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchContactRow(SearchContactRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchContactRow AddSearchContactRow(int ContactId, int CompanyId, string Contact, string Name, string Department, string Title, string Mail, string Owner, bool IsPrimary, int ApplicantId) {
+                SearchContactRow rowSearchContactRow = ((SearchContactRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ContactId,
+                        CompanyId,
+                        Contact,
+                        Name,
+                        Department,
+                        Title,
+                        Mail,
+                        Owner,
+                        IsPrimary,
+                        ApplicantId};
+                rowSearchContactRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchContactRow);
+                return rowSearchContactRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchContactDataTable cln = ((SearchContactDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchContactDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnCompanyId = base.Columns["CompanyId"];
+                this.columnContact = base.Columns["Contact"];
+                this.columnName = base.Columns["Name"];
+                this.columnDepartment = base.Columns["Department"];
+                this.columnTitle = base.Columns["Title"];
+                this.columnMail = base.Columns["Mail"];
+                this.columnOwner = base.Columns["Owner"];
+                this.columnIsPrimary = base.Columns["IsPrimary"];
+                this.columnApplicantId = base.Columns["ApplicantId"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyId);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDepartment = new global::System.Data.DataColumn("Department", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartment);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
+                this.columnMail = new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMail);
+                this.columnOwner = new global::System.Data.DataColumn("Owner", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwner);
+                this.columnIsPrimary = new global::System.Data.DataColumn("IsPrimary", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPrimary);
+                this.columnApplicantId = new global::System.Data.DataColumn("ApplicantId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicantId);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchContactRow NewSearchContactRow() {
+                return ((SearchContactRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchContactRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchContactRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchContactRowChanged != null)) {
+                    this.SearchContactRowChanged(this, new SearchContactRowChangeEvent(((SearchContactRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchContactRowDeleted != null)) {
+                    this.SearchContactRowDeleted(this, new SearchContactRowChangeEvent(((SearchContactRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchContactRow(SearchContactRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchContactRow : global::System.Data.DataRow {
+
+            private SearchContactDataTable tableSearchContact;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchContactRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchContact = ((SearchContactDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearchContact.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.ContactIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearchContact.CompanyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyId\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.CompanyIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchContact.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.ContactColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchContact.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchContact.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.DepartmentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchContact.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.TitleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Mail {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchContact.MailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Mail\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.MailColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Owner {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchContact.OwnerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Owner\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.OwnerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrimary {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearchContact.IsPrimaryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPrimary\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.IsPrimaryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ApplicantId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearchContact.ApplicantIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ApplicantId\' in table \'SearchContact\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchContact.ApplicantIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableSearchContact.ContactIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableSearchContact.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyIdNull() {
+                return this.IsNull(this.tableSearchContact.CompanyIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyIdNull() {
+                this[this.tableSearchContact.CompanyIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableSearchContact.ContactColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableSearchContact.ContactColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableSearchContact.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableSearchContact.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNull() {
+                return this.IsNull(this.tableSearchContact.DepartmentColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNull() {
+                this[this.tableSearchContact.DepartmentColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTitleNull() {
+                return this.IsNull(this.tableSearchContact.TitleColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTitleNull() {
+                this[this.tableSearchContact.TitleColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMailNull() {
+                return this.IsNull(this.tableSearchContact.MailColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMailNull() {
+                this[this.tableSearchContact.MailColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerNull() {
+                return this.IsNull(this.tableSearchContact.OwnerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerNull() {
+                this[this.tableSearchContact.OwnerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPrimaryNull() {
+                return this.IsNull(this.tableSearchContact.IsPrimaryColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPrimaryNull() {
+                this[this.tableSearchContact.IsPrimaryColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsApplicantIdNull() {
+                return this.IsNull(this.tableSearchContact.ApplicantIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetApplicantIdNull() {
+                this[this.tableSearchContact.ApplicantIdColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchContactRowChangeEventHandler(object sender, SearchContactRowChangeEvent e);
+
+        public class SearchContactRowChangeEvent : global::System.EventArgs {
+
+            private SearchContactRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchContactRowChangeEvent(SearchContactRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchContactRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearcApplicantOnPositionDataTable : global::System.Data.TypedTableBase<SearcApplicantOnPositionRow> {
+
+            private global::System.Data.DataColumn columnContactId;
+
+            private global::System.Data.DataColumn columnCompanyId;
+
+            private global::System.Data.DataColumn columnContact;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnDepartment;
+
+            private global::System.Data.DataColumn columnTitle;
+
+            private global::System.Data.DataColumn columnMail;
+
+            private global::System.Data.DataColumn columnOwner;
+
+            private global::System.Data.DataColumn columnIsPrimary;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearcApplicantOnPositionDataTable() {
+                this.TableName = "SearcApplicantOnPosition";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearcApplicantOnPositionDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIdColumn {
+                get {
+                    return this.columnCompanyId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepartmentColumn {
+                get {
+                    return this.columnDepartment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MailColumn {
+                get {
+                    return this.columnMail;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerColumn {
+                get {
+                    return this.columnOwner;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPrimaryColumn {
+                get {
+                    return this.columnIsPrimary;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearcApplicantOnPositionRow this[int index] {
+                get {
+                    return ((SearcApplicantOnPositionRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearcApplicantOnPositionRowChangeEventHandler SearcApplicantOnPositionRowChanged;
+
+            public event SearcApplicantOnPositionRowChangeEventHandler SearcApplicantOnPositionRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearcApplicantOnPositionRow(SearcApplicantOnPositionRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearcApplicantOnPositionRow AddSearcApplicantOnPositionRow(int ContactId, int CompanyId, string Contact, string Name, string Department, string Title, string Mail, string Owner, bool IsPrimary) {
+                SearcApplicantOnPositionRow rowSearcApplicantOnPositionRow = ((SearcApplicantOnPositionRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ContactId,
+                        CompanyId,
+                        Contact,
+                        Name,
+                        Department,
+                        Title,
+                        Mail,
+                        Owner,
+                        IsPrimary};
+                rowSearcApplicantOnPositionRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearcApplicantOnPositionRow);
+                return rowSearcApplicantOnPositionRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearcApplicantOnPositionDataTable cln = ((SearcApplicantOnPositionDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearcApplicantOnPositionDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnCompanyId = base.Columns["CompanyId"];
+                this.columnContact = base.Columns["Contact"];
+                this.columnName = base.Columns["Name"];
+                this.columnDepartment = base.Columns["Department"];
+                this.columnTitle = base.Columns["Title"];
+                this.columnMail = base.Columns["Mail"];
+                this.columnOwner = base.Columns["Owner"];
+                this.columnIsPrimary = base.Columns["IsPrimary"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyId);
+                this.columnContact = new global::System.Data.DataColumn("Contact", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContact);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDepartment = new global::System.Data.DataColumn("Department", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepartment);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
+                this.columnMail = new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMail);
+                this.columnOwner = new global::System.Data.DataColumn("Owner", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwner);
+                this.columnIsPrimary = new global::System.Data.DataColumn("IsPrimary", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPrimary);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearcApplicantOnPositionRow NewSearcApplicantOnPositionRow() {
+                return ((SearcApplicantOnPositionRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearcApplicantOnPositionRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearcApplicantOnPositionRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearcApplicantOnPositionRowChanged != null)) {
+                    this.SearcApplicantOnPositionRowChanged(this, new SearcApplicantOnPositionRowChangeEvent(((SearcApplicantOnPositionRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearcApplicantOnPositionRowDeleted != null)) {
+                    this.SearcApplicantOnPositionRowDeleted(this, new SearcApplicantOnPositionRowChangeEvent(((SearcApplicantOnPositionRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearcApplicantOnPositionRow(SearcApplicantOnPositionRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearcApplicantOnPositionRow : global::System.Data.DataRow {
+
+            private SearcApplicantOnPositionDataTable tableSearcApplicantOnPosition;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearcApplicantOnPositionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearcApplicantOnPosition = ((SearcApplicantOnPositionDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearcApplicantOnPosition.ContactIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactId\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.ContactIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearcApplicantOnPosition.CompanyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyId\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.CompanyIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Contact {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearcApplicantOnPosition.ContactColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Contact\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.ContactColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearcApplicantOnPosition.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Department {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearcApplicantOnPosition.DepartmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Department\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.DepartmentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearcApplicantOnPosition.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.TitleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Mail {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearcApplicantOnPosition.MailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Mail\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.MailColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Owner {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearcApplicantOnPosition.OwnerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Owner\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.OwnerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrimary {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearcApplicantOnPosition.IsPrimaryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsPrimary\' in table \'SearcApplicantOnPosition\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearcApplicantOnPosition.IsPrimaryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactIdNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.ContactIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactIdNull() {
+                this[this.tableSearcApplicantOnPosition.ContactIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyIdNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.CompanyIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyIdNull() {
+                this[this.tableSearcApplicantOnPosition.CompanyIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.ContactColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNull() {
+                this[this.tableSearcApplicantOnPosition.ContactColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableSearcApplicantOnPosition.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.DepartmentColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNull() {
+                this[this.tableSearcApplicantOnPosition.DepartmentColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTitleNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.TitleColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTitleNull() {
+                this[this.tableSearcApplicantOnPosition.TitleColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMailNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.MailColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMailNull() {
+                this[this.tableSearcApplicantOnPosition.MailColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.OwnerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerNull() {
+                this[this.tableSearcApplicantOnPosition.OwnerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsPrimaryNull() {
+                return this.IsNull(this.tableSearcApplicantOnPosition.IsPrimaryColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsPrimaryNull() {
+                this[this.tableSearcApplicantOnPosition.IsPrimaryColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearcApplicantOnPositionRowChangeEventHandler(object sender, SearcApplicantOnPositionRowChangeEvent e);
+
+        public class SearcApplicantOnPositionRowChangeEvent : global::System.EventArgs {
+
+            private SearcApplicantOnPositionRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearcApplicantOnPositionRowChangeEvent(SearcApplicantOnPositionRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearcApplicantOnPositionRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchProjectDataTable : global::System.Data.TypedTableBase<SearchProjectRow> {
+
+            private global::System.Data.DataColumn columnProjectId;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnProjectKey;
+
+            private global::System.Data.DataColumn columnCompanyId;
+
+            private global::System.Data.DataColumn columnCompanyName;
+
+            private global::System.Data.DataColumn columnOwnerName;
+
+            private global::System.Data.DataColumn columnClosed;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectDataTable() {
+                this.TableName = "SearchProject";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchProjectDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectKeyColumn {
+                get {
+                    return this.columnProjectKey;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIdColumn {
+                get {
+                    return this.columnCompanyId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.columnCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerNameColumn {
+                get {
+                    return this.columnOwnerName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClosedColumn {
+                get {
+                    return this.columnClosed;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectRow this[int index] {
+                get {
+                    return ((SearchProjectRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchProjectRowChangeEventHandler SearchProjectRowChanged;
+
+            public event SearchProjectRowChangeEventHandler SearchProjectRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchProjectRow(SearchProjectRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectRow AddSearchProjectRow(int ProjectId, string Name, string ProjectKey, int CompanyId, string CompanyName, string OwnerName, bool Closed) {
+                SearchProjectRow rowSearchProjectRow = ((SearchProjectRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ProjectId,
+                        Name,
+                        ProjectKey,
+                        CompanyId,
+                        CompanyName,
+                        OwnerName,
+                        Closed};
+                rowSearchProjectRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchProjectRow);
+                return rowSearchProjectRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectRow FindByProjectId(int ProjectId) {
+                return ((SearchProjectRow)(this.Rows.Find(new object[] {
+                            ProjectId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchProjectDataTable cln = ((SearchProjectDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchProjectDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnName = base.Columns["Name"];
+                this.columnProjectKey = base.Columns["ProjectKey"];
+                this.columnCompanyId = base.Columns["CompanyId"];
+                this.columnCompanyName = base.Columns["CompanyName"];
+                this.columnOwnerName = base.Columns["OwnerName"];
+                this.columnClosed = base.Columns["Closed"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnProjectKey = new global::System.Data.DataColumn("ProjectKey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectKey);
+                this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyId);
+                this.columnCompanyName = new global::System.Data.DataColumn("CompanyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyName);
+                this.columnOwnerName = new global::System.Data.DataColumn("OwnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerName);
+                this.columnClosed = new global::System.Data.DataColumn("Closed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClosed);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnProjectId}, true));
+                this.columnProjectId.AllowDBNull = false;
+                this.columnProjectId.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectRow NewSearchProjectRow() {
+                return ((SearchProjectRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchProjectRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchProjectRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchProjectRowChanged != null)) {
+                    this.SearchProjectRowChanged(this, new SearchProjectRowChangeEvent(((SearchProjectRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchProjectRowDeleted != null)) {
+                    this.SearchProjectRowDeleted(this, new SearchProjectRowChangeEvent(((SearchProjectRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchProjectRow(SearchProjectRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchProjectRow : global::System.Data.DataRow {
+
+            private SearchProjectDataTable tableSearchProject;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchProjectRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchProject = ((SearchProjectDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    return ((int)(this[this.tableSearchProject.ProjectIdColumn]));
+                }
+                set {
+                    this[this.tableSearchProject.ProjectIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProject.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SearchProject\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProject.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectKey {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProject.ProjectKeyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectKey\' in table \'SearchProject\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProject.ProjectKeyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearchProject.CompanyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyId\' in table \'SearchProject\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProject.CompanyIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CompanyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProject.CompanyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyName\' in table \'SearchProject\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProject.CompanyNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OwnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProject.OwnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OwnerName\' in table \'SearchProject\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProject.OwnerNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Closed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearchProject.ClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Closed\' in table \'SearchProject\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProject.ClosedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableSearchProject.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableSearchProject.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectKeyNull() {
+                return this.IsNull(this.tableSearchProject.ProjectKeyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectKeyNull() {
+                this[this.tableSearchProject.ProjectKeyColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyIdNull() {
+                return this.IsNull(this.tableSearchProject.CompanyIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyIdNull() {
+                this[this.tableSearchProject.CompanyIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyNameNull() {
+                return this.IsNull(this.tableSearchProject.CompanyNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyNameNull() {
+                this[this.tableSearchProject.CompanyNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerNameNull() {
+                return this.IsNull(this.tableSearchProject.OwnerNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerNameNull() {
+                this[this.tableSearchProject.OwnerNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosedNull() {
+                return this.IsNull(this.tableSearchProject.ClosedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClosedNull() {
+                this[this.tableSearchProject.ClosedColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchProjectRowChangeEventHandler(object sender, SearchProjectRowChangeEvent e);
+
+        public class SearchProjectRowChangeEvent : global::System.EventArgs {
+
+            private SearchProjectRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectRowChangeEvent(SearchProjectRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class spSearchPersonDataTable : global::System.Data.TypedTableBase<spSearchPersonRow> {
+
+            private global::System.Data.DataColumn columnContactId;
+
+            private global::System.Data.DataColumn columnContactName;
+
+            private global::System.Data.DataColumn columnMail;
+
+            private global::System.Data.DataColumn columnPhoneMobile;
+
+            private global::System.Data.DataColumn columnPhoneHome;
+
+            private global::System.Data.DataColumn columnOwnerName;
+
+            private global::System.Data.DataColumn columnSSN;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonDataTable() {
+                this.TableName = "spSearchPerson";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal spSearchPersonDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactNameColumn {
+                get {
+                    return this.columnContactName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MailColumn {
+                get {
+                    return this.columnMail;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneMobileColumn {
+                get {
+                    return this.columnPhoneMobile;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneHomeColumn {
+                get {
+                    return this.columnPhoneHome;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerNameColumn {
+                get {
+                    return this.columnOwnerName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SSNColumn {
+                get {
+                    return this.columnSSN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonRow this[int index] {
+                get {
+                    return ((spSearchPersonRow)(this.Rows[index]));
+                }
+            }
+
+            public event spSearchPersonRowChangeEventHandler spSearchPersonRowChanged;
+
+            public event spSearchPersonRowChangeEventHandler spSearchPersonRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddspSearchPersonRow(spSearchPersonRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonRow AddspSearchPersonRow(int ContactId, string ContactName, string Mail, string PhoneMobile, string PhoneHome, string OwnerName, string SSN) {
+                spSearchPersonRow rowspSearchPersonRow = ((spSearchPersonRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ContactId,
+                        ContactName,
+                        Mail,
+                        PhoneMobile,
+                        PhoneHome,
+                        OwnerName,
+                        SSN};
+                rowspSearchPersonRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowspSearchPersonRow);
+                return rowspSearchPersonRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonRow FindByContactId(int ContactId) {
+                return ((spSearchPersonRow)(this.Rows.Find(new object[] {
+                            ContactId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                spSearchPersonDataTable cln = ((spSearchPersonDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new spSearchPersonDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnContactName = base.Columns["ContactName"];
+                this.columnMail = base.Columns["Mail"];
+                this.columnPhoneMobile = base.Columns["PhoneMobile"];
+                this.columnPhoneHome = base.Columns["PhoneHome"];
+                this.columnOwnerName = base.Columns["OwnerName"];
+                this.columnSSN = base.Columns["SSN"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnContactName = new global::System.Data.DataColumn("ContactName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactName);
+                this.columnMail = new global::System.Data.DataColumn("Mail", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMail);
+                this.columnPhoneMobile = new global::System.Data.DataColumn("PhoneMobile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhoneMobile);
+                this.columnPhoneHome = new global::System.Data.DataColumn("PhoneHome", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhoneHome);
+                this.columnOwnerName = new global::System.Data.DataColumn("OwnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerName);
+                this.columnSSN = new global::System.Data.DataColumn("SSN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSSN);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnContactId}, true));
+                this.columnContactId.AllowDBNull = false;
+                this.columnContactId.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonRow NewspSearchPersonRow() {
+                return ((spSearchPersonRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new spSearchPersonRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(spSearchPersonRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.spSearchPersonRowChanged != null)) {
+                    this.spSearchPersonRowChanged(this, new spSearchPersonRowChangeEvent(((spSearchPersonRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.spSearchPersonRowDeleted != null)) {
+                    this.spSearchPersonRowDeleted(this, new spSearchPersonRowChangeEvent(((spSearchPersonRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovespSearchPersonRow(spSearchPersonRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class spSearchPersonRow : global::System.Data.DataRow {
+
+            private spSearchPersonDataTable tablespSearchPerson;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal spSearchPersonRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablespSearchPerson = ((spSearchPersonDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    return ((int)(this[this.tablespSearchPerson.ContactIdColumn]));
+                }
+                set {
+                    this[this.tablespSearchPerson.ContactIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ContactName {
+                get {
+                    try {
+                        return ((string)(this[this.tablespSearchPerson.ContactNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContactName\' in table \'spSearchPerson\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespSearchPerson.ContactNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Mail {
+                get {
+                    try {
+                        return ((string)(this[this.tablespSearchPerson.MailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Mail\' in table \'spSearchPerson\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespSearchPerson.MailColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PhoneMobile {
+                get {
+                    try {
+                        return ((string)(this[this.tablespSearchPerson.PhoneMobileColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PhoneMobile\' in table \'spSearchPerson\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespSearchPerson.PhoneMobileColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PhoneHome {
+                get {
+                    try {
+                        return ((string)(this[this.tablespSearchPerson.PhoneHomeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PhoneHome\' in table \'spSearchPerson\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespSearchPerson.PhoneHomeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OwnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tablespSearchPerson.OwnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OwnerName\' in table \'spSearchPerson\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespSearchPerson.OwnerNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SSN {
+                get {
+                    try {
+                        return ((string)(this[this.tablespSearchPerson.SSNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SSN\' in table \'spSearchPerson\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespSearchPerson.SSNColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContactNameNull() {
+                return this.IsNull(this.tablespSearchPerson.ContactNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContactNameNull() {
+                this[this.tablespSearchPerson.ContactNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMailNull() {
+                return this.IsNull(this.tablespSearchPerson.MailColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMailNull() {
+                this[this.tablespSearchPerson.MailColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPhoneMobileNull() {
+                return this.IsNull(this.tablespSearchPerson.PhoneMobileColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPhoneMobileNull() {
+                this[this.tablespSearchPerson.PhoneMobileColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPhoneHomeNull() {
+                return this.IsNull(this.tablespSearchPerson.PhoneHomeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPhoneHomeNull() {
+                this[this.tablespSearchPerson.PhoneHomeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerNameNull() {
+                return this.IsNull(this.tablespSearchPerson.OwnerNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerNameNull() {
+                this[this.tablespSearchPerson.OwnerNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSSNNull() {
+                return this.IsNull(this.tablespSearchPerson.SSNColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSSNNull() {
+                this[this.tablespSearchPerson.SSNColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void spSearchPersonRowChangeEventHandler(object sender, spSearchPersonRowChangeEvent e);
+
+        public class spSearchPersonRowChangeEvent : global::System.EventArgs {
+
+            private spSearchPersonRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonRowChangeEvent(spSearchPersonRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spSearchPersonRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+    }
+}
