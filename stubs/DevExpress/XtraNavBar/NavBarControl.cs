@@ -106,7 +106,7 @@ namespace DevExpress.XtraNavBar
                 {
                     info.Link = link;
                     info.Group = link.Group;
-                    info.HitTest = ((Label)c).Image != null && point.X - c.Left < 28 ? NavBarHitTest.LinkImage : NavBarHitTest.LinkCaption;
+                    info.HitTest = c is PictureBox ? NavBarHitTest.LinkImage : NavBarHitTest.LinkCaption;
                 }
                 var group = c.Tag as NavBarGroup;
                 if (group != null) { info.Group = group; info.HitTest = NavBarHitTest.GroupCaption; }
@@ -163,16 +163,21 @@ namespace DevExpress.XtraNavBar
                     NavBarItem item = link.Item;
                     if (!item.Visible) continue;
                     Image image = item.SmallImage ?? ImageFrom(SmallImages, item.SmallImageIndex);
+                    int indent = 8;
+                    if (image != null)
+                    {
+                        var icon = new PictureBox { Image = image, Tag = link, SizeMode = PictureBoxSizeMode.CenterImage, Bounds = new Rectangle(indent, y + 2, 20, 20) };
+                        icon.Click += (s, e) => OnLinkClick(link);
+                        Add(icon);
+                        indent += 22;
+                    }
                     var label = new LinkLabel
                     {
                         Text = link.Caption,
                         Tag = link,
                         Enabled = item.Enabled,
-                        Image = image,
-                        ImageAlign = ContentAlignment.MiddleLeft,
                         TextAlign = ContentAlignment.MiddleLeft,
-                        Padding = new Padding(image != null ? 20 : 4, 0, 0, 0),
-                        Bounds = new Rectangle(8, y + 2, Math.Max(width - 12, 20), 20),
+                        Bounds = new Rectangle(indent, y + 2, Math.Max(width - indent - 4, 20), 20),
                         Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right,
                         LinkBehavior = LinkBehavior.HoverUnderline,
                         AutoEllipsis = true

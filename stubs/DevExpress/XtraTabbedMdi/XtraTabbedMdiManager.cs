@@ -21,6 +21,7 @@ namespace DevExpress.XtraTabbedMdi
         Form hooked;
         int initializing;
         Panel header;
+        MdiClient client;
         TabControl tabs;
         XtraMdiTabPage selected;
         bool syncing;
@@ -82,10 +83,12 @@ namespace DevExpress.XtraTabbedMdi
             header.Controls.Add(tabs);
             header.Controls.Add(close);
             mdiParent.Controls.Add(header);
-            // The strip docks just outside the MDI client, inside the bars and side panels.
-            if (client != null) mdiParent.Controls.SetChildIndex(header, mdiParent.Controls.GetChildIndex(client) + 1);
+            // The strip docks last (innermost), just above the MDI client, inside the bars and side panels.
+            mdiParent.Controls.SetChildIndex(header, 0);
             if (client != null)
             {
+                this.client = client;
+                client.Resize += (s, e) => { foreach (XtraMdiTabPage p in pages) Fill(p.MdiChild); };
                 client.ControlAdded += (s, e) => { var f = e.Control as Form; if (f != null) AddPage(f); };
                 client.ControlRemoved += (s, e) => { var f = e.Control as Form; if (f != null) RemovePage(f); };
                 foreach (Form f in client.Controls.OfType<Form>()) AddPage(f);
@@ -112,13 +115,23 @@ namespace DevExpress.XtraTabbedMdi
             pages.Add(page);
             child.TextChanged += (s, e) => { if (page.TabPage != null) page.TabPage.Text = child.Text; };
             child.FormBorderStyle = FormBorderStyle.None;
-            child.WindowState = FormWindowState.Maximized;
+            child.WindowState = FormWindowState.Normal;
+            Fill(child);
+            child.Shown += (s, e) => Fill(child);
             syncing = true;
             tabs.TabPages.Add(page.TabPage);
             syncing = false;
             header.Visible = true;
             PageAdded?.Invoke(this, new MdiTabPageEventArgs(page));
             if (mdiParent.ActiveMdiChild == child) Select(page);
+        }
+
+        /// <summary>A child fills the MDI client, as a tab's content.</summary>
+        void Fill(Form child)
+        {
+            if (client == null || child.IsDisposed) return;
+            child.Location = Point.Empty;
+            child.Size = client.ClientSize;
         }
 
         void RemovePage(Form child)
