@@ -86,6 +86,37 @@ namespace BrareVan.Tests
             Assert.Equal("Fabrikam A/S", r.Text);
         }
 
+        // Defaults.ReadDefaults gives the database's central settings, and a user's own value of
+        // one wins over the central one.
+        [Fact]
+        public void DefaultsAreReadWithTheUsersOwnValuesFirst()
+        {
+            Defaults.ReadDefaults();
+            Assert.Equal("CRM", Defaults.AppTitle);
+            Defaults.WriteValue("AppTitle", "Sales CRM", false);
+            try
+            {
+                Defaults.ReadDefaults();
+                Assert.Equal("Sales CRM", Defaults.AppTitle);
+            }
+            finally
+            {
+                db.Execute("DELETE FROM [caltato].[Defaults] WHERE [Param] = 'AppTitle' AND [Central] = 0");
+            }
+        }
+
+        // A "show me" tip shows until the user turns it off, and the settings turn all on again.
+        [Fact]
+        public void ShowMeTipsAreTurnedOffAndOnAgain()
+        {
+            Assert.True(HistoryData.ShowMe("net_video_intro"));
+            HistoryData.ShowMeCancel("net_video_intro");
+            Assert.False(HistoryData.ShowMe("net_video_intro"));
+            Assert.True(HistoryData.ShowMe("net_calendarviewsvideo"));
+            HistoryData.InitializeShowMe();
+            Assert.True(HistoryData.ShowMe("net_video_intro"));
+        }
+
         // Defaults.ReadRights reads the logged-on user's rights from the column of his security
         // level in the security matrix; a user the database doesn't know stops the start.
         [Fact]
