@@ -598,6 +598,28 @@ namespace DevExpress.XtraGrid.Views.Base
             set { activeFilterEnabled = value; OnDataSettingsChanged(); }
         }
 
+        readonly Dictionary<GridColumn, string> autoFilters = new Dictionary<GridColumn, string>();
+
+        /// <summary>Filters a column by the text typed in its auto filter cell (its AutoFilterCondition decides how).</summary>
+        internal void SetAutoFilterText(GridColumn column, string text)
+        {
+            if (string.IsNullOrEmpty(text)) autoFilters.Remove(column);
+            else
+            {
+                Type type = GetColumnType(column);
+                string field = "[" + column.FieldName.Replace("]", "\\]") + "]";
+                if (type != typeof(string)) field = "Convert(" + field + ", 'System.String')";
+                string value = text.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
+                switch (column.OptionsFilter.AutoFilterCondition)
+                {
+                    case AutoFilterCondition.Equals: autoFilters[column] = field + " = '" + text.Replace("'", "''") + "'"; break;
+                    case AutoFilterCondition.Contains: autoFilters[column] = field + " LIKE '%" + value + "%'"; break;
+                    default: autoFilters[column] = field + " LIKE '" + value + "%'"; break;
+                }
+            }
+            OnDataSettingsChanged();
+        }
+
         IEnumerable<string> FilterParts
         {
             get
@@ -606,6 +628,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (activeFilterString.Trim().Length > 0) yield return activeFilterString;
                 foreach (string s in ActiveFilter.FilterStrings) if (!string.IsNullOrEmpty(s)) yield return s;
                 foreach (GridColumn column in Columns) if (column.FilterInfo.FilterString.Length > 0) yield return column.FilterInfo.FilterString;
+                foreach (string s in autoFilters.Values) yield return s;
             }
         }
 
