@@ -1947,6 +1947,11 @@ INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4
 INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'AllowOwnerChangeCompany', 10, 1, 0, 0, 0, 1, 0, 0, 0, 0)
 INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'AllowAddToCampaign', 11, 1, 0, 0, 0, 1, 0, 0, 0, 1)
 INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'HideFinancialNumbers', 12, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'FullText', 13, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'NNMarkedsData', 14, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'C5', 15, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'Navision', 16, 0, 0, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO [caltato].[SecurityMatrix] ([SecId], [SortId], [L1], [L2], [L3], [L4], [L5], [L6], [L7], [L8], [L9]) VALUES (N'Economic', 17, 0, 0, 0, 0, 0, 0, 0, 0, 0)
 GO
 
 INSERT INTO [caltato].[User] ([UserId], [FirstNames], [LastNames], [ManagerId], [HasBudget], [EMail], [IsActive], [IsVisible], [PhoneMobile], [PhoneHome], [PhoneDirect], [FaxDirect],

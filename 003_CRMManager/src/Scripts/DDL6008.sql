@@ -1,4 +1,4 @@
--- Upgrade to 6008: Invoices from C5 and Navision, and the history of order lines.
+-- Upgrade to 6008: Invoices from C5, Navision and e-conomic, and the history of order lines.
 CREATE TABLE [caltato].[FinC5Invoice] (
     [InvoiceId] INT NOT NULL,
     [DebtorId] NVARCHAR(50) NULL,
@@ -72,6 +72,42 @@ CREATE TABLE [caltato].[FinNavisionInvoiceLine] (
     [UnitGrossPrice] DECIMAL(18, 2) NULL,
     [UnitNetPrice] DECIMAL(18, 2) NULL,
     CONSTRAINT [PK_FinNavisionInvoiceLine] PRIMARY KEY ([DocumentNumber], [LineNumber])
+)
+GO
+
+CREATE TABLE [caltato].[FinEconomicInvoice] (
+    [Number] NVARCHAR(50) NOT NULL,
+    [Attention] NVARCHAR(100) NULL,
+    [Currency] NVARCHAR(10) NULL,
+    [Date] DATETIME NULL,
+    [DebtorNumber] NVARCHAR(50) NULL,
+    [DebtorName] NVARCHAR(100) NULL,
+    [DueDate] DATETIME NULL,
+    [GrossAmount] DECIMAL(18, 2) NULL,
+    [Heading] NVARCHAR(255) NULL,
+    [IsVatIncluded] BIT NULL CONSTRAINT [DF_FinEconomicInvoice_IsVatIncluded] DEFAULT 0,
+    [NetAmount] DECIMAL(18, 2) NULL,
+    [Remainder] DECIMAL(18, 2) NULL,
+    [VatAmount] DECIMAL(18, 2) NULL,
+    [YourReference] NVARCHAR(100) NULL,
+    CONSTRAINT [PK_FinEconomicInvoice] PRIMARY KEY ([Number])
+)
+GO
+
+CREATE TABLE [caltato].[FinEconomicInvoiceLine] (
+    [DocumentNumber] NVARCHAR(50) NOT NULL,
+    [LineNumber] INT NOT NULL,
+    [DeliveryDate] DATETIME NULL,
+    [Description] NVARCHAR(255) NULL,
+    [DiscountAsPercent] FLOAT NULL,
+    [ProductType] NVARCHAR(20) NULL,
+    [Product] NVARCHAR(50) NULL,
+    [Quantity] FLOAT NULL,
+    [TotalNetAmount] DECIMAL(18, 2) NULL,
+    [UnitName] NVARCHAR(20) NULL,
+    [UnitGrossPrice] DECIMAL(18, 2) NULL,
+    [UnitNetPrice] DECIMAL(18, 2) NULL,
+    CONSTRAINT [PK_FinEconomicInvoiceLine] PRIMARY KEY ([DocumentNumber], [LineNumber])
 )
 GO
 
