@@ -117,6 +117,20 @@ namespace BrareVan.Tests
             Assert.True(HistoryData.ShowMe("net_video_intro"));
         }
 
+        // The company editor fills the city from the postal code and back; a town with several
+        // postal codes gives none.
+        [Fact]
+        public void PostalCodesAndTownsAreLookedUp()
+        {
+            db.Execute("INSERT INTO [caltato].[Zip_DK] ([Zip], [City]) VALUES ('8000', 'Aarhus C')");
+            db.Execute("INSERT INTO [caltato].[Zip_DK] ([Zip], [City]) VALUES ('1050', 'Kobenhavn K')");
+            db.Execute("INSERT INTO [caltato].[Zip_DK] ([Zip], [City]) VALUES ('1051', 'Kobenhavn K')");
+            Assert.Equal("Aarhus C", DbDirect2.Zip_DK.GetCityByZip("8000"));
+            Assert.Equal("", DbDirect2.Zip_DK.GetCityByZip("9999"));
+            Assert.Equal("8000", DbDirect2.Zip_DK.GetZipByCity("Aarhus C"));
+            Assert.Equal("", DbDirect2.Zip_DK.GetZipByCity("Kobenhavn K"));
+        }
+
         // Defaults.ReadRights reads the logged-on user's rights from the column of his security
         // level in the security matrix; a user the database doesn't know stops the start.
         [Fact]

@@ -1,0 +1,294 @@
+//------------------------------------------------------------------------------
+// Typed DataSet Zip_DK_DS in the style of the Visual Studio DataSet designer: the tables, columns and
+// keys the code uses, filled from the [caltato] tables of the CRM database.
+//------------------------------------------------------------------------------
+
+#pragma warning disable 1591
+
+namespace BrareVan.DbDirect2 {
+
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlRootAttribute("Zip_DK_DS")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class Zip_DK_DS : global::System.Data.DataSet {
+
+        private Zip_DKDataTable tableZip_DK;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Zip_DK_DS() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Zip_DKDataTable Zip_DK {
+            get {
+                return this.tableZip_DK;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            Zip_DK_DS cln = ((Zip_DK_DS)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableZip_DK = ((Zip_DKDataTable)(base.Tables["Zip_DK"]));
+            if ((this.tableZip_DK != null)) {
+                this.tableZip_DK.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "Zip_DK_DS";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/Zip_DK_DS.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableZip_DK = new Zip_DKDataTable();
+            base.Tables.Add(this.tableZip_DK);
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class Zip_DKDataTable : global::System.Data.TypedTableBase<Zip_DKRow> {
+
+            private global::System.Data.DataColumn columnZip;
+
+            private global::System.Data.DataColumn columnCity;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKDataTable() {
+                this.TableName = "Zip_DK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Zip_DKDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKRow this[int index] {
+                get {
+                    return ((Zip_DKRow)(this.Rows[index]));
+                }
+            }
+
+            public event Zip_DKRowChangeEventHandler Zip_DKRowChanged;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddZip_DKRow(Zip_DKRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKRow AddZip_DKRow(string Zip, string City) {
+                Zip_DKRow rowZip_DKRow = ((Zip_DKRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Zip,
+                        City};
+                rowZip_DKRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowZip_DKRow);
+                return rowZip_DKRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKRow FindByZip(string Zip) {
+                return ((Zip_DKRow)(this.Rows.Find(new object[] {
+                            Zip})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Zip_DKDataTable cln = ((Zip_DKDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Zip_DKDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnZip = base.Columns["Zip"];
+                this.columnCity = base.Columns["City"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnZip}, true));
+                this.columnZip.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKRow NewZip_DKRow() {
+                return ((Zip_DKRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Zip_DKRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Zip_DKRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Zip_DKRowChanged != null)) {
+                    this.Zip_DKRowChanged(this, new Zip_DKRowChangeEvent(((Zip_DKRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveZip_DKRow(Zip_DKRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class Zip_DKRow : global::System.Data.DataRow {
+
+            private Zip_DKDataTable tableZip_DK;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Zip_DKRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableZip_DK = ((Zip_DKDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    return ((string)(this[this.tableZip_DK.ZipColumn]));
+                }
+                set {
+                    this[this.tableZip_DK.ZipColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableZip_DK.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column 'City' in table 'Zip_DK' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableZip_DK.CityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableZip_DK.CityColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableZip_DK.CityColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void Zip_DKRowChangeEventHandler(object sender, Zip_DKRowChangeEvent e);
+
+        public class Zip_DKRowChangeEvent : global::System.EventArgs {
+
+            private Zip_DKRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKRowChangeEvent(Zip_DKRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Zip_DKRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+    }
+}
