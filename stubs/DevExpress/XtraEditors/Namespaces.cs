@@ -8,3 +8,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider { internal static class Namespa
 namespace DevExpress.Utils.Paint { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.Filtering { internal static class NamespaceMarker { } }
 namespace DevExpress.Accessibility { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraRichEdit { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraRichEdit.API.Native { internal static class NamespaceMarker { } }
