@@ -113,6 +113,15 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Phone", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Phone", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PhoneFormat", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PhoneFormat", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@MergeScheme", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "MergeScheme", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.UpdateCommand = new SqlCommand();
+            _adapter.UpdateCommand.Connection = Connection;
+            _adapter.UpdateCommand.CommandText = "UPDATE [caltato].[Country] SET [Name] = @Name, [Phone] = @Phone, [PhoneFormat] = @PhoneFormat, [MergeScheme] = @MergeScheme WHERE ([Country] = @Original_Country)";
+            _adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
+            _adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Name", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Name", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Phone", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Phone", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.UpdateCommand.Parameters.Add(new SqlParameter("@PhoneFormat", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PhoneFormat", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.UpdateCommand.Parameters.Add(new SqlParameter("@MergeScheme", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "MergeScheme", DataRowVersion.Current, false, null, "", "", ""));
+            _adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Original_Country", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Country", DataRowVersion.Original, false, null, "", "", ""));
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
