@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTab;
 
 namespace DevExpress.XtraTabbedMdi
 {
@@ -32,6 +33,8 @@ namespace DevExpress.XtraTabbedMdi
         public XtraMdiTabPageCollection Pages { get { return new XtraMdiTabPageCollection(pages); } }
         public BorderStyles BorderStyle { get; set; }
         public BorderStyles BorderStylePage { get; set; }
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
         public BarAndDockingController Controller { get; set; }
 
         public Form MdiParent
