@@ -618,8 +618,8 @@ namespace BrareVan
             // opening another. If several match, the last one in page order ends up selected.
             if (!forceNew)
                 foreach (DevExpress.XtraTabbedMdi.XtraMdiTabPage item in xtraTabbedMdiManager1.Pages)
-                    if (item.MdiChild is WindowPanels.wpCompanySearch)
-                        if ((item.MdiChild as WindowPanels.wpCompanySearch).SearchScope == SearchType.stMy)
+                    if (item.MdiChild is wpCompanySearch)
+                        if ((item.MdiChild as wpCompanySearch).SearchScope == SearchType.stMy)
                         {
                             found = true;
                             xtraTabbedMdiManager1.SelectedPage = item;
@@ -630,7 +630,7 @@ namespace BrareVan
 
         private void OpenMyCompanies()
         {
-            wpCompanySearch newWindow = new WindowPanels.wpCompanySearch();
+            wpCompanySearch newWindow = new wpCompanySearch();
             newWindow.MdiParent = this;
             newWindow.Text = global::MultiLang.ml.ml_string(1361, "My Companies");
             newWindow.SearchScope = SearchType.stMy;

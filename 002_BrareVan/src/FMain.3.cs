@@ -450,15 +450,15 @@ namespace BrareVan
             {
                 if (fgwSync == null)
                 {
-                    this.fgwSync = new BrareVan.OfficeUtils.GWSync();
-                    this.fgwSync.Show();
-                    this.fgwSync.WindowState = FormWindowState.Normal;
+                    fgwSync = new BrareVan.OfficeUtils.GWSync();
+                    fgwSync.Show();
+                    fgwSync.WindowState = FormWindowState.Normal;
                 }
                 else
                 {
-                    this.fgwSync.Show();
-                    this.fgwSync.Activate();
-                    this.fgwSync.WindowState = FormWindowState.Normal;
+                    fgwSync.Show();
+                    fgwSync.Activate();
+                    fgwSync.WindowState = FormWindowState.Normal;
                 }
             }        
         }
@@ -533,10 +533,10 @@ namespace BrareVan
             {
                 if (fgwSync == null)
                 {
-                    this.fgwSync = new BrareVan.OfficeUtils.GWSync();
+                    fgwSync = new BrareVan.OfficeUtils.GWSync();
                 }
-                this.fgwSync.Show();
-                this.fgwSync.WindowState = FormWindowState.Normal;
+                fgwSync.Show();
+                fgwSync.WindowState = FormWindowState.Normal;
             }   
         }
 
