@@ -117,13 +117,15 @@ namespace DevExpress.XtraPivotGrid
             PivotGridData data = new PivotGridData(list, Fields.InArea(PivotArea.RowArea), Fields.InArea(PivotArea.ColumnArea), Fields.InArea(PivotArea.DataArea));
             grid.RowHeadersVisible = false;
             grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = data.RowHeader, Frozen = true });
-            foreach (string column in data.ColumnKeys) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = column });
+            bool columnGroups = Fields.InArea(PivotArea.ColumnArea).Count > 0;
+            if (columnGroups) foreach (string column in data.ColumnKeys) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = column });
             grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Grand Total" });
             foreach (string row in data.RowKeys)
             {
-                object[] cells = new object[data.ColumnKeys.Count + 2];
+                int n = columnGroups ? data.ColumnKeys.Count : 0;
+                object[] cells = new object[n + 2];
                 cells[0] = row;
-                for (int c = 0; c < data.ColumnKeys.Count; c++) cells[c + 1] = data.GetCellText(row, data.ColumnKeys[c]);
+                for (int c = 0; c < n; c++) cells[c + 1] = data.GetCellText(row, data.ColumnKeys[c]);
                 cells[cells.Length - 1] = data.GetCellText(row, null);
                 grid.Rows.Add(cells);
             }

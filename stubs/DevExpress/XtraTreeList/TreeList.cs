@@ -209,6 +209,8 @@ namespace DevExpress.XtraTreeList
                 view.Nodes.Clear();
                 foreach (TreeListNode node in roots) view.Nodes.Add(MakeViewNode(node));
                 view.EndUpdate();
+                // The first node has the focus until another one is focused.
+                if (view.Nodes.Count > 0) view.SelectedNode = view.Nodes[0];
             }
             finally { building = false; }
         }

@@ -33,14 +33,14 @@ namespace DevExpress.XtraVerticalGrid
             grid = new DataGridView
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                AllowUserToResizeRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.CellSelect,
+                AllowUserToResizeRows = false, RowHeadersVisible = true, RowHeadersWidth = 140, SelectionMode = DataGridViewSelectionMode.CellSelect,
                 BackgroundColor = SystemColors.Window, BorderStyle = BorderStyle.None, MultiSelect = false, ColumnHeadersVisible = false
             };
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CellValuePushed += OnCellValuePushed;
             grid.CellParsing += OnCellParsing;
             grid.CurrentCellChanged += OnCurrentCellChanged;
-            grid.CellBeginEdit += (s, e) => { if (e.ColumnIndex == 0 || IsRowReadOnly(RowAt(e.RowIndex))) e.Cancel = true; };
+            grid.CellBeginEdit += (s, e) => { if (IsRowReadOnly(RowAt(e.RowIndex))) e.Cancel = true; };
             grid.CurrentCellDirtyStateChanged += delegate { if (grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             grid.DataError += (s, e) => { e.ThrowException = false; e.Cancel = true; };
             Controls.Add(grid);
@@ -99,14 +99,18 @@ namespace DevExpress.XtraVerticalGrid
                 if (grid.IsCurrentCellInEditMode) grid.CancelEdit();
                 grid.RowCount = 0;
                 grid.Columns.Clear();
-                grid.Columns.Add(new DataGridViewTextBoxColumn { ReadOnly = true, Width = 140, Frozen = true, SortMode = DataGridViewColumnSortMode.NotSortable });
-                grid.Columns[0].DefaultCellStyle.BackColor = SystemColors.Control;
                 for (int r = 0; r < RecordCount; r++)
                     grid.Columns.Add(new DataGridViewTextBoxColumn { Width = 150, SortMode = DataGridViewColumnSortMode.NotSortable });
-                grid.RowCount = VisibleRows.Count;
+                var rows = VisibleRows;
+                if (grid.Columns.Count > 0)
+                {
+                    grid.RowCount = rows.Count;
+                    // The captions stand in the row headers, which stay in place while the records scroll.
+                    for (int i = 0; i < rows.Count; i++) grid.Rows[i].HeaderCell.Value = rows[i].Properties.Caption;
+                }
                 if (focusedRecord >= RecordCount) focusedRecord = RecordCount - 1;
                 if (focusedRecord < 0 && RecordCount > 0) focusedRecord = currency != null && currency.Position >= 0 ? currency.Position : 0;
-                if (focusedRecord >= 0 && grid.RowCount > 0) grid.CurrentCell = grid.Rows[0].Cells[focusedRecord + 1];
+                if (focusedRecord >= 0 && grid.RowCount > 0) grid.CurrentCell = grid.Rows[0].Cells[focusedRecord];
             }
             finally { syncing = false; }
         }
@@ -153,8 +157,7 @@ namespace DevExpress.XtraVerticalGrid
         {
             BaseRow row = RowAt(e.RowIndex);
             if (row == null) return;
-            if (e.ColumnIndex == 0) { e.Value = row.Properties.Caption; return; }
-            object value = GetCellValue(row, e.ColumnIndex - 1);
+            object value = GetCellValue(row, e.ColumnIndex);
             e.Value = row.Properties.RowEdit != null ? row.Properties.RowEdit.GetDisplayText(value) : (value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture));
         }
 
@@ -176,13 +179,13 @@ namespace DevExpress.XtraVerticalGrid
 
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (e.ColumnIndex > 0) SetCellValue(RowAt(e.RowIndex), e.ColumnIndex - 1, e.Value);
+            SetCellValue(RowAt(e.RowIndex), e.ColumnIndex, e.Value);
         }
 
         void OnCurrentCellChanged(object sender, EventArgs e)
         {
-            if (syncing || grid.CurrentCell == null || grid.CurrentCell.ColumnIndex == 0) return;
-            int record = grid.CurrentCell.ColumnIndex - 1;
+            if (syncing || grid.CurrentCell == null) return;
+            int record = grid.CurrentCell.ColumnIndex;
             if (record != focusedRecord) FocusedRecord = record;
             FocusedRecordCellChanged?.Invoke(this, new IndexChangedEventArgs(grid.CurrentCell.RowIndex, -1));
         }
@@ -199,8 +202,8 @@ namespace DevExpress.XtraVerticalGrid
                 try
                 {
                     if (currency != null && value >= 0 && currency.Position != value) currency.Position = value;
-                    if (value >= 0 && grid.RowCount > 0 && (grid.CurrentCell == null || grid.CurrentCell.ColumnIndex != value + 1))
-                        grid.CurrentCell = grid.Rows[grid.CurrentCell == null ? 0 : grid.CurrentCell.RowIndex].Cells[value + 1];
+                    if (value >= 0 && grid.RowCount > 0 && (grid.CurrentCell == null || grid.CurrentCell.ColumnIndex != value))
+                        grid.CurrentCell = grid.Rows[grid.CurrentCell == null ? 0 : grid.CurrentCell.RowIndex].Cells[value];
                 }
                 finally { syncing = false; }
                 FocusedRecordChanged?.Invoke(this, new IndexChangedEventArgs(value, old));
