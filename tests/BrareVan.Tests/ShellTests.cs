@@ -1,4 +1,8 @@
+using System.Configuration;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Tests.Shared;
 using Xunit;
@@ -64,6 +68,42 @@ namespace BrareVan.Tests
                 Assert.Contains("sa", Field<Control>(dlg, "labelControlError").Text);
             }
             Assert.Equal("before", FMain.UserName);
+        }
+    
+        // The dialler with the telephone system's web address: the number goes to the address as
+        // the exchange dials it (international prefix for +, outside-line code first).
+        [Fact]
+        public void DialSendsTheNumberToTheTelephoneSystem()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            ApplicationSettingsBase s = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            s["CTIOutMethod"] = "url";
+            s["CTIOutURL"] = "http://127.0.0.1:" + port + "/dial?number={0}";
+            s["CTIIntlDial"] = "00";
+            s["CTIOriginCode"] = "0";
+            string asked = null;
+            string messages = "";
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                Thread t = new Thread(() =>
+                {
+                    HttpListenerContext c = listener.GetContext();
+                    asked = c.Request.QueryString["number"];
+                    c.Response.Close();
+                });
+                t.Start();
+                CTI.cti.Dial("+45 70 12 34 56", (source, msg) => messages += msg + "\n");
+                t.Join(5000);
+            }
+            s["CTIOutMethod"] = "off";
+            Assert.Equal("0004570123456", asked);
+            Assert.Contains("Dialled 0004570123456", messages);
         }
     }
 }
