@@ -3,6 +3,8 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using BrareVan.MainPanelsDS;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Tests.Shared;
 using Xunit;
 
@@ -38,6 +40,18 @@ namespace BrareVan.Tests
                 c.Open();
                 return Convert.ToInt32(cmd.ExecuteScalar());
             }
+        }
+
+        // The rows a panel's grid shows, by the field's value.
+        static System.Collections.Generic.List<object> Shown(System.Windows.Forms.Form panel, string field)
+        {
+            GridView view = null;
+            foreach (System.Windows.Forms.Control c in panel.Controls)
+                if (c is GridControl) view = (GridView)((GridControl)c).MainView;
+            var values = new System.Collections.Generic.List<object>();
+            for (int i = 0; i < view.RowCount; i++)
+                values.Add(view.GetRowCellValue(i, view.Columns[field]));
+            return values;
         }
 
         int NewCompany(string name)
@@ -153,6 +167,40 @@ namespace BrareVan.Tests
 
                 ta.Fill(calendar.ActivitySelf, "SA", new DateTime(2026, 3, 11), new DateTime(2026, 3, 12));
                 Assert.Equal(start.AddDays(1).AddHours(2), calendar.ActivitySelf.FindByActivityId(id).FinishTime);
+            }
+        }
+        // The contact search panel FMain opens: by name, the user's own contacts ("My Contacts") and by
+        // info tag, each filling its grid.
+        [Fact]
+        public void ContactSearchPanelShowsFoundContacts()
+        {
+            int company = NewCompany("Northwind Panel");
+            int contact = Proc("caltato.spNewContactOnCompany", "@FirstNames", "Per", "@LastNames", "Panelsen", "@CreatedBy", "SA", "@Owner", "SA",
+                "@CompanyId", company, "@Country", "DK");
+            db.Execute("INSERT INTO [caltato].[ContactInfo] ([ContactId], [Text], [CompanyId]) VALUES (" + contact + ", 'Golf.Member', " + company + ")");
+            using (var panel = new WindowPanels.wpContactSearch())
+            {
+                panel.SearchScope = SearchType.stAll;
+                panel.Show();
+                var criteria = (DevExpress.XtraBars.BarEditItem)typeof(WindowPanels.wpContactSearch).GetField("barEditItemCriteria",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
+                criteria.EditValue = "Panelsen";
+                panel.StartSearch();
+                Assert.Equal(new object[] { contact }, Shown(panel, "ContactId"));
+                Assert.Equal(new object[] { "Northwind Panel" }, Shown(panel, "Name"));
+
+                panel.SearchScope = SearchType.stMy;
+                panel.StartMySearch();
+                Assert.Contains(contact, Shown(panel, "ContactId"));
+            }
+            using (var panel = new WindowPanels.wpContactSearch())
+            {
+                panel.SearchScope = SearchType.stInfo;
+                panel.Show();
+                var info = (DevExpress.XtraBars.BarEditItem)typeof(WindowPanels.wpContactSearch).GetField("barEditItemInfo",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
+                info.EditValue = "Golf";
+                Assert.Equal(new object[] { contact }, Shown(panel, "ContactId"));
             }
         }
     }

@@ -27,6 +27,18 @@ namespace BrareVan.MainPanelsDS {
 
         private spSearchPersonDataTable tablespSearchPerson;
 
+        private ProjectInfoDataTable tableProjectInfo;
+
+        private PersonInfoDataTable tablePersonInfo;
+
+        private SearchCampaignDataTable tableSearchCampaign;
+
+        private SearchOrderDataTable tableSearchOrder;
+
+        private SearchMatrikelDataTable tableSearchMatrikel;
+
+        private SearchProjectLocationDataTable tableSearchProjectLocation;
+
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -100,6 +112,60 @@ namespace BrareVan.MainPanelsDS {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProjectInfoDataTable ProjectInfo {
+            get {
+                return this.tableProjectInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PersonInfoDataTable PersonInfo {
+            get {
+                return this.tablePersonInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchCampaignDataTable SearchCampaign {
+            get {
+                return this.tableSearchCampaign;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchOrderDataTable SearchOrder {
+            get {
+                return this.tableSearchOrder;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchMatrikelDataTable SearchMatrikel {
+            get {
+                return this.tableSearchMatrikel;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchProjectLocationDataTable SearchProjectLocation {
+            get {
+                return this.tableSearchProjectLocation;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(true)]
         [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
@@ -149,6 +215,30 @@ namespace BrareVan.MainPanelsDS {
             if ((this.tablespSearchPerson != null)) {
                 this.tablespSearchPerson.InitVars();
             }
+            this.tableProjectInfo = ((ProjectInfoDataTable)(base.Tables["ProjectInfo"]));
+            if ((this.tableProjectInfo != null)) {
+                this.tableProjectInfo.InitVars();
+            }
+            this.tablePersonInfo = ((PersonInfoDataTable)(base.Tables["PersonInfo"]));
+            if ((this.tablePersonInfo != null)) {
+                this.tablePersonInfo.InitVars();
+            }
+            this.tableSearchCampaign = ((SearchCampaignDataTable)(base.Tables["SearchCampaign"]));
+            if ((this.tableSearchCampaign != null)) {
+                this.tableSearchCampaign.InitVars();
+            }
+            this.tableSearchOrder = ((SearchOrderDataTable)(base.Tables["SearchOrder"]));
+            if ((this.tableSearchOrder != null)) {
+                this.tableSearchOrder.InitVars();
+            }
+            this.tableSearchMatrikel = ((SearchMatrikelDataTable)(base.Tables["SearchMatrikel"]));
+            if ((this.tableSearchMatrikel != null)) {
+                this.tableSearchMatrikel.InitVars();
+            }
+            this.tableSearchProjectLocation = ((SearchProjectLocationDataTable)(base.Tables["SearchProjectLocation"]));
+            if ((this.tableSearchProjectLocation != null)) {
+                this.tableSearchProjectLocation.InitVars();
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -171,6 +261,18 @@ namespace BrareVan.MainPanelsDS {
             base.Tables.Add(this.tableSearchProject);
             this.tablespSearchPerson = new spSearchPersonDataTable();
             base.Tables.Add(this.tablespSearchPerson);
+            this.tableProjectInfo = new ProjectInfoDataTable();
+            base.Tables.Add(this.tableProjectInfo);
+            this.tablePersonInfo = new PersonInfoDataTable();
+            base.Tables.Add(this.tablePersonInfo);
+            this.tableSearchCampaign = new SearchCampaignDataTable();
+            base.Tables.Add(this.tableSearchCampaign);
+            this.tableSearchOrder = new SearchOrderDataTable();
+            base.Tables.Add(this.tableSearchOrder);
+            this.tableSearchMatrikel = new SearchMatrikelDataTable();
+            base.Tables.Add(this.tableSearchMatrikel);
+            this.tableSearchProjectLocation = new SearchProjectLocationDataTable();
+            base.Tables.Add(this.tableSearchProjectLocation);
         }
 
         [global::System.Serializable()]
@@ -3134,6 +3236,2337 @@ namespace BrareVan.MainPanelsDS {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class ProjectInfoDataTable : global::System.Data.TypedTableBase<ProjectInfoRow> {
+
+            private global::System.Data.DataColumn columnText;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoDataTable() {
+                this.TableName = "ProjectInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProjectInfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextColumn {
+                get {
+                    return this.columnText;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoRow this[int index] {
+                get {
+                    return ((ProjectInfoRow)(this.Rows[index]));
+                }
+            }
+
+            public event ProjectInfoRowChangeEventHandler ProjectInfoRowChanged;
+
+            public event ProjectInfoRowChangeEventHandler ProjectInfoRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddProjectInfoRow(ProjectInfoRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoRow AddProjectInfoRow(string Text) {
+                ProjectInfoRow rowProjectInfoRow = ((ProjectInfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Text};
+                rowProjectInfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowProjectInfoRow);
+                return rowProjectInfoRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoRow FindByText(string Text) {
+                return ((ProjectInfoRow)(this.Rows.Find(new object[] {
+                            Text})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ProjectInfoDataTable cln = ((ProjectInfoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ProjectInfoDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnText = base.Columns["Text"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnText}, true));
+                this.columnText.AllowDBNull = false;
+                this.columnText.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoRow NewProjectInfoRow() {
+                return ((ProjectInfoRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProjectInfoRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProjectInfoRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ProjectInfoRowChanged != null)) {
+                    this.ProjectInfoRowChanged(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ProjectInfoRowDeleted != null)) {
+                    this.ProjectInfoRowDeleted(this, new ProjectInfoRowChangeEvent(((ProjectInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveProjectInfoRow(ProjectInfoRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class ProjectInfoRow : global::System.Data.DataRow {
+
+            private ProjectInfoDataTable tableProjectInfo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProjectInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProjectInfo = ((ProjectInfoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Text {
+                get {
+                    return ((string)(this[this.tableProjectInfo.TextColumn]));
+                }
+                set {
+                    this[this.tableProjectInfo.TextColumn] = value;
+                }
+            }
+
+        }
+
+        public delegate void ProjectInfoRowChangeEventHandler(object sender, ProjectInfoRowChangeEvent e);
+
+        public class ProjectInfoRowChangeEvent : global::System.EventArgs {
+
+            private ProjectInfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoRowChangeEvent(ProjectInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class PersonInfoDataTable : global::System.Data.TypedTableBase<PersonInfoRow> {
+
+            private global::System.Data.DataColumn columnText;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoDataTable() {
+                this.TableName = "PersonInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PersonInfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextColumn {
+                get {
+                    return this.columnText;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoRow this[int index] {
+                get {
+                    return ((PersonInfoRow)(this.Rows[index]));
+                }
+            }
+
+            public event PersonInfoRowChangeEventHandler PersonInfoRowChanged;
+
+            public event PersonInfoRowChangeEventHandler PersonInfoRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPersonInfoRow(PersonInfoRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoRow AddPersonInfoRow(string Text) {
+                PersonInfoRow rowPersonInfoRow = ((PersonInfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Text};
+                rowPersonInfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPersonInfoRow);
+                return rowPersonInfoRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoRow FindByText(string Text) {
+                return ((PersonInfoRow)(this.Rows.Find(new object[] {
+                            Text})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PersonInfoDataTable cln = ((PersonInfoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PersonInfoDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnText = base.Columns["Text"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnText}, true));
+                this.columnText.AllowDBNull = false;
+                this.columnText.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoRow NewPersonInfoRow() {
+                return ((PersonInfoRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PersonInfoRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PersonInfoRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PersonInfoRowChanged != null)) {
+                    this.PersonInfoRowChanged(this, new PersonInfoRowChangeEvent(((PersonInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PersonInfoRowDeleted != null)) {
+                    this.PersonInfoRowDeleted(this, new PersonInfoRowChangeEvent(((PersonInfoRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovePersonInfoRow(PersonInfoRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class PersonInfoRow : global::System.Data.DataRow {
+
+            private PersonInfoDataTable tablePersonInfo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PersonInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePersonInfo = ((PersonInfoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Text {
+                get {
+                    return ((string)(this[this.tablePersonInfo.TextColumn]));
+                }
+                set {
+                    this[this.tablePersonInfo.TextColumn] = value;
+                }
+            }
+
+        }
+
+        public delegate void PersonInfoRowChangeEventHandler(object sender, PersonInfoRowChangeEvent e);
+
+        public class PersonInfoRowChangeEvent : global::System.EventArgs {
+
+            private PersonInfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoRowChangeEvent(PersonInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchCampaignDataTable : global::System.Data.TypedTableBase<SearchCampaignRow> {
+
+            private global::System.Data.DataColumn columnCampaignId;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnTargetDate;
+
+            private global::System.Data.DataColumn columnMedia;
+
+            private global::System.Data.DataColumn columnIsActive;
+
+            private global::System.Data.DataColumn columnDone;
+
+            private global::System.Data.DataColumn columnCreatedBy;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignDataTable() {
+                this.TableName = "SearchCampaign";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchCampaignDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CampaignIdColumn {
+                get {
+                    return this.columnCampaignId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetDateColumn {
+                get {
+                    return this.columnTargetDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MediaColumn {
+                get {
+                    return this.columnMedia;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DoneColumn {
+                get {
+                    return this.columnDone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CreatedByColumn {
+                get {
+                    return this.columnCreatedBy;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignRow this[int index] {
+                get {
+                    return ((SearchCampaignRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchCampaignRowChangeEventHandler SearchCampaignRowChanged;
+
+            public event SearchCampaignRowChangeEventHandler SearchCampaignRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchCampaignRow(SearchCampaignRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignRow AddSearchCampaignRow(int CampaignId, string Name, global::System.DateTime TargetDate, string Media, bool IsActive, bool Done, string CreatedBy) {
+                SearchCampaignRow rowSearchCampaignRow = ((SearchCampaignRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CampaignId,
+                        Name,
+                        TargetDate,
+                        Media,
+                        IsActive,
+                        Done,
+                        CreatedBy};
+                rowSearchCampaignRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchCampaignRow);
+                return rowSearchCampaignRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignRow FindByCampaignId(int CampaignId) {
+                return ((SearchCampaignRow)(this.Rows.Find(new object[] {
+                            CampaignId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchCampaignDataTable cln = ((SearchCampaignDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchCampaignDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCampaignId = base.Columns["CampaignId"];
+                this.columnName = base.Columns["Name"];
+                this.columnTargetDate = base.Columns["TargetDate"];
+                this.columnMedia = base.Columns["Media"];
+                this.columnIsActive = base.Columns["IsActive"];
+                this.columnDone = base.Columns["Done"];
+                this.columnCreatedBy = base.Columns["CreatedBy"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCampaignId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnTargetDate = new global::System.Data.DataColumn("TargetDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTargetDate);
+                this.columnMedia = new global::System.Data.DataColumn("Media", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMedia);
+                this.columnIsActive = new global::System.Data.DataColumn("IsActive", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsActive);
+                this.columnDone = new global::System.Data.DataColumn("Done", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDone);
+                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedBy);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCampaignId}, true));
+                this.columnCampaignId.AllowDBNull = false;
+                this.columnCampaignId.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignRow NewSearchCampaignRow() {
+                return ((SearchCampaignRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchCampaignRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchCampaignRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchCampaignRowChanged != null)) {
+                    this.SearchCampaignRowChanged(this, new SearchCampaignRowChangeEvent(((SearchCampaignRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchCampaignRowDeleted != null)) {
+                    this.SearchCampaignRowDeleted(this, new SearchCampaignRowChangeEvent(((SearchCampaignRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchCampaignRow(SearchCampaignRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchCampaignRow : global::System.Data.DataRow {
+
+            private SearchCampaignDataTable tableSearchCampaign;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchCampaignRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchCampaign = ((SearchCampaignDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CampaignId {
+                get {
+                    return ((int)(this[this.tableSearchCampaign.CampaignIdColumn]));
+                }
+                set {
+                    this[this.tableSearchCampaign.CampaignIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCampaign.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SearchCampaign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCampaign.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime TargetDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableSearchCampaign.TargetDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TargetDate\' in table \'SearchCampaign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCampaign.TargetDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Media {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCampaign.MediaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Media\' in table \'SearchCampaign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCampaign.MediaColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActive {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearchCampaign.IsActiveColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IsActive\' in table \'SearchCampaign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCampaign.IsActiveColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Done {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearchCampaign.DoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Done\' in table \'SearchCampaign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCampaign.DoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CreatedBy {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchCampaign.CreatedByColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CreatedBy\' in table \'SearchCampaign\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchCampaign.CreatedByColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableSearchCampaign.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableSearchCampaign.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTargetDateNull() {
+                return this.IsNull(this.tableSearchCampaign.TargetDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTargetDateNull() {
+                this[this.tableSearchCampaign.TargetDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMediaNull() {
+                return this.IsNull(this.tableSearchCampaign.MediaColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMediaNull() {
+                this[this.tableSearchCampaign.MediaColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsActiveNull() {
+                return this.IsNull(this.tableSearchCampaign.IsActiveColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsActiveNull() {
+                this[this.tableSearchCampaign.IsActiveColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDoneNull() {
+                return this.IsNull(this.tableSearchCampaign.DoneColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDoneNull() {
+                this[this.tableSearchCampaign.DoneColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreatedByNull() {
+                return this.IsNull(this.tableSearchCampaign.CreatedByColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreatedByNull() {
+                this[this.tableSearchCampaign.CreatedByColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchCampaignRowChangeEventHandler(object sender, SearchCampaignRowChangeEvent e);
+
+        public class SearchCampaignRowChangeEvent : global::System.EventArgs {
+
+            private SearchCampaignRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignRowChangeEvent(SearchCampaignRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchCampaignRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchOrderDataTable : global::System.Data.TypedTableBase<SearchOrderRow> {
+
+            private global::System.Data.DataColumn columnOrderId;
+
+            private global::System.Data.DataColumn columnOrderKey;
+
+            private global::System.Data.DataColumn columnHeading;
+
+            private global::System.Data.DataColumn columnCompanyId;
+
+            private global::System.Data.DataColumn columnCompanyName;
+
+            private global::System.Data.DataColumn columnProjectId;
+
+            private global::System.Data.DataColumn columnProjectName;
+
+            private global::System.Data.DataColumn columnOwnerName;
+
+            private global::System.Data.DataColumn columnStatusString;
+
+            private global::System.Data.DataColumn columnDateOffered;
+
+            private global::System.Data.DataColumn columnDateOrdered;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderDataTable() {
+                this.TableName = "SearchOrder";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchOrderDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIdColumn {
+                get {
+                    return this.columnOrderId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderKeyColumn {
+                get {
+                    return this.columnOrderKey;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadingColumn {
+                get {
+                    return this.columnHeading;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIdColumn {
+                get {
+                    return this.columnCompanyId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.columnCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerNameColumn {
+                get {
+                    return this.columnOwnerName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusStringColumn {
+                get {
+                    return this.columnStatusString;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateOfferedColumn {
+                get {
+                    return this.columnDateOffered;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateOrderedColumn {
+                get {
+                    return this.columnDateOrdered;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderRow this[int index] {
+                get {
+                    return ((SearchOrderRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchOrderRowChangeEventHandler SearchOrderRowChanged;
+
+            public event SearchOrderRowChangeEventHandler SearchOrderRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchOrderRow(SearchOrderRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderRow AddSearchOrderRow(int OrderId, string OrderKey, string Heading, int CompanyId, string CompanyName, int ProjectId, string ProjectName, string OwnerName, string StatusString, global::System.DateTime DateOffered, global::System.DateTime DateOrdered) {
+                SearchOrderRow rowSearchOrderRow = ((SearchOrderRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        OrderId,
+                        OrderKey,
+                        Heading,
+                        CompanyId,
+                        CompanyName,
+                        ProjectId,
+                        ProjectName,
+                        OwnerName,
+                        StatusString,
+                        DateOffered,
+                        DateOrdered};
+                rowSearchOrderRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchOrderRow);
+                return rowSearchOrderRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderRow FindByOrderId(int OrderId) {
+                return ((SearchOrderRow)(this.Rows.Find(new object[] {
+                            OrderId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchOrderDataTable cln = ((SearchOrderDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchOrderDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderId = base.Columns["OrderId"];
+                this.columnOrderKey = base.Columns["OrderKey"];
+                this.columnHeading = base.Columns["Heading"];
+                this.columnCompanyId = base.Columns["CompanyId"];
+                this.columnCompanyName = base.Columns["CompanyName"];
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnOwnerName = base.Columns["OwnerName"];
+                this.columnStatusString = base.Columns["StatusString"];
+                this.columnDateOffered = base.Columns["DateOffered"];
+                this.columnDateOrdered = base.Columns["DateOrdered"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderId);
+                this.columnOrderKey = new global::System.Data.DataColumn("OrderKey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderKey);
+                this.columnHeading = new global::System.Data.DataColumn("Heading", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHeading);
+                this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyId);
+                this.columnCompanyName = new global::System.Data.DataColumn("CompanyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyName);
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnOwnerName = new global::System.Data.DataColumn("OwnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerName);
+                this.columnStatusString = new global::System.Data.DataColumn("StatusString", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusString);
+                this.columnDateOffered = new global::System.Data.DataColumn("DateOffered", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateOffered);
+                this.columnDateOrdered = new global::System.Data.DataColumn("DateOrdered", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateOrdered);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnOrderId}, true));
+                this.columnOrderId.AllowDBNull = false;
+                this.columnOrderId.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderRow NewSearchOrderRow() {
+                return ((SearchOrderRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchOrderRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchOrderRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchOrderRowChanged != null)) {
+                    this.SearchOrderRowChanged(this, new SearchOrderRowChangeEvent(((SearchOrderRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchOrderRowDeleted != null)) {
+                    this.SearchOrderRowDeleted(this, new SearchOrderRowChangeEvent(((SearchOrderRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchOrderRow(SearchOrderRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchOrderRow : global::System.Data.DataRow {
+
+            private SearchOrderDataTable tableSearchOrder;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchOrderRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchOrder = ((SearchOrderDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int OrderId {
+                get {
+                    return ((int)(this[this.tableSearchOrder.OrderIdColumn]));
+                }
+                set {
+                    this[this.tableSearchOrder.OrderIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderKey {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchOrder.OrderKeyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderKey\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.OrderKeyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Heading {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchOrder.HeadingColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Heading\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.HeadingColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearchOrder.CompanyIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyId\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.CompanyIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CompanyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchOrder.CompanyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyName\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.CompanyNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    try {
+                        return ((int)(this[this.tableSearchOrder.ProjectIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectId\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.ProjectIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchOrder.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.ProjectNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OwnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchOrder.OwnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OwnerName\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.OwnerNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StatusString {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchOrder.StatusStringColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'StatusString\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.StatusStringColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DateOffered {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableSearchOrder.DateOfferedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DateOffered\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.DateOfferedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime DateOrdered {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableSearchOrder.DateOrderedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DateOrdered\' in table \'SearchOrder\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchOrder.DateOrderedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderKeyNull() {
+                return this.IsNull(this.tableSearchOrder.OrderKeyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderKeyNull() {
+                this[this.tableSearchOrder.OrderKeyColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadingNull() {
+                return this.IsNull(this.tableSearchOrder.HeadingColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadingNull() {
+                this[this.tableSearchOrder.HeadingColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyIdNull() {
+                return this.IsNull(this.tableSearchOrder.CompanyIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyIdNull() {
+                this[this.tableSearchOrder.CompanyIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyNameNull() {
+                return this.IsNull(this.tableSearchOrder.CompanyNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyNameNull() {
+                this[this.tableSearchOrder.CompanyNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectIdNull() {
+                return this.IsNull(this.tableSearchOrder.ProjectIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectIdNull() {
+                this[this.tableSearchOrder.ProjectIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableSearchOrder.ProjectNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableSearchOrder.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerNameNull() {
+                return this.IsNull(this.tableSearchOrder.OwnerNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerNameNull() {
+                this[this.tableSearchOrder.OwnerNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStatusStringNull() {
+                return this.IsNull(this.tableSearchOrder.StatusStringColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStatusStringNull() {
+                this[this.tableSearchOrder.StatusStringColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDateOfferedNull() {
+                return this.IsNull(this.tableSearchOrder.DateOfferedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDateOfferedNull() {
+                this[this.tableSearchOrder.DateOfferedColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDateOrderedNull() {
+                return this.IsNull(this.tableSearchOrder.DateOrderedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDateOrderedNull() {
+                this[this.tableSearchOrder.DateOrderedColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchOrderRowChangeEventHandler(object sender, SearchOrderRowChangeEvent e);
+
+        public class SearchOrderRowChangeEvent : global::System.EventArgs {
+
+            private SearchOrderRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderRowChangeEvent(SearchOrderRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchOrderRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchMatrikelDataTable : global::System.Data.TypedTableBase<SearchMatrikelRow> {
+
+            private global::System.Data.DataColumn columnProjectId;
+
+            private global::System.Data.DataColumn columnEjerlav;
+
+            private global::System.Data.DataColumn columnMatrikel;
+
+            private global::System.Data.DataColumn columnAddress;
+
+            private global::System.Data.DataColumn columnZip;
+
+            private global::System.Data.DataColumn columnCity;
+
+            private global::System.Data.DataColumn columnOwnerName;
+
+            private global::System.Data.DataColumn columnProjectName;
+
+            private global::System.Data.DataColumn columnProjectKey;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelDataTable() {
+                this.TableName = "SearchMatrikel";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchMatrikelDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EjerlavColumn {
+                get {
+                    return this.columnEjerlav;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MatrikelColumn {
+                get {
+                    return this.columnMatrikel;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZipColumn {
+                get {
+                    return this.columnZip;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerNameColumn {
+                get {
+                    return this.columnOwnerName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectNameColumn {
+                get {
+                    return this.columnProjectName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectKeyColumn {
+                get {
+                    return this.columnProjectKey;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelRow this[int index] {
+                get {
+                    return ((SearchMatrikelRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchMatrikelRowChangeEventHandler SearchMatrikelRowChanged;
+
+            public event SearchMatrikelRowChangeEventHandler SearchMatrikelRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchMatrikelRow(SearchMatrikelRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelRow AddSearchMatrikelRow(int ProjectId, int Ejerlav, string Matrikel, string Address, string Zip, string City, string OwnerName, string ProjectName, string ProjectKey) {
+                SearchMatrikelRow rowSearchMatrikelRow = ((SearchMatrikelRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ProjectId,
+                        Ejerlav,
+                        Matrikel,
+                        Address,
+                        Zip,
+                        City,
+                        OwnerName,
+                        ProjectName,
+                        ProjectKey};
+                rowSearchMatrikelRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchMatrikelRow);
+                return rowSearchMatrikelRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelRow FindByProjectIdEjerlavMatrikel(int ProjectId, int Ejerlav, string Matrikel) {
+                return ((SearchMatrikelRow)(this.Rows.Find(new object[] {
+                            ProjectId,
+                            Ejerlav,
+                            Matrikel})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchMatrikelDataTable cln = ((SearchMatrikelDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchMatrikelDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnEjerlav = base.Columns["Ejerlav"];
+                this.columnMatrikel = base.Columns["Matrikel"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnZip = base.Columns["Zip"];
+                this.columnCity = base.Columns["City"];
+                this.columnOwnerName = base.Columns["OwnerName"];
+                this.columnProjectName = base.Columns["ProjectName"];
+                this.columnProjectKey = base.Columns["ProjectKey"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnEjerlav = new global::System.Data.DataColumn("Ejerlav", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEjerlav);
+                this.columnMatrikel = new global::System.Data.DataColumn("Matrikel", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMatrikel);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZip);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnOwnerName = new global::System.Data.DataColumn("OwnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerName);
+                this.columnProjectName = new global::System.Data.DataColumn("ProjectName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectName);
+                this.columnProjectKey = new global::System.Data.DataColumn("ProjectKey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectKey);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnProjectId,
+                                this.columnEjerlav,
+                                this.columnMatrikel}, true));
+                this.columnProjectId.AllowDBNull = false;
+                this.columnEjerlav.AllowDBNull = false;
+                this.columnMatrikel.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelRow NewSearchMatrikelRow() {
+                return ((SearchMatrikelRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchMatrikelRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchMatrikelRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchMatrikelRowChanged != null)) {
+                    this.SearchMatrikelRowChanged(this, new SearchMatrikelRowChangeEvent(((SearchMatrikelRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchMatrikelRowDeleted != null)) {
+                    this.SearchMatrikelRowDeleted(this, new SearchMatrikelRowChangeEvent(((SearchMatrikelRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchMatrikelRow(SearchMatrikelRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchMatrikelRow : global::System.Data.DataRow {
+
+            private SearchMatrikelDataTable tableSearchMatrikel;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchMatrikelRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchMatrikel = ((SearchMatrikelDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    return ((int)(this[this.tableSearchMatrikel.ProjectIdColumn]));
+                }
+                set {
+                    this[this.tableSearchMatrikel.ProjectIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Ejerlav {
+                get {
+                    return ((int)(this[this.tableSearchMatrikel.EjerlavColumn]));
+                }
+                set {
+                    this[this.tableSearchMatrikel.EjerlavColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Matrikel {
+                get {
+                    return ((string)(this[this.tableSearchMatrikel.MatrikelColumn]));
+                }
+                set {
+                    this[this.tableSearchMatrikel.MatrikelColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchMatrikel.AddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'SearchMatrikel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchMatrikel.AddressColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchMatrikel.ZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Zip\' in table \'SearchMatrikel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchMatrikel.ZipColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchMatrikel.CityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'City\' in table \'SearchMatrikel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchMatrikel.CityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OwnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchMatrikel.OwnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OwnerName\' in table \'SearchMatrikel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchMatrikel.OwnerNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchMatrikel.ProjectNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectName\' in table \'SearchMatrikel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchMatrikel.ProjectNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectKey {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchMatrikel.ProjectKeyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectKey\' in table \'SearchMatrikel\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchMatrikel.ProjectKeyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressNull() {
+                return this.IsNull(this.tableSearchMatrikel.AddressColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressNull() {
+                this[this.tableSearchMatrikel.AddressColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZipNull() {
+                return this.IsNull(this.tableSearchMatrikel.ZipColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZipNull() {
+                this[this.tableSearchMatrikel.ZipColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCityNull() {
+                return this.IsNull(this.tableSearchMatrikel.CityColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCityNull() {
+                this[this.tableSearchMatrikel.CityColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOwnerNameNull() {
+                return this.IsNull(this.tableSearchMatrikel.OwnerNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOwnerNameNull() {
+                this[this.tableSearchMatrikel.OwnerNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectNameNull() {
+                return this.IsNull(this.tableSearchMatrikel.ProjectNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectNameNull() {
+                this[this.tableSearchMatrikel.ProjectNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectKeyNull() {
+                return this.IsNull(this.tableSearchMatrikel.ProjectKeyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectKeyNull() {
+                this[this.tableSearchMatrikel.ProjectKeyColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchMatrikelRowChangeEventHandler(object sender, SearchMatrikelRowChangeEvent e);
+
+        public class SearchMatrikelRowChangeEvent : global::System.EventArgs {
+
+            private SearchMatrikelRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelRowChangeEvent(SearchMatrikelRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchMatrikelRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SearchProjectLocationDataTable : global::System.Data.TypedTableBase<SearchProjectLocationRow> {
+
+            private global::System.Data.DataColumn columnProjectId;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnProjectKey;
+
+            private global::System.Data.DataColumn columnLocationCode;
+
+            private global::System.Data.DataColumn columnAddressStreet1;
+
+            private global::System.Data.DataColumn columnAddressZip;
+
+            private global::System.Data.DataColumn columnAddressCity;
+
+            private global::System.Data.DataColumn columnCompanyName;
+
+            private global::System.Data.DataColumn columnClosed;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationDataTable() {
+                this.TableName = "SearchProjectLocation";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchProjectLocationDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIdColumn {
+                get {
+                    return this.columnProjectId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectKeyColumn {
+                get {
+                    return this.columnProjectKey;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationCodeColumn {
+                get {
+                    return this.columnLocationCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressStreet1Column {
+                get {
+                    return this.columnAddressStreet1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressZipColumn {
+                get {
+                    return this.columnAddressZip;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressCityColumn {
+                get {
+                    return this.columnAddressCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.columnCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClosedColumn {
+                get {
+                    return this.columnClosed;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationRow this[int index] {
+                get {
+                    return ((SearchProjectLocationRow)(this.Rows[index]));
+                }
+            }
+
+            public event SearchProjectLocationRowChangeEventHandler SearchProjectLocationRowChanged;
+
+            public event SearchProjectLocationRowChangeEventHandler SearchProjectLocationRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSearchProjectLocationRow(SearchProjectLocationRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationRow AddSearchProjectLocationRow(int ProjectId, string Name, string ProjectKey, string LocationCode, string AddressStreet1, string AddressZip, string AddressCity, string CompanyName, bool Closed) {
+                SearchProjectLocationRow rowSearchProjectLocationRow = ((SearchProjectLocationRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ProjectId,
+                        Name,
+                        ProjectKey,
+                        LocationCode,
+                        AddressStreet1,
+                        AddressZip,
+                        AddressCity,
+                        CompanyName,
+                        Closed};
+                rowSearchProjectLocationRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSearchProjectLocationRow);
+                return rowSearchProjectLocationRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationRow FindByProjectId(int ProjectId) {
+                return ((SearchProjectLocationRow)(this.Rows.Find(new object[] {
+                            ProjectId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SearchProjectLocationDataTable cln = ((SearchProjectLocationDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SearchProjectLocationDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProjectId = base.Columns["ProjectId"];
+                this.columnName = base.Columns["Name"];
+                this.columnProjectKey = base.Columns["ProjectKey"];
+                this.columnLocationCode = base.Columns["LocationCode"];
+                this.columnAddressStreet1 = base.Columns["AddressStreet1"];
+                this.columnAddressZip = base.Columns["AddressZip"];
+                this.columnAddressCity = base.Columns["AddressCity"];
+                this.columnCompanyName = base.Columns["CompanyName"];
+                this.columnClosed = base.Columns["Closed"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnProjectKey = new global::System.Data.DataColumn("ProjectKey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectKey);
+                this.columnLocationCode = new global::System.Data.DataColumn("LocationCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationCode);
+                this.columnAddressStreet1 = new global::System.Data.DataColumn("AddressStreet1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressStreet1);
+                this.columnAddressZip = new global::System.Data.DataColumn("AddressZip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressZip);
+                this.columnAddressCity = new global::System.Data.DataColumn("AddressCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressCity);
+                this.columnCompanyName = new global::System.Data.DataColumn("CompanyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyName);
+                this.columnClosed = new global::System.Data.DataColumn("Closed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClosed);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnProjectId}, true));
+                this.columnProjectId.AllowDBNull = false;
+                this.columnProjectId.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationRow NewSearchProjectLocationRow() {
+                return ((SearchProjectLocationRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchProjectLocationRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchProjectLocationRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SearchProjectLocationRowChanged != null)) {
+                    this.SearchProjectLocationRowChanged(this, new SearchProjectLocationRowChangeEvent(((SearchProjectLocationRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SearchProjectLocationRowDeleted != null)) {
+                    this.SearchProjectLocationRowDeleted(this, new SearchProjectLocationRowChangeEvent(((SearchProjectLocationRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSearchProjectLocationRow(SearchProjectLocationRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        public partial class SearchProjectLocationRow : global::System.Data.DataRow {
+
+            private SearchProjectLocationDataTable tableSearchProjectLocation;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SearchProjectLocationRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSearchProjectLocation = ((SearchProjectLocationDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProjectId {
+                get {
+                    return ((int)(this[this.tableSearchProjectLocation.ProjectIdColumn]));
+                }
+                set {
+                    this[this.tableSearchProjectLocation.ProjectIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectKey {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.ProjectKeyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectKey\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.ProjectKeyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LocationCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.LocationCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LocationCode\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.LocationCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressStreet1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.AddressStreet1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressStreet1\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.AddressStreet1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressZip {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.AddressZipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressZip\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.AddressZipColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressCity {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.AddressCityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressCity\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.AddressCityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CompanyName {
+                get {
+                    try {
+                        return ((string)(this[this.tableSearchProjectLocation.CompanyNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyName\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.CompanyNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Closed {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSearchProjectLocation.ClosedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Closed\' in table \'SearchProjectLocation\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSearchProjectLocation.ClosedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableSearchProjectLocation.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableSearchProjectLocation.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectKeyNull() {
+                return this.IsNull(this.tableSearchProjectLocation.ProjectKeyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectKeyNull() {
+                this[this.tableSearchProjectLocation.ProjectKeyColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLocationCodeNull() {
+                return this.IsNull(this.tableSearchProjectLocation.LocationCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLocationCodeNull() {
+                this[this.tableSearchProjectLocation.LocationCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressStreet1Null() {
+                return this.IsNull(this.tableSearchProjectLocation.AddressStreet1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressStreet1Null() {
+                this[this.tableSearchProjectLocation.AddressStreet1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressZipNull() {
+                return this.IsNull(this.tableSearchProjectLocation.AddressZipColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressZipNull() {
+                this[this.tableSearchProjectLocation.AddressZipColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressCityNull() {
+                return this.IsNull(this.tableSearchProjectLocation.AddressCityColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressCityNull() {
+                this[this.tableSearchProjectLocation.AddressCityColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCompanyNameNull() {
+                return this.IsNull(this.tableSearchProjectLocation.CompanyNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCompanyNameNull() {
+                this[this.tableSearchProjectLocation.CompanyNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClosedNull() {
+                return this.IsNull(this.tableSearchProjectLocation.ClosedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClosedNull() {
+                this[this.tableSearchProjectLocation.ClosedColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        public delegate void SearchProjectLocationRowChangeEventHandler(object sender, SearchProjectLocationRowChangeEvent e);
+
+        public class SearchProjectLocationRowChangeEvent : global::System.EventArgs {
+
+            private SearchProjectLocationRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationRowChangeEvent(SearchProjectLocationRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchProjectLocationRow Row {
                 get {
                     return this.eventRow;
                 }

@@ -1,0 +1,441 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Grid;
+using MultiLang;
+
+namespace BrareVan.WindowPanels
+{
+    /// <summary>
+    /// Contacts: contact search by name, by info tag or the user's own contacts, one row per contact and company.
+    /// Every scope fills the same SearchContact table behind gridView1, as the company search does.
+    /// </summary>
+    public class wpContactSearch : XtraForm
+    {
+
+        private SearchType _SearchScope;
+        /// <summary>
+        /// The scope FMain opens the panel with: stAll searches by name, stMy lists the user's own contacts, stInfo
+        /// searches by an info tag chosen in the combo that replaces the name field.
+        /// </summary>
+        public SearchType SearchScope
+        {
+            get { return _SearchScope; }
+            set
+            {
+                _SearchScope = value;
+                barEditItemCriteria.Visibility = _SearchScope == SearchType.stAll ? BarItemVisibility.Always : BarItemVisibility.Never;
+                barEditItemInfo.Visibility = _SearchScope == SearchType.stInfo ? BarItemVisibility.Always : BarItemVisibility.Never;
+            }
+        }
+
+        public wpContactSearch()
+        {
+            InitializeComponent();
+        }
+
+        private void wpContactSearch_Load(object sender, EventArgs e)
+        {
+            // The info tags in use fill the combo once, as in the company search.
+            foreach (BrareVan.MainPanelsDS.Search.ContactInfoRow rw in contactInfoTableAdapter.GetData())
+            {
+                repositoryItemComboBoxInfo.Items.Add(rw.Text);
+            }
+        }
+
+        /// <summary>
+        /// The criteria with "*" appended and every "*" made "%", as in the company search: "abc" gives "abc%",
+        /// "*abc" gives "%abc%", nothing gives "%".
+        /// </summary>
+        private static string MakePattern(object criteria)
+        {
+            string s = criteria + "*";
+            s = s.Replace("**", "*");
+            return s.Replace("*", "%");
+        }
+
+
+        /// <summary>
+        /// The name search splits the text as the pick lists do (Utilities.PrepareContactSearch): last and first
+        /// names, a street after a comma, a phone number; at most QueryTopCount rows. The info search takes the
+        /// chosen tag and the tags below it.
+        /// </summary>
+        public void StartSearch()
+        {
+            if (_SearchScope == SearchType.stMy)
+            {
+                StartMySearch();
+            }
+            else if (_SearchScope == SearchType.stInfo)
+            {
+                string s = barEditItemInfo.EditValue as string;
+                if (!string.IsNullOrEmpty(s))
+                    searchContactTableAdapter.FillByInfo(search.SearchContact, MakePattern(s));
+            }
+            else
+            {
+                string LastName = "", FirstName = "", Street = "", Phone = "";
+                string SearchFor = Utilities.PrepareContactSearch((barEditItemCriteria.EditValue + "").Replace("*", ""), ref LastName, ref FirstName, ref Street, ref Phone);
+                searchContactTableAdapter.FillByName(search.SearchContact, LastName, FirstName, Street, Phone, SearchFor, BrareVan.Properties.Settings.Default.QueryTopCount);
+            }
+            gridControl1.Focus();
+        }
+
+        public void StartMySearch()
+        {
+            searchContactTableAdapter.FillByUserId(search.SearchContact, FMain.UserName);
+            gridControl1.Focus();
+        }
+
+
+        private void barLargeButtonItemSearch_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            StartSearch();
+        }
+
+        private void repositoryItemButtonEditCriteria_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            // The typed text is copied first, so the search reads it rather than the last committed value.
+            barEditItemCriteria.EditValue = (sender as ButtonEdit).Text;
+            StartSearch();
+        }
+
+        private void repositoryItemButtonEditCriteria_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                barEditItemCriteria.EditValue = (sender as ButtonEdit).Text;
+                StartSearch();
+            }
+        }
+
+        private void barEditItemInfo_EditValueChanged(object sender, EventArgs e)
+        {
+            StartSearch();
+        }
+
+        #region Designer generated code
+
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarLargeButtonItem barLargeButtonItemSearch;
+        private DevExpress.XtraBars.BarEditItem barEditItemCriteria;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEditCriteria;
+        private DevExpress.XtraBars.BarEditItem barEditItemInfo;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBoxInfo;
+        private BrareVan.MainPanelsDS.SearchTableAdapters.ContactInfoTableAdapter contactInfoTableAdapter;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Windows.Forms.BindingSource searchContactBindingSource;
+        private BrareVan.MainPanelsDS.Search search;
+        private BrareVan.MainPanelsDS.SearchTableAdapters.SearchContactTableAdapter searchContactTableAdapter;
+        private DevExpress.XtraGrid.Columns.GridColumn colContactId;
+        private DevExpress.XtraGrid.Columns.GridColumn colCompanyId;
+        private DevExpress.XtraGrid.Columns.GridColumn colApplicantId;
+        private DevExpress.XtraGrid.Columns.GridColumn colContact;
+        private DevExpress.XtraGrid.Columns.GridColumn colTitle;
+        private DevExpress.XtraGrid.Columns.GridColumn colName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDepartment;
+        private DevExpress.XtraGrid.Columns.GridColumn colMail;
+        private DevExpress.XtraGrid.Columns.GridColumn colOwner;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsPrimary;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.barLargeButtonItemSearch = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.barEditItemCriteria = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemButtonEditCriteria = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.barEditItemInfo = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemComboBoxInfo = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.contactInfoTableAdapter = new BrareVan.MainPanelsDS.SearchTableAdapters.ContactInfoTableAdapter();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.searchContactBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.search = new BrareVan.MainPanelsDS.Search();
+            this.searchContactTableAdapter = new BrareVan.MainPanelsDS.SearchTableAdapters.SearchContactTableAdapter();
+            this.colContactId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCompanyId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colApplicantId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colContact = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTitle = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDepartment = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMail = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOwner = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsPrimary = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditCriteria)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBoxInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchContactBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.search)).BeginInit();
+            this.SuspendLayout();
+            //
+            // barManager1
+            //
+            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar1});
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barLargeButtonItemSearch,
+            this.barEditItemCriteria,
+            this.barEditItemInfo});
+            this.barManager1.MaxItemId = 3;
+            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemButtonEditCriteria,
+            this.repositoryItemComboBoxInfo});
+            //
+            // bar1
+            //
+            this.bar1.BarName = "Tools";
+            this.bar1.DockCol = 0;
+            this.bar1.DockRow = 0;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItemSearch),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barEditItemCriteria, "", false, true, true, 232),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barEditItemInfo, "", false, true, true, 232)});
+            this.bar1.Text = "Tools";
+            // The bar is merged into the main window's toolbar while the panel is the active tab.
+            this.bar1.Visible = false;
+            //
+            // barLargeButtonItemSearch
+            //
+            this.barLargeButtonItemSearch.Caption = ml.ml_string(288, "Search");
+            this.barLargeButtonItemSearch.CaptionAlignment = DevExpress.XtraBars.BarItemCaptionAlignment.Bottom;
+            this.barLargeButtonItemSearch.Glyph = BrareVan.Properties.Resources.Refresh;
+            this.barLargeButtonItemSearch.Id = 0;
+            this.barLargeButtonItemSearch.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.F5);
+            this.barLargeButtonItemSearch.Name = "barLargeButtonItemSearch";
+            this.barLargeButtonItemSearch.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.barLargeButtonItemSearch.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItemSearch_ItemClick);
+            //
+            // barEditItemCriteria
+            //
+            this.barEditItemCriteria.Edit = this.repositoryItemButtonEditCriteria;
+            this.barEditItemCriteria.Id = 1;
+            this.barEditItemCriteria.Name = "barEditItemCriteria";
+            this.barEditItemCriteria.Tag = "Focus";
+            this.barEditItemCriteria.Width = 232;
+            //
+            // repositoryItemButtonEditCriteria
+            //
+            this.repositoryItemButtonEditCriteria.AutoHeight = false;
+            this.repositoryItemButtonEditCriteria.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.repositoryItemButtonEditCriteria.Name = "repositoryItemButtonEditCriteria";
+            this.repositoryItemButtonEditCriteria.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEditCriteria_ButtonClick);
+            this.repositoryItemButtonEditCriteria.KeyDown += new System.Windows.Forms.KeyEventHandler(this.repositoryItemButtonEditCriteria_KeyDown);
+            //
+            // barEditItemInfo
+            //
+            this.barEditItemInfo.Edit = this.repositoryItemComboBoxInfo;
+            this.barEditItemInfo.Id = 2;
+            this.barEditItemInfo.Name = "barEditItemInfo";
+            this.barEditItemInfo.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barEditItemInfo.Width = 232;
+            this.barEditItemInfo.EditValueChanged += new System.EventHandler(this.barEditItemInfo_EditValueChanged);
+            //
+            // repositoryItemComboBoxInfo
+            //
+            this.repositoryItemComboBoxInfo.AutoHeight = false;
+            this.repositoryItemComboBoxInfo.Name = "repositoryItemComboBoxInfo";
+            this.repositoryItemComboBoxInfo.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            //
+            // barDockControlTop
+            //
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Size = new System.Drawing.Size(792, 0);
+            //
+            // barDockControlBottom
+            //
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 566);
+            this.barDockControlBottom.Size = new System.Drawing.Size(792, 0);
+            //
+            // barDockControlLeft
+            //
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 566);
+            //
+            // barDockControlRight
+            //
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(792, 0);
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 566);
+            //
+            // gridControl1
+            //
+            this.gridControl1.DataSource = this.searchContactBindingSource;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.Location = new System.Drawing.Point(0, 0);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(792, 566);
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            //
+            // gridView1
+            //
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colContactId,
+            this.colCompanyId,
+            this.colApplicantId,
+            this.colContact,
+            this.colTitle,
+            this.colName,
+            this.colDepartment,
+            this.colMail,
+            this.colOwner,
+            this.colIsPrimary});
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            //
+            // colContactId
+            //
+            this.colContactId.FieldName = "ContactId";
+            this.colContactId.Name = "colContactId";
+            this.colContactId.OptionsColumn.ShowInCustomizationForm = false;
+            //
+            // colCompanyId
+            //
+            this.colCompanyId.FieldName = "CompanyId";
+            this.colCompanyId.Name = "colCompanyId";
+            this.colCompanyId.OptionsColumn.ShowInCustomizationForm = false;
+            //
+            // colApplicantId
+            //
+            this.colApplicantId.FieldName = "ApplicantId";
+            this.colApplicantId.Name = "colApplicantId";
+            this.colApplicantId.OptionsColumn.ShowInCustomizationForm = false;
+            //
+            // colContact
+            //
+            this.colContact.FieldName = "Contact";
+            this.colContact.Name = "colContact";
+            this.colContact.Caption = "Contact";
+            this.colContact.Visible = true;
+            this.colContact.VisibleIndex = 0;
+            //
+            // colTitle
+            //
+            this.colTitle.FieldName = "Title";
+            this.colTitle.Name = "colTitle";
+            this.colTitle.Caption = "Title";
+            this.colTitle.Visible = true;
+            this.colTitle.VisibleIndex = 1;
+            //
+            // colName
+            //
+            this.colName.FieldName = "Name";
+            this.colName.Name = "colName";
+            this.colName.Caption = "Company";
+            this.colName.Visible = true;
+            this.colName.VisibleIndex = 2;
+            //
+            // colDepartment
+            //
+            this.colDepartment.FieldName = "Department";
+            this.colDepartment.Name = "colDepartment";
+            this.colDepartment.Caption = "Department";
+            this.colDepartment.Visible = true;
+            this.colDepartment.VisibleIndex = 3;
+            //
+            // colMail
+            //
+            this.colMail.FieldName = "Mail";
+            this.colMail.Name = "colMail";
+            this.colMail.Caption = "Mail";
+            this.colMail.Visible = true;
+            this.colMail.VisibleIndex = 4;
+            //
+            // colOwner
+            //
+            this.colOwner.FieldName = "Owner";
+            this.colOwner.Name = "colOwner";
+            this.colOwner.Caption = "Owner";
+            this.colOwner.Visible = true;
+            this.colOwner.VisibleIndex = 5;
+            //
+            // colIsPrimary
+            //
+            this.colIsPrimary.FieldName = "IsPrimary";
+            this.colIsPrimary.Name = "colIsPrimary";
+            this.colIsPrimary.Caption = "Primary";
+            this.colIsPrimary.Visible = true;
+            this.colIsPrimary.VisibleIndex = 6;
+            //
+            // searchContactBindingSource
+            //
+            this.searchContactBindingSource.DataMember = "SearchContact";
+            this.searchContactBindingSource.DataSource = this.search;
+            //
+            // search
+            //
+            this.search.DataSetName = "Search";
+            this.search.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            //
+            // searchContactTableAdapter
+            //
+            this.searchContactTableAdapter.ClearBeforeFill = true;
+            //
+            // wpContactSearch
+            //
+            this.ClientSize = new System.Drawing.Size(792, 566);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "wpContactSearch";
+            this.Text = "Contacts";
+            this.Load += new System.EventHandler(this.wpContactSearch_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditCriteria)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBoxInfo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchContactBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.search)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
