@@ -109,11 +109,11 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : NotifyingCollection<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
-        public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
-        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
-        public void Add(object value, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, checkState) { Enabled = enabled }); }
-        public void Add(object value, string description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, description, checkState) { Enabled = enabled }); }
+        public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
+        public void Add(object value, bool isChecked) { base.Add(new CheckedListBoxItem(value, isChecked)); }
+        public void Add(object value, string description) { base.Add(new CheckedListBoxItem(value, description)); }
+        public void Add(object value, CheckState checkState, bool enabled) { base.Add(new CheckedListBoxItem(value, checkState) { Enabled = enabled }); }
+        public void Add(object value, string description, CheckState checkState, bool enabled) { base.Add(new CheckedListBoxItem(value, description, checkState) { Enabled = enabled }); }
     }
 
     public class RadioGroupItem

@@ -1,0 +1,120 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using CRMManager;
+using Tests.Shared;
+using Xunit;
+
+namespace CRMManager.Tests
+{
+    // FormImport (nav item Migrate): an old database made by the shipped OldDatabase.sql is migrated
+    // into a CRM database made by the shipped DDL scripts.
+    [Collection("CRMManager settings")]
+    public class ImportJobTests
+    {
+        static void Exec(SqlConnection c, string sql) { new SqlCommand(sql, c).ExecuteNonQuery(); }
+
+        static object Scalar(SqlStandIn s, string sql)
+        {
+            using (SqlConnection c = new SqlConnection(s.ConnectionString("CCRMDB")))
+            {
+                c.Open();
+                return new SqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        // The program's settings (an internal class): their connections are made from FMain's logon
+        // when they load.
+        internal static ApplicationSettingsBase Settings()
+        {
+            return (ApplicationSettingsBase)typeof(FormImport).Assembly.GetType("CRMManager.Properties.Settings").GetProperty("Default").GetValue(null, null);
+        }
+
+        static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // Makes the old database OLDCRM with one user, two companies, a contact on each, a project
+        // and an activity, plus the rows given, and logs on to the stand-in as CRMManager's logon does.
+        static void OldDatabase(SqlStandIn s, params string[] more)
+        {
+            s.CreateCrmDatabase("CCRMDB");
+            using (SqlConnection c = new SqlConnection(s.ConnectionString("master")))
+            {
+                c.Open();
+                Exec(c, "CREATE DATABASE [OLDCRM]");
+                c.ChangeDatabase("OLDCRM");
+                string script = File.ReadAllText(Path.Combine(s.Root, "003_CRMManager", "src", "Scripts", "OldDatabase.sql"));
+                foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline))
+                    if (batch.Trim().Length > 0) Exec(c, batch);
+                Exec(c, "INSERT INTO [caltato].[USERS] ([USER ID], [FULL NAME], [HAS BUDGET], [IS ACTIVE], [ASSIGNABLE], [SEC LEVEL], [EMAIL]) VALUES ('KB', 'Berg, Karen', 'Y', 'Y', 'Y', 1, 'kb@example.org')");
+                foreach (string co in new[] { "(1, 'Nordic Steel', 'Aarhus')", "(2, 'Baltic Foods', 'Odense')" })
+                    Exec(c, "INSERT INTO [caltato].[COMPANY] ([COMPANY ID], [NAME], [CITY], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [TOP ORG], [PAYMENT TERM ID], [DELIVERY TERM ID], [DEFAULT DISCOUNT]) VALUES "
+                        + co.Replace(")", ", '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', 0, 0, 0)"));
+                foreach (string ct in new[] { "(10, 'Hansen, Jens', 1)", "(11, 'Olsen, Eva', 2)" })
+                    Exec(c, "INSERT INTO [caltato].[CONTACT] ([CONTACT ID], [NAME], [COMPANY ID], [TYPE ID], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [NOMAIL], [AUDIT DATE], [APPLICANT ID], [FUNCTION ID], [MANAGER ID], [LEFT COMPANY]) VALUES "
+                        + ct.Replace(")", ", 0, '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', '2001-01-01', 0, 0, 0, 'N')"));
+                Exec(c, "INSERT INTO [caltato].[CASE] ([CASE ID], [NAME], [COMPANY ID], [PRIORITY ID], [PERIOD ID], [BUDGET], [FORECAST], [REALISED], [WEIGHT], [CONTRACT DATE], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [CLOSED], [CONFIDENTIAL], [CAMPAIGN ID], [T1 DATE], [T2 DATE], [T3 DATE], [T4 DATE], [T5 DATE]) VALUES (100, 'Rolling mill', 1, 0, 0, 1000, 500, 0, 50, '2003-01-01', '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', 'N', 0, '2003-01-01', '2003-01-01', '2003-01-01', '2003-01-01', '2003-01-01')");
+                Exec(c, "INSERT INTO [caltato].[ACTIVITY] ([ACTIVITY ID], [CASE ID], [COMPANY ID], [CONTACT ID], [POSITION ID], [HR PROCESS ID], [NEXT ACTIVITY ID], [TYPE ID], [START TIME], [END TIME], [TEXT], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [DONE], [WIZGEN], [CAMPAIGN ID]) VALUES (1000, 100, 1, 10, 0, 0, 0, 1, '2003-01-01 10:00', '2003-01-01 11:00', 'Site visit', '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', 'N', 0)");
+                foreach (string sql in more) Exec(c, sql);
+            }
+            FMain.ServerAndInstance = "127.0.0.1," + s.Port;
+            FMain.UseIntegratedSec = false;
+            FMain.UserName = "sa";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.Alias = "CCRMDB";
+        }
+
+        // What FormImport's Load does once the export file is chosen, then the migrate button's handler.
+        static FormImport Migrate(SqlStandIn s)
+        {
+            FormImport f = new FormImport();
+            FormImport.DataFileName = Path.Combine(s.DataDir, "OLDCRM.crmexport");
+            Settings().Reload();
+            ((UsersTableAdapters.USERSTableAdapter)Field(f, "uSERSTableAdapter")).Fill(((Users)Field(f, "users")).USERS);
+            typeof(FormImport).GetMethod("simpleButton8_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { Field(f, "simpleButton8"), EventArgs.Empty });
+            return f;
+        }
+
+        [Fact]
+        public void MigrationCarriesCompaniesContactsProjectsAndActivities()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s);
+                using (FormImport f = Migrate(s))
+                {
+                    Assert.True(f.ExCount == 0, ((DevExpress.XtraEditors.MemoEdit)Field(f, "memoEdit1")).Text);
+                    Assert.Equal("Nordic Steel", Scalar(s, "SELECT [Name] FROM [caltato].[Company] WHERE [CompanyId] = 1"));
+                    Assert.Equal("Jens", Scalar(s, "SELECT [FirstNames] FROM [caltato].[Contact] WHERE [ContactId] = 10"));
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT COUNT(*) FROM [caltato].[Occupation] WHERE [ContactId] = 11 AND [CompanyId] = 2")));
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT [CompanyId] FROM [caltato].[Project] WHERE [ProjectId] = 100")));
+                    Assert.Equal("100/10/KB", Scalar(s, "SELECT CAST([ProjectId] AS NVARCHAR(10)) + '/' + CAST([ContactId] AS NVARCHAR(10)) + '/' + [Owner] FROM [caltato].[Activity] WHERE [ActivityId] = 1000"));
+                    Assert.Equal("Karen", Scalar(s, "SELECT [FirstNames] FROM [caltato].[User] WHERE [UserId] = 'KB'"));
+                }
+            }
+        }
+
+        // A company the new database refuses (here a second row with the same id) is counted and
+        // logged, and the migration goes on with the other steps.
+        [Fact]
+        public void StepErrorIsCountedAndTheRunGoesOn()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s, "INSERT INTO [caltato].[COMPANY] ([COMPANY ID], [NAME], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [TOP ORG], [PAYMENT TERM ID], [DELIVERY TERM ID], [DEFAULT DISCOUNT], [HOMEPAGE]) VALUES (2, 'Twin', '2001-01-01', '2001-01-01', 'KB', 'KB', 'KB', 'N', 0, 0, 0, 'www.twin.example')");
+                using (FormImport f = Migrate(s))
+                {
+                    Assert.True(f.ExCount == 1, ((DevExpress.XtraEditors.MemoEdit)Field(f, "memoEdit1")).Text);
+                    Assert.Contains("Exceptions caught: 1", ((DevExpress.XtraEditors.CheckedListBoxControl)Field(f, "cList")).Items[((DevExpress.XtraEditors.CheckedListBoxControl)Field(f, "cList")).Items.Count - 1].ToString());
+                    Assert.NotEqual("", ((DevExpress.XtraEditors.MemoEdit)Field(f, "memoEdit1")).Text);
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT COUNT(*) FROM [caltato].[Activity] WHERE [ActivityId] = 1000")));
+                }
+            }
+        }
+    }
+}
