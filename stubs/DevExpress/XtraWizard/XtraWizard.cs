@@ -20,7 +20,20 @@ namespace DevExpress.XtraWizard
         public bool AllowBack { get { return allowBack; } set { allowBack = value; Changed(); } }
         public bool AllowCancel { get { return allowCancel; } set { allowCancel = value; Changed(); } }
         public bool AllowFinish { get { return allowFinish; } set { allowFinish = value; Changed(); } }
-        public string DescriptionText { get; set; }
+        string descriptionText;
+        public string DescriptionText { get { return descriptionText; } set { descriptionText = value; Changed(); } }
+
+        /// <summary>The text a welcome or completion page shows in its body.</summary>
+        protected virtual string BodyText { get { return null; } }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Changed(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!string.IsNullOrEmpty(BodyText))
+                TextRenderer.DrawText(e.Graphics, BodyText, Font, new Rectangle(16, 12, Math.Max(0, Width - 32), Math.Max(0, Height - 24)), ForeColor, TextFormatFlags.WordBreak);
+        }
 
         public event WizardPageValidatingEventHandler PageValidating;
         public event EventHandler PageCommit;
@@ -42,8 +55,19 @@ namespace DevExpress.XtraWizard
     }
 
     public class WizardPage : BaseWizardPage { }
-    public class WelcomeWizardPage : BaseWizardPage { public string IntroductionText { get; set; } public string ProceedText { get; set; } }
-    public class CompletionWizardPage : BaseWizardPage { public string FinishText { get; set; } public string ProceedText { get; set; } }
+    public class WelcomeWizardPage : BaseWizardPage
+    {
+        public string IntroductionText { get; set; }
+        public string ProceedText { get; set; }
+        protected override string BodyText { get { return IntroductionText + (string.IsNullOrEmpty(ProceedText) ? "" : Environment.NewLine + Environment.NewLine + ProceedText); } }
+    }
+
+    public class CompletionWizardPage : BaseWizardPage
+    {
+        public string FinishText { get; set; }
+        public string ProceedText { get; set; }
+        protected override string BodyText { get { return FinishText + (string.IsNullOrEmpty(ProceedText) ? "" : Environment.NewLine + Environment.NewLine + ProceedText); } }
+    }
 
     public class WizardPageValidatingEventArgs : EventArgs
     {
@@ -94,6 +118,8 @@ namespace DevExpress.XtraWizard
         readonly Panel buttonBar = new Panel { Dock = DockStyle.Bottom, Height = 44 };
         readonly Button help = new Button(), back = new Button(), next = new Button(), cancel = new Button(), finish = new Button();
         readonly Label errorLabel = new Label { AutoSize = false, Dock = DockStyle.Top, Height = 0, ForeColor = Color.Firebrick };
+        readonly Label titleLabel = new Label { AutoSize = false, Dock = DockStyle.Top, Height = 22, Padding = new Padding(8, 6, 0, 0), BackColor = SystemColors.Window };
+        readonly Label descriptionLabel = new Label { AutoSize = false, Dock = DockStyle.Top, Height = 24, Padding = new Padding(20, 2, 0, 0), BackColor = SystemColors.Window };
         BaseWizardPage selected;
 
         public WizardControl()
@@ -113,7 +139,10 @@ namespace DevExpress.XtraWizard
             finish.Click += delegate { Finish(); };
             cancel.Click += delegate { Cancel(); };
             help.Click += delegate { if (HelpClick != null) HelpClick(this, new WizardButtonClickEventArgs(selected)); };
+            titleLabel.Font = new Font(Font, FontStyle.Bold);
             Controls.Add(errorLabel);
+            Controls.Add(descriptionLabel);
+            Controls.Add(titleLabel);
             Controls.Add(buttonBar);
         }
 
@@ -247,6 +276,9 @@ namespace DevExpress.XtraWizard
 
         internal void UpdateButtons()
         {
+            titleLabel.Text = selected == null ? "" : selected.Text;
+            descriptionLabel.Text = selected == null ? "" : selected.DescriptionText;
+            descriptionLabel.Visible = selected is WizardPage;
             int index = selected == null ? -1 : Pages.IndexOf(selected);
             bool last = index == Pages.Count - 1 || selected is CompletionWizardPage;
             back.Enabled = selected != null && index > 0 && selected.AllowBack;
