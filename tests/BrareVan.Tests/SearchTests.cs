@@ -54,6 +54,13 @@ namespace BrareVan.Tests
             return values;
         }
 
+        // Sets a bar edit item of a panel as the user's typing or choosing does.
+        static void Enter(System.Windows.Forms.Form panel, string item, object value)
+        {
+            ((DevExpress.XtraBars.BarEditItem)panel.GetType().GetField(item, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(panel)).EditValue = value;
+        }
+
         int NewCompany(string name)
         {
             return Proc("caltato.spNewCompany", "@Name", name, "@CreatedBy", "SA", "@Owner", "SA", "@Country", "DK");
@@ -201,6 +208,152 @@ namespace BrareVan.Tests
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
                 info.EditValue = "Golf";
                 Assert.Equal(new object[] { contact }, Shown(panel, "ContactId"));
+            }
+        }
+
+        // "My Projects" lists the user's projects, the project search finds one by name or key, and
+        // "Projects by Info" by its info tag.
+        [Fact]
+        public void ProjectSearchPanelFindsAProject()
+        {
+            int company = NewCompany("Tailspin Projects");
+            int project = Proc("caltato.spNewProject", "@CompanyId", company, "@Name", "Harbour bridge", "@CreatedBy", "SA", "@Owner", "SA");
+            db.Execute("INSERT INTO [caltato].[ProjectInfo] ([ProjectId], [Text]) VALUES (" + project + ", 'Sector.Public')");
+            using (var panel = new WindowPanels.wpProjectSearch())
+            {
+                panel.SearchScope = SearchType.stMy;
+                panel.Show();
+                panel.StartMySearch();
+                Assert.Contains(project, Shown(panel, "ProjectId"));
+                panel.SearchScope = SearchType.stAll;
+                Enter(panel, "barEditItemCriteria", "Harbour*");
+                panel.StartSearch();
+                Assert.Equal(new object[] { "Tailspin Projects" }, Shown(panel, "CompanyName"));
+                panel.SearchScope = SearchType.stInfo;
+                Enter(panel, "barEditItemInfo", "Sector");
+                Assert.Equal(new object[] { project }, Shown(panel, "ProjectId"));
+            }
+        }
+
+        // The campaign list FMain opens lists the campaigns made by spNewCampaign.
+        [Fact]
+        public void CampaignSearchListsCampaigns()
+        {
+            int campaign = Proc("caltato.spNewCampaign", "@Name", "Spring mailing", "@CreatedBy", "SA");
+            using (var panel = new wpCampaignSearch())
+            {
+                panel.Show();
+                panel.StartSearch();
+                Assert.Contains(campaign, Shown(panel, "CampaignId"));
+            }
+        }
+
+        // A view of the Reporting dock runs the SQL the query designer saved; an unknown view is not
+        // shown.
+        [Fact]
+        public void ViewRunsTheSavedQuery()
+        {
+            NewCompany("Viewable Ltd");
+            db.Execute("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [SQLText], [GridMode], [Personal]) VALUES ('Viewable companies', 'Test', 'SELECT [Name] FROM [caltato].[Company] WHERE [Name] LIKE ''Viewable%''', 0, 0)");
+            using (var view = new wpView())
+            {
+                Assert.True(view.LoadQuery("Viewable companies"));
+                view.Show();
+                Assert.Equal(new object[] { "Viewable Ltd" }, Shown(view, "Name"));
+                Assert.Equal("Viewable companies", view.Text);
+            }
+            using (var view = new wpView())
+                Assert.False(view.LoadQuery("No such view"));
+        }
+
+        // The order search lists an order made by spNewOrder, found by its company's name.
+        [Fact]
+        public void OrderSearchFindsAnOrder()
+        {
+            int company = NewCompany("Adatum Orders");
+            int order = Proc("caltato.spNewOrder", "@CompanyId", company, "@ContactId", 0, "@ProjectId", 0, "@PeriodId", 0, "@CampaignId", 0,
+                "@CreatedOn", DateTime.Now, "@CreatedBy", "SA", "@Heading", "Yearly licence");
+            using (var panel = new WindowPanels.wpOrderSearch())
+            {
+                panel.Show();
+                Assert.Contains(order, Shown(panel, "OrderId"));
+                Enter(panel, "barEditItemCriteria", "Adatum*");
+                panel.StartSearch();
+                Assert.Equal(new object[] { "Yearly licence" }, Shown(panel, "Heading"));
+            }
+        }
+
+        // The person search shows applicants or consultants, as FMain's PersonType says.
+        [Fact]
+        public void PersonSearchShowsApplicantsOrConsultants()
+        {
+            int applicant = Proc("caltato.spNewContactOnCompany", "@FirstNames", "Ada", "@LastNames", "Applicant", "@CreatedBy", "SA", "@Owner", "SA", "@CompanyId", 0, "@Country", "DK");
+            int consultant = Proc("caltato.spNewContactOnCompany", "@FirstNames", "Carl", "@LastNames", "Consultant", "@CreatedBy", "SA", "@Owner", "SA", "@CompanyId", 0, "@Country", "DK");
+            db.Execute("INSERT INTO [caltato].[HR_Applicant] ([ContactId], [Owner]) VALUES (" + applicant + ", 'SA')");
+            db.Execute("INSERT INTO [caltato].[HR_FreeLancer] ([ContactId]) VALUES (" + consultant + ")");
+            using (var panel = new MainPanels.wpPersonSearch { PersonType = PersonType.ptApplicant })
+            {
+                panel.Show();
+                Assert.Contains(applicant, Shown(panel, "ContactId"));
+                Assert.DoesNotContain(consultant, Shown(panel, "ContactId"));
+            }
+            using (var panel = new MainPanels.wpPersonSearch { PersonType = PersonType.ptConsultant })
+            {
+                panel.Show();
+                Enter(panel, "barEditItemCriteria", "Carl");
+                panel.StartSearch();
+                Assert.Equal(new object[] { consultant }, Shown(panel, "ContactId"));
+            }
+        }
+
+        // The consultant and contact info drills list who carries the chosen tag or one below it,
+        // narrowed by the typed sub-tag.
+        [Fact]
+        public void InfoDrillsListWhoCarriesTheTag()
+        {
+            int company = NewCompany("Drill Company");
+            int contact = Proc("caltato.spNewContactOnCompany", "@FirstNames", "Dora", "@LastNames", "Drill", "@CreatedBy", "SA", "@Owner", "SA", "@CompanyId", company, "@Country", "DK");
+            db.Execute("INSERT INTO [caltato].[HR_FreeLancer] ([ContactId]) VALUES (" + contact + ")");
+            db.Execute("INSERT INTO [caltato].[HR_PersonInfo] ([ContactId], [Text]) VALUES (" + contact + ", 'Skill.Java.Senior')");
+            db.Execute("INSERT INTO [caltato].[ContactInfo] ([ContactId], [Text], [CompanyId]) VALUES (" + contact + ", 'Drill.Interest', " + company + ")");
+            using (var panel = new MainPanels.wpInfoDrill())
+            {
+                panel.Show();
+                Enter(panel, "barEditItemCriteria", "Java");
+                Enter(panel, "barEditItemInfo", "Skill");
+                Assert.Equal(new object[] { contact }, Shown(panel, "ContactId"));
+                Enter(panel, "barEditItemCriteria", "Cobol");
+                panel.StartSearch();
+                Assert.Empty(Shown(panel, "ContactId"));
+            }
+            using (var panel = new MainPanels.wpContactInfoDrill())
+            {
+                panel.Show();
+                Enter(panel, "barEditItemInfo", "Drill");
+                Assert.Equal(new object[] { "Drill Company" }, Shown(panel, "Name"));
+            }
+        }
+
+        // The matrikel and project location searches find a project's parcel and site.
+        [Fact]
+        public void MatrikelAndLocationSearchesFindTheProject()
+        {
+            int project = Proc("caltato.spNewProject", "@CompanyId", 0, "@Name", "Site works", "@CreatedBy", "SA", "@Owner", "SA");
+            db.Execute("UPDATE [caltato].[Project] SET [AddressStreet1] = 'Strandvejen 12', [AddressZip] = '2900', [AddressCity] = 'Hellerup', [LocationCode] = 'HEL-12' WHERE [ProjectId] = " + project);
+            db.Execute("INSERT INTO [caltato].[Matrikel] ([ProjectId], [Ejerlav], [Matrikel], [Address], [City], [OwnerName]) VALUES (" + project + ", 2000151, '12a', 'Strandvejen 12', 'Hellerup', 'Hans Ejer')");
+            using (var panel = new MainPanels.wpMatrikelSearch())
+            {
+                panel.Show();
+                Enter(panel, "barEditItemCriteria", "Hans");
+                panel.StartSearch();
+                Assert.Equal(new object[] { "Site works" }, Shown(panel, "ProjectName"));
+            }
+            using (var panel = new MainPanels.wpProjectLocationSearch())
+            {
+                panel.Show();
+                Enter(panel, "barEditItemCriteria", "Hellerup");
+                panel.StartSearch();
+                Assert.Equal(new object[] { project }, Shown(panel, "ProjectId"));
             }
         }
     }
