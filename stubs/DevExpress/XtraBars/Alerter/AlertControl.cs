@@ -135,7 +135,6 @@ namespace DevExpress.XtraBars.Alerter
             {
                 Text = control.PlainText(info.Text),
                 Dock = DockStyle.Fill,
-                Padding = new Padding(4),
                 LinkBehavior = LinkBehavior.HoverUnderline,
                 LinkArea = new LinkArea(0, 0)
             };
