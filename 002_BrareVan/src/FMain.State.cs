@@ -30,7 +30,6 @@ namespace BrareVan
         public static DevExpress.Utils.ToolTipController ToolTipMain;
         public static DevExpress.XtraBars.BarManager MainBarManager;
         public static DevExpress.XtraEditors.Repository.PersistentRepository MainRepository;
-        public static dk.nnerhverv.service.NNE nn;
 
         // The first period of the forecast year, and the tabs last used in the pick lists
         public static int YearStartPeriod;
