@@ -26,6 +26,15 @@ namespace BrareVan.Tests
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
+        int Scalar(string sql)
+        {
+            using (System.Data.SqlClient.SqlConnection c = new System.Data.SqlClient.SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            {
+                c.Open();
+                return System.Convert.ToInt32(new System.Data.SqlClient.SqlCommand(sql, c).ExecuteScalar());
+            }
+        }
+
         // Fills the logon dialog as the user does and presses OK.
         DialogResult LogOn(dlgLogon dlg, string password)
         {
@@ -104,6 +113,34 @@ namespace BrareVan.Tests
             s["CTIOutMethod"] = "off";
             Assert.Equal("0004570123456", asked);
             Assert.Contains("Dialled 0004570123456", messages);
+        }
+    
+        // The company editor's printout: the company's address block, and a line per contact.
+        [Fact]
+        public void CompanyReportReadsTheCompanyAndItsContacts()
+        {
+            db.Execute("INSERT INTO [caltato].[Company] ([Name], [Address1], [Zip], [City], [Country], [Phone], [Mail]) VALUES ('Northwind Traders', 'Main Street 1', '8000', 'Aarhus', 'Denmark', '70123456', 'info@northwind.example')");
+            db.Execute("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [Mail]) VALUES ('Anna', 'Berg', 'anna@northwind.example')");
+            int companyId = Scalar("SELECT MAX([CompanyId]) FROM [caltato].[Company]");
+            int contactId = Scalar("SELECT MAX([ContactId]) FROM [caltato].[Contact]");
+            db.Execute("INSERT INTO [caltato].[Occupation] ([ContactId], [CompanyId], [Title]) VALUES (" + contactId + ", " + companyId + ", 'Buyer')");
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "sa";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+
+            Reports.Report1Company r = new Reports.Report1Company();
+            r.Parameters[0].Value = companyId;
+            r.GetData();
+            Assert.Equal("Northwind Traders", Field<DevExpress.XtraReports.UI.XRLabel>(r, "xrLabelName").Text);
+            Assert.Equal("Main Street 1, 8000 Aarhus, Denmark", Field<DevExpress.XtraReports.UI.XRLabel>(r, "xrLabelAddress").Text);
+            System.Data.DataTable contacts = (System.Data.DataTable)r.DataSource;
+            Assert.Equal(1, contacts.Rows.Count);
+            Assert.Equal("Anna Berg", contacts.Rows[0]["FullName"]);
+            Assert.Equal("Buyer", contacts.Rows[0]["Title"]);
         }
     }
 }
