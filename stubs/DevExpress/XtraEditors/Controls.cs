@@ -290,6 +290,9 @@ namespace DevExpress.XtraEditors
 
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public bool CheckOnClick { get { return Box.CheckOnClick; } set { Box.CheckOnClick = value; } }
+        SelectionMode selectionMode = SelectionMode.One;
+        /// <summary>Kept as set; the inner list stays single-select so that clicks still check items.</summary>
+        public new SelectionMode SelectionMode { get { return selectionMode; } set { selectionMode = value; } }
         public event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
 
         public IList<CheckedListBoxItem> CheckedItems
