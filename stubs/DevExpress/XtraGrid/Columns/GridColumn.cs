@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowGroup { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
@@ -69,6 +69,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; } = "";
         public object Tag { get; set; }
         public int Width { get; set; }
+        public int MinWidth { get; set; } = 20;
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo GroupFormat { get; private set; }

@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowVertLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowPreview { get; set; }
-        public int ShowPreviewLines { get; set; }
+        public bool ShowPreviewLines { get; set; } = true;
     }
 
     public class GridOptionsCustomization
