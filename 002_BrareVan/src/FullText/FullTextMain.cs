@@ -987,7 +987,7 @@ namespace BrareVan.FullText
             {
                 sc[3].CommandText = sc[3].CommandText.Replace("- 999", IdString);
                 ta.SelectCommands = sc;
-                ta.FillByCompanyList(RelationsLookup);
+                ta.FillByProjectList(RelationsLookup);
 
                 foreach (FullTextDS.RelationsLookupRow row in RelationsLookup.Rows)
                 {
