@@ -82,7 +82,7 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         bool syncing;
-        XtraTabPage selected;
+        XtraTabPage selected, pendingSelection;
         DefaultBoolean showTabHeader = DefaultBoolean.Default;
         ClosePageButtonShowMode closeMode;
         Size headerSize;
@@ -133,7 +133,9 @@ namespace DevExpress.XtraTab
             get { return selected; }
             set
             {
-                if (value == null || value == selected || !TabPages.Contains(value)) return;
+                if (value == null || value == selected) return;
+                // the designer sets the selected page before it adds the pages
+                if (!TabPages.Contains(value)) { pendingSelection = value; return; }
                 if (!value.PageVisible) return;
                 base.SelectedTab = value;
             }
@@ -162,7 +164,8 @@ namespace DevExpress.XtraTab
                     if (shown.Contains(visible[i])) shown.Remove(visible[i]);
                     shown.Insert(i, visible[i]);
                 }
-                if (selected != null && visible.Contains(selected) && base.SelectedTab != selected) base.SelectedTab = selected;
+                if (pendingSelection != null && visible.Contains(pendingSelection)) { selected = null; base.SelectedTab = pendingSelection; pendingSelection = null; }
+                else if (selected != null && visible.Contains(selected) && base.SelectedTab != selected) base.SelectedTab = selected;
             }
             finally { syncing = false; }
             XtraTabPage now = base.SelectedTab as XtraTabPage;
