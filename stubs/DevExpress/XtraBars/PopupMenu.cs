@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         readonly List<BarItemLink> links = new List<BarItemLink>();
         ContextMenuStrip strip;
@@ -30,6 +30,9 @@ namespace DevExpress.XtraBars
         /// <summary>Raised before the menu shows; setting Cancel keeps it closed.</summary>
         public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void RemoveLink(BarItemLink link)
         {

@@ -131,6 +131,7 @@ namespace DevExpress.XtraNavBar
                 var header = new Button
                 {
                     Text = group.Caption,
+                    UseMnemonic = false,
                     Tag = group,
                     Image = group.SmallImage,
                     ImageAlign = ContentAlignment.MiddleLeft,
@@ -174,6 +175,7 @@ namespace DevExpress.XtraNavBar
                     var label = new LinkLabel
                     {
                         Text = link.Caption,
+                        UseMnemonic = false,
                         Tag = link,
                         Enabled = item.Enabled,
                         TextAlign = ContentAlignment.MiddleLeft,
