@@ -3186,7 +3186,7 @@ namespace BrareVan.LookupsTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [UserId], [FirstNames], [LastNames], [FirstNames] + ' ' + [LastNames] AS [FullName], [SecLevel], CAST(0 AS bit) AS [InGroup], [RolePart], [EMail], [OwnerRightCompany], [OwnerRightContact], [OwnerRightProject], [OwnerRightOrder], [OwnerRightOrderDetail] FROM [caltato].[User] WHERE [IsActive] = 1 ORDER BY [FirstNames], [LastNames]";
+            this._commandCollection[0].CommandText = "SELECT [UserId], [FirstNames], [LastNames], CAST([FirstNames] + ' ' + [LastNames] AS NVARCHAR(101)) AS [FullName], [SecLevel], CAST(0 AS bit) AS [InGroup], [RolePart], [EMail], [OwnerRightCompany], [OwnerRightContact], [OwnerRightProject], [OwnerRightOrder], [OwnerRightOrderDetail] FROM [caltato].[User] WHERE [IsActive] = 1 ORDER BY [FirstNames], [LastNames]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
