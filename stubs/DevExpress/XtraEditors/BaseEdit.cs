@@ -27,6 +27,7 @@ namespace DevExpress.XtraEditors
             SharedProperties = null;
             properties.OwnerEdit = this;
             properties.PropertiesChanged += delegate { if (initializing == 0) OnPropertiesChanged(); };
+            properties.DataChanged += delegate { if (initializing == 0) UpdateDisplay(false); };
             SetStyle(ControlStyles.Selectable, true);
             Size = new Size(100, 20);
             InnerControl = CreateInnerControl();

@@ -68,6 +68,10 @@ namespace DevExpress.XtraEditors.Repository
         public void BeginUpdate() { BeginInit(); }
         public void EndUpdate() { EndInit(); }
 
+        /// <summary>Raised when the data the settings look values up in changes (the editor shows its value again).</summary>
+        public event EventHandler DataChanged;
+        protected internal void OnDataChanged() { if (updating == 0 && DataChanged != null) DataChanged(this, EventArgs.Empty); }
+
         protected internal void OnPropertiesChanged()
         {
             if (updating == 0 && PropertiesChanged != null) PropertiesChanged(this, EventArgs.Empty);

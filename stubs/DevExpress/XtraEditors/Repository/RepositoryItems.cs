@@ -209,7 +209,26 @@ namespace DevExpress.XtraEditors.Repository
     {
         object dataSource;
         string displayMember = "", valueMember = "";
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        IBindingList watched;
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (watched != null) watched.ListChanged -= DataSource_ListChanged;
+                dataSource = value;
+                // rows filled in later show in the editor too
+                watched = GetRows() as IBindingList;
+                if (watched != null) watched.ListChanged += DataSource_ListChanged;
+                OnPropertiesChanged();
+            }
+        }
+
+        void DataSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemChanged || e.ListChangedType == ListChangedType.ItemDeleted)
+                OnDataChanged();
+        }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public int DropDownRows { get; set; } = 7;
@@ -257,7 +276,7 @@ namespace DevExpress.XtraEditors.Repository
             base.Assign(item);
             var source = item as RepositoryItemLookUpEditBase;
             if (source == null) return;
-            dataSource = source.DataSource; displayMember = source.DisplayMember; valueMember = source.ValueMember; DropDownRows = source.DropDownRows;
+            DataSource = source.DataSource; displayMember = source.DisplayMember; valueMember = source.ValueMember; DropDownRows = source.DropDownRows;
         }
     }
 
