@@ -26,6 +26,18 @@ namespace BrareVan.Tests
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
+        // What dlgLogon leaves behind, and the settings' reload that makes the connection from it.
+        void UseCrmDatabase()
+        {
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "sa";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+        }
+
         int Scalar(string sql)
         {
             using (System.Data.SqlClient.SqlConnection c = new System.Data.SqlClient.SqlConnection(db.Server.ConnectionString("CCRMDB")))
@@ -124,13 +136,7 @@ namespace BrareVan.Tests
             int companyId = Scalar("SELECT MAX([CompanyId]) FROM [caltato].[Company]");
             int contactId = Scalar("SELECT MAX([ContactId]) FROM [caltato].[Contact]");
             db.Execute("INSERT INTO [caltato].[Occupation] ([ContactId], [CompanyId], [Title]) VALUES (" + contactId + ", " + companyId + ", 'Buyer')");
-            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
-            FMain.AttachAs = "CCRMDB";
-            FMain.UserName = "sa";
-            FMain.pv = SqlStandIn.SaPassword;
-            FMain.UseIntegratedSec = false;
-            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
-                .GetProperty("Default").GetValue(null, null)).Reload();
+            UseCrmDatabase();
 
             Reports.Report1Company r = new Reports.Report1Company();
             r.Parameters[0].Value = companyId;
@@ -141,6 +147,27 @@ namespace BrareVan.Tests
             Assert.Equal(1, contacts.Rows.Count);
             Assert.Equal("Anna Berg", contacts.Rows[0]["FullName"]);
             Assert.Equal("Buyer", contacts.Rows[0]["Title"]);
+        }
+    
+        // A file filed with a record: copied into the document folder under a free name and
+        // linked to the record in the Document table.
+        [Fact]
+        public void DocumentIsCopiedAndLinkedToItsRecord()
+        {
+            UseCrmDatabase();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bvdocs" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            Defaults.DocumentFolder = folder;
+            string source = System.IO.Path.Combine(folder, "offer.txt");
+            System.IO.File.WriteAllText(source, "the offer");
+
+            string saveName = MSOffice.GetSaveFilename("offer", ".txt");
+            Assert.Equal("offer(1).txt", saveName);
+            Assert.True(MSOffice.CopyFileToDocfolder(source, saveName));
+            MSOffice.AddDocumentLink(42, "Comp", "SA", ".txt", saveName, "offer", "I", "", "", false, "", 0, 0, false);
+
+            Assert.Equal("the offer", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, saveName)));
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM [caltato].[Document] WHERE [ParentId] = 42 AND [ParentType] = 'Comp' AND [FileName] = 'offer(1).txt' AND [DocType] = 'txt'"));
         }
     }
 }
