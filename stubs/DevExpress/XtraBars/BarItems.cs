@@ -98,10 +98,9 @@ namespace DevExpress.XtraBars
                     : showImage ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
             }
             var menuItem = view as ToolStripMenuItem;
+            // The manager runs shortcuts (from the form's keys); the menu only shows them.
             if (menuItem != null && ItemShortcut != null)
-            {
-                try { menuItem.ShortcutKeys = ItemShortcut.Key; } catch (Exception) { }
-            }
+                menuItem.ShortcutKeyDisplayString = new KeysConverter().ConvertToString(ItemShortcut.Key);
             view.Visible = link.IsShown;
         }
     }
@@ -324,13 +323,20 @@ namespace DevExpress.XtraBars
             BaseEdit editor = edit.CreateEditor();
             editor.EditValue = editValue;
             editor.EditValueChanged += (s, e) => { EditValue = editor.EditValue; };
+            bool editing = false;
             editor.Enter += (s, e) =>
             {
-                var args = new ItemCancelEventArgs(this, link);
-                ShowingEditor?.Invoke(this, args);
+                if (editing) return;
+                editing = true;
+                ShowingEditor?.Invoke(this, new ItemCancelEventArgs(this, link));
                 if (Manager != null) Manager.ActiveEditItemLink = link as BarEditItemLink;
             };
-            editor.Leave += (s, e) => { if (Manager != null && Manager.ActiveEditItemLink == link) Manager.ActiveEditItemLink = null; };
+            editor.Leave += (s, e) =>
+            {
+                if (editor.ContainsFocus) return;
+                editing = false;
+                if (Manager != null && Manager.ActiveEditItemLink == link) Manager.ActiveEditItemLink = null;
+            };
             var host = new ToolStripControlHost(editor) { AutoSize = false };
             host.Width = link.Width > 0 ? link.Width : width;
             return host;
