@@ -146,7 +146,8 @@ namespace DevExpress.Utils
         }
         public void ShowHint(ToolTipControlInfo info)
         {
-            if (info != null) ShowHint(info.Text, info.SuperTip, Form.ActiveForm, Form.ActiveForm == null ? Point.Empty : Form.ActiveForm.PointToClient(Control.MousePosition));
+            Form form = Form.ActiveForm;
+            if (info != null && form != null) ShowHint(info.Text, info.SuperTip, form, form.PointToClient(Control.MousePosition));
         }
 
         public void HideHint()
