@@ -11,6 +11,7 @@ using System.Runtime.InteropServices;
 using BrareVan.Authentication;
 using BrareVan.Cv;
 using MultiLang;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace BrareVan
 {
