@@ -131,6 +131,21 @@ namespace BrareVan.Tests
             Assert.Equal("", DbDirect2.Zip_DK.GetZipByCity("Kobenhavn K"));
         }
 
+        // FMain_Load loads the shared layouts and the customers' own labels; a label changed and
+        // saved is there at the next start.
+        [Fact]
+        public void CustomLabelsAreSavedAndLoaded()
+        {
+            FormLayout.LoadLayouts();
+            Assert.Equal("Company", FormLayout.GetCustomLabel("Company"));
+            FormLayout.ChangeOrMakeCustomLabel("Company", "Customer");
+            FormLayout.SaveCustomStrings();
+
+            FormLayout.dtCustString = null;
+            FormLayout.LoadLayouts();
+            Assert.Equal("Customer", FormLayout.GetCustomLabel("Company"));
+        }
+
         // Defaults.ReadRights reads the logged-on user's rights from the column of his security
         // level in the security matrix; a user the database doesn't know stops the start.
         [Fact]
