@@ -88,12 +88,12 @@ namespace DevExpress.XtraBars
 
         public void Invalidate()
         {
-            if (strip != null) strip.Invalidate();
+            if (strip != null && !strip.IsDisposed) strip.Invalidate();
         }
 
         internal void UpdateStripVisible()
         {
-            if (strip == null) return;
+            if (strip == null || strip.IsDisposed) return;
             bool show = visible && mergedInto == null && !(IsMainMenu && Manager.mergedInto != null);
             strip.Visible = show;
             BarDockControl dock = strip.Parent as BarDockControl;
@@ -124,7 +124,7 @@ namespace DevExpress.XtraBars
 
         internal void Rebuild()
         {
-            if (strip == null) return;
+            if (strip == null || strip.IsDisposed) return;
             strip.SuspendLayout();
             Fill();
             strip.ResumeLayout(true);
