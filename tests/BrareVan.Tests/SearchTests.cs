@@ -136,6 +136,10 @@ namespace BrareVan.Tests
             using (var ta = new MainPanelsDS.ToDoDSTableAdapters.vToDoTableAdapter())
             using (var q = new DbDirect2.ActivityTableAdapters.ActivityQuery())
             {
+                // A user with nothing to do gets an empty list.
+                ta.FillByUserId(toDo.vToDo, "NOBODY", true);
+                Assert.Equal(0, toDo.vToDo.Count);
+
                 ta.FillByUserId(toDo.vToDo, "SA", true);
                 Assert.NotNull(toDo.vToDo.FindByActivityId(mine));
                 Assert.Null(toDo.vToDo.FindByActivityId(other));
@@ -172,6 +176,8 @@ namespace BrareVan.Tests
                 row.FinishTime = start.AddDays(1).AddHours(2);
                 Assert.Equal(1, ta.Update(calendar.ActivitySelf));
 
+                ta.Fill(calendar.ActivitySelf, "SA", new DateTime(2025, 3, 9), new DateTime(2025, 3, 16));
+                Assert.Equal(0, calendar.ActivitySelf.Count);
                 ta.Fill(calendar.ActivitySelf, "SA", new DateTime(2026, 3, 11), new DateTime(2026, 3, 12));
                 Assert.Equal(start.AddDays(1).AddHours(2), calendar.ActivitySelf.FindByActivityId(id).FinishTime);
             }

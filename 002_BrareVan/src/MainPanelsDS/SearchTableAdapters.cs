@@ -1521,7 +1521,7 @@ namespace BrareVan.MainPanelsDS.SearchTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [CampaignId], [Name], [TargetDate], [Media], COALESCE([IsActive], 0) AS [IsActive], COALESCE([Done], 0) AS [Done], [CreatedBy] FROM [caltato].[Campaign] WHERE ([Name] LIKE @Name) AND ((COALESCE([Personal], 0) = 0) OR ([CreatedBy] = @UserId)) ORDER BY [Name]";
+            this._commandCollection[0].CommandText = "SELECT [CampaignId], [Name], [TargetDate], [Media], CAST(COALESCE([IsActive], 0) AS BIT) AS [IsActive], CAST(COALESCE([Done], 0) AS BIT) AS [Done], [CreatedBy] FROM [caltato].[Campaign] WHERE ([Name] LIKE @Name) AND ((COALESCE([Personal], 0) = 0) OR ([CreatedBy] = @UserId)) ORDER BY [Name]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -1917,7 +1917,7 @@ namespace BrareVan.MainPanelsDS.SearchTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [p].[ProjectId], [p].[Name], [p].[ProjectKey], [p].[LocationCode], [p].[AddressStreet1], [p].[AddressZip], [p].[AddressCity], [c].[Name] AS [CompanyName], COALESCE([p].[Closed], 0) AS [Closed] FROM [caltato].[Project] AS [p] LEFT OUTER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [p].[CompanyId] WHERE ([p].[LocationCode] LIKE @Name) OR ([p].[AddressStreet1] LIKE @Name) OR ([p].[AddressZip] LIKE @Name) OR ([p].[AddressCity] LIKE @Name) ORDER BY [p].[AddressCity], [p].[AddressStreet1]";
+            this._commandCollection[0].CommandText = "SELECT [p].[ProjectId], [p].[Name], [p].[ProjectKey], [p].[LocationCode], [p].[AddressStreet1], [p].[AddressZip], [p].[AddressCity], [c].[Name] AS [CompanyName], CAST(COALESCE([p].[Closed], 0) AS BIT) AS [Closed] FROM [caltato].[Project] AS [p] LEFT OUTER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [p].[CompanyId] WHERE ([p].[LocationCode] LIKE @Name) OR ([p].[AddressStreet1] LIKE @Name) OR ([p].[AddressZip] LIKE @Name) OR ([p].[AddressCity] LIKE @Name) ORDER BY [p].[AddressCity], [p].[AddressStreet1]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Name", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Name", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -228,7 +228,7 @@ namespace BrareVan.Zoom.ZoomDSTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ActivityId], [CompanyId], [TypeId], [StartTime], [Subject], [Owner], COALESCE([Done], 0) AS [Done] FROM [caltato].[Activity] WHERE ([CompanyId] = @CompanyId) ORDER BY [StartTime] DESC";
+            this._commandCollection[0].CommandText = "SELECT [ActivityId], [CompanyId], [TypeId], [StartTime], [Subject], [Owner], CAST(COALESCE([Done], 0) AS BIT) AS [Done] FROM [caltato].[Activity] WHERE ([CompanyId] = @CompanyId) ORDER BY [StartTime] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompanyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
