@@ -117,10 +117,18 @@ namespace DevExpress.XtraTabbedMdi
             page.TabPage = new TabPage(child.Text) { Tag = page };
             pages.Add(page);
             child.TextChanged += (s, e) => { if (page.TabPage != null) page.TabPage.Text = child.Text; };
+            header.Visible = true;
             child.FormBorderStyle = FormBorderStyle.None;
             child.WindowState = FormWindowState.Normal;
             Fill(child);
             child.Shown += (s, e) => Fill(child);
+            // A tab's child keeps filling the client whatever window state its code asks for.
+            child.Resize += (s, e) =>
+            {
+                if (child.MdiParent == null || child.WindowState == FormWindowState.Normal) return;
+                child.WindowState = FormWindowState.Normal;
+                Fill(child);
+            };
             syncing = true;
             tabs.TabPages.Add(page.TabPage);
             syncing = false;
@@ -135,6 +143,8 @@ namespace DevExpress.XtraTabbedMdi
             if (client == null || child.IsDisposed) return;
             child.Location = Point.Empty;
             child.Size = client.ClientSize;
+            // The client's scroll bars go once the child fits, which widens the client area again.
+            if (child.Size != client.ClientSize) child.Size = client.ClientSize;
         }
 
         void RemovePage(Form child)
