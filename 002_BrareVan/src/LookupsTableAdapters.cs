@@ -3304,7 +3304,7 @@ namespace BrareVan.LookupsTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [ViewName], [ViewGroup], [IconIndex] FROM [caltato].[ViewGlobal] WHERE ([Personal] = 0) OR ([CreatedBy] = @UserId) ORDER BY [ViewGroup], [ViewName]";
+            this._commandCollection[0].CommandText = "SELECT [ViewName], [ViewGroup], [IconIndex] FROM [caltato].[ViewGlobal] WHERE ([Personal] IS NULL) OR ([Personal] = 0) OR ([CreatedBy] = @UserId) ORDER BY [ViewGroup], [ViewName]";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();

@@ -146,6 +146,20 @@ namespace BrareVan.Tests
             Assert.Equal("Customer", FormLayout.GetCustomLabel("Company"));
         }
 
+        // The reporting panel lists the shared views and the user's own, not other users' own.
+        [Fact]
+        public void ViewListHoldsSharedAndOwnViews()
+        {
+            db.Execute("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [IconIndex], [Personal], [CreatedBy]) VALUES ('All customers', 'Sales', 1, 0, 'OTHER')");
+            db.Execute("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [IconIndex], [Personal], [CreatedBy]) VALUES ('My leads', 'Mine', 2, 1, 'SA')");
+            db.Execute("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [IconIndex], [Personal], [CreatedBy]) VALUES ('Their leads', 'Mine', 2, 1, 'OTHER')");
+            Lookups.ViewGlobalDataTable views = new Lookups.ViewGlobalDataTable();
+            new LookupsTableAdapters.ViewGlobalTableAdapter().Fill(views, "SA");
+            Assert.NotNull(views.FindByViewName("All customers"));
+            Assert.NotNull(views.FindByViewName("My leads"));
+            Assert.Null(views.FindByViewName("Their leads"));
+        }
+
         // Defaults.ReadRights reads the logged-on user's rights from the column of his security
         // level in the security matrix; a user the database doesn't know stops the start.
         [Fact]
