@@ -362,5 +362,21 @@ namespace BrareVan.Tests
                 Assert.Equal(new object[] { project }, Shown(panel, "ProjectId"));
             }
         }
+        // "Add to campaign" of the company search: the chosen companies become the campaign's
+        // targets, each once.
+        [Fact]
+        public void CompaniesAreAddedToACampaignOnce()
+        {
+            int company = NewCompany("Campaign Target A/S");
+            int campaign = Proc("caltato.spNewCampaign", "@Name", "Autumn fair", "@CreatedBy", "SA");
+            DbDirect2.AddToCampaign add = new DbDirect2.AddToCampaign();
+            add.Add(campaign, company, 0);
+            add.Add(campaign, company, 0);
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            {
+                c.Open();
+                Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = " + campaign + " AND [CompanyId] = " + company, c).ExecuteScalar()));
+            }
+        }
     }
 }
