@@ -1896,8 +1896,8 @@ CREATE PROCEDURE [caltato].[spSearchPerson]
 AS
     SET NOCOUNT ON
     IF @FreeLancer = 1
-        SELECT [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames] AS [ContactName], [c].[Mail], [c].[PhoneMobile], [c].[PhoneHome],
-            [u].[FirstNames] + ' ' + [u].[LastNames] AS [OwnerName], [c].[SSN]
+        SELECT [c].[ContactId], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(101)) AS [ContactName], [c].[Mail], [c].[PhoneMobile], [c].[PhoneHome],
+            CAST([u].[FirstNames] + ' ' + [u].[LastNames] AS NVARCHAR(101)) AS [OwnerName], [c].[SSN]
         FROM [caltato].[HR_FreeLancer] AS [p]
             INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [p].[ContactId]
             LEFT OUTER JOIN [caltato].[User] AS [u] ON [u].[UserId] = [c].[Owner]
@@ -1905,8 +1905,8 @@ AS
             AND (@UserId IS NULL OR [c].[Owner] = @UserId)
         ORDER BY [c].[LastNames], [c].[FirstNames]
     ELSE
-        SELECT [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames] AS [ContactName], [c].[Mail], [c].[PhoneMobile], [c].[PhoneHome],
-            [u].[FirstNames] + ' ' + [u].[LastNames] AS [OwnerName], [c].[SSN]
+        SELECT [c].[ContactId], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(101)) AS [ContactName], [c].[Mail], [c].[PhoneMobile], [c].[PhoneHome],
+            CAST([u].[FirstNames] + ' ' + [u].[LastNames] AS NVARCHAR(101)) AS [OwnerName], [c].[SSN]
         FROM [caltato].[HR_Applicant] AS [p]
             INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [p].[ContactId]
             LEFT OUTER JOIN [caltato].[User] AS [u] ON [u].[UserId] = [p].[Owner]

@@ -2,9 +2,9 @@
 CREATE VIEW [caltato].[vToDo]
 AS
 SELECT [a].[ActivityId], [a].[TypeId], [a].[Subject], [a].[Text], [a].[StartTime], [a].[FinishTime], [a].[Owner], [a].[Owner] AS [UserId],
-    (SELECT MIN([ac].[Category]) FROM [caltato].[ActivityCategory] AS [ac] WHERE [ac].[ActivityId] = [a].[ActivityId]) AS [Category],
+    CAST((SELECT MIN([ac].[Category]) FROM [caltato].[ActivityCategory] AS [ac] WHERE [ac].[ActivityId] = [a].[ActivityId]) AS NVARCHAR(50)) AS [Category],
     [a].[CompanyId], [c].[Name] AS [Company], [c].[Department], [c].[CustomerKey], [c].[Address1], [c].[Zip], [c].[City], [c].[Country], [c].[Phone],
-    [a].[ContactId], [ct].[FirstNames] + ' ' + [ct].[LastNames] AS [Contact], [ct].[Mail], [ct].[PhoneMobile], [o].[PhoneDirect],
+    [a].[ContactId], CAST([ct].[FirstNames] + ' ' + [ct].[LastNames] AS NVARCHAR(101)) AS [Contact], [ct].[Mail], [ct].[PhoneMobile], [o].[PhoneDirect],
     [a].[ProjectId], [p].[Name] AS [Project], [p].[ProjectKey]
 FROM [caltato].[Activity] AS [a]
     LEFT OUTER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [a].[CompanyId]
@@ -29,28 +29,28 @@ CREATE PROCEDURE [caltato].[spFtSearchTabs]
     @SearchCondition NVARCHAR(4000)
 AS
     SET NOCOUNT ON
-    SELECT [ft].[RANK] AS [Rank], [c].[CompanyId] AS [ParentId], [c].[Name], 'Comp' AS [ParentType], 'Text' AS [ParentTab], [c].[CompanyId] AS [ItemId]
+    SELECT CAST([ft].[RANK] AS INT) AS [Rank], [c].[CompanyId] AS [ParentId], CAST([c].[Name] AS NVARCHAR(255)) AS [Name], CAST('Comp' AS NVARCHAR(4)) AS [ParentType], CAST('Text' AS NVARCHAR(10)) AS [ParentTab], [c].[CompanyId] AS [ItemId]
     FROM CONTAINSTABLE([caltato].[Company], [Text], @SearchCondition) AS [ft]
         INNER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [ft].[KEY]
     UNION ALL
-    SELECT [ft].[RANK], [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames], 'Cont', 'Text', [c].[ContactId]
+    SELECT CAST([ft].[RANK] AS INT), [c].[ContactId], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(255)), CAST('Cont' AS NVARCHAR(4)), CAST('Text' AS NVARCHAR(10)), [c].[ContactId]
     FROM CONTAINSTABLE([caltato].[Contact], [Text], @SearchCondition) AS [ft]
         INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [ft].[KEY]
     UNION ALL
-    SELECT [ft].[RANK], [p].[ProjectId], [p].[Name], 'Proj', 'Text', [p].[ProjectId]
+    SELECT CAST([ft].[RANK] AS INT), [p].[ProjectId], CAST([p].[Name] AS NVARCHAR(255)), CAST('Proj' AS NVARCHAR(4)), CAST('Text' AS NVARCHAR(10)), [p].[ProjectId]
     FROM CONTAINSTABLE([caltato].[Project], [Text], @SearchCondition) AS [ft]
         INNER JOIN [caltato].[Project] AS [p] ON [p].[ProjectId] = [ft].[KEY]
     UNION ALL
-    SELECT [ft].[RANK], [a].[ActivityId], [a].[Subject], 'Acti', 'Text', [a].[ActivityId]
+    SELECT CAST([ft].[RANK] AS INT), [a].[ActivityId], CAST([a].[Subject] AS NVARCHAR(255)), CAST('Acti' AS NVARCHAR(4)), CAST('Text' AS NVARCHAR(10)), [a].[ActivityId]
     FROM CONTAINSTABLE([caltato].[Activity], [Text], @SearchCondition) AS [ft]
         INNER JOIN [caltato].[Activity] AS [a] ON [a].[ActivityId] = [ft].[KEY]
     UNION ALL
-    SELECT [ft].[RANK], [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames], 'CV', 'CV', [h].[ContactId]
+    SELECT CAST([ft].[RANK] AS INT), [c].[ContactId], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(255)), CAST('CV' AS NVARCHAR(4)), CAST('CV' AS NVARCHAR(10)), [h].[ContactId]
     FROM CONTAINSTABLE([caltato].[HR_Applicant], [CvText], @SearchCondition) AS [ft]
         INNER JOIN [caltato].[HR_Applicant] AS [h] ON [h].[ContactId] = [ft].[KEY]
         INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [h].[ContactId]
     UNION ALL
-    SELECT [ft].[RANK], [c].[ContactId], [c].[FirstNames] + ' ' + [c].[LastNames], 'Cons', 'CV', [h].[ContactId]
+    SELECT CAST([ft].[RANK] AS INT), [c].[ContactId], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(255)), CAST('Cons' AS NVARCHAR(4)), CAST('CV' AS NVARCHAR(10)), [h].[ContactId]
     FROM CONTAINSTABLE([caltato].[HR_FreeLancer], [CvText], @SearchCondition) AS [ft]
         INNER JOIN [caltato].[HR_FreeLancer] AS [h] ON [h].[ContactId] = [ft].[KEY]
         INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [h].[ContactId]
