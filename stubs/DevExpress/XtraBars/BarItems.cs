@@ -110,7 +110,6 @@ namespace DevExpress.XtraBars
         bool down;
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
 
         public bool Down
         {
@@ -140,7 +139,7 @@ namespace DevExpress.XtraBars
             if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown)
             {
                 // A button of a group stays down when clicked again, unless all may be up.
-                if (!(Down && GroupIndex != 0 && !AllowAllUp)) Down = !Down;
+                if (!(Down && GroupIndex != 0)) Down = !Down;
             }
             base.OnLinkClick(link);
         }

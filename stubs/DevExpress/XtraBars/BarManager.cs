@@ -301,7 +301,6 @@ namespace DevExpress.XtraBars
     public class BarManagerCategory
     {
         public BarManagerCategory() { }
-        public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
         public string Name { get; set; }
         public Guid Guid { get; set; }
     }

@@ -47,12 +47,12 @@ namespace DevExpress.XtraLayout
         public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
 
         /// <summary>The group holding the item (null for the root, a tab page or a hidden item).</summary>
-        public LayoutGroup Parent { get; internal set; }
+        internal LayoutGroup Parent { get; set; }
         /// <summary>The tabbed group holding the item as one of its pages.</summary>
         internal TabbedGroup TabParent { get; set; }
         internal LayoutControl rootOf;
 
-        public LayoutControl Owner
+        internal LayoutControl Owner
         {
             get
             {
@@ -160,11 +160,6 @@ namespace DevExpress.XtraLayout
         ContentAlignment? controlAlignment;
 
         public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layoutControl, Control control)
-        {
-            Control = control;
-            if (layoutControl != null) layoutControl.Root.AddItem(this);
-        }
 
         public Control Control
         {

@@ -43,7 +43,6 @@ namespace DevExpress.XtraNavBar
         public UserLookAndFeel LookAndFeel { get; }
         public OptionsNavPane OptionsNavPane { get; }
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public string ContentButtonHint { get; set; }
         public SkinExplorerBarViewScrollStyle SkinExplorerBarViewScrollStyle { get; set; }
         public string PaintStyleName { get; set; }
@@ -246,7 +245,6 @@ namespace DevExpress.XtraNavBar
         Image smallImage;
 
         public NavBarGroup() { ItemLinks = new NavLinkCollection(this); }
-        public NavBarGroup(string caption) : this() { this.caption = caption; }
 
         internal NavBarControl NavBar { get; set; }
         public string Name { get; set; }
@@ -275,11 +273,9 @@ namespace DevExpress.XtraNavBar
         bool visible = true;
 
         public NavBarItem() { }
-        public NavBarItem(string caption) { this.caption = caption; }
 
         internal NavBarControl NavBar { get; set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
         [Localizable(true)]
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
@@ -305,7 +301,7 @@ namespace DevExpress.XtraNavBar
     {
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
-        public NavBarGroup Group { get; internal set; }
+        internal NavBarGroup Group { get; set; }
         public string Caption { get { return Item.Caption; } }
     }
 
@@ -429,7 +425,7 @@ namespace DevExpress.XtraNavBar
     {
         public NavBarHitTest HitTest { get; internal set; }
         public NavBarItemLink Link { get; internal set; }
-        public NavBarGroup Group { get; internal set; }
+        internal NavBarGroup Group { get; set; }
     }
 }
 

@@ -80,7 +80,6 @@ namespace DevExpress.XtraBars.Alerter
     public class AlertButton
     {
         public AlertButton() { }
-        public AlertButton(Image image) { Image = image; }
         public string Name { get; set; }
         public string Hint { get; set; }
         public Image Image { get; set; }
