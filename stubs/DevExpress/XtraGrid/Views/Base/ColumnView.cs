@@ -38,6 +38,14 @@ namespace DevExpress.XtraGrid.Views.Base
         internal IEnumerable<string> FilterStrings { get { foreach (var p in items) yield return p.Value.FilterString; } }
     }
 
+    /// <summary>Compares list items by reference (rows are found again after the list changed).</summary>
+    internal sealed class ReferenceComparer : IEqualityComparer<object>
+    {
+        public static readonly ReferenceComparer Instance = new ReferenceComparer();
+        public new bool Equals(object x, object y) { return ReferenceEquals(x, y); }
+        public int GetHashCode(object obj) { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj); }
+    }
+
     public abstract class ColumnView : BaseView, DevExpress.XtraPrinting.IPrintable
     {
         internal sealed class GroupRow
@@ -56,6 +64,8 @@ namespace DevExpress.XtraGrid.Views.Base
         object childSource;
         readonly List<int> dataRows = new List<int>();
         readonly List<int> displayRows = new List<int>();
+        readonly Dictionary<int, int> visibleIndexOf = new Dictionary<int, int>();   // row handle -> display row
+        readonly Dictionary<int, int> handleOf = new Dictionary<int, int>();         // data source index -> row handle
         readonly List<GroupRow> groups = new List<GroupRow>();
         readonly HashSet<string> expandedGroups = new HashSet<string>();
         readonly HashSet<string> collapsedGroups = new HashSet<string>();
@@ -199,7 +209,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal int DisplayRowCount { get { return displayRows.Count; } }
         internal int GetDisplayRowHandle(int index) { return index >= 0 && index < displayRows.Count ? displayRows[index] : GridControl.InvalidRowHandle; }
         public int GetVisibleRowHandle(int rowVisibleIndex) { return GetDisplayRowHandle(rowVisibleIndex); }
-        public int GetVisibleIndex(int rowHandle) { return displayRows.IndexOf(rowHandle); }
+        public int GetVisibleIndex(int rowHandle)
+        {
+            int index;
+            return visibleIndexOf.TryGetValue(rowHandle, out index) ? index : -1;
+        }
 
         public bool IsGroupRow(int rowHandle) { return rowHandle < 0 && -rowHandle - 1 < groups.Count && rowHandle != GridControl.InvalidRowHandle; }
         public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < dataRows.Count; }
@@ -211,8 +225,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The row handle of the data source's row at the index, or InvalidRowHandle.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            int handle = dataRows.IndexOf(dataSourceIndex);
-            return handle < 0 ? GridControl.InvalidRowHandle : handle;
+            int handle;
+            return handleOf.TryGetValue(dataSourceIndex, out handle) ? handle : GridControl.InvalidRowHandle;
         }
 
         public object GetRow(int rowHandle)
@@ -723,7 +737,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 object focusedRow = GetRow(focusedRowHandle);
                 List<object> selectedRows = new List<object>();
                 foreach (int handle in selected) { object r = GetRow(handle); if (r != null) selectedRows.Add(r); }
-                dataRows.Clear(); displayRows.Clear(); groups.Clear();
+                dataRows.Clear(); displayRows.Clear(); groups.Clear(); visibleIndexOf.Clear(); handleOf.Clear();
 
                 if (list != null)
                 {
@@ -760,11 +774,18 @@ namespace DevExpress.XtraGrid.Views.Base
                     else
                         for (int h = 0; h < dataRows.Count; h++) displayRows.Add(h);
                 }
+                visibleIndexOf.Clear(); handleOf.Clear();
+                for (int i = 0; i < displayRows.Count; i++) visibleIndexOf[displayRows[i]] = i;
+                for (int h = 0; h < dataRows.Count; h++) handleOf[dataRows[h]] = h;
 
+                Dictionary<object, int> itemIndex = new Dictionary<object, int>(ReferenceComparer.Instance);
+                if (list != null && (focusedRow != null || selectedRows.Count > 0))
+                    for (int i = 0; i < list.Count; i++) { object item = list[i]; if (item != null && !itemIndex.ContainsKey(item)) itemIndex[item] = i; }
+                Func<object, int> indexOf = item => { int i; return item != null && itemIndex.TryGetValue(item, out i) ? i : -1; };
                 int newFocus = GridControl.InvalidRowHandle;
                 if (focusedRow != null)
                 {
-                    int index = IndexOfItem(focusedRow);
+                    int index = indexOf(focusedRow);
                     if (index >= 0) newFocus = GetRowHandle(index);
                 }
                 if (newFocus == GridControl.InvalidRowHandle && currency != null && currency.Position >= 0) newFocus = GetRowHandle(currency.Position);
@@ -774,7 +795,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (IsGroupRow(newFocus) && dataRows.Count > 0 && GetVisibleIndex(0) >= 0) newFocus = 0;
                 }
                 selected.Clear();
-                foreach (object r in selectedRows) { int index = IndexOfItem(r); int h = index < 0 ? -1 : GetRowHandle(index); if (h >= 0) selected.Add(h); }
+                foreach (object r in selectedRows) { int index = indexOf(r); int h = index < 0 ? -1 : GetRowHandle(index); if (h >= 0) selected.Add(h); }
                 int prev = focusedRowHandle;
                 focusedRowHandle = newFocus;
                 if (selected.Count == 0 && IsValidRowHandle(newFocus)) selected.Add(newFocus);
