@@ -123,17 +123,19 @@ namespace BrareVan
         }
 
         /// <summary>
-        /// True when the login may create CRM users: a member of the database's owners or of the
-        /// crm_administrator role.
+        /// True when the login may create CRM users: it is the database's owner (dbo) or its
+        /// database user is in the db_owner or crm_administrator role.
         /// </summary>
         public static bool CheckRights_CRM_Administrator()
         {
             using (SqlConnection cn = Defaults.Connection())
-            using (SqlCommand cmd = new SqlCommand("SELECT IS_MEMBER('db_owner') + IS_MEMBER('crm_administrator')", cn))
+            using (SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM sys.database_principals u INNER JOIN sys.server_principals l ON u.sid = l.sid "
+                + "WHERE (LOWER(l.name) = LOWER(@Login)) AND ((u.name = 'dbo') OR EXISTS (SELECT * FROM sys.database_role_members m INNER JOIN sys.database_principals r ON m.role_principal_id = r.principal_id "
+                + "WHERE (m.member_principal_id = u.principal_id) AND (r.name IN ('db_owner', 'crm_administrator'))))", cn))
             {
+                cmd.Parameters.AddWithValue("@Login", FMain.UserName);
                 cn.Open();
-                object o = cmd.ExecuteScalar();
-                return !(o is DBNull) && Convert.ToInt32(o) > 0;
+                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
             }
         }
 

@@ -173,9 +173,14 @@ namespace BrareVan.Tests
             Assert.True(Rights.Administrator);
             Assert.False(Rights.SalesManagement);
 
+            // An unknown user stops the start; the database's owner may then create himself, a
+            // login without a role in the database may not.
             FMain.UserName = "NOBODY";
             Defaults.ReadRights();
             Assert.Equal("NoUser", FMain.CloseReason);
+            Assert.False(Utilities.CheckRights_CRM_Administrator());
+            FMain.UserName = "SA";
+            Assert.True(Utilities.CheckRights_CRM_Administrator());
         }
 
         // The database made by the shipped scripts is at the program's version; an older one
