@@ -169,5 +169,45 @@ namespace BrareVan.Tests
             Assert.Equal("the offer", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, saveName)));
             Assert.Equal(1, Scalar("SELECT COUNT(*) FROM [caltato].[Document] WHERE [ParentId] = 42 AND [ParentType] = 'Comp' AND [FileName] = 'offer(1).txt' AND [DocType] = 'txt'"));
         }
+    
+        // A login the CRM doesn't know stops the start ("NoUser"); a login that may create users
+        // makes itself a CRM administrator with the wizard, and the next start reads its rights.
+        [Fact]
+        public void WizardCreatesTheLoggedOnUsersOwnCrmUser()
+        {
+            db.Execute("CREATE LOGIN NEWADMIN WITH PASSWORD = 'New#2026'");
+            UseCrmDatabase();
+            FMain.UserName = "NEWADMIN";
+            FMain.pv = "New#2026";
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+            try
+            {
+                FMain.CloseReason = "";
+                Defaults.ReadRights();
+                Assert.Equal("NoUser", FMain.CloseReason);
+
+                using (Wizards.wizCreateSelf wiz = new Wizards.wizCreateSelf())
+                {
+                    wiz.Show();
+                    DevExpress.XtraWizard.WizardControl w = Field<DevExpress.XtraWizard.WizardControl>(wiz, "wizardControl1");
+                    Assert.True(w.Next());
+                    Field<Control>(wiz, "textEditFirstNames").Text = "Nina";
+                    Field<Control>(wiz, "textEditLastNames").Text = "Holm";
+                    Assert.True(w.Next());
+                }
+
+                FMain.CloseReason = "";
+                Defaults.ReadRights();
+                Assert.Equal("", FMain.CloseReason);
+                Assert.True(Rights.Administrator);
+                Assert.Equal(1, Scalar("SELECT COUNT(*) FROM [caltato].[User] WHERE [UserId] = 'NEWADMIN' AND [LastNames] = 'Holm'"));
+            }
+            finally
+            {
+                FMain.CloseReason = "";
+                UseCrmDatabase();
+            }
+        }
     }
 }
