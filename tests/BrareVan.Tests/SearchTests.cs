@@ -378,5 +378,24 @@ namespace BrareVan.Tests
                 Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = " + campaign + " AND [CompanyId] = " + company, c).ExecuteScalar()));
             }
         }
+        // The position search (its adapter; the panel waits for Navigation) finds an open position
+        // by its name or its company's name.
+        [Fact]
+        public void PositionSearchFindsAPosition()
+        {
+            int company = NewCompany("Hiring Company");
+            db.Execute("INSERT INTO [caltato].[HR_Position] ([Name], [CompanyId], [Owner], [PositionKey]) VALUES ('Developer', " + company + ", 'SA', 'P-1')");
+            PositionSearchDS ds = new PositionSearchDS();
+            using (var ta = new MainPanelsDS.PositionSearchDSTableAdapters.PositionsTableAdapter())
+            {
+                ta.Fill(ds.Positions, "Hiring%");
+                Assert.Equal(1, ds.Positions.Count);
+                Assert.Equal("Developer", ds.Positions[0].Name);
+                Assert.False(ds.Positions[0].Closed);
+                Assert.Equal("System Administrator", ds.Positions[0].OwnerName);
+                ta.Fill(ds.Positions, "Tester%");
+                Assert.Equal(0, ds.Positions.Count);
+            }
+        }
     }
 }
