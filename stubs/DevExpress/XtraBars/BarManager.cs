@@ -122,9 +122,9 @@ namespace DevExpress.XtraBars
             // Strips docked Top stack in reverse order of adding, so the later rows are added first.
             foreach (Bar bar in Bars.OrderByDescending(b => b.DockRow).ThenByDescending(b => b.DockCol))
             {
-                BarDockStyle side = bar.DockStyle == BarDockStyle.None || bar.DockStyle == BarDockStyle.Standalone ? BarDockStyle.Top : bar.DockStyle;
+                BarDockStyle side = bar.DockStyle == BarDockStyle.None ? BarDockStyle.Top : bar.DockStyle;
                 BarDockControl dock;
-                if (!sides.TryGetValue(side, out dock)) continue;
+                if (!sides.TryGetValue(side, out dock) && !sides.TryGetValue(BarDockStyle.Top, out dock)) continue;
                 ToolStrip strip = bar.CreateStrip();
                 if (side == BarDockStyle.Left || side == BarDockStyle.Right)
                 {
@@ -282,7 +282,8 @@ namespace DevExpress.XtraBars
         public new void Add(BarDockControl dock)
         {
             dock.Manager = manager;
-            if (!(dock is StandaloneBarDockControl))
+            if (dock is StandaloneBarDockControl) dock.DockSide = BarDockStyle.Standalone;
+            else
             {
                 dock.DockSide = Count < order.Length ? order[Count] : BarDockStyle.Top;
                 switch (dock.DockSide)
