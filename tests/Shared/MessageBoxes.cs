@@ -28,5 +28,29 @@ namespace Tests.Shared
             }
             return captions;
         }
+
+        /// <summary>
+        /// Fills the first dialog of type T that the job opens, as a user would, then closes it with
+        /// the given result.
+        /// </summary>
+        public static void AnswerDialog<T>(Action<T> fill, DialogResult result, Action job) where T : Form
+        {
+            bool done = false;
+            using (Timer t = new Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (!done && f is T && f.Visible)
+                        {
+                            done = true;
+                            fill((T)f);
+                            f.DialogResult = result;
+                        }
+                };
+                t.Start();
+                job();
+            }
+        }
     }
 }

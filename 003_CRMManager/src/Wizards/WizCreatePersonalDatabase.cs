@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Security.Principal;
 using System.Windows.Forms;
 using CRMManager.Properties;
@@ -496,7 +497,7 @@ namespace CRMManager.Wizards
         private void WizCreatePersonalDatabase_Load(object sender, EventArgs e)
         {
             //Get the currently logged on user and suggest this (in uppercase) as the userid
-            textEdit2.Text = WindowsIdentity.GetCurrent().Name.ToString().Split('\\')[1].ToUpper();
+            textEdit2.Text = WindowsIdentity.GetCurrent().Name.ToString().Split('\\').Last().ToUpper();
 
             //Wizard navigation buttons
             wizardControl1.NextText = ml.ml_string(91, "&Next >");
