@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
         readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
 
@@ -33,6 +33,8 @@ namespace DevExpress.Utils
         }
 
         public void AddImage(Image image) { list.Images.Add(image); }
+        public void BeginInit() { }
+        public void EndInit() { }
 
         protected override void Dispose(bool disposing)
         {
