@@ -318,6 +318,30 @@ namespace SqlServer
                         if (t == 0x22) return b;
                         return t == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
                     }
+                case 0x62:
+                    {
+                        // sql_variant: the value carries its base type, property bytes, then the data
+                        Int(); int len = Int();
+                        if (len == 0) { type = new SqlType(Kind.NVarChar, 0, true); return null; }
+                        int end = Pos + len, bt = Byte(), props = Byte();
+                        Pos += props;
+                        object v;
+                        switch (bt)
+                        {
+                            case 0x30: type = new SqlType(Kind.TinyInt); v = (long)Byte(); break;
+                            case 0x32: type = new SqlType(Kind.Bit); v = (long)Byte(); break;
+                            case 0x34: type = new SqlType(Kind.SmallInt); v = (long)(short)UShort(); break;
+                            case 0x38: type = new SqlType(Kind.Int); v = (long)Int(); break;
+                            case 0x7F: type = new SqlType(Kind.BigInt); v = Long(); break;
+                            case 0x3E: type = new SqlType(Kind.Float); v = BitConverter.Int64BitsToDouble(Long()); break;
+                            case 0x3D: type = new SqlType(Kind.DateTime); v = DateTime8(); break;
+                            case 0xE7: case 0xEF: type = new SqlType(Kind.NVarChar); v = Encoding.Unicode.GetString(Data, Pos, end - Pos); break;
+                            case 0xA7: case 0xAF: type = new SqlType(Kind.NVarChar); v = Encoding.Latin1.GetString(Data, Pos, end - Pos); break;
+                            default: throw new NotSupportedException("sql_variant base type 0x" + bt.ToString("X2"));
+                        }
+                        Pos = end;
+                        return v;
+                    }
                 default: throw new NotSupportedException("parameter type 0x" + t.ToString("X2"));
             }
         }

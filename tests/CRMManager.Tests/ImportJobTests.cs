@@ -60,6 +60,8 @@ namespace CRMManager.Tests
                         + ct.Replace(")", ", 0, '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', '2001-01-01', 0, 0, 0, 'N')"));
                 Exec(c, "INSERT INTO [caltato].[CASE] ([CASE ID], [NAME], [COMPANY ID], [PRIORITY ID], [PERIOD ID], [BUDGET], [FORECAST], [REALISED], [WEIGHT], [CONTRACT DATE], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [CLOSED], [CONFIDENTIAL], [CAMPAIGN ID], [T1 DATE], [T2 DATE], [T3 DATE], [T4 DATE], [T5 DATE]) VALUES (100, 'Rolling mill', 1, 0, 0, 1000, 500, 0, 50, '2003-01-01', '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', 'N', 0, '2003-01-01', '2003-01-01', '2003-01-01', '2003-01-01', '2003-01-01')");
                 Exec(c, "INSERT INTO [caltato].[ACTIVITY] ([ACTIVITY ID], [CASE ID], [COMPANY ID], [CONTACT ID], [POSITION ID], [HR PROCESS ID], [NEXT ACTIVITY ID], [TYPE ID], [START TIME], [END TIME], [TEXT], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [OWNER], [DONE], [WIZGEN], [CAMPAIGN ID]) VALUES (1000, 100, 1, 10, 0, 0, 0, 1, '2003-01-01 10:00', '2003-01-01 11:00', 'Site visit', '2001-01-01', '2002-01-01', 'KB', 'KB', 'KB', 'N', 'N', 0)");
+                Exec(c, "INSERT INTO [caltato].[CAMPAIGN] ([CAMPAIGN ID], [NAME], [P1], [CREATED], [CHANGED], [CREATED BY], [CHANGED BY], [TARGETDATE], [EVENT START], [EVENT END], [EXECUTED], [DONE], [ON REVIEW], [PERSONAL]) VALUES (5, 'Spring mailing', 'Called', '2003-01-01', '2003-01-01', 'KB', 'KB', '2003-03-01', '2003-03-01', '2003-03-01', 'N', 'N', 'N', 'N')");
+                Exec(c, "INSERT INTO [caltato].[EXPOSURE] ([CAMPAIGN ID], [CONTACT ID], [COMPANY ID], [ACTIVITY ID], [OWNER], [KILLED], [ASSIGNED TO OWNER], [PARTICIPATING], [P1 DATE], [P2 DATE], [P3 DATE], [P4 DATE], [P5 DATE], [P6 DATE], [P7 DATE], [P8 DATE], [P9 DATE], [P10 DATE]) VALUES (5, 10, 1, 0, 'KB', 'N', 'N', 'Y', '2003-02-01', '1900-01-01', '1900-01-01', '1900-01-01', '1900-01-01', '1900-01-01', '1900-01-01', '1900-01-01', '1900-01-01', '1900-01-01')");
                 foreach (string sql in more) Exec(c, sql);
             }
             FMain.ServerAndInstance = "127.0.0.1," + s.Port;
@@ -81,7 +83,7 @@ namespace CRMManager.Tests
         }
 
         [Fact]
-        public void MigrationCarriesCompaniesContactsProjectsAndActivities()
+        public void MigrationCarriesCompaniesContactsProjectsActivitiesAndCampaignActions()
         {
             using (SqlStandIn s = new SqlStandIn())
             {
@@ -95,6 +97,7 @@ namespace CRMManager.Tests
                     Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT [CompanyId] FROM [caltato].[Project] WHERE [ProjectId] = 100")));
                     Assert.Equal("100/10/KB", Scalar(s, "SELECT CAST([ProjectId] AS NVARCHAR(10)) + '/' + CAST([ContactId] AS NVARCHAR(10)) + '/' + [Owner] FROM [caltato].[Activity] WHERE [ActivityId] = 1000"));
                     Assert.Equal("Karen", Scalar(s, "SELECT [FirstNames] FROM [caltato].[User] WHERE [UserId] = 'KB'"));
+                    Assert.Equal(new DateTime(2003, 2, 1), Convert.ToDateTime(Scalar(s, "SELECT a.[Date] FROM [caltato].[CampaignTargetAction] a JOIN [caltato].[CampaignActionDefinition] d ON d.[ActionId] = a.[ActionId] WHERE a.[CampaignId] = 5 AND a.[ContactId] = 10 AND d.[Caption] = 'Called'")));
                 }
             }
         }
