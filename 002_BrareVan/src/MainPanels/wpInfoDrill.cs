@@ -21,10 +21,13 @@ namespace BrareVan.MainPanels
 
         private void wpInfoDrill_Load(object sender, EventArgs e)
         {
-            // The info tags in use fill the combo once, as in the company search.
-            foreach (BrareVan.MainPanelsDS.Search.PersonInfoRow rw in personInfoTableAdapter.GetData())
+            // The info tags in use fill the combo once, when it is shown, as in the company search.
+            if (barEditItemInfo.Visibility == BarItemVisibility.Always)
             {
-                repositoryItemComboBoxInfo.Items.Add(rw.Text);
+                foreach (BrareVan.MainPanelsDS.Search.PersonInfoRow rw in personInfoTableAdapter.GetData())
+                {
+                    repositoryItemComboBoxInfo.Items.Add(rw.Text);
+                }
             }
         }
 

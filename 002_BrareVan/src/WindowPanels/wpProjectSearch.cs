@@ -38,10 +38,13 @@ namespace BrareVan.WindowPanels
 
         private void wpProjectSearch_Load(object sender, EventArgs e)
         {
-            // The info tags in use fill the combo once, as in the company search.
-            foreach (BrareVan.MainPanelsDS.Search.ProjectInfoRow rw in projectInfoTableAdapter.GetData())
+            // The info tags in use fill the combo once, when it is shown, as in the company search.
+            if (barEditItemInfo.Visibility == BarItemVisibility.Always)
             {
-                repositoryItemComboBoxInfo.Items.Add(rw.Text);
+                foreach (BrareVan.MainPanelsDS.Search.ProjectInfoRow rw in projectInfoTableAdapter.GetData())
+                {
+                    repositoryItemComboBoxInfo.Items.Add(rw.Text);
+                }
             }
         }
 
