@@ -68,7 +68,7 @@ namespace DevExpress.XtraNavBar
                 if (activeGroup == value) return;
                 activeGroup = value;
                 Rebuild();
-                ActiveGroupChanged?.Invoke(this, new NavBarGroupEventArgs(value));
+                if (initializing == 0) ActiveGroupChanged?.Invoke(this, new NavBarGroupEventArgs(value));
             }
         }
 
@@ -90,7 +90,7 @@ namespace DevExpress.XtraNavBar
 
         bool ShowsContent(NavBarGroup group)
         {
-            return IsNavigationPane ? group == activeGroup : group.Expanded;
+            return group.Expanded;
         }
 
         /// <summary>What lies at a point in client coordinates.</summary>
@@ -250,7 +250,17 @@ namespace DevExpress.XtraNavBar
         public string Name { get; set; }
         [Localizable(true)]
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
-        public bool Expanded { get { return expanded; } set { expanded = value; Changed(); } }
+        /// <summary>In the navigation pane style the expanded group is the active one.</summary>
+        public bool Expanded
+        {
+            get { return NavBar != null && NavBar.IsNavigationPane ? NavBar.ActiveGroup == this : expanded; }
+            set
+            {
+                expanded = value;
+                if (value && NavBar != null && NavBar.IsNavigationPane) NavBar.ActiveGroup = this;
+                else Changed();
+            }
+        }
         public bool Visible { get { return visible; } set { visible = value; Changed(); } }
         public Image SmallImage { get { return smallImage; } set { smallImage = value; Changed(); } }
         public Image LargeImage { get; set; }
