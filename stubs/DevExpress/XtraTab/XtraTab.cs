@@ -48,7 +48,14 @@ namespace DevExpress.XtraTab
         readonly XtraTabControl owner;
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
 
-        public void AddRange(XtraTabPage[] pages) { foreach (XtraTabPage p in pages) if (!Contains(p)) Add(p); }
+        /// <summary>Adds the pages; pages the designer already added as controls move into the order given here.</summary>
+        public void AddRange(XtraTabPage[] pages)
+        {
+            foreach (XtraTabPage p in pages) if (!Contains(p)) Add(p);
+            int at = IndexOf(pages.Length > 0 ? pages[0] : null);
+            foreach (XtraTabPage p in pages) { Items.Remove(p); Items.Insert(Math.Min(at++, Items.Count), p); }
+            owner.SyncPages();
+        }
         public XtraTabPage Add(string text) { var page = new XtraTabPage(text); Add(page); return page; }
 
         protected override void InsertItem(int index, XtraTabPage item) { base.InsertItem(index, item); item.TabControl = owner; owner.SyncPages(); owner.OnPageAdded(item); }
