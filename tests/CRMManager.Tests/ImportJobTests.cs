@@ -102,6 +102,23 @@ namespace CRMManager.Tests
             }
         }
 
+        // The menu's "copy the links" job carries the old links over as they are.
+        [Fact]
+        public void CopyLinksCarriesTheOldLinks()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s, "INSERT INTO [caltato].[LINKS] ([FROM ID], [FROM TYPE], [TO ID], [TO TYPE], [RELATION NAME], [CREATED], [CREATED BY], [TEXT]) VALUES (1, 'Comp', 100, 'Case', 'Supplier', '2003-01-01', 'KB', 'Steel for the mill')");
+                using (FormImport f = new FormImport())
+                {
+                    FormImport.DataFileName = Path.Combine(s.DataDir, "OLDCRM.crmexport");
+                    Settings().Reload();
+                    typeof(FormImport).GetMethod("barButtonItem3_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    Assert.Equal("Supplier/Steel for the mill", Scalar(s, "SELECT [RelationName] + '/' + [Text] FROM [caltato].[Links] WHERE [FromId] = 1 AND [FromType] = 'Comp' AND [ToId] = 100 AND [ToType] = 'Case'"));
+                }
+            }
+        }
+
         // A company the new database refuses (here a second row with the same id) is counted and
         // logged, and the migration goes on with the other steps.
         [Fact]
