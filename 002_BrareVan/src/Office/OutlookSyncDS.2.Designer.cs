@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace BrareVan.Office {
+namespace BrareVan.OfficeUtils {
     public partial class OutlookSyncDS : DataSet
     {
 

@@ -1,4 +1,4 @@
-namespace BrareVan.Office {
+namespace BrareVan.OfficeUtils {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

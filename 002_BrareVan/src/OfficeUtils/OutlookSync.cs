@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using BrareVan.OfficeUtils.OutlookSyncDSTableAdapters;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace BrareVan.OfficeUtils
 {

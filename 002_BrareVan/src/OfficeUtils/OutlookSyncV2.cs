@@ -12,6 +12,7 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using BrareVan.Properties;
 using MultiLang;
+using Outlook = Microsoft.Office.Interop.Outlook;
 namespace BrareVan.OfficeUtils
 {
 	public partial class OutlookSync : DevExpress.XtraEditors.XtraForm
