@@ -261,7 +261,9 @@ namespace SqlServer
                 {
                     object v = rows.Select(r => r[i]).FirstOrDefault(x => x != null);
                     t = v is string ? new SqlType(Kind.NVarChar) : v is double ? new SqlType(Kind.Float) : v is byte[] ? new SqlType(Kind.VarBinary)
-                        : v is long ? new SqlType(Kind.Int) : SqlType.FromName(d) ?? new SqlType(Kind.NVarChar);
+                        : v is long ? new SqlType(Kind.Int)
+                        // an expression column with no value to look at: SQLite says "blob"; typed as text, which the client reads into any non-array column
+                        : v == null && d == "blob" ? new SqlType(Kind.NVarChar) : SqlType.FromName(d) ?? new SqlType(Kind.NVarChar);
                 }
                 if (t.Kind == Kind.Int && rows.Any(r => r[i] is long l && (l > int.MaxValue || l < int.MinValue))) t = new SqlType(Kind.BigInt);
                 if (t.Kind == Kind.NVarChar && !t.Max) t.Max = rows.Any(r => r[i] is string s && s.Length > 4000 || r[i] is byte[] b && b.Length > 8000);

@@ -121,9 +121,14 @@ namespace SqlServer
             string n = node.FunctionName.Value.ToLowerInvariant();
             int at = node.FunctionName.FirstTokenIndex;
             if (n == "isnull") Add(at, at, "ifnull");
-            else if ((n == "dateadd" || n == "datediff" || n == "datepart" || n == "datename") && node.Parameters.Count > 0
-                     && node.Parameters[0] is ColumnReferenceExpression part)
-                Add(part.FirstTokenIndex, part.LastTokenIndex, "'" + part.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant() + "'");
+            else if ((n == "dateadd" || n == "datediff" || n == "datepart" || n == "datename") && node.Parameters.Count > 0)
+            {
+                // the date part comes as an identifier literal (day, dd, month, ...)
+                ScalarExpression part = node.Parameters[0];
+                string name = part is ColumnReferenceExpression c ? c.MultiPartIdentifier.Identifiers[0].Value
+                    : part is IdentifierLiteral l ? l.Value : null;
+                if (name != null) Add(part.FirstTokenIndex, part.LastTokenIndex, "'" + name.ToLowerInvariant() + "'");
+            }
         }
 
         public override void Visit(LeftFunctionCall node) { Add(node.FirstTokenIndex, node.FirstTokenIndex, "tsql_left"); }
@@ -132,8 +137,10 @@ namespace SqlServer
 
         public override void Visit(BinaryExpression node)
         {
-            if (node.BinaryExpressionType != BinaryExpressionType.Add) return;
-            Add(node.FirstTokenIndex, node.LastTokenIndex, () => "tsql_add(" + Emit(node.FirstExpression) + ", " + Emit(node.SecondExpression) + ")");
+            if (node.BinaryExpressionType == BinaryExpressionType.Add)
+                Add(node.FirstTokenIndex, node.LastTokenIndex, () => "tsql_add(" + Emit(node.FirstExpression) + ", " + Emit(node.SecondExpression) + ")");
+            else if (node.BinaryExpressionType == BinaryExpressionType.Subtract)
+                Add(node.FirstTokenIndex, node.LastTokenIndex, () => "tsql_subtract(" + Emit(node.FirstExpression) + ", " + Emit(node.SecondExpression) + ")");
         }
 
         public static string TypeName(DataTypeReference t)

@@ -343,9 +343,21 @@ namespace SqlServer
                         return Convert.ToString(a, CultureInfo.InvariantCulture) + Convert.ToString(b, CultureInfo.InvariantCulture);
                 }
                 if (a is byte[] ba && b is byte[] bb) return ba.Concat(bb).ToArray();
+                // datetime + number: that many days later
+                if (IsDate(a) && !IsDate(b)) return Values.Text(Values.ParseDate(a).Value.AddDays(Convert.ToDouble(Num(b), CultureInfo.InvariantCulture)));
+                if (IsDate(b) && !IsDate(a)) return Values.Text(Values.ParseDate(b).Value.AddDays(Convert.ToDouble(Num(a), CultureInfo.InvariantCulture)));
                 object na = Num(a), nb = Num(b);
                 if (na is long la && nb is long lb) return la + lb;
                 return Convert.ToDouble(na, CultureInfo.InvariantCulture) + Convert.ToDouble(nb, CultureInfo.InvariantCulture);
+            }, isDeterministic: true);
+            c.CreateFunction("tsql_subtract", (object a, object b) =>
+            {
+                if (a == null || b == null || a is DBNull || b is DBNull) return null;
+                // datetime - number: that many days earlier
+                if (IsDate(a) && !IsDate(b)) return (object)Values.Text(Values.ParseDate(a).Value.AddDays(-Convert.ToDouble(Num(b), CultureInfo.InvariantCulture)));
+                object na = Num(a), nb = Num(b);
+                if (na is long la && nb is long lb) return la - lb;
+                return Convert.ToDouble(na, CultureInfo.InvariantCulture) - Convert.ToDouble(nb, CultureInfo.InvariantCulture);
             }, isDeterministic: true);
             c.CreateFunction("tsql_cast", (object v, string type) => Cast(v, type), isDeterministic: true);
             c.CreateFunction("getdate", () => Values.Text(DateTime.Now), isDeterministic: false);
@@ -441,6 +453,12 @@ namespace SqlServer
                     return o is long l ? l : (long?)null;
                 }
             }, isDeterministic: false);
+        }
+
+        /// <summary>A datetime value as the server keeps it: text in ISO form (yyyy-MM-dd ...).</summary>
+        static bool IsDate(object v)
+        {
+            return v is string s && s.Length >= 10 && char.IsDigit(s[0]) && s[4] == '-' && s[7] == '-' && Values.ParseDate(s) != null;
         }
 
         static object Num(object v)
