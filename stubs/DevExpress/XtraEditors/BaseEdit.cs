@@ -28,9 +28,9 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             properties.PropertiesChanged += delegate { if (initializing == 0) OnPropertiesChanged(); };
             properties.DataChanged += delegate { if (initializing == 0) UpdateDisplay(false); };
-            SetStyle(ControlStyles.Selectable, true);
             Size = new Size(100, 20);
             InnerControl = CreateInnerControl();
+            SetStyle(ControlStyles.Selectable, true);
             if (InnerControl != null)
             {
                 InnerControl.Dock = DockStyle.Fill;
@@ -155,13 +155,24 @@ namespace DevExpress.XtraEditors
             properties.RaiseValidating(this, e);
         }
 
+        bool innerJustLeft;
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            if (InnerControl != null && InnerControl.CanFocus) InnerControl.Focus();
+            if (InnerControl == null) return;
+            // Shift+Tab from the inner control lands on the editor itself: pass on backwards
+            if (innerJustLeft && Parent != null) { innerJustLeft = false; Parent.SelectNextControl(this, false, true, true, true); return; }
+            if (InnerControl.CanFocus) InnerControl.Focus();
         }
 
         public override bool Focused { get { return base.Focused || ContainsFocus; } }
+
+        public new bool TabStop
+        {
+            get { return InnerControl != null ? InnerControl.TabStop : base.TabStop; }
+            set { base.TabStop = value; if (InnerControl != null) InnerControl.TabStop = value; }
+        }
 
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); UpdateReadOnly(); }
 
@@ -178,6 +189,7 @@ namespace DevExpress.XtraEditors
             inner.Click += (s, e) => { OnClick(e); properties.RaiseClick(this, e); };
             inner.DoubleClick += (s, e) => { OnDoubleClick(e); properties.RaiseDoubleClick(this, e); };
             inner.Enter += (s, e) => properties.RaiseEnter(this, e);
+            inner.LostFocus += (s, e) => { innerJustLeft = true; if (IsHandleCreated) BeginInvoke(new MethodInvoker(() => innerJustLeft = false)); };
             inner.Leave += (s, e) => properties.RaiseLeave(this, e);
         }
     }
