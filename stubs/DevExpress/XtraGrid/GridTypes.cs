@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid
         public string GetDisplayText(object value)
         {
             if (SummaryType == SummaryItemType.None) return "";
-            string format = string.IsNullOrEmpty(DisplayFormat) ? SummaryType + "={0}" : DisplayFormat;
+            string format = string.IsNullOrEmpty(DisplayFormat) ? "(" + SummaryType + "={0})" : DisplayFormat;
             try { return string.Format(format, value); } catch (FormatException) { return Convert.ToString(value); }
         }
     }

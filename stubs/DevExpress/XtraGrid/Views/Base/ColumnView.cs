@@ -299,6 +299,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 text = column.DisplayFormat.GetDisplayText(value);
             else if (edit != null)
                 text = edit.GetDisplayText(value);
+            else if (value is DateTime)
+                text = ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);
             else
                 text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
             if (CustomColumnDisplayText != null)

@@ -157,7 +157,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 string s = item.GetDisplayText(item.Calculate(this, handles));
                 if (s.Length > 0) parts.Add(s);
             }
-            return parts.Count == 0 ? "" : "(" + string.Join(", ", parts.ToArray()) + ")";
+            return string.Join(", ", parts.ToArray());
         }
 
         /// <summary>The footer text of a column's summary over all data rows.</summary>
