@@ -17,6 +17,14 @@ namespace BrareVan
     public static class MSOffice
     {
         /// <summary>
+        /// True for text written as one e-mail address (name@domain.tld).
+        /// </summary>
+        public static bool isEmail(string address)
+        {
+            return Regex.IsMatch(address ?? "", @"^[^@\s;,]+@[^@\s;,]+\.[^@\s;,.]+$");
+        }
+
+        /// <summary>
         /// A free file name in the document folder for a document called name: the name without
         /// the characters a file name can't hold, with the extension (given with or without its
         /// dot), numbered when the name is taken.
