@@ -737,6 +737,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 object focusedRow = GetRow(focusedRowHandle);
+                string focusedGroupKey = IsGroupRow(focusedRowHandle) ? GetGroup(focusedRowHandle).Key : null;
                 List<object> selectedRows = new List<object>();
                 foreach (int handle in selected) { object r = GetRow(handle); if (r != null) selectedRows.Add(r); }
                 dataRows.Clear(); displayRows.Clear(); groups.Clear(); visibleIndexOf.Clear(); handleOf.Clear();
@@ -785,7 +786,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     for (int i = 0; i < list.Count; i++) { object item = list[i]; if (item != null && !itemIndex.ContainsKey(item)) itemIndex[item] = i; }
                 Func<object, int> indexOf = item => { int i; return item != null && itemIndex.TryGetValue(item, out i) ? i : -1; };
                 int newFocus = GridControl.InvalidRowHandle;
-                if (focusedRow != null)
+                if (focusedGroupKey != null)
+                    for (int g = 0; g < groups.Count; g++) if (groups[g].Key == focusedGroupKey && GetVisibleIndex(-g - 1) >= 0) { newFocus = -g - 1; break; }
+                if (newFocus == GridControl.InvalidRowHandle && focusedRow != null)
                 {
                     int index = indexOf(focusedRow);
                     if (index >= 0) newFocus = GetRowHandle(index);
@@ -796,6 +799,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     newFocus = displayRows[0];
                     if (IsGroupRow(newFocus) && dataRows.Count > 0 && GetVisibleIndex(0) >= 0) newFocus = 0;
                 }
+                // A focused row inside a collapsed group passes the focus to the group row that shows.
+                if (IsDataRow(newFocus) && GetVisibleIndex(newFocus) < 0)
+                    for (int g = groups.Count - 1; g >= 0; g--)
+                        if (groups[g].DataHandles.Contains(newFocus) && GetVisibleIndex(-g - 1) >= 0) { newFocus = -g - 1; break; }
                 selected.Clear();
                 foreach (object r in selectedRows) { int index = indexOf(r); int h = index < 0 ? -1 : GetRowHandle(index); if (h >= 0) selected.Add(h); }
                 int prev = focusedRowHandle;
