@@ -219,6 +219,14 @@ namespace DevExpress.XtraGrid
 
         public void RefreshDataSource() { Rebind(); }
 
+        // Focus given to the grid goes on to the main view's rows.
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            ColumnView view = mainView as ColumnView;
+            if (view != null && view.Grid != null && view.Grid.CanFocus) view.Grid.Focus();
+        }
+
         public void ExportToXls(string filePath) { ExportToXls(filePath, new XlsExportOptions()); }
         public void ExportToXls(string filePath, XlsExportOptions options) { PrintHelper.ExportToXls(this, filePath, options); }
         public void ExportToXlsx(string filePath) { ExportToXlsx(filePath, new XlsxExportOptions()); }

@@ -945,6 +945,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal void OnSelectionChanged() { if (Grid != null) Grid.SyncSelection(); }
         public bool PostEditor() { return Grid == null || Grid.PostEdit(); }
+        public override bool Focus() { return Grid != null && Grid.Focus(); }
         public void ShowEditor() { if (Grid != null && Grid.CurrentCell != null) Grid.BeginEdit(true); }
 
         /// <summary>The visible columns' captions, then the display texts of every data row in display order.</summary>
