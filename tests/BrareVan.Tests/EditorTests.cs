@@ -1,0 +1,96 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The record editors' jobs and their boxes, against a CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class EditorTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public EditorTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        // The user types a name and phone and presses OK, as the new-company box is filled.
+        static void Type(QueryBoxes.askNewCompany f, string name, string phone)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(f, "textEditName").Text = name;
+            Field<DevExpress.XtraEditors.TextEdit>(f, "textEditPhone").Text = phone;
+            Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonOK").PerformClick();
+        }
+
+        // Navigation.NewCompanyAsk's job: the box takes name and phone, OK with no look-alike in
+        // the database accepts at once, and NewCompany.spNewCompany puts the company in the table
+        // with the user as creator and owner.
+        [Fact]
+        public void NewCompanyBoxCreatesTheCompany()
+        {
+            using (QueryBoxes.askNewCompany f = new QueryBoxes.askNewCompany())
+            {
+                f.AskCompanyName = "Contoso Editors A/S";
+                f.Shown += (s, e) => Type(f, f.AskCompanyName, "70 11 22 33");
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                using (EditorsDS.FCompanyDSTableAdapters.NewCompany tA = new EditorsDS.FCompanyDSTableAdapters.NewCompany())
+                {
+                    int cid = Convert.ToInt32(tA.spNewCompany(f.AskCompanyName, FMain.UserName, FMain.UserName, "DK", f.AskCompanyPhone, "45"));
+                    Assert.Equal("Contoso Editors A/S|70 11 22 33|SA", Scalar("SELECT [Name] + '|' + [Phone] + '|' + [Owner] FROM [caltato].[Company] WHERE [CompanyId] = @Id", "@Id", cid));
+                }
+            }
+        }
+
+        // A company of a like name is listed before a new one is made: the first OK keeps the box
+        // open, and a double-click on the listed company returns Yes with its id.
+        [Fact]
+        public void NewCompanyBoxOffersTheLookAlike()
+        {
+            int existing = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Fabrikam Look A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            using (QueryBoxes.askNewCompany f = new QueryBoxes.askNewCompany())
+            {
+                bool stayedOpen = false;
+                f.Shown += (s, e) =>
+                {
+                    Type(f, "Fabrikam", "");
+                    stayedOpen = f.Visible && f.DialogResult == DialogResult.None;
+                    DevExpress.XtraGrid.Views.Grid.GridView v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvDoubles");
+                    v.FocusedRowHandle = 0;
+                    typeof(QueryBoxes.askNewCompany).GetMethod("gvDoubles_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { v, EventArgs.Empty });
+                };
+                Assert.Equal(DialogResult.Yes, f.ShowDialog());
+                Assert.True(stayedOpen);
+                Assert.Equal(existing, f.SelectedCompanyId);
+            }
+        }
+    }
+}
