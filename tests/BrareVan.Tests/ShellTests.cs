@@ -209,5 +209,40 @@ namespace BrareVan.Tests
                 UseCrmDatabase();
             }
         }
+    
+        // Files dropped on the nav bar's drop zone are filed in the document folder; a name
+        // already there gets a number.
+        [Fact]
+        public void DropZoneFilesDroppedFilesInTheDocumentFolder()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bvdrop" + System.Guid.NewGuid().ToString("N"));
+            string source = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bvsrc" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.Directory.CreateDirectory(source);
+            Defaults.DocumentFolder = folder;
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "cv.txt"), "old");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(source, "cv.txt"), "new");
+
+            int n = new DropZone.DropZone().FileDocuments(new[] { System.IO.Path.Combine(source, "cv.txt"), System.IO.Path.Combine(source, "missing.txt") });
+
+            Assert.Equal(1, n);
+            Assert.Equal("old", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "cv.txt")));
+            Assert.Equal("new", System.IO.File.ReadAllText(System.IO.Path.Combine(folder, "cv(1).txt")));
+        }
+
+        // Help/Error log shows the program's error log, and Clear empties it.
+        [Fact]
+        public void ErrorLogShowsAndClearsTheLog()
+        {
+            Logger.LogInfo("something failed {TEST}");
+            using (Dialogs.dlgErrorLog dlg = new Dialogs.dlgErrorLog())
+            {
+                dlg.Show();
+                Assert.Contains("something failed {TEST}", Field<Control>(dlg, "memoEditLog").Text);
+                Field<Button>(dlg, "simpleButtonClear").PerformClick();
+                Assert.Equal("", Field<Control>(dlg, "memoEditLog").Text);
+            }
+            Assert.False(System.IO.File.Exists(Logger.LogFileName));
+        }
     }
 }
