@@ -55,6 +55,23 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class NameSpace
     {
+        /// <summary>The folder of the store an EntryID names (the store has one).</summary>
+        public MAPIFolder GetFolderFromID(string entryId, object storeId = null)
+        {
+            return new MAPIFolder(entryId);
+        }
+
+        /// <summary>The item an EntryID names, wherever it is in the store.</summary>
+        public object GetItemFromID(string entryId, object storeId = null)
+        {
+            foreach (string dir in Directory.GetDirectories(MAPIFolder.StoreRoot))
+            {
+                string file = System.IO.Path.Combine(dir, entryId + ".xml");
+                if (File.Exists(file)) return Item.Load(file);
+            }
+            throw new ArgumentException("No item with the EntryID " + entryId);
+        }
+
         public MAPIFolder GetDefaultFolder(OlDefaultFolders folder)
         {
             switch (folder)
@@ -106,6 +123,19 @@ namespace Microsoft.Office.Interop.Outlook
 
         public string Name { get; private set; }
         public string EntryID { get { return Name; } }
+
+        public OlItemType DefaultItemType
+        {
+            get
+            {
+                switch (Name)
+                {
+                    case "Calendar": return OlItemType.olAppointmentItem;
+                    case "Contacts": return OlItemType.olContactItem;
+                    default: return OlItemType.olMailItem;
+                }
+            }
+        }
         public string StoreID { get { return StoreRoot; } }
         internal string Path { get { return System.IO.Path.Combine(StoreRoot, Name); } }
         public Items Items { get { return new Items(this); } }
@@ -151,7 +181,7 @@ namespace Microsoft.Office.Interop.Outlook
         internal string FileName { get; set; }
 
         protected string Get(string name) { string v; return fields.TryGetValue(name, out v) ? v : ""; }
-        protected void Set(string name, string value) { fields[name] = value ?? ""; }
+        protected void Set(string name, string value) { fields[name] = value ?? ""; Saved = false; }
         protected DateTime GetDate(string name) { DateTime d; return DateTime.TryParse(Get(name), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out d) ? d : new DateTime(4501, 1, 1); }
         protected void SetDate(string name, DateTime value) { Set(name, value.ToString("o")); }
 
@@ -164,6 +194,9 @@ namespace Microsoft.Office.Interop.Outlook
         public UserProperties UserProperties { get; private set; }
         public Attachments Attachments { get; private set; }
 
+        /// <summary>True when the item is as its file holds it.</summary>
+        public bool Saved { get; private set; }
+
         /// <summary>Keeps the item in its folder (Drafts when it has none).</summary>
         public void Save()
         {
@@ -171,6 +204,7 @@ namespace Microsoft.Office.Interop.Outlook
             if (FileName == null) FileName = System.IO.Path.Combine(Folder.Path, DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xml");
             SetDate("LastModificationTime", DateTime.Now);
             Write(FileName);
+            Saved = true;
         }
 
         public void SaveAs(string path, object type)
@@ -227,6 +261,7 @@ namespace Microsoft.Office.Interop.Outlook
             }
             foreach (XElement a in x.Elements("Attachment")) item.Attachments.Add(new Attachment((string)a.Attribute("Name"), Convert.FromBase64String(a.Value)));
             item.FileName = path;
+            item.Saved = true;
             DirectoryInfo dir = new FileInfo(path).Directory;
             if (dir.Parent != null && dir.Parent.FullName == new DirectoryInfo(MAPIFolder.StoreRoot).FullName) item.Folder = new MAPIFolder(dir.Name);
             return item;
@@ -265,6 +300,8 @@ namespace Microsoft.Office.Interop.Outlook
         public DateTime Start { get { return GetDate("Start"); } set { SetDate("Start", value); } }
         public DateTime End { get { return GetDate("End"); } set { SetDate("End", value); } }
         public string Location { get { return Get("Location"); } set { Set("Location", value); } }
+        public string Organizer { get { return Get("Organizer"); } set { Set("Organizer", value); } }
+        public bool IsRecurring { get { return Get("IsRecurring") == "True"; } }
         public bool AllDayEvent { get { return Get("AllDayEvent") == "True"; } set { Set("AllDayEvent", value.ToString()); } }
         public OlBusyStatus BusyStatus { get { return Get("BusyStatus") == "" ? OlBusyStatus.olBusy : (OlBusyStatus)Enum.Parse(typeof(OlBusyStatus), Get("BusyStatus")); } set { Set("BusyStatus", value.ToString()); } }
         public OlImportance Importance { get { return Get("Importance") == "" ? OlImportance.olImportanceNormal : (OlImportance)Enum.Parse(typeof(OlImportance), Get("Importance")); } set { Set("Importance", value.ToString()); } }
@@ -281,6 +318,11 @@ namespace Microsoft.Office.Interop.Outlook
         public string CompanyName { get { return Get("CompanyName"); } set { Set("CompanyName", value); } }
         public string JobTitle { get { return Get("JobTitle"); } set { Set("JobTitle", value); } }
         public string Email1Address { get { return Get("Email1Address"); } set { Set("Email1Address", value); } }
+        public string Email2Address { get { return Get("Email2Address"); } set { Set("Email2Address", value); } }
+        public string Email3Address { get { return Get("Email3Address"); } set { Set("Email3Address", value); } }
+        public string CompanyMainTelephoneNumber { get { return Get("CompanyMainTelephoneNumber"); } set { Set("CompanyMainTelephoneNumber", value); } }
+        public string BusinessFaxNumber { get { return Get("BusinessFaxNumber"); } set { Set("BusinessFaxNumber", value); } }
+        public string BusinessAddressState { get { return Get("BusinessAddressState"); } set { Set("BusinessAddressState", value); } }
         public string BusinessTelephoneNumber { get { return Get("BusinessTelephoneNumber"); } set { Set("BusinessTelephoneNumber", value); } }
         public string MobileTelephoneNumber { get { return Get("MobileTelephoneNumber"); } set { Set("MobileTelephoneNumber", value); } }
         public string HomeTelephoneNumber { get { return Get("HomeTelephoneNumber"); } set { Set("HomeTelephoneNumber", value); } }
