@@ -40,7 +40,12 @@ namespace BrareVan.Tests
 
         static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            return Field<T>(o.GetType(), o, name);
+        }
+
+        static T Field<T>(Type t, object o, string name)
+        {
+            return (T)t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         // The user types a name and phone and presses OK, as the new-company box is filled.
@@ -90,6 +95,56 @@ namespace BrareVan.Tests
                 Assert.Equal(DialogResult.Yes, f.ShowDialog());
                 Assert.True(stayedOpen);
                 Assert.Equal(existing, f.SelectedCompanyId);
+            }
+        }
+            // The pick boxes of the editors' frames (ucLinks, FCampaign): the find text narrows the
+        // list, OK takes the focused row's id and name.
+        [Fact]
+        public void CompanyBoxPicksTheCompanyFound()
+        {
+            int id = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Northwind Pick ApS', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            using (QueryBoxes.askCompany f = new QueryBoxes.askCompany())
+            {
+                int listed = -1;
+                f.Shown += (s, e) =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(typeof(QueryBoxes.askListBase), f, "textEditFind").Text = "Northwind Pick";
+                    DevExpress.XtraGrid.Views.Grid.GridView v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(QueryBoxes.askListBase), f, "gridView1");
+                    listed = v.RowCount;
+                    v.FocusedRowHandle = 0;
+                    Field<DevExpress.XtraEditors.SimpleButton>(typeof(QueryBoxes.askListBase), f, "simpleButtonOK").PerformClick();
+                };
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                Assert.Equal(1, listed);
+                Assert.Equal(id, f.CompanyId);
+                Assert.Equal("Northwind Pick ApS", f.CompanyNameSelected);
+            }
+        }
+
+        // askContact with a company set lists only that company's contacts.
+        [Fact]
+        public void ContactBoxListsTheCompanysContacts()
+        {
+            int a = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Pick Contact A', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            int b = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Pick Contact B', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            int inA = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Ida', @LastNames = 'Picker', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DK'", "@C", a));
+            Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Ida', @LastNames = 'Picker', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DK'", "@C", b);
+            using (QueryBoxes.askContact f = new QueryBoxes.askContact())
+            {
+                f.CompanyId = a;
+                int listed = -1;
+                f.Shown += (s, e) =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(typeof(QueryBoxes.askListBase), f, "textEditFind").Text = "Pick";
+                    DevExpress.XtraGrid.Views.Grid.GridView v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(QueryBoxes.askListBase), f, "gridView1");
+                    listed = v.RowCount;
+                    v.FocusedRowHandle = 0;
+                    Field<DevExpress.XtraEditors.SimpleButton>(typeof(QueryBoxes.askListBase), f, "simpleButtonOK").PerformClick();
+                };
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                Assert.Equal(1, listed);
+                Assert.Equal(inA, f.ContactId);
+                Assert.Equal("Ida Picker", f.ContactName);
             }
         }
     }

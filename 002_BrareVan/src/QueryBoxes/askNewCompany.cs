@@ -298,7 +298,7 @@ namespace BrareVan.QueryBoxes
         {
             if (AskCompanyName.Length < 2)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(MultiLang.ml.ml_string(3281, "You have to enter at least 2 characters in the name field"), MultiLang.ml.ml_string(3282, "Name needed"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show("You have to enter at least 2 characters in the name field", MultiLang.ml.ml_string(3282, "Name needed"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             if (IsChecked)

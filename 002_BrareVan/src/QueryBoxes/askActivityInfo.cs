@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+
+namespace BrareVan.QueryBoxes
+{
+    /// <summary>
+    /// Picks an activity info tag from the tags defined in [caltato].[ActivityInfoSource].
+    /// </summary>
+    public class askActivityInfo : askListBase
+    {
+        public askActivityInfo()
+        {
+            this.Text = "Select activity info";
+        }
+
+        public string InfoText { get; set; } = "";
+
+        protected override string ListQuery
+        {
+            get { return "SELECT DISTINCT [Text] FROM [caltato].[ActivityInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+        }
+
+        protected override void TakeRow(DataRow row)
+        {
+            InfoText = Convert.ToString(row["Text"]);
+        }
+    }
+}

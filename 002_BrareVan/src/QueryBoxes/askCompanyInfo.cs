@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+
+namespace BrareVan.QueryBoxes
+{
+    /// <summary>
+    /// Picks a company info tag from the tags defined in [caltato].[CompanyInfoSource].
+    /// </summary>
+    public class askCompanyInfo : askListBase
+    {
+        public askCompanyInfo()
+        {
+            this.Text = "Select company info";
+        }
+
+        public string InfoText { get; set; } = "";
+
+        protected override string ListQuery
+        {
+            get { return "SELECT DISTINCT [Text] FROM [caltato].[CompanyInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+        }
+
+        protected override void TakeRow(DataRow row)
+        {
+            InfoText = Convert.ToString(row["Text"]);
+        }
+    }
+}

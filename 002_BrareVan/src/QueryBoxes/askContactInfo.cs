@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+
+namespace BrareVan.QueryBoxes
+{
+    /// <summary>
+    /// Picks a contact info tag from the tags defined in [caltato].[ContactInfoSource].
+    /// </summary>
+    public class askContactInfo : askListBase
+    {
+        public askContactInfo()
+        {
+            this.Text = "Select contact info";
+        }
+
+        public string InfoText { get; set; } = "";
+
+        protected override string ListQuery
+        {
+            get { return "SELECT DISTINCT [Text] FROM [caltato].[ContactInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+        }
+
+        protected override void TakeRow(DataRow row)
+        {
+            InfoText = Convert.ToString(row["Text"]);
+        }
+    }
+}
