@@ -397,5 +397,28 @@ namespace BrareVan.Tests
                 Assert.Equal(0, ds.Positions.Count);
             }
         }
+        // The full-text search's queries (its adapters; the window waits for the editors it opens):
+        // a company's text and a document's title are found by a search condition, with the
+        // record's text for the preview, and the quick search's full-text company lookup.
+        [Fact]
+        public void FullTextQueriesFindTextsAndDocuments()
+        {
+            int company = NewCompany("Roofing Partners");
+            db.Execute("UPDATE [caltato].[Company] SET [Text] = 'They lay new roof tiles' WHERE [CompanyId] = " + company);
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType], [CompanyId]) VALUES ('Roof offer', " + company + ", 'Comp', " + company + ")");
+            FullText.FullTextDS ds = new FullText.FullTextDS();
+            new FullText.FullTextDSTableAdapters.spFtSearchTabsTableAdapter().Fill(ds.spFtSearchTabs, "FORMSOF(INFLECTIONAL, roof)");
+            Assert.Equal(company, ds.spFtSearchTabs[0].ParentId);
+            Assert.Equal("Comp", ds.spFtSearchTabs[0].ParentType);
+            Assert.Equal("They lay new roof tiles", new FullText.FullTextDSTableAdapters.QueriesTableAdapter().GetCompanyText(company));
+
+            new FullText.FullTextDSTableAdapters.DocumentTableAdapter().QueryDocs(ds.Document, "\"offer\"");
+            Assert.Equal(1, ds.Document.Count);
+            Assert.Equal(company, ds.Document[0].DocumentCompanyId);
+
+            DbDirect2.FullTextSearch ft = new DbDirect2.FullTextSearch();
+            new DbDirect2.FullTextSearchTableAdapters.spSearchFTCompanyByNameTableAdapter().Fill(ft.spSearchFTCompanyByName, "\"Roofing\"", 200);
+            Assert.Equal(company, ft.spSearchFTCompanyByName[0].CompanyId);
+        }
     }
 }
