@@ -94,8 +94,8 @@ namespace DevExpress.XtraEditors
         {
             LookAndFeel = new UserLookAndFeel(this);
             base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
-            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill, Owner = this, IsPanel1 = true };
+            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill, Owner = this };
             base.Panel1.Controls.Add(Panel1);
             base.Panel2.Controls.Add(Panel2);
         }
@@ -171,7 +171,16 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanel : Panel
     {
+        internal SplitContainerControl Owner { get; set; }
+        internal bool IsPanel1 { get; set; }
         public bool ShowCaption { get; set; }
+
+        /// <summary>The least width (or height) of this side of the splitter.</summary>
+        public int MinSize
+        {
+            get { return Owner == null ? 0 : IsPanel1 ? Owner.Panel1MinSize : Owner.Panel2MinSize; }
+            set { if (Owner == null) return; try { if (IsPanel1) Owner.Panel1MinSize = value; else Owner.Panel2MinSize = value; } catch (ArgumentOutOfRangeException) { } catch (InvalidOperationException) { } }
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
