@@ -1,6 +1,7 @@
 // Part of a stand-in for the DevExpress WinForms suite: text editors (a WinForms TextBox inside) and the
 // button editor (the TextBox with the Properties' buttons beside it).
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -177,9 +178,17 @@ namespace DevExpress.XtraEditors
             BuildButtons();
         }
 
+        string builtButtons;
+
         void BuildButtons()
         {
             if (buttonPanel == null) return;
+            // Rebuilt only when the buttons change: a property change made while a button is being
+            // pressed (e.g. a drop-down's items filled on ShowingEditor) keeps that button alive.
+            string key = string.Join("|", Properties.Buttons.Cast<EditorButton>().Select(eb =>
+                eb.Kind + ";" + eb.Visible + ";" + eb.Enabled + ";" + eb.IsLeft + ";" + eb.Caption + ";" + eb.Width + ";" + (eb.Image != null)));
+            if (key == builtButtons) return;
+            builtButtons = key;
             foreach (Panel panel in new[] { buttonPanel, leftPanel })
             {
                 foreach (Control c in panel.Controls) c.Dispose();
