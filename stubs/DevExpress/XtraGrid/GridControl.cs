@@ -213,7 +213,13 @@ namespace DevExpress.XtraGrid
             set
             {
                 base.AllowDrop = value;
-                foreach (BaseView view in ViewCollection) if (view.HasViewControl) view.ViewControl.AllowDrop = value;
+                foreach (BaseView view in ViewCollection)
+                {
+                    if (!view.HasViewControl) continue;
+                    view.ViewControl.AllowDrop = value;
+                    ColumnView columnView = view as ColumnView;
+                    if (columnView != null && columnView.Grid != null) columnView.Grid.AllowDrop = value;
+                }
             }
         }
 
