@@ -1,0 +1,20 @@
+using System;
+using System.Data.SqlClient;
+
+namespace BrareVan.MainPanels
+{
+    /// <summary>
+    /// All documents: every document filed on a record, newest first.
+    /// </summary>
+    public class wpAllDocs : wpGridPanel
+    {
+        protected override string SelectText
+        {
+            get
+            {
+                return "SELECT [DocumentId], [CreatedOn], [CreatedBy], [ParentType], [ParentName], [Title], [FileName], [DocType] " +
+                    "FROM [caltato].[Document] ORDER BY [CreatedOn] DESC";
+            }
+        }
+    }
+}
