@@ -147,5 +147,30 @@ namespace BrareVan.Tests
                 Assert.Equal("Ida Picker", f.ContactName);
             }
         }
+            // The editors' company picker (FProject, FContract, FPosition): picking a listed company
+        // writes its id into the record the picker is bound to.
+        [Fact]
+        public void CompanyPickerWritesTheIdToTheRecord()
+        {
+            int id = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Picker Record A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            System.Data.DataTable record = new System.Data.DataTable();
+            record.Columns.Add("CompanyId", typeof(int));
+            record.Rows.Add(0);
+            using (Form host = new Form())
+            using (UserControls.ucPickCompany picker = new UserControls.ucPickCompany())
+            {
+                host.Controls.Add(picker);
+                BindingSource bs = new BindingSource { DataSource = record };
+                picker.spinEdit1.DataBindings.Add("Value", bs, "CompanyId", true);
+                host.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(typeof(UserControls.ucPickBase), picker, "textEditFind").Text = "Picker Record";
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(UserControls.ucPickBase), picker, "gridView1").FocusedRowHandle = 0;
+                picker.PickFocused();
+                Assert.Equal("Picker Record A/S", picker.popupContainerEdit1.Text);
+                Assert.Equal(id, Convert.ToInt32(picker.spinEdit1.Value));
+                Assert.Equal(id, record.Rows[0]["CompanyId"]);
+                Assert.Equal("Picker Record A/S", picker.popupContainerEdit1.Text);
+            }
+        }
     }
 }
