@@ -126,6 +126,7 @@ namespace DevExpress.XtraGrid
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
                 Control control = value.ViewControl;
                 control.Dock = DockStyle.Fill;
+                if (value is ColumnView && ((ColumnView)value).Grid != null) ((ColumnView)value).Grid.AllowDrop = AllowDrop;
                 Controls.Add(control);
                 Controls.SetChildIndex(control, 0);
                 Rebind();
