@@ -13,13 +13,14 @@ namespace BrareVan.MainPanels
             get
             {
                 return "SELECT [DebtorId], [DebtorName], COUNT(*) AS [Invoices], SUM([NetAmount]) AS [NetAmount] " +
-                    "FROM [caltato].[FinC5Invoice] WHERE [Date] >= @From GROUP BY [DebtorId], [DebtorName] ORDER BY [DebtorName]";
+                    "FROM [caltato].[FinC5Invoice] WHERE [Date] >= @From AND [Date] < @To GROUP BY [DebtorId], [DebtorName] ORDER BY [DebtorName]";
             }
         }
 
         protected override void AddParameters(SqlParameterCollection p)
         {
             p.AddWithValue("@From", new DateTime(DateTime.Today.Year, 1, 1));
+            p.AddWithValue("@To", new DateTime(DateTime.Today.Year + 1, 1, 1));
         }
     }
 }
