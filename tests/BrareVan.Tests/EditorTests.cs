@@ -172,5 +172,33 @@ namespace BrareVan.Tests
                 Assert.Equal("Picker Record A/S", picker.popupContainerEdit1.Text);
             }
         }
+            // The applicant's profile frame of the contact editor: the applicant's scores P1..P15 show
+        // against the profile lookup, and a changed score is written back to the applicant row.
+        [Fact]
+        public void ProfileFrameShowsAndSavesTheApplicantsScores()
+        {
+            FMain.ProfileLookup.Clear();
+            for (int i = 1; i <= 15; i++)
+                FMain.ProfileLookup.AddHR_ProfileRow(i, "Trait " + i, "", "low", "high", 0, 10, 5);
+            EditorsDS.FContactDS ds = new EditorsDS.FContactDS();
+            EditorsDS.FContactDS.HR_ApplicantRow r = ds.HR_Applicant.NewHR_ApplicantRow();
+            r.ContactId = 1;
+            for (int i = 1; i <= 15; i++) r["P" + i] = (short)i % 10;
+            ds.HR_Applicant.AddHR_ApplicantRow(r);
+            using (Form host = new Form())
+            using (Frames.ucHRProfile frame = new Frames.ucHRProfile())
+            {
+                host.Controls.Add(frame);
+                BindingSource bs = new BindingSource { DataSource = ds, DataMember = "HR_Applicant" };
+                host.BindingContext = new BindingContext();
+                bool told = false;
+                frame.ShowProfile(1, bs, (source, changed) => told = true);
+                FramesDS.HRProfileDS profile = Field<FramesDS.HRProfileDS>(frame, "hRProfileDS");
+                Assert.Equal(4, profile.Profile.FindByIndex(4).Value);
+                profile.Profile.FindByIndex(4).Value = 9;
+                frame.SaveData();
+                Assert.Equal((short)9, r.P4);
+            }
+        }
     }
 }
