@@ -46,9 +46,9 @@ namespace BrareVan.Tests
         }
 
         // Shows the panel (its Load runs the query) and gives the grid's rows as field -> value.
-        static List<Dictionary<string, object>> Shown(Form panel)
+        static List<Dictionary<string, object>> Shown(Control panel)
         {
-            panel.Show();
+            if (panel is Form) panel.Show();
             GridView view = null;
             foreach (Control c in panel.Controls)
                 if (c is GridControl) view = (GridView)((GridControl)c).MainView;
@@ -298,6 +298,24 @@ namespace BrareVan.Tests
                 var rows = Shown(panel);
                 Assert.NotNull(Find(rows, "Heading", "Open offer"));
                 Assert.Null(Find(rows, "Heading", "Won offer"));
+            }
+        }
+
+        // The dashboard shows the user's largest open projects among the top prospects, not another user's.
+        [Fact]
+        public void DashBoardShowsTheUsersTopProspects()
+        {
+            int company = NewCompany("Dash Co", "SA");
+            db.Execute("INSERT INTO [caltato].[Project] ([Name], [CompanyId], [Owner], [Forecast], [Closed]) VALUES (N'Dash big', " + company + ", N'SA', 90000000, 0)");
+            db.Execute("INSERT INTO [caltato].[Project] ([Name], [CompanyId], [Owner], [Forecast], [Closed]) VALUES (N'Dash other', " + company + ", N'JD', 95000000, 0)");
+            using (var panel = new wpDashBoard())
+            {
+                panel.Show();
+                typeof(wpDashBoard).GetMethod("RefreshData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(panel, null);
+                var part = (Control)typeof(wpDashBoard).GetField("dashTop10Prospects1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
+                var rows = Shown(part);
+                Assert.Equal("Dash big", rows[0]["Name"]);
+                Assert.Null(Find(rows, "Name", "Dash other"));
             }
         }
 
