@@ -319,6 +319,27 @@ namespace BrareVan.Tests
             }
         }
 
+        // The forecast progression's data: the open order lines with their weighted value, and the
+        // lines created since a date that were won or lost (wpForecastProgression fills its grids from these).
+        [Fact]
+        public void ForecastProgressionReadsOpenAndClosedLines()
+        {
+            int company = NewCompany("Progression Co", "SA");
+            int order = Scalar("INSERT INTO [caltato].[Order] ([CompanyId], [Owner], [CreatedOn]) VALUES (" + company + ", N'SA', GETDATE()); SELECT SCOPE_IDENTITY()");
+            db.Execute("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [ProductName], [Value], [Weight], [Lost], [Completed]) VALUES (" + order + ", N'SA', N'Open line', 100, 0.5, 0, 0)");
+            db.Execute("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [ProductName], [Value], [Weight], [Lost], [Completed]) VALUES (" + order + ", N'SA', N'Won line', 100, 0.5, 0, 1)");
+            var ds = new MainPanelsDS.ForecastProgressionDS();
+            new MainPanelsDS.ForecastProgressionDSTableAdapters.OpenOrderDetailsTableAdapter().Fill(ds.OpenOrderDetails);
+            var open = ds.OpenOrderDetails.Select("Name = 'Progression Co'");
+            Assert.Single(open);
+            Assert.Equal("Open line", ((MainPanelsDS.ForecastProgressionDS.OpenOrderDetailsRow)open[0]).ProductName);
+            Assert.Equal("System Administrator", ((MainPanelsDS.ForecastProgressionDS.OpenOrderDetailsRow)open[0]).OwnerName);
+            new MainPanelsDS.ForecastProgressionDSTableAdapters.WonLostTableAdapter().Fill(ds.WonLost, DateTime.Today.AddDays(-1));
+            var closed = (MainPanelsDS.ForecastProgressionDS.WonLostRow)ds.WonLost.Select("CompanyName = 'Progression Co'")[0];
+            Assert.True(closed.Completed && !closed.Lost);
+            Assert.Equal(50m, closed.WeightedValue);
+        }
+
         // The budget window saves a new budget line and a changed amount.
         [Fact]
         public void BudgetEditSavesAmounts()

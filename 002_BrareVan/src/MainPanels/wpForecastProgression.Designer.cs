@@ -1,5 +1,6 @@
 using BrareVan.MainPanelsDS;
 using BrareVan.MainPanelsDS.ForecastProgressionDSTableAdapters;
+using ForecastProgressionDSTableAdapters = BrareVan.MainPanelsDS.ForecastProgressionDSTableAdapters;
 using BrareVan.Properties;
 using MultiLang;
 using System;
