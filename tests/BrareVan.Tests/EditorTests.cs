@@ -200,5 +200,26 @@ namespace BrareVan.Tests
                 Assert.Equal((short)9, r.P4);
             }
         }
+            // The project box of the links frame: it opens with the picker's list, and picking a
+        // project and OK close it with the project's id.
+        [Fact]
+        public void ProjectBoxReturnsThePickedProject()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Project Box A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            int project = Convert.ToInt32(Scalar("EXEC [caltato].[spNewProject] @CompanyId = @C, @Name = 'Boxed Project', @CreatedBy = 'SA', @Owner = 'SA'", "@C", company));
+            using (QueryBoxes.askProject f = new QueryBoxes.askProject())
+            {
+                f.Shown += (s, e) => f.BeginInvoke(new Action(() =>
+                {
+                    UserControls.ucPickProject picker = Field<UserControls.ucPickProject>(f, "ucPickProject1");
+                    Field<DevExpress.XtraEditors.TextEdit>(typeof(UserControls.ucPickBase), picker, "textEditFind").Text = "Boxed";
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(UserControls.ucPickBase), picker, "gridView1").FocusedRowHandle = 0;
+                    picker.PickFocused();
+                    Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonOK").PerformClick();
+                }));
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                Assert.Equal(project, f.ProjectId);
+            }
+        }
     }
 }
