@@ -340,6 +340,68 @@ namespace BrareVan.Tests
             Assert.Equal(50m, closed.WeightedValue);
         }
 
+        // The forecast's data for a user's year: budget and forecast by period (open lines weighted,
+        // completed lines apart), the period's orders and lines, the funnel's open lines and weights,
+        // the data grid's lines with their project score (wpMyForecast fills its charts and grids from these).
+        [Fact]
+        public void MyForecastReadsTheUsersYear()
+        {
+            for (int i = 0; i < 12; i++)
+                db.Execute("INSERT INTO [caltato].[Calendar] ([PeriodId], [StartTime], [FinishTime], [PeriodLabel], [YearLabel], [Quarter]) VALUES (" + (95001 + i) + ", '" + (2095 + "-" + (i + 1).ToString("00")) + "-01', '" + (i == 11 ? "2096-01" : 2095 + "-" + (i + 2).ToString("00")) + "-01', N'P" + i + "', N'2095', " + (i / 3 + 1) + ")");
+            int company = NewCompany("MyForecast Co", "SA");
+            int project = Scalar("INSERT INTO [caltato].[Project] ([Name], [CompanyId], [Owner]) VALUES (N'MyForecast project', " + company + ", N'FCU'); SELECT SCOPE_IDENTITY()");
+            db.Execute("INSERT INTO [caltato].[ProjectScore] ([ProjectId], [ScoreId], [S2]) VALUES (" + project + ", N'DEF', 1)");
+            int order = Scalar("INSERT INTO [caltato].[Order] ([CompanyId], [ProjectId], [Owner], [Heading]) VALUES (" + company + ", " + project + ", N'FCU', N'MyForecast order'); SELECT SCOPE_IDENTITY()");
+            db.Execute("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (" + order + ", N'FCU', 95002, 200, 0.5, 0, 0)");
+            db.Execute("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (" + order + ", N'FCU', 95002, 50, 1, 1, 0)");
+            db.Execute("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (" + order + ", N'OTHER', 95002, 999, 1, 0, 0)");
+            db.Execute("INSERT INTO [caltato].[Budget] ([Owner], [PeriodId], [Account], [Amount]) VALUES (N'FCU', 95002, N'A', 100)");
+            var ds = new MainPanelsDS.wpMyForecastDS();
+            Func<System.Data.SqlClient.SqlCommand[], System.Data.SqlClient.SqlCommand[]> user = cmds => { cmds[0].CommandText = cmds[0].CommandText.Replace("999", "'FCU'"); return cmds; };
+            var forecast = new MainPanelsDS.wpMyForecastDSTableAdapters.ForecastTableAdapter();
+            forecast.SelectCommands = user(forecast.SelectCommands);
+            forecast.FillByYear(ds.Forecast, 95001, 95001);
+            Assert.Equal(12, ds.Forecast.Count);
+            Assert.Equal(200m, ds.Forecast[1].SumForecast);
+            Assert.Equal(100m, ds.Forecast[1].SumForecastWeighted);
+            Assert.Equal(50m, ds.Forecast[1].SumCompleted);
+            var budget = new MainPanelsDS.wpMyForecastDSTableAdapters.BudgetTableAdapter();
+            budget.SelectCommands = user(budget.SelectCommands);
+            budget.FillByYear(ds.Budget, 95001);
+            Assert.Equal(100m, ds.Budget[1].SumBudget);
+            var orders = new MainPanelsDS.wpMyForecastDSTableAdapters.OrderTableAdapter();
+            orders.SelectCommands = user(orders.SelectCommands);
+            orders.FillByPeriodId(ds.Order, 95002);
+            Assert.Equal(250m, ds.Order.FindByOrderId(order).SumValue);
+            var lines = new MainPanelsDS.wpMyForecastDSTableAdapters.OrderDetailTableAdapter();
+            lines.SelectCommands = user(lines.SelectCommands);
+            lines.FillByPeriodId(ds.OrderDetail, 95002);
+            Assert.Equal(2, ds.OrderDetail.Count);
+            var funnel = new MainPanelsDS.wpMyForecastDSTableAdapters.OrderDetailFunnelTableAdapter();
+            funnel.SelectCommands = user(funnel.SelectCommands);
+            funnel.Fill(ds.OrderDetailFunnel, 95001);
+            Assert.Equal(0.5, ds.OrderDetailFunnel[0].Weight);
+            var weights = new MainPanelsDS.wpMyForecastDSTableAdapters.WeightsTableTableAdapter();
+            weights.SelectCommands = user(weights.SelectCommands);
+            weights.FillWeightsTable(ds.WeightsTable, 95001);
+            Assert.Equal(1, ds.WeightsTable.Count);
+            var data = new MainPanelsDS.wpMyForecastDSTableAdapters.ForecastDataTableAdapter();
+            data.SelectCommands = user(data.SelectCommands);
+            data.Fill(ds.ForecastData, 95001);
+            Assert.Equal(2, ds.ForecastData.Count);
+            Assert.Equal(project, ds.ForecastData[0].ProjectId);
+            var score = new MainPanelsDS.wpMyForecastDS.ProjectScoreDataTable();
+            new MainPanelsDS.wpMyForecastDSTableAdapters.ProjectScoreTableAdapter().FillByProject(score, project);
+            Assert.True(score[0].S2 && !score[0].S1);
+            var products = new MainPanelsDS.wpMyForecastDSTableAdapters.ProductForecastTableAdapter();
+            products.SelectCommands = user(products.SelectCommands);
+            products.FillByYear(ds.ProductForecast, 95001);
+            Assert.Equal(250m, ds.ProductForecast[0].SumValue);
+            var changes = new MainPanelsDS.wpMyForecastDSTableAdapters.ChangesTableAdapter();
+            changes.SelectCommands = user(changes.SelectCommands);
+            changes.Fill(ds.Changes, 95001);
+        }
+
         // The budget window saves a new budget line and a changed amount.
         [Fact]
         public void BudgetEditSavesAmounts()
