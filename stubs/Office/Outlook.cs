@@ -8,6 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 
@@ -147,6 +148,12 @@ namespace Microsoft.Office.Interop.Outlook
         readonly MAPIFolder folder;
         readonly List<Outlook.Item> items;
 
+        internal Items(MAPIFolder folder, List<Outlook.Item> items)
+        {
+            this.folder = folder;
+            this.items = items;
+        }
+
         internal Items(MAPIFolder folder)
         {
             this.folder = folder;
@@ -164,6 +171,50 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+
+        /// <summary>The first item a Jet filter such as "[CCRMID] = 12" matches (a user property or a field), or null.</summary>
+        public object Find(string filter)
+        {
+            Match m = Regex.Match(filter, @"^\s*\[(\w+)\]\s*=\s*'?([^']*)'?\s*$");
+            if (!m.Success) return null;
+            return items.FirstOrDefault(i => i.HasValue(m.Groups[1].Value, m.Groups[2].Value.Trim()));
+        }
+
+        /// <summary>The items a filter keeps: a Jet filter as Find takes, or a DASL "@SQL=" filter of AND-ed
+        /// conditions on the message class, the last change ("DAV:getlastmodified" &gt; 'time') and the start
+        /// (a bracketed OR of &gt;= 'today', %thismonth(..)%, %lastmonth(..)%).</summary>
+        public Items Restrict(string filter)
+        {
+            IEnumerable<Outlook.Item> kept = items;
+            if (!filter.StartsWith("@SQL="))
+            {
+                Match j = Regex.Match(filter, @"^\s*\[(\w+)\]\s*=\s*'?([^']*)'?\s*$");
+                kept = j.Success ? items.Where(i => i.HasValue(j.Groups[1].Value, j.Groups[2].Value.Trim())) : items;
+                return new Items(folder, kept.ToList());
+            }
+            string sql = filter.Substring(5);
+            Match cls = Regex.Match(sql, "0x001a001e\"\\s*=\\s*'([^']*)'");
+            if (cls.Success) kept = kept.Where(i => i.MessageClass == cls.Groups[1].Value);
+            Match mod = Regex.Match(sql, "getlastmodified\"\\s*>\\s*'([^']*)'");
+            if (mod.Success)
+            {
+                DateTime since = DateTime.Parse(mod.Groups[1].Value.Replace('_', ' '));
+                kept = kept.Where(i => i.LastModificationTime > since);
+            }
+            if (sql.Contains("dtstart"))
+            {
+                DateTime thisMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                bool today = sql.Contains("'today'"), tm = sql.Contains("%thismonth("), lm = sql.Contains("%lastmonth(");
+                kept = kept.Where(i =>
+                {
+                    AppointmentItem a = i as AppointmentItem;
+                    if (a == null) return false;
+                    return (today && a.Start >= DateTime.Today) || (tm && a.Start >= thisMonth && a.Start < thisMonth.AddMonths(1))
+                        || (lm && a.Start >= thisMonth.AddMonths(-1) && a.Start < thisMonth);
+                });
+            }
+            return new Items(folder, kept.ToList());
+        }
     }
 
     /// <summary>What every Outlook item has: its fields, kept as the item's file.</summary>
@@ -184,6 +235,15 @@ namespace Microsoft.Office.Interop.Outlook
         protected void Set(string name, string value) { fields[name] = value ?? ""; Saved = false; }
         protected DateTime GetDate(string name) { DateTime d; return DateTime.TryParse(Get(name), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out d) ? d : new DateTime(4501, 1, 1); }
         protected void SetDate(string name, DateTime value) { Set(name, value.ToString("o")); }
+
+        internal string MessageClass { get { return this is AppointmentItem ? "IPM.Appointment" : this is ContactItem ? "IPM.Contact" : this is PostItem ? "IPM.Post" : "IPM.Note"; } }
+
+        internal bool HasValue(string name, string value)
+        {
+            UserProperty p = UserProperties.Find(name);
+            if (p != null) return Convert.ToString(p.Value, System.Globalization.CultureInfo.InvariantCulture) == value;
+            return Get(name) == value;
+        }
 
         public string EntryID { get { return FileName == null ? "" : System.IO.Path.GetFileNameWithoutExtension(FileName); } }
         public string Subject { get { return Get("Subject"); } set { Set("Subject", value); } }
@@ -395,12 +455,13 @@ namespace Microsoft.Office.Interop.Outlook
         public UserProperty Add(string name, OlUserPropertyType type, object addToFolderFields = null, object displayFormat = null)
         {
             UserProperty p = Find(name);
-            if (p == null) { p = new UserProperty { Name = name, Type = type }; list.Add(p); }
+            if (p == null) { p = new UserProperty { Name = name, Type = type, Owner = this }; list.Add(p); }
             return p;
         }
 
         public UserProperty Find(string name, object custom = null) { return list.FirstOrDefault(p => p.Name == name); }
         public int Count { get { return list.Count; } }
+        internal void Remove(UserProperty p) { list.Remove(p); }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
@@ -409,6 +470,10 @@ namespace Microsoft.Office.Interop.Outlook
         public string Name { get; set; }
         public OlUserPropertyType Type { get; set; }
         public object Value { get; set; }
+        internal UserProperties Owner { get; set; }
+
+        /// <summary>Removes the property from its item (kept on the item's next Save).</summary>
+        public void Delete() { if (Owner != null) Owner.Remove(this); }
     }
 
     /// <summary>A shortcut of Outlook's navigation pane.</summary>

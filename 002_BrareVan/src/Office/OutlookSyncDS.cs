@@ -25,6 +25,7 @@ namespace BrareVan.OfficeUtils {
         private ActivityListPersonalDataTable tableActivityListPersonal;
         private spGetContactIdFromEmailDataTable tablespGetContactIdFromEmail;
         private ConflictsDataTable tableConflicts;
+        private OutlookSyncContactsDataTable tableOutlookSyncContacts;
         private ActivityForConflictsDataTable tableActivityForConflicts;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -148,6 +149,14 @@ namespace BrareVan.OfficeUtils {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public OutlookSyncContactsDataTable OutlookSyncContacts {
+            get {
+                return this.tableOutlookSyncContacts;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityForConflictsDataTable ActivityForConflicts {
             get {
                 return this.tableActivityForConflicts;
@@ -186,6 +195,8 @@ namespace BrareVan.OfficeUtils {
             base.Tables.Add(this.tablespGetContactIdFromEmail);
             this.tableConflicts = new ConflictsDataTable();
             base.Tables.Add(this.tableConflicts);
+            this.tableOutlookSyncContacts = new OutlookSyncContactsDataTable();
+            base.Tables.Add(this.tableOutlookSyncContacts);
             this.tableActivityForConflicts = new ActivityForConflictsDataTable();
             base.Tables.Add(this.tableActivityForConflicts);
             this.Relations.Add(new global::System.Data.DataRelation("FK_Occupation_Contact1", new global::System.Data.DataColumn[] {
@@ -2858,6 +2869,125 @@ namespace BrareVan.OfficeUtils {
                 }
                 set {
                     this[this.tableConflicts.ConflictTypeColumn] = value;
+                }
+            }
+
+        }
+
+        [global::System.Serializable()]
+        public partial class OutlookSyncContactsDataTable : global::System.Data.TypedTableBase<OutlookSyncContactsRow> {
+
+            private global::System.Data.DataColumn columnContactId;
+            private global::System.Data.DataColumn columnUserId;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OutlookSyncContactsDataTable() {
+                this.TableName = "OutlookSyncContacts";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIdColumn {
+                get {
+                    return this.columnContactId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UserIdColumn {
+                get {
+                    return this.columnUserId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OutlookSyncContactsRow this[int index] {
+                get {
+                    return ((OutlookSyncContactsRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OutlookSyncContactsRow FindByContactIdUserId(int ContactId, string UserId) {
+                return ((OutlookSyncContactsRow)(this.Rows.Find(new object[] {
+                            ContactId,
+                            UserId})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                OutlookSyncContactsDataTable cln = ((OutlookSyncContactsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new OutlookSyncContactsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnContactId = base.Columns["ContactId"];
+                this.columnUserId = base.Columns["UserId"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactId);
+                this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserId);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnContactId,
+                                this.columnUserId}, true));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OutlookSyncContactsRow NewOutlookSyncContactsRow() {
+                return ((OutlookSyncContactsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OutlookSyncContactsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(OutlookSyncContactsRow);
+            }
+        }
+
+        public partial class OutlookSyncContactsRow : global::System.Data.DataRow {
+
+            private OutlookSyncContactsDataTable tableOutlookSyncContacts;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal OutlookSyncContactsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableOutlookSyncContacts = ((OutlookSyncContactsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactId {
+                get {
+                    return ((int)(this[this.tableOutlookSyncContacts.ContactIdColumn]));
+                }
+                set {
+                    this[this.tableOutlookSyncContacts.ContactIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UserId {
+                get {
+                    return ((string)(this[this.tableOutlookSyncContacts.UserIdColumn]));
+                }
+                set {
+                    this[this.tableOutlookSyncContacts.UserIdColumn] = value;
                 }
             }
 

@@ -91,7 +91,7 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.ActivityId, a.CompanyId, a.ContactId, a.ProjectId, a.TypeId, a.PositionId, a.CampaignId, a.StartTime, a.FinishTime, a.Text, a.CreatedOn, a.ChangedOn, a.CreatedBy, a.ChangedBy, a.Owner, a.Done, a.WizGen, a.Priority, a.Subject, a.HR_ProcessId, a.NextActivityId, a.Location, a.AllDay, a.BusyStatus, a.IsTimeTracked, a.KindId, a.RecurrenceInfo, a.RecurrenceType, a.T_ID, o.Title, o.PhoneDirect AS Phone, p.ProjectKey, p.Name AS ProjectName, c.FirstNames + ' ' + c.LastNames AS ContactName, m.Name AS CompanyName, m.Address1, m.Zip, m.City FROM caltato.Activity AS a LEFT OUTER JOIN caltato.Contact AS c ON c.ContactId = a.ContactId LEFT OUTER JOIN caltato.Company AS m ON m.CompanyId = a.CompanyId LEFT OUTER JOIN caltato.Project AS p ON p.ProjectId = a.ProjectId LEFT OUTER JOIN caltato.Occupation AS o ON o.ContactId = a.ContactId AND o.CompanyId = a.CompanyId WHERE a.ActivityId = @ActivityId";
+            this._commandCollection[0].CommandText = "SELECT a.ActivityId, ISNULL(a.CompanyId, 0) AS CompanyId, ISNULL(a.ContactId, 0) AS ContactId, ISNULL(a.ProjectId, 0) AS ProjectId, a.TypeId, a.PositionId, a.CampaignId, a.StartTime, a.FinishTime, ISNULL(a.Text, '') AS Text, a.CreatedOn, a.ChangedOn, a.CreatedBy, a.ChangedBy, ISNULL(a.Owner, '') AS Owner, a.Done, a.WizGen, a.Priority, ISNULL(a.Subject, '') AS Subject, a.HR_ProcessId, a.NextActivityId, ISNULL(a.Location, '') AS Location, a.AllDay, a.BusyStatus, a.IsTimeTracked, a.KindId, a.RecurrenceInfo, a.RecurrenceType, a.T_ID, o.Title, o.PhoneDirect AS Phone, ISNULL(p.ProjectKey, '') AS ProjectKey, ISNULL(p.Name, '') AS ProjectName, c.FirstNames + ' ' + c.LastNames AS ContactName, ISNULL(m.Name, '') AS CompanyName, ISNULL(m.Address1, '') AS Address1, ISNULL(m.Zip, '') AS Zip, ISNULL(m.City, '') AS City FROM caltato.Activity AS a LEFT OUTER JOIN caltato.Contact AS c ON c.ContactId = a.ContactId LEFT OUTER JOIN caltato.Company AS m ON m.CompanyId = a.CompanyId LEFT OUTER JOIN caltato.Project AS p ON p.ProjectId = a.ProjectId LEFT OUTER JOIN caltato.Occupation AS o ON o.ContactId = a.ContactId AND o.CompanyId = a.CompanyId WHERE a.ActivityId = @ActivityId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -273,7 +273,7 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ContactId, FirstNames, LastNames, TypeId, Text, CreatedOn, ChangedOn, CreatedBy, ChangedBy, Owner, Mail, PhoneMobile, PhoneHome, Address1, Address2, Zip, City, State, Country, PhoneCode, ImportKey, SSN, Salutation, NoMail, AuditDate, AuditUserId, DateOfBirth, Gender, Photo, T_ID FROM caltato.Contact WHERE ContactId = @ContactId";
+            this._commandCollection[0].CommandText = "SELECT ContactId, ISNULL(FirstNames, '') AS FirstNames, ISNULL(LastNames, '') AS LastNames, TypeId, ISNULL(Text, '') AS Text, CreatedOn, ChangedOn, ISNULL(CreatedBy, '') AS CreatedBy, ISNULL(ChangedBy, '') AS ChangedBy, ISNULL(Owner, '') AS Owner, ISNULL(Mail, '') AS Mail, ISNULL(PhoneMobile, '') AS PhoneMobile, ISNULL(PhoneHome, '') AS PhoneHome, ISNULL(Address1, '') AS Address1, ISNULL(Address2, '') AS Address2, ISNULL(Zip, '') AS Zip, ISNULL(City, '') AS City, ISNULL(State, '') AS State, ISNULL(Country, '') AS Country, ISNULL(PhoneCode, '') AS PhoneCode, ISNULL(ImportKey, '') AS ImportKey, ISNULL(SSN, '') AS SSN, ISNULL(Salutation, '') AS Salutation, NoMail, AuditDate, ISNULL(AuditUserId, '') AS AuditUserId, DateOfBirth, ISNULL(Gender, '') AS Gender, Photo, T_ID FROM caltato.Contact WHERE ContactId = @ContactId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -366,7 +366,7 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT o.ContactId, o.CompanyId, o.Title, o.FunctionId, o.ManagerId, o.PhoneDirect, o.PhoneExtension, o.FaxDirect, o.Mail, o.FunctionInternal, o.IsPrimary, o.StartTime, o.FinishTime, o.Department, m.Name AS CompanyName, m.Address1, m.Zip, m.City, m.State, m.Country, m.Phone, m.Fax, m.PhoneCode FROM caltato.Occupation AS o INNER JOIN caltato.Company AS m ON m.CompanyId = o.CompanyId WHERE o.ContactId = @ContactId ORDER BY o.IsPrimary DESC";
+            this._commandCollection[0].CommandText = "SELECT o.ContactId, o.CompanyId, ISNULL(o.Title, '') AS Title, o.FunctionId, o.ManagerId, ISNULL(o.PhoneDirect, '') AS PhoneDirect, ISNULL(o.PhoneExtension, '') AS PhoneExtension, ISNULL(o.FaxDirect, '') AS FaxDirect, ISNULL(o.Mail, '') AS Mail, ISNULL(o.FunctionInternal, '') AS FunctionInternal, o.IsPrimary, o.StartTime, o.FinishTime, ISNULL(o.Department, '') AS Department, ISNULL(m.Name, '') AS CompanyName, ISNULL(m.Address1, '') AS Address1, ISNULL(m.Zip, '') AS Zip, ISNULL(m.City, '') AS City, ISNULL(m.State, '') AS State, ISNULL(m.Country, '') AS Country, ISNULL(m.Phone, '') AS Phone, ISNULL(m.Fax, '') AS Fax, ISNULL(m.PhoneCode, '') AS PhoneCode FROM caltato.Occupation AS o INNER JOIN caltato.Company AS m ON m.CompanyId = o.CompanyId WHERE o.ContactId = @ContactId ORDER BY o.IsPrimary DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -707,6 +707,86 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class OutlookSyncContactsTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private global::System.Data.SqlClient.SqlConnection _connection;
+
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.SqlClient.SqlConnection();
+            this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "OutlookSyncContacts";
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT ContactId, UserId FROM caltato.OutlookSyncContacts WHERE ContactId = @ContactId AND UserId = @UserId";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@UserId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UserId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByContactAndUser(global::BrareVan.OfficeUtils.OutlookSyncDS.OutlookSyncContactsDataTable dataTable, int ContactId, string UserId) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContactId));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UserId));
+            dataTable.Clear();
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+    }
+
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class ContactTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -898,12 +978,22 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT SecureFolder FROM caltato.Contact WHERE ContactId = @ContactId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT TOP 1 CompanyId FROM caltato.Occupation WHERE LOWER(Mail) = @Email ORDER BY IsPrimary DESC";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Email", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Email", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT TOP 1 FileName FROM caltato.Document WHERE MailId = @MailId";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@MailId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MailId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -930,6 +1020,60 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             }
             else {
                 return new global::System.Nullable<bool>(((bool)(returnValue)));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Nullable<int> CompanyIdFromEmail(string Email) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
+            command.Parameters[0].Value = ((string)(Email));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return new global::System.Nullable<int>();
+            }
+            else {
+                return new global::System.Nullable<int>(((int)(returnValue)));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual string FileNameFromMailId(string MailId) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[2];
+            command.Parameters[0].Value = ((string)(MailId));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return null;
+            }
+            else {
+                return ((string)(returnValue));
             }
         }
     }

@@ -96,7 +96,7 @@ namespace BrareVan.OfficeUtils
             }
             finally
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(OutlookApp);
+                Marshal.ReleaseComObject(OutlookApp);
             }
 
 
@@ -163,7 +163,7 @@ namespace BrareVan.OfficeUtils
 
 
                     Appt.Save();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(Appt);
+                    Marshal.ReleaseComObject(Appt);
 
 
                 }
@@ -460,7 +460,7 @@ namespace BrareVan.OfficeUtils
             Appt = Folder.Items.Find("[CCRMID] = " + "'" + "1" + "'");
             if (Appt != null)
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(Appt);
+                Marshal.ReleaseComObject(Appt);
                 Appt = null;
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
@@ -517,7 +517,7 @@ namespace BrareVan.OfficeUtils
             Appt = Folder.Items.Find("[CCRMID] = " + "'" + "1" + "'");
             if (Appt != null)
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(Appt);
+                Marshal.ReleaseComObject(Appt);
                 Appt = null;
                 GC.Collect();
                 GC.WaitForPendingFinalizers();

@@ -180,7 +180,7 @@ namespace BrareVan.OfficeUtils
                       {
                         if (mailItem != null)
                         {
-                          System.Runtime.InteropServices.Marshal.FinalReleaseComObject(mailItem);
+                          Marshal.FinalReleaseComObject(mailItem);
                           Application.DoEvents();
                           mailItem = null;
                           // Outlook limits how many items can be open at once. Each item is
@@ -204,7 +204,7 @@ namespace BrareVan.OfficeUtils
                   // Use the number of ids actually collected, which can be lower than the count
                   // after failures, so the progress bar reaches its maximum.
                   MailCount = OList.Count;
-                  System.Runtime.InteropServices.Marshal.ReleaseComObject(items);
+                  Marshal.ReleaseComObject(items);
                   items = null;
                   GC.Collect();
                   GC.WaitForPendingFinalizers();
@@ -261,7 +261,7 @@ namespace BrareVan.OfficeUtils
                                 }
                                 if (up != null)
                                 {
-                                  System.Runtime.InteropServices.Marshal.FinalReleaseComObject(up);
+                                  Marshal.FinalReleaseComObject(up);
                                   up = null;
                                 }
                             }
@@ -337,7 +337,7 @@ namespace BrareVan.OfficeUtils
                                       ThisMail.Subject = ThisMail.Subject.Replace("¤","");
                                     }
                                     ThisMail.Save();
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(userProperty);
+                                    Marshal.ReleaseComObject(userProperty);
                                     // A file already recorded for this unique id is reused, so the
                                     // same mail is not saved twice.
                                     string uniqueId = GetUniqueId(ThisMail, "O");
@@ -374,7 +374,7 @@ namespace BrareVan.OfficeUtils
                                             userPropertyDestr = ThisMail.UserProperties.Find("CCRMID", trueObject);
                                             if (userPropertyDestr != null)
                                               userPropertyDestr.Delete();
-                                            System.Runtime.InteropServices.Marshal.ReleaseComObject(userPropertyDestr);
+                                            Marshal.ReleaseComObject(userPropertyDestr);
                                             if (ThisMail.Saved)
                                             {
                                               if (DetailLog)
@@ -437,7 +437,7 @@ namespace BrareVan.OfficeUtils
                                         {
                                           string fn = JournalizeAttachment(ThisMail.Attachments.Item(i),SyncToSecure);
                                           MSOffice.AddDocumentLink(TargetActivity, "Acti", FMain.UserName, Path.GetExtension(fn), fn, ThisMail.Attachments.Item(i).DisplayName, "O", "", "", SentOn, SyncToSecure, "", ProjectId, 0, false);
-                                          System.Runtime.InteropServices.Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
+                                          Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
                                         }
                                       }
                                     }
@@ -470,7 +470,7 @@ namespace BrareVan.OfficeUtils
                                               {
                                                 string fn = JournalizeAttachment(ThisMail.Attachments.Item(i),SyncToSecure);
                                                 MSOffice.AddDocumentLink(act_id, "Acti", FMain.UserName, Path.GetExtension(fn), fn, ThisMail.Attachments.Item(i).DisplayName, "O", "", "", SentOn, false, "", ProjectId, comp_id, false);
-                                                System.Runtime.InteropServices.Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
+                                                Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
                                               }
                                             }
                                           }
@@ -501,7 +501,7 @@ namespace BrareVan.OfficeUtils
                                             {
                                               string fn = JournalizeAttachment(ThisMail.Attachments.Item(i),SyncToSecure);
                                               MSOffice.AddDocumentLink(a.ContactId, "Cont", FMain.UserName, Path.GetExtension(fn), fn, ThisMail.Attachments.Item(i).DisplayName, "O", "", "", SentOn, SyncToSecure, "", ProjectId, comp_id, false);
-                                              System.Runtime.InteropServices.Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
+                                              Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
                                             }
                                           }
                                         }
@@ -518,14 +518,14 @@ namespace BrareVan.OfficeUtils
                                   // scan looks at it again.
                                   userProperty.Value = 0;
                                   ThisMail.Save();
-                                  System.Runtime.InteropServices.Marshal.ReleaseComObject(userProperty);
+                                  Marshal.ReleaseComObject(userProperty);
                                 }
                             }
 
                             // The item is discarded rather than saved, because every change this
                             // loop makes has already been saved.
                             ThisMail.Close(Outlook.OlInspectorClose.olDiscard);
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(ThisMail);
+                            Marshal.ReleaseComObject(ThisMail);
                           }
                           finally
                           {
@@ -534,22 +534,22 @@ namespace BrareVan.OfficeUtils
                             // the loop goes on.
                             if (ThisMail != null)
                             {
-                              System.Runtime.InteropServices.Marshal.FinalReleaseComObject(ThisMail);
+                              Marshal.FinalReleaseComObject(ThisMail);
                               ThisMail = null;
                             }
                             if (userProperty != null)
                             {
-                              System.Runtime.InteropServices.Marshal.FinalReleaseComObject(userProperty);
+                              Marshal.FinalReleaseComObject(userProperty);
                               userProperty = null;
                             }
                             if (userPropertyDestr != null)
                             {
-                              System.Runtime.InteropServices.Marshal.FinalReleaseComObject(userPropertyDestr);
+                              Marshal.FinalReleaseComObject(userPropertyDestr);
                               userPropertyDestr = null;
                             }
                             if (recipients != null)
                             {
-                              System.Runtime.InteropServices.Marshal.FinalReleaseComObject(recipients);
+                              Marshal.FinalReleaseComObject(recipients);
                               recipients = null;
                             }
                             GC.Collect();
@@ -591,7 +591,7 @@ namespace BrareVan.OfficeUtils
           }
           finally
           {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject(oApp);
+              Marshal.ReleaseComObject(oApp);
           }
 
         }

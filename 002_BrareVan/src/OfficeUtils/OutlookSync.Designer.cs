@@ -58,7 +58,7 @@ namespace BrareVan.OfficeUtils
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPageConflicts = new DevExpress.XtraTab.XtraTabPage();
             this.gridControlProgress = new DevExpress.XtraGrid.GridControl();
-            this.gvProgress = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gv = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colFolder = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCompletion = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControlSettings = new DevExpress.XtraEditors.PanelControl();
@@ -83,7 +83,7 @@ namespace BrareVan.OfficeUtils
             ((System.ComponentModel.ISupportInitialize)(this.conflictsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlProgress)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvProgress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlConflicts)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvConflicts)).BeginInit();
             this.SuspendLayout();
@@ -221,13 +221,13 @@ namespace BrareVan.OfficeUtils
             // 
             this.gridControlProgress.DataSource = this.progressBindingSource;
             this.gridControlProgress.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControlProgress.MainView = this.gvProgress;
+            this.gridControlProgress.MainView = this.gv;
             this.gridControlProgress.Name = "gridControlProgress";
-            this.gridControlProgress.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvProgress });
-            this.gvProgress.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colFolder, this.colCompletion });
-            this.gvProgress.GridControl = this.gridControlProgress;
-            this.gvProgress.Name = "gvProgress";
-            this.gvProgress.OptionsBehavior.Editable = false;
+            this.gridControlProgress.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv });
+            this.gv.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colFolder, this.colCompletion });
+            this.gv.GridControl = this.gridControlProgress;
+            this.gv.Name = "gv";
+            this.gv.OptionsBehavior.Editable = false;
             this.colFolder.Caption = "Folder";
             this.colFolder.FieldName = "Area";
             this.colFolder.Name = "colFolder";
@@ -354,7 +354,7 @@ namespace BrareVan.OfficeUtils
             ((System.ComponentModel.ISupportInitialize)(this.conflictsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlProgress)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvProgress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlConflicts)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvConflicts)).EndInit();
             this.ResumeLayout(false);
@@ -392,7 +392,7 @@ namespace BrareVan.OfficeUtils
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPageConflicts;
         private DevExpress.XtraGrid.GridControl gridControlProgress;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvProgress;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv;
         private DevExpress.XtraGrid.Columns.GridColumn colFolder;
         private DevExpress.XtraGrid.Columns.GridColumn colCompletion;
         private DevExpress.XtraEditors.PanelControl panelControlSettings;
