@@ -221,5 +221,39 @@ namespace BrareVan.Tests
                 Assert.Equal(project, f.ProjectId);
             }
         }
+            // The info frame of the company editor: Add picks a tag from the company tags, the editor
+        // is told of the change, and SaveData writes the company's tag; Delete and SaveData remove it.
+        [Fact]
+        public void InfoFrameAddsAndRemovesACompanyTag()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Tagged A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            Scalar("INSERT INTO [caltato].[CompanyInfoSource] ([Id], [Parent], [Text]) VALUES (901, 0, 'Frame tag')");
+            using (Form host = new Form())
+            using (Frames.ucInfos frame = new Frames.ucInfos())
+            {
+                host.Controls.Add(frame);
+                host.Show();
+                bool told = false;
+                frame.ShowInfosByCompany(company, (source, changed) => told = changed);
+                MessageBoxes.AnswerDialog<QueryBoxes.askCompanyInfo>(box =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(typeof(QueryBoxes.askListBase), box, "textEditFind").Text = "Frame";
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(QueryBoxes.askListBase), box, "gridView1").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraEditors.SimpleButton>(typeof(QueryBoxes.askListBase), box, "simpleButtonOK").PerformClick();
+                }, DialogResult.OK, () => Invoke(frame, "toolStripMenuItemAdd_Click"));
+                Assert.True(told);
+                frame.SaveData();
+                Assert.Equal("Frame tag", Scalar("SELECT [Text] FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", company));
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(Frames.ucGridFrame), frame, "gridView1").FocusedRowHandle = 0;
+                Invoke(frame, "toolStripMenuItemDelete_Click");
+                frame.SaveData();
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", company)));
+            }
+        }
+
+        static void Invoke(Frames.ucGridFrame frame, string handler)
+        {
+            typeof(Frames.ucGridFrame).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frame, new object[] { null, EventArgs.Empty });
+        }
     }
 }
