@@ -21,7 +21,6 @@ namespace CRMManager {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DataMisc() {
             this.BeginInit();
             this.InitClass();
@@ -31,7 +30,6 @@ namespace CRMManager {
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected DataMisc(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
@@ -84,72 +82,48 @@ namespace CRMManager {
             this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectScoreDefDataTable ProjectScoreDef {
             get {
                 return this.tableProjectScoreDef;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OccupationDataTable Occupation {
             get {
                 return this.tableOccupation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public AccountDataTable Account {
             get {
                 return this.tableAccount;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignActionDefinitionDataTable CampaignActionDefinition {
             get {
                 return this.tableCampaignActionDefinition;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactDataTable Contact {
             get {
                 return this.tableContact;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ApplicantDataTable HR_Applicant {
             get {
                 return this.tableHR_Applicant;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyScoreDefDataTable CompanyScoreDef {
             get {
                 return this.tableCompanyScoreDef;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -159,30 +133,24 @@ namespace CRMManager {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public new global::System.Data.DataTableCollection Tables {
             get {
                 return base.Tables;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public new global::System.Data.DataRelationCollection Relations {
             get {
                 return base.Relations;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitializeDerivedDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             DataMisc cln = ((DataMisc)(base.Clone()));
             cln.InitVars();
@@ -190,17 +158,14 @@ namespace CRMManager {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeTables() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeRelations() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
             if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 this.Reset();
@@ -242,7 +207,6 @@ namespace CRMManager {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -250,12 +214,10 @@ namespace CRMManager {
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.InitVars(true);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars(bool initTable) {
             this.tableProjectScoreDef = ((ProjectScoreDefDataTable)(base.Tables["ProjectScoreDef"]));
             if ((initTable == true)) {
@@ -301,7 +263,6 @@ namespace CRMManager {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "DataMisc";
             this.Prefix = "";
@@ -324,49 +285,40 @@ namespace CRMManager {
             base.Tables.Add(this.tableCompanyScoreDef);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeProjectScoreDef() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeOccupation() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeAccount() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCampaignActionDefinition() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeContact() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeHR_Applicant() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCompanyScoreDef() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
             DataMisc ds = new DataMisc();
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -487,7 +439,6 @@ namespace CRMManager {
 
             private global::System.Data.DataColumn columnHeader16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefDataTable() {
                 this.TableName = "ProjectScoreDef";
                 this.BeginInit();
@@ -495,7 +446,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreDefDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -511,378 +461,323 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ProjectScoreDefDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label1Column {
                 get {
                     return this.columnLabel1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label2Column {
                 get {
                     return this.columnLabel2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label3Column {
                 get {
                     return this.columnLabel3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label4Column {
                 get {
                     return this.columnLabel4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label5Column {
                 get {
                     return this.columnLabel5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label6Column {
                 get {
                     return this.columnLabel6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label7Column {
                 get {
                     return this.columnLabel7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label8Column {
                 get {
                     return this.columnLabel8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label9Column {
                 get {
                     return this.columnLabel9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label10Column {
                 get {
                     return this.columnLabel10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label11Column {
                 get {
                     return this.columnLabel11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label12Column {
                 get {
                     return this.columnLabel12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label13Column {
                 get {
                     return this.columnLabel13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label14Column {
                 get {
                     return this.columnLabel14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label15Column {
                 get {
                     return this.columnLabel15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label16Column {
                 get {
                     return this.columnLabel16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value1Column {
                 get {
                     return this.columnValue1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value2Column {
                 get {
                     return this.columnValue2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value3Column {
                 get {
                     return this.columnValue3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value4Column {
                 get {
                     return this.columnValue4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value5Column {
                 get {
                     return this.columnValue5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value6Column {
                 get {
                     return this.columnValue6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value7Column {
                 get {
                     return this.columnValue7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value8Column {
                 get {
                     return this.columnValue8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value9Column {
                 get {
                     return this.columnValue9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value10Column {
                 get {
                     return this.columnValue10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value11Column {
                 get {
                     return this.columnValue11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value12Column {
                 get {
                     return this.columnValue12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value13Column {
                 get {
                     return this.columnValue13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value14Column {
                 get {
                     return this.columnValue14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value15Column {
                 get {
                     return this.columnValue15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value16Column {
                 get {
                     return this.columnValue16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueMinColumn {
                 get {
                     return this.columnValueMin;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueMaxColumn {
                 get {
                     return this.columnValueMax;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header1Column {
                 get {
                     return this.columnHeader1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header2Column {
                 get {
                     return this.columnHeader2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header3Column {
                 get {
                     return this.columnHeader3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header4Column {
                 get {
                     return this.columnHeader4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header5Column {
                 get {
                     return this.columnHeader5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header6Column {
                 get {
                     return this.columnHeader6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header7Column {
                 get {
                     return this.columnHeader7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header8Column {
                 get {
                     return this.columnHeader8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header9Column {
                 get {
                     return this.columnHeader9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header10Column {
                 get {
                     return this.columnHeader10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header11Column {
                 get {
                     return this.columnHeader11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header12Column {
                 get {
                     return this.columnHeader12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header13Column {
                 get {
                     return this.columnHeader13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header14Column {
                 get {
                     return this.columnHeader14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header15Column {
                 get {
                     return this.columnHeader15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header16Column {
                 get {
                     return this.columnHeader16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow this[int index] {
                 get {
                     return ((ProjectScoreDefRow)(this.Rows[index]));
@@ -897,12 +792,10 @@ namespace CRMManager {
 
             public event ProjectScoreDefRowChangeEventHandler ProjectScoreDefRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectScoreDefRow(ProjectScoreDefRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow AddProjectScoreDefRow(string Id, string Label1, string Label2, string Label3, string Label4, string Label5, string Label6, string Label7, string Label8, string Label9, string Label10, string Label11, string Label12, string Label13, string Label14, string Label15, string Label16, int Value1, int Value2, int Value3, int Value4, int Value5, int Value6, int Value7, int Value8, int Value9, int Value10, int Value11, int Value12, int Value13, int Value14, int Value15, int Value16, double ValueMin, double ValueMax, string Header1, string Header2, string Header3, string Header4, string Header5, string Header6, string Header7, string Header8, string Header9, string Header10, string Header11, string Header12, string Header13, string Header14, string Header15, string Header16) {
                 ProjectScoreDefRow rowProjectScoreDefRow = ((ProjectScoreDefRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -965,182 +858,146 @@ namespace CRMManager {
 
         public partial class ProjectScoreDefRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue1Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue1Null() {
                 this[this.tableProjectScoreDef.Value1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue2Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue2Null() {
                 this[this.tableProjectScoreDef.Value2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue3Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue3Null() {
                 this[this.tableProjectScoreDef.Value3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue4Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue4Null() {
                 this[this.tableProjectScoreDef.Value4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue5Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue5Null() {
                 this[this.tableProjectScoreDef.Value5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue6Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue6Null() {
                 this[this.tableProjectScoreDef.Value6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue7Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue7Null() {
                 this[this.tableProjectScoreDef.Value7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue8Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue8Null() {
                 this[this.tableProjectScoreDef.Value8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue9Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue9Null() {
                 this[this.tableProjectScoreDef.Value9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue10Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue10Null() {
                 this[this.tableProjectScoreDef.Value10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue11Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue11Null() {
                 this[this.tableProjectScoreDef.Value11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue12Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue12Null() {
                 this[this.tableProjectScoreDef.Value12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue13Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue13Null() {
                 this[this.tableProjectScoreDef.Value13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue14Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue14Null() {
                 this[this.tableProjectScoreDef.Value14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue15Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue15Null() {
                 this[this.tableProjectScoreDef.Value15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue16Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue16Null() {
                 this[this.tableProjectScoreDef.Value16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueMinNull() {
                 return this.IsNull(this.tableProjectScoreDef.ValueMinColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueMinNull() {
                 this[this.tableProjectScoreDef.ValueMinColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueMaxNull() {
                 return this.IsNull(this.tableProjectScoreDef.ValueMaxColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueMaxNull() {
                 this[this.tableProjectScoreDef.ValueMaxColumn] = global::System.Convert.DBNull;
             }
@@ -1150,14 +1007,12 @@ namespace CRMManager {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class OccupationDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnContactId;
 
             private global::System.Data.DataColumn columnCompanyId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationDataTable() {
                 this.TableName = "Occupation";
                 this.BeginInit();
@@ -1165,7 +1020,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OccupationDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1181,35 +1035,29 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected OccupationDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow this[int index] {
                 get {
                     return ((OccupationRow)(this.Rows[index]));
@@ -1224,12 +1072,10 @@ namespace CRMManager {
 
             public event OccupationRowChangeEventHandler OccupationRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOccupationRow(OccupationRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow AddOccupationRow(int ContactId, int CompanyId) {
                 OccupationRow rowOccupationRow = ((OccupationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1240,30 +1086,25 @@ namespace CRMManager {
                 return rowOccupationRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OccupationDataTable cln = ((OccupationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OccupationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1271,22 +1112,18 @@ namespace CRMManager {
                 base.Columns.Add(this.columnCompanyId);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow NewOccupationRow() {
                 return ((OccupationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OccupationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OccupationRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OccupationRowChanged != null)) {
@@ -1294,7 +1131,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.OccupationRowChanging != null)) {
@@ -1302,7 +1138,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OccupationRowDeleted != null)) {
@@ -1310,7 +1145,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.OccupationRowDeleting != null)) {
@@ -1318,7 +1152,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOccupationRow(OccupationRow row) {
                 this.Rows.Remove(row);
             }
@@ -1326,22 +1159,18 @@ namespace CRMManager {
 
         public partial class OccupationRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableOccupation.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableOccupation.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableOccupation.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableOccupation.CompanyIdColumn] = global::System.Convert.DBNull;
             }
@@ -1351,12 +1180,10 @@ namespace CRMManager {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AccountDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnAccount;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountDataTable() {
                 this.TableName = "Account";
                 this.BeginInit();
@@ -1364,7 +1191,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AccountDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1380,28 +1206,23 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected AccountDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow this[int index] {
                 get {
                     return ((AccountRow)(this.Rows[index]));
@@ -1416,12 +1237,10 @@ namespace CRMManager {
 
             public event AccountRowChangeEventHandler AccountRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddAccountRow(AccountRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow AddAccountRow(string Account) {
                 AccountRow rowAccountRow = ((AccountRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1431,50 +1250,41 @@ namespace CRMManager {
                 return rowAccountRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 AccountDataTable cln = ((AccountDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new AccountDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAccount = base.Columns["Account"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAccount = new global::System.Data.DataColumn("Account", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccount);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow NewAccountRow() {
                 return ((AccountRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AccountRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(AccountRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.AccountRowChanged != null)) {
@@ -1482,7 +1292,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.AccountRowChanging != null)) {
@@ -1490,7 +1299,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.AccountRowDeleted != null)) {
@@ -1498,7 +1306,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.AccountRowDeleting != null)) {
@@ -1506,7 +1313,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveAccountRow(AccountRow row) {
                 this.Rows.Remove(row);
             }
@@ -1514,12 +1320,10 @@ namespace CRMManager {
 
         public partial class AccountRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableAccount.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableAccount.AccountColumn] = global::System.Convert.DBNull;
             }
@@ -1529,7 +1333,6 @@ namespace CRMManager {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignActionDefinitionDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnActionId;
@@ -1544,7 +1347,6 @@ namespace CRMManager {
 
             private global::System.Data.DataColumn columnValueType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionDataTable() {
                 this.TableName = "CampaignActionDefinition";
                 this.BeginInit();
@@ -1552,7 +1354,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignActionDefinitionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1568,63 +1369,53 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CampaignActionDefinitionDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActionIdColumn {
                 get {
                     return this.columnActionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActionIndexColumn {
                 get {
                     return this.columnActionIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CaptionColumn {
                 get {
                     return this.columnCaption;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueTypeColumn {
                 get {
                     return this.columnValueType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow this[int index] {
                 get {
                     return ((CampaignActionDefinitionRow)(this.Rows[index]));
@@ -1639,12 +1430,10 @@ namespace CRMManager {
 
             public event CampaignActionDefinitionRowChangeEventHandler CampaignActionDefinitionRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignActionDefinitionRow(CampaignActionDefinitionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow AddCampaignActionDefinitionRow(int CampaignId, int ActionIndex, string Caption, string Description, short ValueType) {
                 CampaignActionDefinitionRow rowCampaignActionDefinitionRow = ((CampaignActionDefinitionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1659,24 +1448,20 @@ namespace CRMManager {
                 return rowCampaignActionDefinitionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignActionDefinitionDataTable cln = ((CampaignActionDefinitionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignActionDefinitionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActionId = base.Columns["ActionId"];
                 this.columnCampaignId = base.Columns["CampaignId"];
@@ -1686,7 +1471,6 @@ namespace CRMManager {
                 this.columnValueType = base.Columns["ValueType"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActionId = new global::System.Data.DataColumn("ActionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActionId);
@@ -1705,22 +1489,18 @@ namespace CRMManager {
                 this.columnActionId.AutoIncrementStep = -1;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow NewCampaignActionDefinitionRow() {
                 return ((CampaignActionDefinitionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignActionDefinitionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignActionDefinitionRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignActionDefinitionRowChanged != null)) {
@@ -1728,7 +1508,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CampaignActionDefinitionRowChanging != null)) {
@@ -1736,7 +1515,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignActionDefinitionRowDeleted != null)) {
@@ -1744,7 +1522,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CampaignActionDefinitionRowDeleting != null)) {
@@ -1752,7 +1529,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignActionDefinitionRow(CampaignActionDefinitionRow row) {
                 this.Rows.Remove(row);
             }
@@ -1760,42 +1536,34 @@ namespace CRMManager {
 
         public partial class CampaignActionDefinitionRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActionIdNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.ActionIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActionIdNull() {
                 this[this.tableCampaignActionDefinition.ActionIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableCampaignActionDefinition.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActionIndexNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.ActionIndexColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActionIndexNull() {
                 this[this.tableCampaignActionDefinition.ActionIndexColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCaptionNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.CaptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCaptionNull() {
                 this[this.tableCampaignActionDefinition.CaptionColumn] = global::System.Convert.DBNull;
             }
@@ -1805,14 +1573,12 @@ namespace CRMManager {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ContactDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnContactId;
 
             private global::System.Data.DataColumn columnOLD_Contact_Id;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactDataTable() {
                 this.TableName = "Contact";
                 this.BeginInit();
@@ -1820,7 +1586,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1836,35 +1601,29 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ContactDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OLD_Contact_IdColumn {
                 get {
                     return this.columnOLD_Contact_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow this[int index] {
                 get {
                     return ((ContactRow)(this.Rows[index]));
@@ -1879,12 +1638,10 @@ namespace CRMManager {
 
             public event ContactRowChangeEventHandler ContactRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactRow(ContactRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow AddContactRow(int ContactId, int OLD_Contact_Id) {
                 ContactRow rowContactRow = ((ContactRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1895,30 +1652,25 @@ namespace CRMManager {
                 return rowContactRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactDataTable cln = ((ContactDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnOLD_Contact_Id = base.Columns["OLD_Contact_Id"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1926,22 +1678,18 @@ namespace CRMManager {
                 base.Columns.Add(this.columnOLD_Contact_Id);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow NewContactRow() {
                 return ((ContactRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactRowChanged != null)) {
@@ -1949,7 +1697,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ContactRowChanging != null)) {
@@ -1957,7 +1704,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactRowDeleted != null)) {
@@ -1965,7 +1711,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ContactRowDeleting != null)) {
@@ -1973,7 +1718,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactRow(ContactRow row) {
                 this.Rows.Remove(row);
             }
@@ -1981,12 +1725,10 @@ namespace CRMManager {
 
         public partial class ContactRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableContact.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableContact.ContactIdColumn] = global::System.Convert.DBNull;
             }
@@ -1996,14 +1738,12 @@ namespace CRMManager {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HR_ApplicantDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnContactId;
 
             private global::System.Data.DataColumn columnOLD_ApplicantId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantDataTable() {
                 this.TableName = "HR_Applicant";
                 this.BeginInit();
@@ -2011,7 +1751,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2027,35 +1766,29 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected HR_ApplicantDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OLD_ApplicantIdColumn {
                 get {
                     return this.columnOLD_ApplicantId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow this[int index] {
                 get {
                     return ((HR_ApplicantRow)(this.Rows[index]));
@@ -2070,12 +1803,10 @@ namespace CRMManager {
 
             public event HR_ApplicantRowChangeEventHandler HR_ApplicantRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ApplicantRow(HR_ApplicantRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow AddHR_ApplicantRow(int ContactId, int OLD_ApplicantId) {
                 HR_ApplicantRow rowHR_ApplicantRow = ((HR_ApplicantRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2086,30 +1817,25 @@ namespace CRMManager {
                 return rowHR_ApplicantRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ApplicantDataTable cln = ((HR_ApplicantDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ApplicantDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnOLD_ApplicantId = base.Columns["OLD_ApplicantId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -2117,22 +1843,18 @@ namespace CRMManager {
                 base.Columns.Add(this.columnOLD_ApplicantId);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow NewHR_ApplicantRow() {
                 return ((HR_ApplicantRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ApplicantRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ApplicantRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ApplicantRowChanged != null)) {
@@ -2140,7 +1862,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.HR_ApplicantRowChanging != null)) {
@@ -2148,7 +1869,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_ApplicantRowDeleted != null)) {
@@ -2156,7 +1876,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.HR_ApplicantRowDeleting != null)) {
@@ -2164,7 +1883,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ApplicantRow(HR_ApplicantRow row) {
                 this.Rows.Remove(row);
             }
@@ -2172,12 +1890,10 @@ namespace CRMManager {
 
         public partial class HR_ApplicantRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableHR_Applicant.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableHR_Applicant.ContactIdColumn] = global::System.Convert.DBNull;
             }
@@ -2187,7 +1903,6 @@ namespace CRMManager {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CompanyScoreDefDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnId;
@@ -2256,7 +1971,6 @@ namespace CRMManager {
 
             private global::System.Data.DataColumn columnHeader16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefDataTable() {
                 this.TableName = "CompanyScoreDef";
                 this.BeginInit();
@@ -2264,7 +1978,6 @@ namespace CRMManager {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreDefDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2280,252 +1993,215 @@ namespace CRMManager {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CompanyScoreDefDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label1Column {
                 get {
                     return this.columnLabel1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label2Column {
                 get {
                     return this.columnLabel2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label3Column {
                 get {
                     return this.columnLabel3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label4Column {
                 get {
                     return this.columnLabel4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label5Column {
                 get {
                     return this.columnLabel5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label6Column {
                 get {
                     return this.columnLabel6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label7Column {
                 get {
                     return this.columnLabel7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label8Column {
                 get {
                     return this.columnLabel8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label9Column {
                 get {
                     return this.columnLabel9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label10Column {
                 get {
                     return this.columnLabel10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label11Column {
                 get {
                     return this.columnLabel11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label12Column {
                 get {
                     return this.columnLabel12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label13Column {
                 get {
                     return this.columnLabel13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label14Column {
                 get {
                     return this.columnLabel14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label15Column {
                 get {
                     return this.columnLabel15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label16Column {
                 get {
                     return this.columnLabel16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header1Column {
                 get {
                     return this.columnHeader1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header2Column {
                 get {
                     return this.columnHeader2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header3Column {
                 get {
                     return this.columnHeader3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header4Column {
                 get {
                     return this.columnHeader4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header5Column {
                 get {
                     return this.columnHeader5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header6Column {
                 get {
                     return this.columnHeader6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header7Column {
                 get {
                     return this.columnHeader7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header8Column {
                 get {
                     return this.columnHeader8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header9Column {
                 get {
                     return this.columnHeader9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header10Column {
                 get {
                     return this.columnHeader10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header11Column {
                 get {
                     return this.columnHeader11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header12Column {
                 get {
                     return this.columnHeader12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header13Column {
                 get {
                     return this.columnHeader13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header14Column {
                 get {
                     return this.columnHeader14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header15Column {
                 get {
                     return this.columnHeader15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header16Column {
                 get {
                     return this.columnHeader16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow this[int index] {
                 get {
                     return ((CompanyScoreDefRow)(this.Rows[index]));
@@ -2540,12 +2216,10 @@ namespace CRMManager {
 
             public event CompanyScoreDefRowChangeEventHandler CompanyScoreDefRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyScoreDefRow(CompanyScoreDefRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow AddCompanyScoreDefRow(string Id, string Label1, string Label2, string Label3, string Label4, string Label5, string Label6, string Label7, string Label8, string Label9, string Label10, string Label11, string Label12, string Label13, string Label14, string Label15, string Label16, string Header1, string Header2, string Header3, string Header4, string Header5, string Header6, string Header7, string Header8, string Header9, string Header10, string Header11, string Header12, string Header13, string Header14, string Header15, string Header16) {
                 CompanyScoreDefRow rowCompanyScoreDefRow = ((CompanyScoreDefRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2587,30 +2261,25 @@ namespace CRMManager {
                 return rowCompanyScoreDefRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow FindById(string Id) {
                 return ((CompanyScoreDefRow)(this.Rows.Find(new object[] {
                         Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyScoreDefDataTable cln = ((CompanyScoreDefDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyScoreDefDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnLabel1 = base.Columns["Label1"];
@@ -2647,7 +2316,6 @@ namespace CRMManager {
                 this.columnHeader16 = base.Columns["Header16"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2721,22 +2389,18 @@ namespace CRMManager {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow NewCompanyScoreDefRow() {
                 return ((CompanyScoreDefRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyScoreDefRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyScoreDefRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyScoreDefRowChanged != null)) {
@@ -2744,7 +2408,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CompanyScoreDefRowChanging != null)) {
@@ -2752,7 +2415,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyScoreDefRowDeleted != null)) {
@@ -2760,7 +2422,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CompanyScoreDefRowDeleting != null)) {
@@ -2768,7 +2429,6 @@ namespace CRMManager {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyScoreDefRow(CompanyScoreDefRow row) {
                 this.Rows.Remove(row);
             }

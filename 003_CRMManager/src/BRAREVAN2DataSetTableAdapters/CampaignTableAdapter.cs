@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.BRAREVAN2DataSetTableAdapters
 {
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     [System.ComponentModel.DataObject(true)]
     [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class CampaignTableAdapter : System.ComponentModel.Component
     {
         private SqlDataAdapter _adapter;
@@ -16,13 +12,11 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
         private SqlCommand[] _commandCollection;
         private bool _clearBeforeFill;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public CampaignTableAdapter()
         {
             ClearBeforeFill = true;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private SqlDataAdapter Adapter
         {
             get
@@ -33,7 +27,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         internal SqlConnection Connection
         {
             get
@@ -67,7 +60,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected SqlCommand[] CommandCollection
         {
             get
@@ -78,7 +70,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public bool ClearBeforeFill
         {
             get
@@ -91,7 +82,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter()
         {
             _adapter = new SqlDataAdapter();
@@ -155,14 +145,12 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PoolPriority", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PoolPriority", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitConnection()
         {
             _connection = new SqlConnection();
             _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.SqlClient.SqlCommand[1];
@@ -172,9 +160,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _commandCollection[0].CommandType = System.Data.CommandType.Text;
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Fill(BRAREVAN2DataSet.CampaignDataTable dataTable)
         {
             Adapter.SelectCommand = CommandCollection[0];
@@ -186,16 +171,11 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             return returnValue;
         }
 
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-        [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Update(BRAREVAN2DataSet.CampaignDataTable dataTable)
         {
             return Adapter.Update(dataTable);
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Insert(int CampaignId, string Name, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, bool IsActive, bool Done, string Text, System.DateTime TargetDate, string Media, string Script, string Criteria, string TargetKind, bool OnReview, System.DateTime EventStart, System.DateTime EventFinish, string EventAddress1, string EventAddress2, string EventAddress3, string EventAddress4, string EventContact, bool Personal, string PoolId, string PoolPriority)
         {
             Adapter.InsertCommand.Parameters[0].Value = ((int)(CampaignId));

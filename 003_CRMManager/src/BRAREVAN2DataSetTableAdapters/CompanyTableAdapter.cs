@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.BRAREVAN2DataSetTableAdapters
 {
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     [System.ComponentModel.DataObject(true)]
     [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class CompanyTableAdapter : System.ComponentModel.Component
     {
         private SqlDataAdapter _adapter;
@@ -16,13 +12,11 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
         private SqlCommand[] _commandCollection;
         private bool _clearBeforeFill;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public CompanyTableAdapter()
         {
             ClearBeforeFill = true;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private SqlDataAdapter Adapter
         {
             get
@@ -33,7 +27,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         internal SqlConnection Connection
         {
             get
@@ -67,7 +60,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected SqlCommand[] CommandCollection
         {
             get
@@ -78,7 +70,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public bool ClearBeforeFill
         {
             get
@@ -91,7 +82,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter()
         {
             _adapter = new SqlDataAdapter();
@@ -191,14 +181,12 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@DefaultCurrency", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "DefaultCurrency", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitConnection()
         {
             _connection = new SqlConnection();
             _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.SqlClient.SqlCommand[1];
@@ -208,9 +196,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _commandCollection[0].CommandType = System.Data.CommandType.Text;
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Fill(BRAREVAN2DataSet.CompanyDataTable dataTable)
         {
             Adapter.SelectCommand = CommandCollection[0];
@@ -222,16 +207,11 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             return returnValue;
         }
 
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-        [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Update(BRAREVAN2DataSet.CompanyDataTable dataTable)
         {
             return Adapter.Update(dataTable);
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Insert(int CompanyId, string Name, string Address1, string Address2, string Zip, string City, string State, string Country, string VisitAddress, string Phone, string Fax, string Mail, string Web, string Text, int PrimRelationId, int PotentialId, System.DateTime ChangedOn, System.DateTime CreatedOn, string ChangedBy, string CreatedBy, string Owner, int Parent_CompanyId, string PhoneCode, string ImportKey, int Priority, string CVR, string BankAccount, int NumEmployees, decimal TurnOver, string CustomerKey, string Department, bool TopOrg, int TDC_ID, System.DateTime TDC_Renewal, System.DateTime AuditDate, string AuditUserId, int P_NO, string CompanyType, string CompanyForm, int PaymentTermId, int DeliveryTermId, double DefaultDiscount, string DefaultCurrency)
         {
             Adapter.InsertCommand.Parameters[0].Value = ((int)(CompanyId));

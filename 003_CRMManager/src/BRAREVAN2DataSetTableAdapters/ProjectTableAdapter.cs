@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.BRAREVAN2DataSetTableAdapters
 {
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     [System.ComponentModel.DataObject(true)]
     [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class ProjectTableAdapter : System.ComponentModel.Component
     {
         private SqlDataAdapter _adapter;
@@ -16,13 +12,11 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
         private SqlCommand[] _commandCollection;
         private bool _clearBeforeFill;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public ProjectTableAdapter()
         {
             ClearBeforeFill = true;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private SqlDataAdapter Adapter
         {
             get
@@ -33,7 +27,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         internal SqlConnection Connection
         {
             get
@@ -67,7 +60,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected SqlCommand[] CommandCollection
         {
             get
@@ -78,7 +70,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public bool ClearBeforeFill
         {
             get
@@ -91,7 +82,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter()
         {
             _adapter = new SqlDataAdapter();
@@ -185,14 +175,12 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@T5UserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "T5UserId", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitConnection()
         {
             _connection = new SqlConnection();
             _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.SqlClient.SqlCommand[1];
@@ -202,9 +190,6 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _commandCollection[0].CommandType = System.Data.CommandType.Text;
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Fill(BRAREVAN2DataSet.ProjectDataTable dataTable)
         {
             Adapter.SelectCommand = CommandCollection[0];
@@ -216,16 +201,11 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             return returnValue;
         }
 
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-        [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Update(BRAREVAN2DataSet.ProjectDataTable dataTable)
         {
             return Adapter.Update(dataTable);
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Insert(int ProjectId, string Name, int CompanyId, int PriorityId, System.DateTime ContractDate, int PeriodId, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, string Text, decimal Budget, decimal Forecast, decimal Realized, decimal Weight, bool Closed, string ProjectKey, string LocationCode, bool Confidential, int CampaignId, string LeadRating, string WonLost, string WonLostReason, string ProjectTypeId, System.DateTime T1Date, bool T1, string T1UserId, System.DateTime T2Date, bool T2, string T2UserId, System.DateTime T3Date, bool T3, string T3UserId, System.DateTime T4Date, bool T4, string T4UserId, System.DateTime T5Date, bool T5, string T5UserId)
         {
             Adapter.InsertCommand.Parameters[0].Value = ((int)(ProjectId));

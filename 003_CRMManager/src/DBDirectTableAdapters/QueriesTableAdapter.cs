@@ -3,15 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.DBDirectTableAdapters
 {
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     public partial class QueriesTableAdapter : System.ComponentModel.Component
     {
         private System.Data.IDbCommand[] _commandCollection;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected System.Data.IDbCommand[] CommandCollection
         {
             get
@@ -22,7 +17,6 @@ namespace CRMManager.DBDirectTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.IDbCommand[1];
@@ -37,8 +31,6 @@ namespace CRMManager.DBDirectTableAdapters
             ((SqlCommand)(_commandCollection[0])).Parameters.Add(new SqlParameter("@CompanyId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int UpdateOccupation(System.DateTime StartTime, System.DateTime FinishTime, bool IsPrimary, int ContactId, int CompanyId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[0]));

@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.DataMiscTableAdapters
 {
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     [System.ComponentModel.DataObject(true)]
     [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class ProjectScoreDefTableAdapter : System.ComponentModel.Component
     {
         private SqlDataAdapter _adapter;
@@ -16,13 +12,11 @@ namespace CRMManager.DataMiscTableAdapters
         private SqlCommand[] _commandCollection;
         private bool _clearBeforeFill;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public ProjectScoreDefTableAdapter()
         {
             ClearBeforeFill = true;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private SqlDataAdapter Adapter
         {
             get
@@ -33,7 +27,6 @@ namespace CRMManager.DataMiscTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         internal SqlConnection Connection
         {
             get
@@ -67,7 +60,6 @@ namespace CRMManager.DataMiscTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected SqlCommand[] CommandCollection
         {
             get
@@ -78,7 +70,6 @@ namespace CRMManager.DataMiscTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public bool ClearBeforeFill
         {
             get
@@ -91,7 +82,6 @@ namespace CRMManager.DataMiscTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter()
         {
             _adapter = new SqlDataAdapter();
@@ -268,14 +258,12 @@ namespace CRMManager.DataMiscTableAdapters
             _adapter.UpdateCommand.Parameters.Add(new SqlParameter("@Original_Id", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Id", DataRowVersion.Original, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitConnection()
         {
             _connection = new SqlConnection();
             _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.SqlClient.SqlCommand[1];
@@ -285,9 +273,6 @@ namespace CRMManager.DataMiscTableAdapters
             _commandCollection[0].CommandType = System.Data.CommandType.Text;
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Fill(DataMisc.ProjectScoreDefDataTable dataTable)
         {
             Adapter.SelectCommand = CommandCollection[0];
@@ -299,16 +284,11 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-        [System.Diagnostics.DebuggerNonUserCode]
         public virtual int Update(DataMisc.ProjectScoreDefDataTable dataTable)
         {
             return Adapter.Update(dataTable);
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Insert(string Id, string Label1, string Label2, string Label3, string Label4, string Label5, string Label6, string Label7, string Label8, string Label9, string Label10, string Label11, string Label12, string Label13, string Label14, string Label15, string Label16, int Value1, int Value2, int Value3, int Value4, int Value5, int Value6, int Value7, int Value8, int Value9, int Value10, int Value11, int Value12, int Value13, int Value14, int Value15, int Value16, double ValueMin, double ValueMax, string Header1, string Header2, string Header3, string Header4, string Header5, string Header6, string Header7, string Header8, string Header9, string Header10, string Header11, string Header12, string Header13, string Header14, string Header15, string Header16)
         {
             if ((Id == null))

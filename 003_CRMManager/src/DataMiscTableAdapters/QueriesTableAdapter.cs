@@ -3,15 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.DataMiscTableAdapters
 {
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     public partial class QueriesTableAdapter : System.ComponentModel.Component
     {
         private System.Data.IDbCommand[] _commandCollection;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected System.Data.IDbCommand[] CommandCollection
         {
             get
@@ -22,7 +17,6 @@ namespace CRMManager.DataMiscTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.IDbCommand[8];
@@ -62,8 +56,6 @@ namespace CRMManager.DataMiscTableAdapters
             ((SqlCommand)(_commandCollection[7])).Parameters.Add(new SqlParameter("@Account", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeletePrimRelations()
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[0]));
@@ -88,8 +80,6 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeletePotentials()
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[1]));
@@ -114,8 +104,6 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteCalendar()
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[2]));
@@ -140,8 +128,6 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteContactFunctions()
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[3]));
@@ -166,8 +152,6 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteAccounts()
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[4]));
@@ -192,8 +176,6 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteContactType()
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[5]));
@@ -218,8 +200,6 @@ namespace CRMManager.DataMiscTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual object GetApplicantIdByOldId(int OLD_ApplicantId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[6]));
@@ -253,8 +233,6 @@ namespace CRMManager.DataMiscTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual object GetAccountIdByOldId(string Account)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[7]));

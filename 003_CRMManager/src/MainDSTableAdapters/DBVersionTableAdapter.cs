@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.MainDSTableAdapters
 {
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     [System.ComponentModel.DataObject(true)]
     [System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class DBVersionTableAdapter : System.ComponentModel.Component
     {
         private SqlDataAdapter _adapter;
@@ -16,13 +12,11 @@ namespace CRMManager.MainDSTableAdapters
         private SqlCommand[] _commandCollection;
         private bool _clearBeforeFill;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public DBVersionTableAdapter()
         {
             ClearBeforeFill = true;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private SqlDataAdapter Adapter
         {
             get
@@ -33,7 +27,6 @@ namespace CRMManager.MainDSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         internal SqlConnection Connection
         {
             get
@@ -67,7 +60,6 @@ namespace CRMManager.MainDSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected SqlCommand[] CommandCollection
         {
             get
@@ -78,7 +70,6 @@ namespace CRMManager.MainDSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public bool ClearBeforeFill
         {
             get
@@ -91,7 +82,6 @@ namespace CRMManager.MainDSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitAdapter()
         {
             _adapter = new SqlDataAdapter();
@@ -103,14 +93,12 @@ namespace CRMManager.MainDSTableAdapters
             _adapter.TableMappings.Add(tableMapping);
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitConnection()
         {
             _connection = new SqlConnection();
             _connection.ConnectionString = CRMManager.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.SqlClient.SqlCommand[1];
@@ -120,9 +108,6 @@ namespace CRMManager.MainDSTableAdapters
             _commandCollection[0].CommandType = System.Data.CommandType.Text;
         }
 
-        [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Fill, true)]
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int Fill(MainDS.DBVersionDataTable dataTable)
         {
             Adapter.SelectCommand = CommandCollection[0];

@@ -23,7 +23,6 @@ namespace CRMManager.Merge {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Merge2DS() {
             this.BeginInit();
             this.InitClass();
@@ -33,7 +32,6 @@ namespace CRMManager.Merge {
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected Merge2DS(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
@@ -89,81 +87,54 @@ namespace CRMManager.Merge {
             this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectDataTable Project {
             get {
                 return this.tableProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectImportDataTable ProjectImport {
             get {
                 return this.tableProjectImport;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignDataTable Campaign {
             get {
                 return this.tableCampaign;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignImportDataTable CampaignImport {
             get {
                 return this.tableCampaignImport;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityDataTable Activity {
             get {
                 return this.tableActivity;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityImportDataTable ActivityImport {
             get {
                 return this.tableActivityImport;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignTargetDataTable CampaignTarget {
             get {
                 return this.tableCampaignTarget;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignTargetImportDataTable CampaignTargetImport {
             get {
                 return this.tableCampaignTargetImport;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -173,30 +144,24 @@ namespace CRMManager.Merge {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public new global::System.Data.DataTableCollection Tables {
             get {
                 return base.Tables;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public new global::System.Data.DataRelationCollection Relations {
             get {
                 return base.Relations;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitializeDerivedDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             Merge2DS cln = ((Merge2DS)(base.Clone()));
             cln.InitVars();
@@ -204,17 +169,14 @@ namespace CRMManager.Merge {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeTables() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeRelations() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
             if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 this.Reset();
@@ -259,7 +221,6 @@ namespace CRMManager.Merge {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -267,12 +228,10 @@ namespace CRMManager.Merge {
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.InitVars(true);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars(bool initTable) {
             this.tableProject = ((ProjectDataTable)(base.Tables["Project"]));
             if ((initTable == true)) {
@@ -324,7 +283,6 @@ namespace CRMManager.Merge {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "Merge2DS";
             this.Prefix = "";
@@ -349,54 +307,44 @@ namespace CRMManager.Merge {
             base.Tables.Add(this.tableCampaignTargetImport);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeProject() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeProjectImport() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCampaign() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCampaignImport() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeActivity() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeActivityImport() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCampaignTarget() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCampaignTargetImport() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
             Merge2DS ds = new Merge2DS();
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -497,7 +445,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnT_ID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectDataTable() {
                 this.TableName = "Project";
                 this.BeginInit();
@@ -505,7 +452,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -521,308 +467,263 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ProjectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityIdColumn {
                 get {
                     return this.columnPriorityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractDateColumn {
                 get {
                     return this.columnContractDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BudgetColumn {
                 get {
                     return this.columnBudget;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ForecastColumn {
                 get {
                     return this.columnForecast;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RealizedColumn {
                 get {
                     return this.columnRealized;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClosedColumn {
                 get {
                     return this.columnClosed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationCodeColumn {
                 get {
                     return this.columnLocationCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConfidentialColumn {
                 get {
                     return this.columnConfidential;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeadRatingColumn {
                 get {
                     return this.columnLeadRating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostColumn {
                 get {
                     return this.columnWonLost;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostReasonColumn {
                 get {
                     return this.columnWonLostReason;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectTypeIdColumn {
                 get {
                     return this.columnProjectTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1DateColumn {
                 get {
                     return this.columnT1Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1Column {
                 get {
                     return this.columnT1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1UserIdColumn {
                 get {
                     return this.columnT1UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2DateColumn {
                 get {
                     return this.columnT2Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2Column {
                 get {
                     return this.columnT2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2UserIdColumn {
                 get {
                     return this.columnT2UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3DateColumn {
                 get {
                     return this.columnT3Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3Column {
                 get {
                     return this.columnT3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3UserIdColumn {
                 get {
                     return this.columnT3UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4DateColumn {
                 get {
                     return this.columnT4Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4Column {
                 get {
                     return this.columnT4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4UserIdColumn {
                 get {
                     return this.columnT4UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5DateColumn {
                 get {
                     return this.columnT5Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5Column {
                 get {
                     return this.columnT5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5UserIdColumn {
                 get {
                     return this.columnT5UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow this[int index] {
                 get {
                     return ((ProjectRow)(this.Rows[index]));
@@ -832,402 +733,322 @@ namespace CRMManager.Merge {
 
         public partial class ProjectRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableProject.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableProject.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProject.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProject.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableProject.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableProject.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriorityIdNull() {
                 return this.IsNull(this.tableProject.PriorityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriorityIdNull() {
                 this[this.tableProject.PriorityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractDateNull() {
                 return this.IsNull(this.tableProject.ContractDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractDateNull() {
                 this[this.tableProject.ContractDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableProject.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableProject.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableProject.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableProject.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableProject.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableProject.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableProject.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableProject.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableProject.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableProject.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableProject.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableProject.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableProject.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableProject.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBudgetNull() {
                 return this.IsNull(this.tableProject.BudgetColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBudgetNull() {
                 this[this.tableProject.BudgetColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsForecastNull() {
                 return this.IsNull(this.tableProject.ForecastColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetForecastNull() {
                 this[this.tableProject.ForecastColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRealizedNull() {
                 return this.IsNull(this.tableProject.RealizedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRealizedNull() {
                 this[this.tableProject.RealizedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableProject.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableProject.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClosedNull() {
                 return this.IsNull(this.tableProject.ClosedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedNull() {
                 this[this.tableProject.ClosedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableProject.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableProject.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationCodeNull() {
                 return this.IsNull(this.tableProject.LocationCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationCodeNull() {
                 this[this.tableProject.LocationCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfidentialNull() {
                 return this.IsNull(this.tableProject.ConfidentialColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfidentialNull() {
                 this[this.tableProject.ConfidentialColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableProject.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableProject.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeadRatingNull() {
                 return this.IsNull(this.tableProject.LeadRatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeadRatingNull() {
                 this[this.tableProject.LeadRatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostNull() {
                 return this.IsNull(this.tableProject.WonLostColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostNull() {
                 this[this.tableProject.WonLostColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostReasonNull() {
                 return this.IsNull(this.tableProject.WonLostReasonColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostReasonNull() {
                 this[this.tableProject.WonLostReasonColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectTypeIdNull() {
                 return this.IsNull(this.tableProject.ProjectTypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectTypeIdNull() {
                 this[this.tableProject.ProjectTypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1DateNull() {
                 return this.IsNull(this.tableProject.T1DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1DateNull() {
                 this[this.tableProject.T1DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1Null() {
                 return this.IsNull(this.tableProject.T1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1Null() {
                 this[this.tableProject.T1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1UserIdNull() {
                 return this.IsNull(this.tableProject.T1UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1UserIdNull() {
                 this[this.tableProject.T1UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2DateNull() {
                 return this.IsNull(this.tableProject.T2DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2DateNull() {
                 this[this.tableProject.T2DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2Null() {
                 return this.IsNull(this.tableProject.T2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2Null() {
                 this[this.tableProject.T2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2UserIdNull() {
                 return this.IsNull(this.tableProject.T2UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2UserIdNull() {
                 this[this.tableProject.T2UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3DateNull() {
                 return this.IsNull(this.tableProject.T3DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3DateNull() {
                 this[this.tableProject.T3DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3Null() {
                 return this.IsNull(this.tableProject.T3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3Null() {
                 this[this.tableProject.T3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3UserIdNull() {
                 return this.IsNull(this.tableProject.T3UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3UserIdNull() {
                 this[this.tableProject.T3UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4DateNull() {
                 return this.IsNull(this.tableProject.T4DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4DateNull() {
                 this[this.tableProject.T4DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4Null() {
                 return this.IsNull(this.tableProject.T4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4Null() {
                 this[this.tableProject.T4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4UserIdNull() {
                 return this.IsNull(this.tableProject.T4UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4UserIdNull() {
                 this[this.tableProject.T4UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5DateNull() {
                 return this.IsNull(this.tableProject.T5DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5DateNull() {
                 this[this.tableProject.T5DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5Null() {
                 return this.IsNull(this.tableProject.T5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5Null() {
                 this[this.tableProject.T5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5UserIdNull() {
                 return this.IsNull(this.tableProject.T5UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5UserIdNull() {
                 this[this.tableProject.T5UserIdColumn] = global::System.Convert.DBNull;
             }
@@ -1236,27 +1057,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ProjectRowChangeEvent : global::System.EventArgs {
             
             private ProjectRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRowChangeEvent(ProjectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1270,7 +1087,6 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProjectImportDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnProjectId;
@@ -1355,7 +1171,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnT_ID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectImportDataTable() {
                 this.TableName = "ProjectImport";
                 this.BeginInit();
@@ -1363,7 +1178,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectImportDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1379,308 +1193,263 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ProjectImportDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityIdColumn {
                 get {
                     return this.columnPriorityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractDateColumn {
                 get {
                     return this.columnContractDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BudgetColumn {
                 get {
                     return this.columnBudget;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ForecastColumn {
                 get {
                     return this.columnForecast;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RealizedColumn {
                 get {
                     return this.columnRealized;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClosedColumn {
                 get {
                     return this.columnClosed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationCodeColumn {
                 get {
                     return this.columnLocationCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConfidentialColumn {
                 get {
                     return this.columnConfidential;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeadRatingColumn {
                 get {
                     return this.columnLeadRating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostColumn {
                 get {
                     return this.columnWonLost;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostReasonColumn {
                 get {
                     return this.columnWonLostReason;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectTypeIdColumn {
                 get {
                     return this.columnProjectTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1DateColumn {
                 get {
                     return this.columnT1Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1Column {
                 get {
                     return this.columnT1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1UserIdColumn {
                 get {
                     return this.columnT1UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2DateColumn {
                 get {
                     return this.columnT2Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2Column {
                 get {
                     return this.columnT2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2UserIdColumn {
                 get {
                     return this.columnT2UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3DateColumn {
                 get {
                     return this.columnT3Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3Column {
                 get {
                     return this.columnT3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3UserIdColumn {
                 get {
                     return this.columnT3UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4DateColumn {
                 get {
                     return this.columnT4Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4Column {
                 get {
                     return this.columnT4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4UserIdColumn {
                 get {
                     return this.columnT4UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5DateColumn {
                 get {
                     return this.columnT5Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5Column {
                 get {
                     return this.columnT5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5UserIdColumn {
                 get {
                     return this.columnT5UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectImportRow this[int index] {
                 get {
                     return ((ProjectImportRow)(this.Rows[index]));
@@ -1695,12 +1464,10 @@ namespace CRMManager.Merge {
 
             public event ProjectImportRowChangeEventHandler ProjectImportRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectImportRow(ProjectImportRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectImportRow AddProjectImportRow(int ProjectId, string Name, int CompanyId, int PriorityId, System.DateTime ContractDate, int PeriodId, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, string Text, decimal Budget, decimal Forecast, decimal Realized, decimal Weight, bool Closed, string ProjectKey, string LocationCode, bool Confidential, int CampaignId, string LeadRating, string WonLost, string WonLostReason, string ProjectTypeId, System.DateTime T1Date, bool T1, string T1UserId, System.DateTime T2Date, bool T2, string T2UserId, System.DateTime T3Date, bool T3, string T3UserId, System.DateTime T4Date, bool T4, string T4UserId, System.DateTime T5Date, bool T5, string T5UserId, byte[] T_ID) {
                 ProjectImportRow rowProjectImportRow = ((ProjectImportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1750,24 +1517,20 @@ namespace CRMManager.Merge {
                 return rowProjectImportRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectImportDataTable cln = ((ProjectImportDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectImportDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnName = base.Columns["Name"];
@@ -1812,7 +1575,6 @@ namespace CRMManager.Merge {
                 this.columnT_ID = base.Columns["T_ID"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -1898,22 +1660,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnT_ID);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectImportRow NewProjectImportRow() {
                 return ((ProjectImportRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectImportRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectImportRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectImportRowChanged != null)) {
@@ -1921,7 +1679,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ProjectImportRowChanging != null)) {
@@ -1929,7 +1686,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectImportRowDeleted != null)) {
@@ -1937,7 +1693,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ProjectImportRowDeleting != null)) {
@@ -1945,7 +1700,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectImportRow(ProjectImportRow row) {
                 this.Rows.Remove(row);
             }
@@ -1953,13 +1707,11 @@ namespace CRMManager.Merge {
 
         public partial class ProjectImportRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectImportRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectImport = ((ProjectImportDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -1974,7 +1726,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     if ((this.IsNameNull() == true)) {
@@ -1989,7 +1740,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -2004,7 +1754,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PriorityId {
                 get {
                     try {
@@ -2019,7 +1768,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime ContractDate {
                 get {
                     try {
@@ -2034,7 +1782,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -2049,7 +1796,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CreatedOn {
                 get {
                     try {
@@ -2064,7 +1810,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime ChangedOn {
                 get {
                     try {
@@ -2079,7 +1824,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     if ((this.IsCreatedByNull() == true)) {
@@ -2094,7 +1838,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     if ((this.IsChangedByNull() == true)) {
@@ -2109,7 +1852,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     if ((this.IsOwnerNull() == true)) {
@@ -2124,7 +1866,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     if ((this.IsTextNull() == true)) {
@@ -2139,7 +1880,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Budget {
                 get {
                     try {
@@ -2154,7 +1894,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Forecast {
                 get {
                     try {
@@ -2169,7 +1908,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Realized {
                 get {
                     try {
@@ -2184,7 +1922,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Weight {
                 get {
                     try {
@@ -2199,7 +1936,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Closed {
                 get {
                     try {
@@ -2214,7 +1950,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     if ((this.IsProjectKeyNull() == true)) {
@@ -2229,7 +1964,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LocationCode {
                 get {
                     if ((this.IsLocationCodeNull() == true)) {
@@ -2244,7 +1978,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Confidential {
                 get {
                     try {
@@ -2259,7 +1992,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     try {
@@ -2274,7 +2006,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LeadRating {
                 get {
                     if ((this.IsLeadRatingNull() == true)) {
@@ -2289,7 +2020,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string WonLost {
                 get {
                     if ((this.IsWonLostNull() == true)) {
@@ -2304,7 +2034,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string WonLostReason {
                 get {
                     if ((this.IsWonLostReasonNull() == true)) {
@@ -2319,7 +2048,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectTypeId {
                 get {
                     if ((this.IsProjectTypeIdNull() == true)) {
@@ -2334,7 +2062,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime T1Date {
                 get {
                     try {
@@ -2349,7 +2076,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T1 {
                 get {
                     try {
@@ -2364,7 +2090,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T1UserId {
                 get {
                     if ((this.IsT1UserIdNull() == true)) {
@@ -2379,7 +2104,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime T2Date {
                 get {
                     try {
@@ -2394,7 +2118,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T2 {
                 get {
                     try {
@@ -2409,7 +2132,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T2UserId {
                 get {
                     if ((this.IsT2UserIdNull() == true)) {
@@ -2424,7 +2146,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime T3Date {
                 get {
                     try {
@@ -2439,7 +2160,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T3 {
                 get {
                     try {
@@ -2454,402 +2174,322 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableProjectImport.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableProjectImport.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProjectImport.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProjectImport.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableProjectImport.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableProjectImport.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriorityIdNull() {
                 return this.IsNull(this.tableProjectImport.PriorityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriorityIdNull() {
                 this[this.tableProjectImport.PriorityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractDateNull() {
                 return this.IsNull(this.tableProjectImport.ContractDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractDateNull() {
                 this[this.tableProjectImport.ContractDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableProjectImport.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableProjectImport.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableProjectImport.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableProjectImport.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableProjectImport.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableProjectImport.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableProjectImport.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableProjectImport.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableProjectImport.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableProjectImport.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableProjectImport.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableProjectImport.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableProjectImport.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableProjectImport.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBudgetNull() {
                 return this.IsNull(this.tableProjectImport.BudgetColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBudgetNull() {
                 this[this.tableProjectImport.BudgetColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsForecastNull() {
                 return this.IsNull(this.tableProjectImport.ForecastColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetForecastNull() {
                 this[this.tableProjectImport.ForecastColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRealizedNull() {
                 return this.IsNull(this.tableProjectImport.RealizedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRealizedNull() {
                 this[this.tableProjectImport.RealizedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableProjectImport.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableProjectImport.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClosedNull() {
                 return this.IsNull(this.tableProjectImport.ClosedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedNull() {
                 this[this.tableProjectImport.ClosedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableProjectImport.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableProjectImport.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationCodeNull() {
                 return this.IsNull(this.tableProjectImport.LocationCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationCodeNull() {
                 this[this.tableProjectImport.LocationCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfidentialNull() {
                 return this.IsNull(this.tableProjectImport.ConfidentialColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfidentialNull() {
                 this[this.tableProjectImport.ConfidentialColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableProjectImport.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableProjectImport.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeadRatingNull() {
                 return this.IsNull(this.tableProjectImport.LeadRatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeadRatingNull() {
                 this[this.tableProjectImport.LeadRatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostNull() {
                 return this.IsNull(this.tableProjectImport.WonLostColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostNull() {
                 this[this.tableProjectImport.WonLostColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostReasonNull() {
                 return this.IsNull(this.tableProjectImport.WonLostReasonColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostReasonNull() {
                 this[this.tableProjectImport.WonLostReasonColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectTypeIdNull() {
                 return this.IsNull(this.tableProjectImport.ProjectTypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectTypeIdNull() {
                 this[this.tableProjectImport.ProjectTypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1DateNull() {
                 return this.IsNull(this.tableProjectImport.T1DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1DateNull() {
                 this[this.tableProjectImport.T1DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1Null() {
                 return this.IsNull(this.tableProjectImport.T1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1Null() {
                 this[this.tableProjectImport.T1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1UserIdNull() {
                 return this.IsNull(this.tableProjectImport.T1UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1UserIdNull() {
                 this[this.tableProjectImport.T1UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2DateNull() {
                 return this.IsNull(this.tableProjectImport.T2DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2DateNull() {
                 this[this.tableProjectImport.T2DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2Null() {
                 return this.IsNull(this.tableProjectImport.T2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2Null() {
                 this[this.tableProjectImport.T2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2UserIdNull() {
                 return this.IsNull(this.tableProjectImport.T2UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2UserIdNull() {
                 this[this.tableProjectImport.T2UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3DateNull() {
                 return this.IsNull(this.tableProjectImport.T3DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3DateNull() {
                 this[this.tableProjectImport.T3DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3Null() {
                 return this.IsNull(this.tableProjectImport.T3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3Null() {
                 this[this.tableProjectImport.T3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3UserIdNull() {
                 return this.IsNull(this.tableProjectImport.T3UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3UserIdNull() {
                 this[this.tableProjectImport.T3UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4DateNull() {
                 return this.IsNull(this.tableProjectImport.T4DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4DateNull() {
                 this[this.tableProjectImport.T4DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4Null() {
                 return this.IsNull(this.tableProjectImport.T4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4Null() {
                 this[this.tableProjectImport.T4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4UserIdNull() {
                 return this.IsNull(this.tableProjectImport.T4UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4UserIdNull() {
                 this[this.tableProjectImport.T4UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5DateNull() {
                 return this.IsNull(this.tableProjectImport.T5DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5DateNull() {
                 this[this.tableProjectImport.T5DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5Null() {
                 return this.IsNull(this.tableProjectImport.T5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5Null() {
                 this[this.tableProjectImport.T5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5UserIdNull() {
                 return this.IsNull(this.tableProjectImport.T5UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5UserIdNull() {
                 this[this.tableProjectImport.T5UserIdColumn] = global::System.Convert.DBNull;
             }
@@ -2858,27 +2498,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ProjectImportRowChangeEvent : global::System.EventArgs {
             
             private ProjectImportRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectImportRowChangeEvent(ProjectImportRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectImportRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2892,7 +2528,6 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnCampaignId;
@@ -2953,7 +2588,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnBookingVolume;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignDataTable() {
                 this.TableName = "Campaign";
                 this.BeginInit();
@@ -2961,7 +2595,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2977,224 +2610,191 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CampaignDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsActiveColumn {
                 get {
                     return this.columnIsActive;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DoneColumn {
                 get {
                     return this.columnDone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TargetDateColumn {
                 get {
                     return this.columnTargetDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MediaColumn {
                 get {
                     return this.columnMedia;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ScriptColumn {
                 get {
                     return this.columnScript;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CriteriaColumn {
                 get {
                     return this.columnCriteria;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TargetKindColumn {
                 get {
                     return this.columnTargetKind;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OnReviewColumn {
                 get {
                     return this.columnOnReview;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventStartColumn {
                 get {
                     return this.columnEventStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventFinishColumn {
                 get {
                     return this.columnEventFinish;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventAddress1Column {
                 get {
                     return this.columnEventAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventAddress2Column {
                 get {
                     return this.columnEventAddress2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventAddress3Column {
                 get {
                     return this.columnEventAddress3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventAddress4Column {
                 get {
                     return this.columnEventAddress4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EventContactColumn {
                 get {
                     return this.columnEventContact;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PersonalColumn {
                 get {
                     return this.columnPersonal;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PoolIdColumn {
                 get {
                     return this.columnPoolId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PoolPriorityColumn {
                 get {
                     return this.columnPoolPriority;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomerIdColumn {
                 get {
                     return this.columnCustomerId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BookingPriceColumn {
                 get {
                     return this.columnBookingPrice;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BookingVolumeColumn {
                 get {
                     return this.columnBookingVolume;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignRow this[int index] {
                 get {
                     return ((CampaignRow)(this.Rows[index]));
@@ -3209,12 +2809,10 @@ namespace CRMManager.Merge {
 
             public event CampaignRowChangeEventHandler CampaignRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignRow(CampaignRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignRow AddCampaignRow(int CampaignId, string Name, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, bool IsActive, bool Done, string Text, System.DateTime TargetDate, string Media, string Script, string Criteria, string TargetKind, bool OnReview, System.DateTime EventStart, System.DateTime EventFinish, string EventAddress1, string EventAddress2, string EventAddress3, string EventAddress4, string EventContact, bool Personal, string PoolId, string PoolPriority, byte[] T_ID, int CustomerId, decimal BookingPrice, int BookingVolume) {
                 CampaignRow rowCampaignRow = ((CampaignRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3252,24 +2850,20 @@ namespace CRMManager.Merge {
                 return rowCampaignRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignDataTable cln = ((CampaignDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCampaignId = base.Columns["CampaignId"];
                 this.columnName = base.Columns["Name"];
@@ -3302,7 +2896,6 @@ namespace CRMManager.Merge {
                 this.columnBookingVolume = base.Columns["BookingVolume"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCampaignId);
@@ -3364,22 +2957,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnBookingVolume);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignRow NewCampaignRow() {
                 return ((CampaignRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignRowChanged != null)) {
@@ -3387,7 +2976,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CampaignRowChanging != null)) {
@@ -3395,7 +2983,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignRowDeleted != null)) {
@@ -3403,7 +2990,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CampaignRowDeleting != null)) {
@@ -3411,7 +2997,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignRow(CampaignRow row) {
                 this.Rows.Remove(row);
             }
@@ -3419,202 +3004,162 @@ namespace CRMManager.Merge {
 
         public partial class CampaignRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableCampaign.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableCampaign.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableCampaign.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableCampaign.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableCampaign.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableCampaign.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableCampaign.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableCampaign.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableCampaign.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableCampaign.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableCampaign.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableCampaign.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsActiveNull() {
                 return this.IsNull(this.tableCampaign.IsActiveColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsActiveNull() {
                 this[this.tableCampaign.IsActiveColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDoneNull() {
                 return this.IsNull(this.tableCampaign.DoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDoneNull() {
                 this[this.tableCampaign.DoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTargetDateNull() {
                 return this.IsNull(this.tableCampaign.TargetDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTargetDateNull() {
                 this[this.tableCampaign.TargetDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMediaNull() {
                 return this.IsNull(this.tableCampaign.MediaColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMediaNull() {
                 this[this.tableCampaign.MediaColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTargetKindNull() {
                 return this.IsNull(this.tableCampaign.TargetKindColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTargetKindNull() {
                 this[this.tableCampaign.TargetKindColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOnReviewNull() {
                 return this.IsNull(this.tableCampaign.OnReviewColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOnReviewNull() {
                 this[this.tableCampaign.OnReviewColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventStartNull() {
                 return this.IsNull(this.tableCampaign.EventStartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventStartNull() {
                 this[this.tableCampaign.EventStartColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventFinishNull() {
                 return this.IsNull(this.tableCampaign.EventFinishColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventFinishNull() {
                 this[this.tableCampaign.EventFinishColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress1Null() {
                 return this.IsNull(this.tableCampaign.EventAddress1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress1Null() {
                 this[this.tableCampaign.EventAddress1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress2Null() {
                 return this.IsNull(this.tableCampaign.EventAddress2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress2Null() {
                 this[this.tableCampaign.EventAddress2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress3Null() {
                 return this.IsNull(this.tableCampaign.EventAddress3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress3Null() {
                 this[this.tableCampaign.EventAddress3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress4Null() {
                 return this.IsNull(this.tableCampaign.EventAddress4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress4Null() {
                 this[this.tableCampaign.EventAddress4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventContactNull() {
                 return this.IsNull(this.tableCampaign.EventContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventContactNull() {
                 this[this.tableCampaign.EventContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPersonalNull() {
                 return this.IsNull(this.tableCampaign.PersonalColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPersonalNull() {
                 this[this.tableCampaign.PersonalColumn] = global::System.Convert.DBNull;
             }
@@ -3623,27 +3168,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CampaignRowChangeEvent : global::System.EventArgs {
             
             private CampaignRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignRowChangeEvent(CampaignRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3661,12 +3202,10 @@ namespace CRMManager.Merge {
 
             public event CampaignImportRowChangeEventHandler CampaignImportRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignImportRow(CampaignImportRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignImportRow AddCampaignImportRow(int CampaignId, string Name, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, bool IsActive, bool Done, string Text, System.DateTime TargetDate, string Media, string Script, string Criteria, string TargetKind, bool OnReview, System.DateTime EventStart, System.DateTime EventFinish, string EventAddress1, string EventAddress2, string EventAddress3, string EventAddress4, string EventContact, bool Personal, string PoolId, string PoolPriority, byte[] T_ID, int CustomerId, decimal BookingPrice, int BookingVolume) {
                 CampaignImportRow rowCampaignImportRow = ((CampaignImportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3704,24 +3243,20 @@ namespace CRMManager.Merge {
                 return rowCampaignImportRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignImportDataTable cln = ((CampaignImportDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignImportDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCampaignId = base.Columns["CampaignId"];
                 this.columnName = base.Columns["Name"];
@@ -3754,7 +3289,6 @@ namespace CRMManager.Merge {
                 this.columnBookingVolume = base.Columns["BookingVolume"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCampaignId);
@@ -3816,22 +3350,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnBookingVolume);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignImportRow NewCampaignImportRow() {
                 return ((CampaignImportRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignImportRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignImportRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignImportRowChanged != null)) {
@@ -3839,7 +3369,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CampaignImportRowChanging != null)) {
@@ -3847,7 +3376,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignImportRowDeleted != null)) {
@@ -3855,7 +3383,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CampaignImportRowDeleting != null)) {
@@ -3863,7 +3390,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignImportRow(CampaignImportRow row) {
                 this.Rows.Remove(row);
             }
@@ -3871,202 +3397,162 @@ namespace CRMManager.Merge {
 
         public partial class CampaignImportRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableCampaignImport.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableCampaignImport.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableCampaignImport.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableCampaignImport.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableCampaignImport.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableCampaignImport.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableCampaignImport.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableCampaignImport.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableCampaignImport.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableCampaignImport.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableCampaignImport.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableCampaignImport.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsActiveNull() {
                 return this.IsNull(this.tableCampaignImport.IsActiveColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsActiveNull() {
                 this[this.tableCampaignImport.IsActiveColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDoneNull() {
                 return this.IsNull(this.tableCampaignImport.DoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDoneNull() {
                 this[this.tableCampaignImport.DoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTargetDateNull() {
                 return this.IsNull(this.tableCampaignImport.TargetDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTargetDateNull() {
                 this[this.tableCampaignImport.TargetDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMediaNull() {
                 return this.IsNull(this.tableCampaignImport.MediaColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMediaNull() {
                 this[this.tableCampaignImport.MediaColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTargetKindNull() {
                 return this.IsNull(this.tableCampaignImport.TargetKindColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTargetKindNull() {
                 this[this.tableCampaignImport.TargetKindColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOnReviewNull() {
                 return this.IsNull(this.tableCampaignImport.OnReviewColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOnReviewNull() {
                 this[this.tableCampaignImport.OnReviewColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventStartNull() {
                 return this.IsNull(this.tableCampaignImport.EventStartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventStartNull() {
                 this[this.tableCampaignImport.EventStartColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventFinishNull() {
                 return this.IsNull(this.tableCampaignImport.EventFinishColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventFinishNull() {
                 this[this.tableCampaignImport.EventFinishColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress1Null() {
                 return this.IsNull(this.tableCampaignImport.EventAddress1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress1Null() {
                 this[this.tableCampaignImport.EventAddress1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress2Null() {
                 return this.IsNull(this.tableCampaignImport.EventAddress2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress2Null() {
                 this[this.tableCampaignImport.EventAddress2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress3Null() {
                 return this.IsNull(this.tableCampaignImport.EventAddress3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress3Null() {
                 this[this.tableCampaignImport.EventAddress3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventAddress4Null() {
                 return this.IsNull(this.tableCampaignImport.EventAddress4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventAddress4Null() {
                 this[this.tableCampaignImport.EventAddress4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEventContactNull() {
                 return this.IsNull(this.tableCampaignImport.EventContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEventContactNull() {
                 this[this.tableCampaignImport.EventContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPersonalNull() {
                 return this.IsNull(this.tableCampaignImport.PersonalColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPersonalNull() {
                 this[this.tableCampaignImport.PersonalColumn] = global::System.Convert.DBNull;
             }
@@ -4075,27 +3561,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CampaignImportRowChangeEvent : global::System.EventArgs {
             
             private CampaignImportRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignImportRowChangeEvent(CampaignImportRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignImportRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4109,7 +3591,6 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ActivityDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnActivityId;
@@ -4170,7 +3651,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnT_ID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDataTable() {
                 this.TableName = "Activity";
                 this.BeginInit();
@@ -4178,7 +3658,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4194,224 +3673,191 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ActivityDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionIdColumn {
                 get {
                     return this.columnPositionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DoneColumn {
                 get {
                     return this.columnDone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WizGenColumn {
                 get {
                     return this.columnWizGen;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityColumn {
                 get {
                     return this.columnPriority;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HR_ProcessIdColumn {
                 get {
                     return this.columnHR_ProcessId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NextActivityIdColumn {
                 get {
                     return this.columnNextActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationColumn {
                 get {
                     return this.columnLocation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AllDayColumn {
                 get {
                     return this.columnAllDay;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BusyStatusColumn {
                 get {
                     return this.columnBusyStatus;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsTimeTrackedColumn {
                 get {
                     return this.columnIsTimeTracked;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KindIdColumn {
                 get {
                     return this.columnKindId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RecurrenceInfoColumn {
                 get {
                     return this.columnRecurrenceInfo;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RecurrenceTypeColumn {
                 get {
                     return this.columnRecurrenceType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow this[int index] {
                 get {
                     return ((ActivityRow)(this.Rows[index]));
@@ -4426,12 +3872,10 @@ namespace CRMManager.Merge {
 
             public event ActivityRowChangeEventHandler ActivityRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityRow(ActivityRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow AddActivityRow(int ActivityId, int ProjectId, int CompanyId, int ContactId, int TypeId, int PositionId, int CampaignId, System.DateTime StartTime, System.DateTime FinishTime, string Text, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, bool Done, bool WizGen, short Priority, string Subject, int HR_ProcessId, int NextActivityId, string Location, bool AllDay, short BusyStatus, bool IsTimeTracked, int KindId, string RecurrenceInfo, short RecurrenceType, byte[] T_ID) {
                 ActivityRow rowActivityRow = ((ActivityRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4469,24 +3913,20 @@ namespace CRMManager.Merge {
                 return rowActivityRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityDataTable cln = ((ActivityDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnProjectId = base.Columns["ProjectId"];
@@ -4519,7 +3959,6 @@ namespace CRMManager.Merge {
                 this.columnT_ID = base.Columns["T_ID"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -4581,22 +4020,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnT_ID);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow NewActivityRow() {
                 return ((ActivityRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityRowChanged != null)) {
@@ -4604,7 +4039,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ActivityRowChanging != null)) {
@@ -4612,7 +4046,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityRowDeleted != null)) {
@@ -4620,7 +4053,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ActivityRowDeleting != null)) {
@@ -4628,7 +4060,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityRow(ActivityRow row) {
                 this.Rows.Remove(row);
             }
@@ -4636,252 +4067,202 @@ namespace CRMManager.Merge {
 
         public partial class ActivityRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityIdNull() {
                 return this.IsNull(this.tableActivity.ActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityIdNull() {
                 this[this.tableActivity.ActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableActivity.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableActivity.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableActivity.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableActivity.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableActivity.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableActivity.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeIdNull() {
                 return this.IsNull(this.tableActivity.TypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tableActivity.TypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPositionIdNull() {
                 return this.IsNull(this.tableActivity.PositionIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPositionIdNull() {
                 this[this.tableActivity.PositionIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableActivity.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableActivity.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableActivity.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableActivity.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableActivity.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableActivity.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableActivity.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableActivity.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableActivity.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableActivity.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableActivity.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableActivity.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableActivity.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableActivity.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableActivity.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableActivity.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableActivity.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableActivity.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDoneNull() {
                 return this.IsNull(this.tableActivity.DoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDoneNull() {
                 this[this.tableActivity.DoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWizGenNull() {
                 return this.IsNull(this.tableActivity.WizGenColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWizGenNull() {
                 this[this.tableActivity.WizGenColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriorityNull() {
                 return this.IsNull(this.tableActivity.PriorityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriorityNull() {
                 this[this.tableActivity.PriorityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubjectNull() {
                 return this.IsNull(this.tableActivity.SubjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubjectNull() {
                 this[this.tableActivity.SubjectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHR_ProcessIdNull() {
                 return this.IsNull(this.tableActivity.HR_ProcessIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHR_ProcessIdNull() {
                 this[this.tableActivity.HR_ProcessIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNextActivityIdNull() {
                 return this.IsNull(this.tableActivity.NextActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNextActivityIdNull() {
                 this[this.tableActivity.NextActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationNull() {
                 return this.IsNull(this.tableActivity.LocationColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationNull() {
                 this[this.tableActivity.LocationColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAllDayNull() {
                 return this.IsNull(this.tableActivity.AllDayColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAllDayNull() {
                 this[this.tableActivity.AllDayColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsTimeTrackedNull() {
                 return this.IsNull(this.tableActivity.IsTimeTrackedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsTimeTrackedNull() {
                 this[this.tableActivity.IsTimeTrackedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKindIdNull() {
                 return this.IsNull(this.tableActivity.KindIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKindIdNull() {
                 this[this.tableActivity.KindIdColumn] = global::System.Convert.DBNull;
             }
@@ -4890,27 +4271,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ActivityRowChangeEvent : global::System.EventArgs {
             
             private ActivityRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRowChangeEvent(ActivityRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4924,7 +4301,6 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ActivityImportDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnActivityId;
@@ -4985,7 +4361,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnT_ID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityImportDataTable() {
                 this.TableName = "ActivityImport";
                 this.BeginInit();
@@ -4993,7 +4368,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityImportDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -5009,224 +4383,191 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ActivityImportDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionIdColumn {
                 get {
                     return this.columnPositionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DoneColumn {
                 get {
                     return this.columnDone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WizGenColumn {
                 get {
                     return this.columnWizGen;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityColumn {
                 get {
                     return this.columnPriority;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HR_ProcessIdColumn {
                 get {
                     return this.columnHR_ProcessId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NextActivityIdColumn {
                 get {
                     return this.columnNextActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationColumn {
                 get {
                     return this.columnLocation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AllDayColumn {
                 get {
                     return this.columnAllDay;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BusyStatusColumn {
                 get {
                     return this.columnBusyStatus;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsTimeTrackedColumn {
                 get {
                     return this.columnIsTimeTracked;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KindIdColumn {
                 get {
                     return this.columnKindId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RecurrenceInfoColumn {
                 get {
                     return this.columnRecurrenceInfo;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RecurrenceTypeColumn {
                 get {
                     return this.columnRecurrenceType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityImportRow this[int index] {
                 get {
                     return ((ActivityImportRow)(this.Rows[index]));
@@ -5241,12 +4582,10 @@ namespace CRMManager.Merge {
 
             public event ActivityImportRowChangeEventHandler ActivityImportRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityImportRow(ActivityImportRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityImportRow AddActivityImportRow(int ActivityId, int ProjectId, int CompanyId, int ContactId, int TypeId, int PositionId, int CampaignId, System.DateTime StartTime, System.DateTime FinishTime, string Text, System.DateTime CreatedOn, System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, bool Done, bool WizGen, short Priority, string Subject, int HR_ProcessId, int NextActivityId, string Location, bool AllDay, short BusyStatus, bool IsTimeTracked, int KindId, string RecurrenceInfo, short RecurrenceType, byte[] T_ID) {
                 ActivityImportRow rowActivityImportRow = ((ActivityImportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -5284,24 +4623,20 @@ namespace CRMManager.Merge {
                 return rowActivityImportRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityImportDataTable cln = ((ActivityImportDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityImportDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnProjectId = base.Columns["ProjectId"];
@@ -5334,7 +4669,6 @@ namespace CRMManager.Merge {
                 this.columnT_ID = base.Columns["T_ID"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -5396,22 +4730,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnT_ID);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityImportRow NewActivityImportRow() {
                 return ((ActivityImportRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityImportRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityImportRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityImportRowChanged != null)) {
@@ -5419,7 +4749,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ActivityImportRowChanging != null)) {
@@ -5427,7 +4756,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityImportRowDeleted != null)) {
@@ -5435,7 +4763,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ActivityImportRowDeleting != null)) {
@@ -5443,7 +4770,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityImportRow(ActivityImportRow row) {
                 this.Rows.Remove(row);
             }
@@ -5451,252 +4777,202 @@ namespace CRMManager.Merge {
 
         public partial class ActivityImportRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityIdNull() {
                 return this.IsNull(this.tableActivityImport.ActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityIdNull() {
                 this[this.tableActivityImport.ActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableActivityImport.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableActivityImport.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableActivityImport.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableActivityImport.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableActivityImport.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableActivityImport.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeIdNull() {
                 return this.IsNull(this.tableActivityImport.TypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tableActivityImport.TypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPositionIdNull() {
                 return this.IsNull(this.tableActivityImport.PositionIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPositionIdNull() {
                 this[this.tableActivityImport.PositionIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableActivityImport.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableActivityImport.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableActivityImport.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableActivityImport.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableActivityImport.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableActivityImport.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableActivityImport.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableActivityImport.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableActivityImport.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableActivityImport.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableActivityImport.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableActivityImport.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableActivityImport.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableActivityImport.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableActivityImport.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableActivityImport.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableActivityImport.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableActivityImport.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDoneNull() {
                 return this.IsNull(this.tableActivityImport.DoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDoneNull() {
                 this[this.tableActivityImport.DoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWizGenNull() {
                 return this.IsNull(this.tableActivityImport.WizGenColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWizGenNull() {
                 this[this.tableActivityImport.WizGenColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriorityNull() {
                 return this.IsNull(this.tableActivityImport.PriorityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriorityNull() {
                 this[this.tableActivityImport.PriorityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubjectNull() {
                 return this.IsNull(this.tableActivityImport.SubjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubjectNull() {
                 this[this.tableActivityImport.SubjectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHR_ProcessIdNull() {
                 return this.IsNull(this.tableActivityImport.HR_ProcessIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHR_ProcessIdNull() {
                 this[this.tableActivityImport.HR_ProcessIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNextActivityIdNull() {
                 return this.IsNull(this.tableActivityImport.NextActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNextActivityIdNull() {
                 this[this.tableActivityImport.NextActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationNull() {
                 return this.IsNull(this.tableActivityImport.LocationColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationNull() {
                 this[this.tableActivityImport.LocationColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAllDayNull() {
                 return this.IsNull(this.tableActivityImport.AllDayColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAllDayNull() {
                 this[this.tableActivityImport.AllDayColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsTimeTrackedNull() {
                 return this.IsNull(this.tableActivityImport.IsTimeTrackedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsTimeTrackedNull() {
                 this[this.tableActivityImport.IsTimeTrackedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKindIdNull() {
                 return this.IsNull(this.tableActivityImport.KindIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKindIdNull() {
                 this[this.tableActivityImport.KindIdColumn] = global::System.Convert.DBNull;
             }
@@ -5705,27 +4981,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ActivityImportRowChangeEvent : global::System.EventArgs {
             
             private ActivityImportRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityImportRowChangeEvent(ActivityImportRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityImportRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -5739,7 +5011,6 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignTargetDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnCampaignId;
@@ -5770,7 +5041,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnScore;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetDataTable() {
                 this.TableName = "CampaignTarget";
                 this.BeginInit();
@@ -5778,7 +5048,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignTargetDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -5794,119 +5063,101 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CampaignTargetDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TouchedColumn {
                 get {
                     return this.columnTouched;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstCallColumn {
                 get {
                     return this.columnFirstCall;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExcludedColumn {
                 get {
                     return this.columnExcluded;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActionOwnerColumn {
                 get {
                     return this.columnActionOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AssignedColumn {
                 get {
                     return this.columnAssigned;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommentsColumn {
                 get {
                     return this.columnComments;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeadRatingColumn {
                 get {
                     return this.columnLeadRating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParticipatingColumn {
                 get {
                     return this.columnParticipating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityColumn {
                 get {
                     return this.columnPriority;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ScoreColumn {
                 get {
                     return this.columnScore;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetRow this[int index] {
                 get {
                     return ((CampaignTargetRow)(this.Rows[index]));
@@ -5921,12 +5172,10 @@ namespace CRMManager.Merge {
 
             public event CampaignTargetRowChangeEventHandler CampaignTargetRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignTargetRow(CampaignTargetRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetRow AddCampaignTargetRow(int CampaignId, int ContactId, int CompanyId, System.DateTime Touched, System.DateTime FirstCall, bool Excluded, string ActionOwner, bool Assigned, string Comments, int ActivityId, string LeadRating, bool Participating, int Priority, int Score) {
                 CampaignTargetRow rowCampaignTargetRow = ((CampaignTargetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -5949,24 +5198,20 @@ namespace CRMManager.Merge {
                 return rowCampaignTargetRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignTargetDataTable cln = ((CampaignTargetDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignTargetDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCampaignId = base.Columns["CampaignId"];
                 this.columnContactId = base.Columns["ContactId"];
@@ -5984,7 +5229,6 @@ namespace CRMManager.Merge {
                 this.columnScore = base.Columns["Score"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCampaignId);
@@ -6016,22 +5260,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnScore);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetRow NewCampaignTargetRow() {
                 return ((CampaignTargetRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignTargetRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignTargetRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignTargetRowChanged != null)) {
@@ -6039,7 +5279,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CampaignTargetRowChanging != null)) {
@@ -6047,7 +5286,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignTargetRowDeleted != null)) {
@@ -6055,7 +5293,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CampaignTargetRowDeleting != null)) {
@@ -6063,7 +5300,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignTargetRow(CampaignTargetRow row) {
                 this.Rows.Remove(row);
             }
@@ -6072,18 +5308,15 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignTargetRow : global::System.Data.DataRow {
             
             private CampaignTargetDataTable tableCampaignTarget;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignTargetRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCampaignTarget = ((CampaignTargetDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     try {
@@ -6098,7 +5331,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     try {
@@ -6113,7 +5345,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -6128,7 +5359,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime Touched {
                 get {
                     try {
@@ -6143,7 +5373,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime FirstCall {
                 get {
                     try {
@@ -6158,7 +5387,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Excluded {
                 get {
                     try {
@@ -6173,7 +5401,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ActionOwner {
                 get {
                     if ((this.IsActionOwnerNull() == true)) {
@@ -6188,7 +5415,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Assigned {
                 get {
                     try {
@@ -6203,7 +5429,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Comments {
                 get {
                     if ((this.IsCommentsNull() == true)) {
@@ -6218,7 +5443,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     try {
@@ -6233,7 +5457,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LeadRating {
                 get {
                     if ((this.IsLeadRatingNull() == true)) {
@@ -6248,7 +5471,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Participating {
                 get {
                     try {
@@ -6263,7 +5485,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Priority {
                 get {
                     try {
@@ -6278,7 +5499,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Score {
                 get {
                     try {
@@ -6293,142 +5513,114 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableCampaignTarget.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableCampaignTarget.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableCampaignTarget.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableCampaignTarget.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableCampaignTarget.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableCampaignTarget.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTouchedNull() {
                 return this.IsNull(this.tableCampaignTarget.TouchedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTouchedNull() {
                 this[this.tableCampaignTarget.TouchedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstCallNull() {
                 return this.IsNull(this.tableCampaignTarget.FirstCallColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFirstCallNull() {
                 this[this.tableCampaignTarget.FirstCallColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsExcludedNull() {
                 return this.IsNull(this.tableCampaignTarget.ExcludedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExcludedNull() {
                 this[this.tableCampaignTarget.ExcludedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActionOwnerNull() {
                 return this.IsNull(this.tableCampaignTarget.ActionOwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActionOwnerNull() {
                 this[this.tableCampaignTarget.ActionOwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssignedNull() {
                 return this.IsNull(this.tableCampaignTarget.AssignedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAssignedNull() {
                 this[this.tableCampaignTarget.AssignedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommentsNull() {
                 return this.IsNull(this.tableCampaignTarget.CommentsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommentsNull() {
                 this[this.tableCampaignTarget.CommentsColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityIdNull() {
                 return this.IsNull(this.tableCampaignTarget.ActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityIdNull() {
                 this[this.tableCampaignTarget.ActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeadRatingNull() {
                 return this.IsNull(this.tableCampaignTarget.LeadRatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeadRatingNull() {
                 this[this.tableCampaignTarget.LeadRatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParticipatingNull() {
                 return this.IsNull(this.tableCampaignTarget.ParticipatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParticipatingNull() {
                 this[this.tableCampaignTarget.ParticipatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriorityNull() {
                 return this.IsNull(this.tableCampaignTarget.PriorityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriorityNull() {
                 this[this.tableCampaignTarget.PriorityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsScoreNull() {
                 return this.IsNull(this.tableCampaignTarget.ScoreColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetScoreNull() {
                 this[this.tableCampaignTarget.ScoreColumn] = global::System.Convert.DBNull;
             }
@@ -6437,27 +5629,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CampaignTargetRowChangeEvent : global::System.EventArgs {
             
             private CampaignTargetRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetRowChangeEvent(CampaignTargetRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -6471,7 +5659,6 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignTargetImportDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnCampaignId;
@@ -6498,7 +5685,6 @@ namespace CRMManager.Merge {
 
             private global::System.Data.DataColumn columnParticipating;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetImportDataTable() {
                 this.TableName = "CampaignTargetImport";
                 this.BeginInit();
@@ -6506,7 +5692,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignTargetImportDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -6522,105 +5707,89 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CampaignTargetImportDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TouchedColumn {
                 get {
                     return this.columnTouched;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstCallColumn {
                 get {
                     return this.columnFirstCall;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExcludedColumn {
                 get {
                     return this.columnExcluded;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActionOwnerColumn {
                 get {
                     return this.columnActionOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AssignedColumn {
                 get {
                     return this.columnAssigned;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommentsColumn {
                 get {
                     return this.columnComments;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeadRatingColumn {
                 get {
                     return this.columnLeadRating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParticipatingColumn {
                 get {
                     return this.columnParticipating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetImportRow this[int index] {
                 get {
                     return ((CampaignTargetImportRow)(this.Rows[index]));
@@ -6635,12 +5804,10 @@ namespace CRMManager.Merge {
 
             public event CampaignTargetImportRowChangeEventHandler CampaignTargetImportRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignTargetImportRow(CampaignTargetImportRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetImportRow AddCampaignTargetImportRow(int CampaignId, int ContactId, int CompanyId, System.DateTime Touched, System.DateTime FirstCall, bool Excluded, string ActionOwner, bool Assigned, string Comments, int ActivityId, string LeadRating, bool Participating) {
                 CampaignTargetImportRow rowCampaignTargetImportRow = ((CampaignTargetImportRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -6661,24 +5828,20 @@ namespace CRMManager.Merge {
                 return rowCampaignTargetImportRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignTargetImportDataTable cln = ((CampaignTargetImportDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignTargetImportDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCampaignId = base.Columns["CampaignId"];
                 this.columnContactId = base.Columns["ContactId"];
@@ -6694,7 +5857,6 @@ namespace CRMManager.Merge {
                 this.columnParticipating = base.Columns["Participating"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCampaignId);
@@ -6722,22 +5884,18 @@ namespace CRMManager.Merge {
                 base.Columns.Add(this.columnParticipating);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetImportRow NewCampaignTargetImportRow() {
                 return ((CampaignTargetImportRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignTargetImportRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignTargetImportRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignTargetImportRowChanged != null)) {
@@ -6745,7 +5903,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CampaignTargetImportRowChanging != null)) {
@@ -6753,7 +5910,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignTargetImportRowDeleted != null)) {
@@ -6761,7 +5917,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CampaignTargetImportRowDeleting != null)) {
@@ -6769,7 +5924,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignTargetImportRow(CampaignTargetImportRow row) {
                 this.Rows.Remove(row);
             }
@@ -6777,7 +5931,6 @@ namespace CRMManager.Merge {
 
         public partial class CampaignTargetImportRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ActionOwner {
                 get {
                     if ((this.IsActionOwnerNull() == true)) {
@@ -6792,7 +5945,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Assigned {
                 get {
                     try {
@@ -6807,7 +5959,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Comments {
                 get {
                     if ((this.IsCommentsNull() == true)) {
@@ -6822,7 +5973,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     try {
@@ -6837,7 +5987,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LeadRating {
                 get {
                     if ((this.IsLeadRatingNull() == true)) {
@@ -6852,7 +6001,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Participating {
                 get {
                     try {
@@ -6867,122 +6015,98 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableCampaignTargetImport.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableCampaignTargetImport.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableCampaignTargetImport.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableCampaignTargetImport.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableCampaignTargetImport.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableCampaignTargetImport.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTouchedNull() {
                 return this.IsNull(this.tableCampaignTargetImport.TouchedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTouchedNull() {
                 this[this.tableCampaignTargetImport.TouchedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstCallNull() {
                 return this.IsNull(this.tableCampaignTargetImport.FirstCallColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFirstCallNull() {
                 this[this.tableCampaignTargetImport.FirstCallColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsExcludedNull() {
                 return this.IsNull(this.tableCampaignTargetImport.ExcludedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExcludedNull() {
                 this[this.tableCampaignTargetImport.ExcludedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActionOwnerNull() {
                 return this.IsNull(this.tableCampaignTargetImport.ActionOwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActionOwnerNull() {
                 this[this.tableCampaignTargetImport.ActionOwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssignedNull() {
                 return this.IsNull(this.tableCampaignTargetImport.AssignedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAssignedNull() {
                 this[this.tableCampaignTargetImport.AssignedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommentsNull() {
                 return this.IsNull(this.tableCampaignTargetImport.CommentsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommentsNull() {
                 this[this.tableCampaignTargetImport.CommentsColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityIdNull() {
                 return this.IsNull(this.tableCampaignTargetImport.ActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityIdNull() {
                 this[this.tableCampaignTargetImport.ActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeadRatingNull() {
                 return this.IsNull(this.tableCampaignTargetImport.LeadRatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeadRatingNull() {
                 this[this.tableCampaignTargetImport.LeadRatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParticipatingNull() {
                 return this.IsNull(this.tableCampaignTargetImport.ParticipatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParticipatingNull() {
                 this[this.tableCampaignTargetImport.ParticipatingColumn] = global::System.Convert.DBNull;
             }
@@ -6991,27 +6115,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CampaignTargetImportRowChangeEvent : global::System.EventArgs {
             
             private CampaignTargetImportRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetImportRowChangeEvent(CampaignTargetImportRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTargetImportRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,12 +7,8 @@ namespace CRMManager.Merge {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("TransDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class TransDS : global::System.Data.DataSet {
         
         private CompanyTransDataTable tableCompanyTrans;
@@ -27,7 +23,6 @@ namespace CRMManager.Merge {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TransDS() {
             this.BeginInit();
             this.InitClass();
@@ -37,7 +32,6 @@ namespace CRMManager.Merge {
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected TransDS(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
@@ -84,54 +78,36 @@ namespace CRMManager.Merge {
             this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyTransDataTable CompanyTrans {
             get {
                 return this.tableCompanyTrans;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactTransDataTable ContactTrans {
             get {
                 return this.tableContactTrans;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectTransDataTable ProjectTrans {
             get {
                 return this.tableProjectTrans;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignTransDataTable CampaignTrans {
             get {
                 return this.tableCampaignTrans;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityTransDataTable ActivityTrans {
             get {
                 return this.tableActivityTrans;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -141,30 +117,24 @@ namespace CRMManager.Merge {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public new global::System.Data.DataTableCollection Tables {
             get {
                 return base.Tables;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public new global::System.Data.DataRelationCollection Relations {
             get {
                 return base.Relations;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitializeDerivedDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             TransDS cln = ((TransDS)(base.Clone()));
             cln.InitVars();
@@ -172,17 +142,14 @@ namespace CRMManager.Merge {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeTables() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override bool ShouldSerializeRelations() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
             if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 this.Reset();
@@ -218,7 +185,6 @@ namespace CRMManager.Merge {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -226,12 +192,10 @@ namespace CRMManager.Merge {
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.InitVars(true);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars(bool initTable) {
             this.tableCompanyTrans = ((CompanyTransDataTable)(base.Tables["CompanyTrans"]));
             if ((initTable == true)) {
@@ -265,7 +229,6 @@ namespace CRMManager.Merge {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "TransDS";
             this.Prefix = "";
@@ -284,39 +247,32 @@ namespace CRMManager.Merge {
             base.Tables.Add(this.tableActivityTrans);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCompanyTrans() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeContactTrans() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeProjectTrans() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeCampaignTrans() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeActivityTrans() {
             return false;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
             TransDS ds = new TransDS();
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -337,14 +293,12 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CompanyTransDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnOldId;
 
             private global::System.Data.DataColumn columnNewId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransDataTable() {
                 this.TableName = "CompanyTrans";
                 this.BeginInit();
@@ -352,7 +306,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyTransDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -368,35 +321,29 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CompanyTransDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OldIdColumn {
                 get {
                     return this.columnOldId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NewIdColumn {
                 get {
                     return this.columnNewId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransRow this[int index] {
                 get {
                     return ((CompanyTransRow)(this.Rows[index]));
@@ -411,12 +358,10 @@ namespace CRMManager.Merge {
 
             public event CompanyTransRowChangeEventHandler CompanyTransRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyTransRow(CompanyTransRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransRow AddCompanyTransRow(int OldId, int NewId) {
                 CompanyTransRow rowCompanyTransRow = ((CompanyTransRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -427,36 +372,30 @@ namespace CRMManager.Merge {
                 return rowCompanyTransRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransRow FindByOldId(int OldId) {
                 return ((CompanyTransRow)(this.Rows.Find(new object[] {
                         OldId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyTransDataTable cln = ((CompanyTransDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyTransDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOldId = base.Columns["OldId"];
                 this.columnNewId = base.Columns["NewId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOldId = new global::System.Data.DataColumn("OldId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOldId);
@@ -468,22 +407,18 @@ namespace CRMManager.Merge {
                 this.columnOldId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransRow NewCompanyTransRow() {
                 return ((CompanyTransRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyTransRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyTransRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyTransRowChanged != null)) {
@@ -491,7 +426,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CompanyTransRowChanging != null)) {
@@ -499,7 +433,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyTransRowDeleted != null)) {
@@ -507,7 +440,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CompanyTransRowDeleting != null)) {
@@ -515,7 +447,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyTransRow(CompanyTransRow row) {
                 this.Rows.Remove(row);
             }
@@ -524,18 +455,15 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CompanyTransRow : global::System.Data.DataRow {
             
             private CompanyTransDataTable tableCompanyTrans;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyTransRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyTrans = ((CompanyTransDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OldId {
                 get {
                     try {
@@ -550,7 +478,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NewId {
                 get {
                     try {
@@ -565,12 +492,10 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNewIdNull() {
                 return this.IsNull(this.tableCompanyTrans.NewIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNewIdNull() {
                 this[this.tableCompanyTrans.NewIdColumn] = global::System.Convert.DBNull;
             }
@@ -579,27 +504,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CompanyTransRowChangeEvent : global::System.EventArgs {
             
             private CompanyTransRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransRowChangeEvent(CompanyTransRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyTransRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -613,14 +534,12 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ContactTransDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnOldId;
 
             private global::System.Data.DataColumn columnNewId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransDataTable() {
                 this.TableName = "ContactTrans";
                 this.BeginInit();
@@ -628,7 +547,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactTransDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -644,35 +562,29 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ContactTransDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OldIdColumn {
                 get {
                     return this.columnOldId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NewIdColumn {
                 get {
                     return this.columnNewId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransRow this[int index] {
                 get {
                     return ((ContactTransRow)(this.Rows[index]));
@@ -687,12 +599,10 @@ namespace CRMManager.Merge {
 
             public event ContactTransRowChangeEventHandler ContactTransRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactTransRow(ContactTransRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransRow AddContactTransRow(int OldId, int NewId) {
                 ContactTransRow rowContactTransRow = ((ContactTransRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -703,36 +613,30 @@ namespace CRMManager.Merge {
                 return rowContactTransRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransRow FindByOldId(int OldId) {
                 return ((ContactTransRow)(this.Rows.Find(new object[] {
                         OldId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactTransDataTable cln = ((ContactTransDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactTransDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOldId = base.Columns["OldId"];
                 this.columnNewId = base.Columns["NewId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOldId = new global::System.Data.DataColumn("OldId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOldId);
@@ -744,22 +648,18 @@ namespace CRMManager.Merge {
                 this.columnOldId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransRow NewContactTransRow() {
                 return ((ContactTransRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactTransRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactTransRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactTransRowChanged != null)) {
@@ -767,7 +667,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ContactTransRowChanging != null)) {
@@ -775,7 +674,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactTransRowDeleted != null)) {
@@ -783,7 +681,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ContactTransRowDeleting != null)) {
@@ -791,7 +688,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactTransRow(ContactTransRow row) {
                 this.Rows.Remove(row);
             }
@@ -800,18 +696,15 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ContactTransRow : global::System.Data.DataRow {
             
             private ContactTransDataTable tableContactTrans;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactTransRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactTrans = ((ContactTransDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OldId {
                 get {
                     try {
@@ -826,7 +719,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NewId {
                 get {
                     try {
@@ -841,12 +733,10 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNewIdNull() {
                 return this.IsNull(this.tableContactTrans.NewIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNewIdNull() {
                 this[this.tableContactTrans.NewIdColumn] = global::System.Convert.DBNull;
             }
@@ -855,27 +745,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ContactTransRowChangeEvent : global::System.EventArgs {
             
             private ContactTransRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransRowChangeEvent(ContactTransRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTransRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -889,14 +775,12 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProjectTransDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnOldId;
 
             private global::System.Data.DataColumn columnNewId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransDataTable() {
                 this.TableName = "ProjectTrans";
                 this.BeginInit();
@@ -904,7 +788,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectTransDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -920,35 +803,29 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ProjectTransDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OldIdColumn {
                 get {
                     return this.columnOldId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NewIdColumn {
                 get {
                     return this.columnNewId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransRow this[int index] {
                 get {
                     return ((ProjectTransRow)(this.Rows[index]));
@@ -963,12 +840,10 @@ namespace CRMManager.Merge {
 
             public event ProjectTransRowChangeEventHandler ProjectTransRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectTransRow(ProjectTransRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransRow AddProjectTransRow(int OldId, int NewId) {
                 ProjectTransRow rowProjectTransRow = ((ProjectTransRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -979,36 +854,30 @@ namespace CRMManager.Merge {
                 return rowProjectTransRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransRow FindByOldId(int OldId) {
                 return ((ProjectTransRow)(this.Rows.Find(new object[] {
                         OldId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectTransDataTable cln = ((ProjectTransDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectTransDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOldId = base.Columns["OldId"];
                 this.columnNewId = base.Columns["NewId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOldId = new global::System.Data.DataColumn("OldId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOldId);
@@ -1020,22 +889,18 @@ namespace CRMManager.Merge {
                 this.columnOldId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransRow NewProjectTransRow() {
                 return ((ProjectTransRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectTransRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectTransRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectTransRowChanged != null)) {
@@ -1043,7 +908,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ProjectTransRowChanging != null)) {
@@ -1051,7 +915,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectTransRowDeleted != null)) {
@@ -1059,7 +922,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ProjectTransRowDeleting != null)) {
@@ -1067,7 +929,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectTransRow(ProjectTransRow row) {
                 this.Rows.Remove(row);
             }
@@ -1076,18 +937,15 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProjectTransRow : global::System.Data.DataRow {
             
             private ProjectTransDataTable tableProjectTrans;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectTransRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectTrans = ((ProjectTransDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OldId {
                 get {
                     try {
@@ -1102,7 +960,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NewId {
                 get {
                     try {
@@ -1117,12 +974,10 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNewIdNull() {
                 return this.IsNull(this.tableProjectTrans.NewIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNewIdNull() {
                 this[this.tableProjectTrans.NewIdColumn] = global::System.Convert.DBNull;
             }
@@ -1131,27 +986,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ProjectTransRowChangeEvent : global::System.EventArgs {
             
             private ProjectTransRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransRowChangeEvent(ProjectTransRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTransRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1165,14 +1016,12 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignTransDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnOldId;
 
             private global::System.Data.DataColumn columnNewId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransDataTable() {
                 this.TableName = "CampaignTrans";
                 this.BeginInit();
@@ -1180,7 +1029,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignTransDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1196,35 +1044,29 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected CampaignTransDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OldIdColumn {
                 get {
                     return this.columnOldId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NewIdColumn {
                 get {
                     return this.columnNewId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransRow this[int index] {
                 get {
                     return ((CampaignTransRow)(this.Rows[index]));
@@ -1239,12 +1081,10 @@ namespace CRMManager.Merge {
 
             public event CampaignTransRowChangeEventHandler CampaignTransRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignTransRow(CampaignTransRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransRow AddCampaignTransRow(int OldId, int NewId) {
                 CampaignTransRow rowCampaignTransRow = ((CampaignTransRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1255,36 +1095,30 @@ namespace CRMManager.Merge {
                 return rowCampaignTransRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransRow FindByOldId(int OldId) {
                 return ((CampaignTransRow)(this.Rows.Find(new object[] {
                         OldId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignTransDataTable cln = ((CampaignTransDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignTransDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOldId = base.Columns["OldId"];
                 this.columnNewId = base.Columns["NewId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOldId = new global::System.Data.DataColumn("OldId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOldId);
@@ -1296,22 +1130,18 @@ namespace CRMManager.Merge {
                 this.columnOldId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransRow NewCampaignTransRow() {
                 return ((CampaignTransRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignTransRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignTransRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignTransRowChanged != null)) {
@@ -1319,7 +1149,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.CampaignTransRowChanging != null)) {
@@ -1327,7 +1156,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignTransRowDeleted != null)) {
@@ -1335,7 +1163,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.CampaignTransRowDeleting != null)) {
@@ -1343,7 +1170,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignTransRow(CampaignTransRow row) {
                 this.Rows.Remove(row);
             }
@@ -1352,18 +1178,15 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CampaignTransRow : global::System.Data.DataRow {
             
             private CampaignTransDataTable tableCampaignTrans;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignTransRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCampaignTrans = ((CampaignTransDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OldId {
                 get {
                     try {
@@ -1378,7 +1201,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NewId {
                 get {
                     try {
@@ -1393,12 +1215,10 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNewIdNull() {
                 return this.IsNull(this.tableCampaignTrans.NewIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNewIdNull() {
                 this[this.tableCampaignTrans.NewIdColumn] = global::System.Convert.DBNull;
             }
@@ -1407,27 +1227,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CampaignTransRowChangeEvent : global::System.EventArgs {
             
             private CampaignTransRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransRowChangeEvent(CampaignTransRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignTransRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1441,14 +1257,12 @@ namespace CRMManager.Merge {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ActivityTransDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnOldId;
 
             private global::System.Data.DataColumn columnNewId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransDataTable() {
                 this.TableName = "ActivityTrans";
                 this.BeginInit();
@@ -1456,7 +1270,6 @@ namespace CRMManager.Merge {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityTransDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1472,35 +1285,29 @@ namespace CRMManager.Merge {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected ActivityTransDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OldIdColumn {
                 get {
                     return this.columnOldId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NewIdColumn {
                 get {
                     return this.columnNewId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransRow this[int index] {
                 get {
                     return ((ActivityTransRow)(this.Rows[index]));
@@ -1515,12 +1322,10 @@ namespace CRMManager.Merge {
 
             public event ActivityTransRowChangeEventHandler ActivityTransRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityTransRow(ActivityTransRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransRow AddActivityTransRow(int OldId, int NewId) {
                 ActivityTransRow rowActivityTransRow = ((ActivityTransRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1531,36 +1336,30 @@ namespace CRMManager.Merge {
                 return rowActivityTransRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransRow FindByOldId(int OldId) {
                 return ((ActivityTransRow)(this.Rows.Find(new object[] {
                         OldId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityTransDataTable cln = ((ActivityTransDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityTransDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOldId = base.Columns["OldId"];
                 this.columnNewId = base.Columns["NewId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOldId = new global::System.Data.DataColumn("OldId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOldId);
@@ -1572,22 +1371,18 @@ namespace CRMManager.Merge {
                 this.columnOldId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransRow NewActivityTransRow() {
                 return ((ActivityTransRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityTransRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityTransRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityTransRowChanged != null)) {
@@ -1595,7 +1390,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.ActivityTransRowChanging != null)) {
@@ -1603,7 +1397,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityTransRowDeleted != null)) {
@@ -1611,7 +1404,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.ActivityTransRowDeleting != null)) {
@@ -1619,7 +1411,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityTransRow(ActivityTransRow row) {
                 this.Rows.Remove(row);
             }
@@ -1628,18 +1419,15 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ActivityTransRow : global::System.Data.DataRow {
             
             private ActivityTransDataTable tableActivityTrans;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityTransRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityTrans = ((ActivityTransDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OldId {
                 get {
                     try {
@@ -1654,7 +1442,6 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NewId {
                 get {
                     try {
@@ -1669,12 +1456,10 @@ namespace CRMManager.Merge {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNewIdNull() {
                 return this.IsNull(this.tableActivityTrans.NewIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNewIdNull() {
                 this[this.tableActivityTrans.NewIdColumn] = global::System.Convert.DBNull;
             }
@@ -1683,27 +1468,23 @@ namespace CRMManager.Merge {
         /// <summary>
         ///Row event argument class
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ActivityTransRowChangeEvent : global::System.EventArgs {
             
             private ActivityTransRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransRowChangeEvent(ActivityTransRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityTransRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

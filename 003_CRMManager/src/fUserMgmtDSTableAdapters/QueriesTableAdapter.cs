@@ -3,15 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.fUserMgmtDSTableAdapters
 {
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     public partial class QueriesTableAdapter : System.ComponentModel.Component
     {
         private System.Data.IDbCommand[] _commandCollection;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected System.Data.IDbCommand[] CommandCollection
         {
             get
@@ -22,7 +17,6 @@ namespace CRMManager.fUserMgmtDSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.IDbCommand[4];
@@ -50,8 +44,6 @@ namespace CRMManager.fUserMgmtDSTableAdapters
             ((SqlCommand)(_commandCollection[3])).Parameters.Add(new SqlParameter("@FromUserId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteClientVersion(string UserId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[0]));
@@ -84,8 +76,6 @@ namespace CRMManager.fUserMgmtDSTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteUserGroup(string UserId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[1]));
@@ -118,8 +108,6 @@ namespace CRMManager.fUserMgmtDSTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int DeleteOrg1(string UserId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[2]));
@@ -152,8 +140,6 @@ namespace CRMManager.fUserMgmtDSTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int spChangeUserIdOnRelated(string ToUserId, string FromUserId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[3]));

@@ -3,15 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.Merge.Merge2DSTableAdapters
 {
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     public partial class QueriesTableAdapter : System.ComponentModel.Component
     {
         private System.Data.IDbCommand[] _commandCollection;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected System.Data.IDbCommand[] CommandCollection
         {
             get
@@ -22,7 +17,6 @@ namespace CRMManager.Merge.Merge2DSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.IDbCommand[3];
@@ -60,8 +54,6 @@ namespace CRMManager.Merge.Merge2DSTableAdapters
             ((SqlCommand)(_commandCollection[2])).Parameters.Add(new SqlParameter("@Owner", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual object spNewProjectOnCompany(string Name, string CreatedBy, string Owner, int CompanyId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[0]));
@@ -119,8 +111,6 @@ namespace CRMManager.Merge.Merge2DSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual object spNewCampaign(string Name, string CreatedBy)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[1]));
@@ -169,8 +159,6 @@ namespace CRMManager.Merge.Merge2DSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual object spNewActivity(int CompanyId, int ContactId, int ProjectId, int CampaignId, int PositionId, int TypeId, string Subject, System.DateTime StartTime, System.DateTime FinishTime, string CreatedBy, string Owner)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[2]));

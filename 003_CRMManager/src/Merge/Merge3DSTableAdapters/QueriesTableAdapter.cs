@@ -3,15 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 namespace CRMManager.Merge.Merge3DSTableAdapters
 {
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
     public partial class QueriesTableAdapter : System.ComponentModel.Component
     {
         private System.Data.IDbCommand[] _commandCollection;
 
-        [System.Diagnostics.DebuggerNonUserCode]
         protected System.Data.IDbCommand[] CommandCollection
         {
             get
@@ -22,7 +17,6 @@ namespace CRMManager.Merge.Merge3DSTableAdapters
             }
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         private void InitCommandCollection()
         {
             _commandCollection = new System.Data.IDbCommand[3];
@@ -56,8 +50,6 @@ namespace CRMManager.Merge.Merge3DSTableAdapters
             ((SqlCommand)(_commandCollection[2])).Parameters.Add(new SqlParameter("@Value", SqlDbType.Float, 0, ParameterDirection.Input, 0, 0, "", DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int InsertProjectInfo(int ProjectId, string Text, System.DateTime ChangedOn, string ChangedBy, double Value)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[0]));
@@ -101,8 +93,6 @@ namespace CRMManager.Merge.Merge3DSTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int InsertContactInfo(int ContactId, string Text, System.DateTime ChangedOn, string ChangedBy, double Value, int CompanyId)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[1]));
@@ -147,8 +137,6 @@ namespace CRMManager.Merge.Merge3DSTableAdapters
             return returnValue;
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
         public virtual int InsertCompanyInfo(int CompanyId, string Text, System.DateTime ChangedOn, string ChangedBy, double Value)
         {
             SqlCommand command = ((SqlCommand)(CommandCollection[2]));
