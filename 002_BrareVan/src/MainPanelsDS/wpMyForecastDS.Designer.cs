@@ -39,6 +39,8 @@ namespace BrareVan.MainPanelsDS {
 
         private global::System.Data.DataRelation relationFK_Order_OrderDetail;
 
+        private global::System.Data.DataRelation relationFK_ForecastData_Changes;
+
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -227,6 +229,7 @@ namespace BrareVan.MainPanelsDS {
                 this.tableProjectScore.InitVars();
             }
             this.relationFK_Order_OrderDetail = this.Relations["FK_Order_OrderDetail"];
+            this.relationFK_ForecastData_Changes = this.Relations["FK_ForecastData_Changes"];
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -263,6 +266,10 @@ namespace BrareVan.MainPanelsDS {
                         this.tableOrder.OrderIdColumn}, new global::System.Data.DataColumn[] {
                         this.tableOrderDetail.OrderIdColumn}, false);
             this.Relations.Add(this.relationFK_Order_OrderDetail);
+            this.relationFK_ForecastData_Changes = new global::System.Data.DataRelation("FK_ForecastData_Changes", new global::System.Data.DataColumn[] {
+                        this.tableForecastData.OrderDetail_IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableChanges.OrderDetail_IdColumn}, false);
+            this.Relations.Add(this.relationFK_ForecastData_Changes);
         }
 
         [global::System.Serializable()]
