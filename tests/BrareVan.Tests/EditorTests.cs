@@ -255,5 +255,22 @@ namespace BrareVan.Tests
         {
             typeof(Frames.ucGridFrame).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frame, new object[] { null, EventArgs.Empty });
         }
+            // The mail merge of the editors (MergeAll.Merge, then a field per "<<Table.Column>>"):
+        // the company's and contact's fields come from the records, the German salutation from
+        // the contact's salutation.
+        [Fact]
+        public void MergeFillsTheFieldsFromTheRecords()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Merge Werke GmbH', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DE'"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Eva', @LastNames = 'Merger', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DE'", "@C", company));
+            Scalar("UPDATE [caltato].[Contact] SET [Salutation] = 'Frau' WHERE [ContactId] = @C", "@C", contact);
+            Type merge = typeof(FMain).Assembly.GetType("BrareVan.Merge.MergeAll");
+            merge.GetMethod("Merge", new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) })
+                .Invoke(null, new object[] { company, contact, 0, 0, 0, 0, 0, 0 });
+            Func<string, string> field = name => (string)merge.GetMethod("GetMergeString").Invoke(null, new object[] { name });
+            Assert.Equal("Merge Werke GmbH", field("<<Company.Name>>"));
+            Assert.Equal("Merger", field("<<Contact.LastNames>>"));
+            Assert.Equal("Sehr geehrte Frau", field("<<Contact.GermanSalutation>>"));
+        }
     }
 }
