@@ -10,15 +10,15 @@ namespace BrareVan.Groupwise {
     
     /// <summary>
     /// Runs through the synchronization context captured by InvokeAsync, so in a Windows Forms app
-    /// it runs on the thread that started the call. If cfy is null, the result and any error are
+    /// it runs on the thread that started the call. If resolveRequestCompleted is null, the result and any error are
     /// dropped without notice.
     /// </summary>
     private void OnresolveRequestOperationCompleted(object arg) {
-      if ((this.cfy != null)) {
+      if ((this.resolveRequestCompleted != null)) {
         // The cast holds because the base class passes InvokeCompletedEventArgs to every
         // completion callback it posts.
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cfy(this, new resolveRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.resolveRequestCompleted(this, new resolveRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -65,12 +65,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cfz is null, the outcome, including any error, is discarded.
+    /// If restoreItemRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnrestoreItemRequestOperationCompleted(object arg) {
-      if ((this.cfz != null)) {
+      if ((this.restoreItemRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cfz(this, new restoreItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.restoreItemRequestCompleted(this, new restoreItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -101,12 +101,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cga is null, the outcome, including any error, is discarded.
+    /// If retractRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnretractRequestOperationCompleted(object arg) {
-      if ((this.cga != null)) {
+      if ((this.retractRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cga(this, new retractRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.retractRequestCompleted(this, new retractRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -137,12 +137,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cgb is null, the outcome, including any error, is discarded.
+    /// If sendItemRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnsendItemRequestOperationCompleted(object arg) {
-      if ((this.cgb != null)) {
+      if ((this.sendItemRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cgb(this, new sendItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.sendItemRequestCompleted(this, new sendItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -172,12 +172,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cgc is null, the outcome, including any error, is discarded.
+    /// If setTimestampRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnsetTimestampRequestOperationCompleted(object arg) {
-      if ((this.cgc != null)) {
+      if ((this.setTimestampRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cgc(this, new setTimestampRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.setTimestampRequestCompleted(this, new setTimestampRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -208,12 +208,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cgd is null, the outcome, including any error, is discarded.
+    /// If startFreeBusySessionRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnstartFreeBusySessionRequestOperationCompleted(object arg) {
-      if ((this.cgd != null)) {
+      if ((this.startFreeBusySessionRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cgd(this, new startFreeBusySessionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.startFreeBusySessionRequestCompleted(this, new startFreeBusySessionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -243,12 +243,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cge is null, the outcome, including any error, is discarded.
+    /// If stubItemRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnstubItemRequestOperationCompleted(object arg) {
-      if ((this.cge != null)) {
+      if ((this.stubItemRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cge(this, new stubItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.stubItemRequestCompleted(this, new stubItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -278,12 +278,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cgf is null, the outcome, including any error, is discarded.
+    /// If unacceptRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnunacceptRequestOperationCompleted(object arg) {
-      if ((this.cgf != null)) {
+      if ((this.unacceptRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cgf(this, new unacceptRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.unacceptRequestCompleted(this, new unacceptRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -313,12 +313,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cgg is null, the outcome, including any error, is discarded.
+    /// If uncompleteRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnuncompleteRequestOperationCompleted(object arg) {
-      if ((this.cgg != null)) {
+      if ((this.uncompleteRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cgg(this, new uncompleteRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.uncompleteRequestCompleted(this, new uncompleteRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -348,12 +348,12 @@ namespace BrareVan.Groupwise {
     }
     
     /// <summary>
-    /// If cgh is null, the outcome, including any error, is discarded.
+    /// If updateVersionStatusRequestCompleted is null, the outcome, including any error, is discarded.
     /// </summary>
     private void OnupdateVersionStatusRequestOperationCompleted(object arg) {
-      if ((this.cgh != null)) {
+      if ((this.updateVersionStatusRequestCompleted != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.cgh(this, new updateVersionStatusRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        this.updateVersionStatusRequestCompleted(this, new updateVersionStatusRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
