@@ -1,0 +1,91 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The small editors of the navigator (products, data import, assignment match), against a CRM
+    // database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class Editors2Tests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public Editors2Tests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // A product added in the product list reaches the Product table on Save.
+        [Fact]
+        public void ProductAddedIsSaved()
+        {
+            using (Editors.FProductList f = new Editors.FProductList())
+            {
+                DataRow r = f.Table.NewRow();
+                r["Name"] = "Editors2 product";
+                r["UnitPrice"] = 12.5m;
+                f.Table.Rows.Add(r);
+                f.Save();
+            }
+            Assert.Equal(12.5m, Convert.ToDecimal(Scalar("SELECT [UnitPrice] FROM [caltato].[Product] WHERE [Name] = @N", "@N", "Editors2 product")));
+        }
+
+        // Each line of an import file becomes a company with the columns its header names; unknown names are skipped.
+        [Fact]
+        public void ImportMakesCompaniesWithTheirColumns()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "Name;City;NumEmployees;NoSuchColumn", "Import One;Odense;12;x", "Import Two;Aarhus;;y" });
+            using (Editors.FImport f = new Editors.FImport())
+            {
+                var ids = f.Import(file);
+                Assert.Equal(2, ids.Count);
+                Assert.Equal("Odense", Scalar("SELECT [City] FROM [caltato].[Company] WHERE [CompanyId] = @I", "@I", ids[0]));
+                Assert.Equal(12, Convert.ToInt32(Scalar("SELECT [NumEmployees] FROM [caltato].[Company] WHERE [CompanyId] = @I", "@I", ids[0])));
+                Assert.Equal("Import Two", Scalar("SELECT [Name] FROM [caltato].[Company] WHERE [CompanyId] = @I", "@I", ids[1]));
+                Assert.Equal("SA", Scalar("SELECT [Owner] FROM [caltato].[Company] WHERE [CompanyId] = @I", "@I", ids[1]));
+            }
+            File.Delete(file);
+        }
+
+        // A consultant is added to the match once, with the contact's name, and removed again.
+        [Fact]
+        public void AssignmentMatchAddsAndRemovesConsultants()
+        {
+            int id = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [Mail]) VALUES ('Ann', 'Match', 'ann@x.dk'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            using (Editors.FAssignmentMatch f = new Editors.FAssignmentMatch())
+            {
+                f.AddConsultantToMatch(id);
+                f.AddConsultantToMatch(id);
+                Assert.Single(f.Match.Rows);
+                Assert.Equal("Ann Match", f.Match.Rows[0]["Name"]);
+                f.RemoveConsultantFromMatch(id);
+                Assert.Empty(f.Match.Rows);
+            }
+        }
+    }
+}
