@@ -46,6 +46,13 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public enum DistributionType {
+        TO,
+        CC,
+        BC,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum Execution {
     }
 
@@ -70,6 +77,7 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum ItemSecurity {
+        @public,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -78,6 +86,16 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum OccurrenceType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public enum PhoneNumberType {
+        Company,
+        Fax,
+        FaxOffice,
+        Home,
+        Mobile,
+        Office,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -126,7 +144,23 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class AttachmentID {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string itemReference;
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class AttachmentItemInfo {
+        public AttachmentID id;
+        public string name;
+        public string contentId;
+        public string contentType;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class Authentication {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -146,7 +180,12 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class Contact {
+    public partial class Contact : AddressBookItem {
+        public FullName fullName;
+        public EmailAddressList emailList;
+        public PhoneList phoneList;
+        public PostalAddressList addressList;
+        public OfficeInfo officeInfo;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -159,6 +198,31 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class Distribution {
+        public From from;
+        public string to;
+        [System.Xml.Serialization.XmlArrayItemAttribute("recipient", IsNullable=false)]
+        public Recipient[] recipients;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class EmailAddressList {
+        [System.Xml.Serialization.XmlElementAttribute("email")]
+        public string[] email;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string primary;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class From {
+        public string displayName;
+        public string email;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class FullName {
+        public string displayName;
+        public string firstName;
+        public string lastName;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -167,6 +231,9 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class ItemChanges {
+        public Item add;
+        public Item delete;
+        public Item update;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -191,6 +258,18 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class MessagePart {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string id;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string contentId;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string contentType;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int length;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int offset;
+        [System.Xml.Serialization.XmlTextAttribute(DataType="base64Binary")]
+        public byte[] Value;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -210,7 +289,22 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class OfficeInfo {
+        public string organization;
+        public string department;
+        public string title;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class Owner {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class PhoneList {
+        [System.Xml.Serialization.XmlElementAttribute("phone")]
+        public PhoneNumber[] phone;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string @default;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -218,7 +312,34 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class PhoneNumber {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public PhoneNumberType type;
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class PlainText : Authentication {
+        public string username;
+        public string password;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class PostalAddressList {
+        [System.Xml.Serialization.XmlElementAttribute("address")]
+        public PostalAddress[] address;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class QueryFolder {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class Recipient {
+        public string displayName;
+        public string email;
+        public DistributionType distType;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -242,11 +363,23 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class Status {
+        public int code;
+        public string description;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class SystemFolder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class UserContactFolder {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
+    public partial class UserInfo {
+        public string name;
+        public string email;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -343,11 +476,17 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class createItemRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Item item;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class createItemResponse {
+        [System.Xml.Serialization.XmlElementAttribute("id", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string[] id;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
@@ -458,11 +597,21 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getAttachmentRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string id;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public int offset;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public int length;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getAttachmentResponse {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public MessagePart part;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
@@ -528,11 +677,22 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getFolderListRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string parent;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public bool recurse;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string view;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getFolderListResponse {
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("folder", Namespace="http://schemas.novell.com/2005/01/GroupWise/types", IsNullable=false)]
+        public Folder[] folders;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
@@ -558,21 +718,40 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getItemRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string id;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string view;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getItemResponse {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Item item;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getItemsRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string container;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string view;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Filter filter;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class getItemsResponse {
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("item", Namespace="http://schemas.novell.com/2005/01/GroupWise/types", IsNullable=false)]
+        public Item[] items;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
@@ -718,11 +897,23 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class loginRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Authentication auth;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string language;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string version;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class loginResponse {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string session;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public UserInfo userinfo;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
@@ -778,11 +969,17 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class modifyItemRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public string id;
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public ItemChanges updates;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
     public partial class modifyItemResponse {
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")]
+        public Status status;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]

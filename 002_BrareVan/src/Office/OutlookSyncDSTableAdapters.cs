@@ -14,6 +14,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
 
+        private bool _clearBeforeFill = true;
+
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
@@ -42,6 +44,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -100,7 +112,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByActivityId(global::BrareVan.OfficeUtils.OutlookSyncDS.ThisActivityDataTable dataTable, int ActivityId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ActivityId));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -119,6 +133,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ThisActivityParticipantTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -148,6 +164,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -183,7 +209,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByActivityId(global::BrareVan.OfficeUtils.OutlookSyncDS.ThisActivityParticipantDataTable dataTable, int ActivityId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ActivityId));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -197,6 +225,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ThisContactTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -226,6 +256,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -282,7 +322,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByContactId(global::BrareVan.OfficeUtils.OutlookSyncDS.ThisContactDataTable dataTable, int ContactId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContactId));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -301,6 +343,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ThisOccupationTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -330,6 +374,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -375,7 +429,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByContactId(global::BrareVan.OfficeUtils.OutlookSyncDS.ThisOccupationDataTable dataTable, int ContactId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContactId));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -394,6 +450,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ActivityTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -423,6 +481,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -458,7 +526,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByChangedOn(global::BrareVan.OfficeUtils.OutlookSyncDS.ActivityDataTable dataTable, global::System.DateTime ChangedOn) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(ChangedOn));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -472,6 +542,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ActivityParticipantTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -501,6 +573,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -536,7 +618,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByChangedOn(global::BrareVan.OfficeUtils.OutlookSyncDS.ActivityParticipantDataTable dataTable, global::System.DateTime ChangedOn) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(ChangedOn));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -550,6 +634,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ActivityDeletedTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -579,6 +665,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -614,7 +710,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByDeletedTime(global::BrareVan.OfficeUtils.OutlookSyncDS.ActivityDeletedDataTable dataTable, global::System.DateTime DeletedTime) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((global::System.DateTime)(DeletedTime));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -628,6 +726,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ActivityForConflictsTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -657,6 +757,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -696,7 +806,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             this.Adapter.SelectCommand.Parameters[0].Value = ((string)(UserId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(StartDate));
             this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(EndDate));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -710,6 +822,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class OutlookSyncContactsTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -739,6 +853,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -776,7 +900,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContactId));
             this.Adapter.SelectCommand.Parameters[1].Value = ((string)(UserId));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -790,6 +916,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class ContactTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -819,6 +947,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -856,7 +994,9 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((string)(Owner));
             this.Adapter.SelectCommand.Parameters[1].Value = ((global::System.DateTime)(ChangedOn));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
@@ -870,6 +1010,8 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
     public partial class spGetContactIdFromEmailTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private bool _clearBeforeFill = true;
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
@@ -899,6 +1041,16 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -934,11 +1086,47 @@ namespace BrareVan.OfficeUtils.OutlookSyncDSTableAdapters {
         public virtual int FillByEmail(global::BrareVan.OfficeUtils.OutlookSyncDS.spGetContactIdFromEmailDataTable dataTable, string Email) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((string)(Email));
-            dataTable.Clear();
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
 
+    }
+
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class DocumentTableAdapter : global::System.ComponentModel.Component {
+
+        private bool _clearBeforeFill = true;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+    }
+
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class ActivityListPersonalTableAdapter : global::System.ComponentModel.Component {
+
+        private bool _clearBeforeFill = true;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
     }
 
     [global::System.ComponentModel.DesignerCategoryAttribute("component")]

@@ -1035,7 +1035,7 @@ namespace BrareVan.OfficeUtils
             // must not start here, or it might loop
             rActivity.WizGen = true;
 
-            if (appointmentItem.security == securityType.@public)
+            if (appointmentItem.security == ItemSecurity.@public)
             {
                 isPrivate = false;
             }
@@ -1203,7 +1203,7 @@ namespace BrareVan.OfficeUtils
 
             if (isValid)
             {
-                if (App.security == securityType.@public) IsPrivate = false;
+                if (App.security == ItemSecurity.@public) IsPrivate = false;
 
                 if (rActivity.ChangedOn >= App.modified.AddHours(HoursOfset) && App.recurrenceKeySpecified == false && rActivity.WizGen == false)
                 {
