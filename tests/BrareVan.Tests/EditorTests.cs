@@ -272,5 +272,25 @@ namespace BrareVan.Tests
             Assert.Equal("Merger", field("<<Contact.LastNames>>"));
             Assert.Equal("Sehr geehrte Frau", field("<<Contact.GermanSalutation>>"));
         }
+            // The campaign editor's report: the campaign's targets show with their company and
+        // contact.
+        [Fact]
+        public void CampaignReportShowsTheTargets()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Report Target A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Rita', @LastNames = 'Report', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DK'", "@C", company));
+            int campaign = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCampaign] @Name = 'Report campaign', @CreatedBy = 'SA'"));
+            new DbDirect2.AddToCampaign().Add(campaign, company, contact);
+            using (Editors.FCampaignReport f = new Editors.FCampaignReport())
+            {
+                f.Show();
+                f.ShowTargets(campaign, "Report campaign");
+                EditorsDS.CampaignReportDS ds = Field<EditorsDS.CampaignReportDS>(f, "campaignReportDS");
+                Assert.Equal(1, ds.Targets.Count);
+                Assert.Equal("Report Target A/S", ds.Targets[0].CompanyName);
+                Assert.Equal("Report", ds.Targets[0].LastNames);
+                Assert.Equal("Report campaign", f.Text);
+            }
+        }
     }
 }
