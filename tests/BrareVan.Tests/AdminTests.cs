@@ -88,5 +88,38 @@ namespace BrareVan.Tests
             FormLayout.LoadLayouts();
             Assert.Equal("Customer", FormLayout.GetCustomLabel("Company"));
         }
+
+        // Documents are found by their identity key: a corrected title is written to its row, a
+        // deleted document's row goes.
+        [Fact]
+        public void DocumentCorrectedAndDeleted()
+        {
+            int keep = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Document] ([Title], [FileName]) VALUES ('Ofer', 'a.docx'); SELECT SCOPE_IDENTITY()"));
+            int drop = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Document] ([Title], [FileName]) VALUES ('Old', 'b.docx'); SELECT SCOPE_IDENTITY()"));
+            using (Dialogs.dlgDocumentManagement f = new Dialogs.dlgDocumentManagement())
+            {
+                foreach (DataRow r in f.Table.Rows)
+                {
+                    if (Convert.ToInt32(r["DocumentId"]) == keep) r["Title"] = "Offer";
+                    else if (Convert.ToInt32(r["DocumentId"]) == drop) r.Delete();
+                }
+                f.Save();
+            }
+            Assert.Equal("Offer", Scalar("SELECT [Title] FROM [caltato].[Document] WHERE [DocumentId] = @Id", "@Id", keep));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Document] WHERE [DocumentId] = @Id", "@Id", drop)));
+        }
+
+        // The sequence numbers are the SYSTEM defaults whose names start with "Seq", no others.
+        [Fact]
+        public void SequenceNumbersAreTheSeqDefaults()
+        {
+            Scalar("INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val]) VALUES ('SYSTEM', 'SeqOrder', '1000')");
+            Scalar("INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val]) VALUES ('SA', 'SeqMine', '5')");
+            using (Dialogs.dlgSequenceManagement f = new Dialogs.dlgSequenceManagement())
+            {
+                Assert.Equal(1, f.Table.Rows.Count);
+                Assert.Equal("1000", f.Table.Rows[0]["Val"]);
+            }
+        }
     }
 }
