@@ -93,6 +93,13 @@ namespace DevExpress.XtraEditors
             return a.Equals(b);
         }
 
+        /// <summary>Gives a new editor its start value without raising the value events.</summary>
+        protected void SetInitialValue(object value)
+        {
+            editValue = ConvertEditValue(value);
+            UpdateDisplay(false);
+        }
+
         /// <summary>Brings a value set from outside to the editor's type (a DateEdit keeps dates, a SpinEdit decimals).</summary>
         protected virtual object ConvertEditValue(object value) { return value; }
 

@@ -49,7 +49,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : BaseSpinEdit
     {
-        public SpinEdit() { EditValue = 0m; }
+        public SpinEdit() { SetInitialValue(0m); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors
 
     public class TimeEdit : BaseSpinEdit
     {
-        public TimeEdit() { EditValue = DateTime.Today; }
+        public TimeEdit() { SetInitialValue(DateTime.Today); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
@@ -141,7 +141,7 @@ namespace DevExpress.XtraEditors
     {
         bool syncing;
 
-        public CheckEdit() { EditValue = false; Size = new Size(75, 19); }
+        public CheckEdit() { SetInitialValue(false); Size = new Size(75, 19); }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
         protected override Control CreateInnerControl()
@@ -304,7 +304,7 @@ namespace DevExpress.XtraEditors
 
     public class ProgressBarControl : BaseEdit
     {
-        public ProgressBarControl() { EditValue = 0; Size = new Size(100, 18); }
+        public ProgressBarControl() { SetInitialValue(0); Size = new Size(100, 18); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
         protected override Control CreateInnerControl() { return new ProgressBar(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
