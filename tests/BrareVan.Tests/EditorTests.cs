@@ -292,5 +292,24 @@ namespace BrareVan.Tests
                 Assert.Equal("Report campaign", f.Text);
             }
         }
+            // The company editor's FaktaNet frame: the building projects the company has a role in.
+        [Fact]
+        public void FaktaNetFrameShowsTheCompanysProjectRoles()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Builder A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            Scalar("INSERT INTO [caltato].[fnProject] ([PROJECT_ID], [PROJECT_NAME], [CONSTRUCTION_TOWN]) VALUES (7001, 'Harbour Bath', 'Aarhus')");
+            Scalar("INSERT INTO [caltato].[fnRole] ([PROJECT_ID], [ROLE_CODE], [CompanyId], [ROLE_DESC]) VALUES (7001, 3, @C, 'Contractor')", "@C", company);
+            using (Form host = new Form())
+            using (Frames.ucFaktaNet frame = new Frames.ucFaktaNet())
+            {
+                host.Controls.Add(frame);
+                host.Show();
+                frame.ShowFaktanetByCompany(company);
+                FramesDS.FaktaNetDS ds = Field<FramesDS.FaktaNetDS>(frame, "faktaNetDS");
+                Assert.Equal(1, ds.ProjectRoles.Count);
+                Assert.Equal("Harbour Bath", ds.ProjectRoles[0].PROJECT_NAME);
+                Assert.Equal("Contractor", ds.ProjectRoles[0].ROLE_DESC);
+            }
+        }
     }
 }
