@@ -2,3 +2,6 @@
 namespace BrareVan.Data { }
 namespace BrareVan.VirtualLayer { }
 namespace BrareVan.Utils.Nullable { }
+namespace BrareVan.QueryHelpers { }
+namespace BrareVan.Traits { }
+namespace SecurityManager.Managers { }
