@@ -9,40 +9,70 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum AcceptLevel {
+        Free,
+        Tentative,
+        Busy,
+        OutOfOffice,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum AgeAction {
+        archive,
+        delete,
+        retain,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum AppointmentConflict {
+        Yes,
+        No,
         Ignore,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum CalendarViewType {
+        Day,
+        Week,
+        Month,
+        Year,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum ContactType {
         Contact,
+        Group,
+        Resource,
+        Organization,
+        PersonalGroup,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum CustomType {
+        String,
+        Numeric,
+        Date,
+        Binary,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum DeltaSyncType {
+        add,
+        delete,
+        update,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum DisplayFolderType {
+        Contacts,
+        Checklist,
+        Calendar,
+        Mailbox,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum DisplaySettingsType {
+        Folder,
+        Panel,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -54,77 +84,182 @@ namespace BrareVan.Groupwise {
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum Execution {
+        Startup,
+        Exit,
+        New,
+        FolderOpen,
+        FolderClose,
+        FolderNew,
+        User,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum FilterDate {
+        Today,
+        Tomorrow,
+        ThisMonth,
+        ThisWeek,
+        ThisYear,
+        Yesterday,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum FilterOp {
         @and,
+        @or,
+        @not,
         eq,
+        ne,
         gt,
+        lt,
+        gte,
+        lte,
+        contains,
+        containsWord,
+        begins,
+        exists,
+        notExist,
+        isOf,
+        isNotOf,
+        fieldEqual,
+        fieldGTE,
+        fieldGT,
+        fieldLTE,
+        fieldLT,
+        fieldNE,
+        fieldDateEqual,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum FolderType {
+        Mailbox,
+        SentItems,
+        Draft,
+        Trash,
+        Calendar,
+        Contacts,
+        Documents,
+        Checklist,
+        Cabinet,
+        Normal,
+        NNTPServer,
+        NNTPNewsGroup,
+        IMAP,
+        Query,
+        Root,
+        JunkMail,
+        Notes,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum Frequency {
+        Daily,
+        Weekly,
+        Monthly,
+        Yearly,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum ItemSecurity {
         @public,
+        @private,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum ItemSource {
+        received,
+        sent,
+        draft,
+        personal,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum OccurrenceType {
+        First,
+        Second,
+        Third,
+        Fourth,
+        Fifth,
+        Last,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum PhoneNumberType {
-        Company,
         Fax,
         FaxOffice,
         Home,
         Mobile,
         Office,
+        Company,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum PostalAddressType {
+        Home,
         Office,
+        Other,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum RuleActionType {
+        Move,
+        Link,
+        Delete,
+        Purge,
+        Forward,
+        Reply,
+        Accept,
+        Decline,
+        Delegate,
+        MarkRead,
+        MarkPrivate,
+        Category,
+        Stop,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum TextCase {
+        Upper,
+        Lower,
+        Mixed,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum VersionStatus {
+        available,
+        checkedOut,
+        inUse,
+        deleted,
+        archived,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum ViewType {
+        Calendar,
+        Contacts,
+        Details,
+        Discussion,
+        Folder,
+        Messages,
+        Tasks,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum Visibility {
+        Public,
+        Private,
+        Protected,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public enum WeekDay {
+        Sunday,
+        Monday,
+        Tuesday,
+        Wednesday,
+        Thursday,
+        Friday,
+        Saturday,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -159,6 +294,7 @@ namespace BrareVan.Groupwise {
         public string contentType;
     }
 
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PlainText))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
     public partial class Authentication {
     }
@@ -189,7 +325,7 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class ContactFolder {
+    public partial class ContactFolder : SystemFolder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -226,7 +362,7 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class Group {
+    public partial class Group : AddressBookItem {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -281,7 +417,7 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class NNTPFolder {
+    public partial class NNTPFolder : Folder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -308,7 +444,7 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class PhoneMessage {
+    public partial class PhoneMessage : Mail {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -332,7 +468,7 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class QueryFolder {
+    public partial class QueryFolder : Folder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -355,11 +491,11 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class SharedFolder {
+    public partial class SharedFolder : Folder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class SharedNotification {
+    public partial class SharedNotification : Mail {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -369,11 +505,11 @@ namespace BrareVan.Groupwise {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class SystemFolder {
+    public partial class SystemFolder : Folder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
-    public partial class UserContactFolder {
+    public partial class UserContactFolder : Folder {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/types")]
@@ -440,7 +576,7 @@ namespace BrareVan.Groupwise {
     [System.Xml.Serialization.XmlRootAttribute("gwTrace", Namespace="http://schemas.novell.com/2005/01/GroupWise/types", IsNullable=false)]
     public partial class boolean : System.Web.Services.Protocols.SoapHeader {
         [System.Xml.Serialization.XmlTextAttribute()]
-        public bool Value;
+        public string Value;
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.novell.com/2005/01/GroupWise/methods", IsNullable=false)]
