@@ -23,6 +23,7 @@ namespace BrareVan.Dialogs
         protected GridView gridView1;
         protected SimpleButton simpleButtonSave;
         protected SimpleButton simpleButtonClose;
+        private System.Windows.Forms.Panel panelButtons;
 
         /// <summary>The rows shown; edits reach the database on Save.</summary>
         public DataTable Table;
@@ -126,6 +127,7 @@ namespace BrareVan.Dialogs
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.simpleButtonSave = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonClose = new DevExpress.XtraEditors.SimpleButton();
+            this.panelButtons = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.SuspendLayout();
@@ -135,22 +137,25 @@ namespace BrareVan.Dialogs
             this.labelControlNote.AutoSize = false;
             this.labelControlNote.Size = new System.Drawing.Size(640, 48);
             this.labelControlNote.Visible = false;
-            this.gridControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.gridControl1.Location = new System.Drawing.Point(8, 56);
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(624, 340);
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelButtons.Size = new System.Drawing.Size(640, 39);
+            this.panelButtons.Controls.Add(this.simpleButtonSave);
+            this.panelButtons.Controls.Add(this.simpleButtonClose);
             this.simpleButtonSave.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.simpleButtonSave.Location = new System.Drawing.Point(476, 404);
+            this.simpleButtonSave.Location = new System.Drawing.Point(476, 8);
             this.simpleButtonSave.Name = "simpleButtonSave";
             this.simpleButtonSave.Size = new System.Drawing.Size(75, 23);
             this.simpleButtonSave.Text = "Save";
             this.simpleButtonSave.Click += new System.EventHandler(this.simpleButtonSave_Click);
             this.simpleButtonClose.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.simpleButtonClose.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.simpleButtonClose.Location = new System.Drawing.Point(557, 404);
+            this.simpleButtonClose.Location = new System.Drawing.Point(557, 8);
             this.simpleButtonClose.Name = "simpleButtonClose";
             this.simpleButtonClose.Size = new System.Drawing.Size(75, 23);
             this.simpleButtonClose.Text = "Close";
@@ -158,8 +163,7 @@ namespace BrareVan.Dialogs
             this.ClientSize = new System.Drawing.Size(640, 435);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.labelControlNote);
-            this.Controls.Add(this.simpleButtonSave);
-            this.Controls.Add(this.simpleButtonClose);
+            this.Controls.Add(this.panelButtons);
             this.Name = "dlgTableAdmin";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
