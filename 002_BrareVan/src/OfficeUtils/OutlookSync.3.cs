@@ -37,14 +37,14 @@ namespace BrareVan.OfficeUtils
 
               bool NotAlreadyCALTATO = true;
               int TargetActivity = 0;
-              SecurityManager securityManager = null;
+              ObroVik.Outlook.SecurityManager securityManager = null;
               try
               {
                   // The security manager is optional. With OutlookDisableSecMan set, Outlook's own
                   // access warnings may come up during the sync.
                   if (!Properties.Settings.Default.OutlookDisableSecMan)
                   {
-                    securityManager = new SecurityManager();
+                    securityManager = new ObroVik.Outlook.SecurityManager();
                   }
               }
               catch (Exception k)

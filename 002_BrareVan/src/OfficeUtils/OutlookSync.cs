@@ -437,12 +437,12 @@ namespace BrareVan.OfficeUtils
 
                 // The security manager is optional. If creating or connecting it fails, the error
                 // is logged and the sync carries on without it.
-                SecurityManager ObjectSecurityManager = null;
+                ObroVik.Outlook.SecurityManager ObjectSecurityManager = null;
 
                 try
                 {
                     if (Properties.Settings.Default.OutlookDisableSecMan == false)
-                        ObjectSecurityManager = new SecurityManager();
+                        ObjectSecurityManager = new ObroVik.Outlook.SecurityManager();
                 }
                 catch (Exception ex)
                 {
