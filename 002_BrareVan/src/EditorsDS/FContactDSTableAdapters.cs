@@ -388,7 +388,7 @@ namespace BrareVan.EditorsDS.FContactDSTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [o].[ContactId:int], [o].[CompanyId:int], [o].[Title], [o].[FunctionId:int], [o].[ManagerId:int], [o].[PhoneDirect], [o].[PhoneExtension], [o].[FaxDirect], [o].[Mail], [o].[FunctionInternal], [o].[IsPrimary:bool], [o].[StartTime:DateTime], [o].[FinishTime:DateTime], [o].[Department], [c].[Name] AS [CompanyName] FROM [caltato].[Occupation] AS [o] LEFT OUTER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [o].[CompanyId] WHERE ([o].[ContactId] = @ContactId) ORDER BY [o].[IsPrimary] DESC";
+            this._commandCollection[0].CommandText = "SELECT [o].[ContactId], [o].[CompanyId], [o].[Title], [o].[FunctionId], [o].[ManagerId], [o].[PhoneDirect], [o].[PhoneExtension], [o].[FaxDirect], [o].[Mail], [o].[FunctionInternal], [o].[IsPrimary], [o].[StartTime], [o].[FinishTime], [o].[Department], [c].[Name] AS [CompanyName] FROM [caltato].[Occupation] AS [o] LEFT OUTER JOIN [caltato].[Company] AS [c] ON [c].[CompanyId] = [o].[CompanyId] WHERE ([o].[ContactId] = @ContactId) ORDER BY [o].[IsPrimary] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
