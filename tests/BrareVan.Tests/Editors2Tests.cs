@@ -87,5 +87,20 @@ namespace BrareVan.Tests
                 Assert.Empty(f.Match.Rows);
             }
         }
+
+        // The key figures show the company's own statements, newest year first.
+        [Fact]
+        public void CompanyFinanceShowsTheCompanysStatementsNewestFirst()
+        {
+            int id = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES ('Finance Co'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            Scalar("INSERT INTO [caltato].[CompanyFinance] ([CompanyId], [STATEMENT_YEAR], [TURNOVER]) VALUES (@I, 2021, 10), (@I, 2023, 30), (@I + 1000, 2024, 99)", "@I", id);
+            using (FCompanyFinance f = new FCompanyFinance())
+            {
+                f.OpenCompany(id);
+                Assert.Equal(2, f.Finance.Rows.Count);
+                Assert.Equal(2023, f.Finance.Rows[0]["STATEMENT_YEAR"]);
+                Assert.Equal("Key figures: Finance Co", f.Text);
+            }
+        }
     }
 }
