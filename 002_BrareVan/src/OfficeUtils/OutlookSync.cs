@@ -799,4 +799,241 @@ namespace BrareVan.OfficeUtils
         #endregion
         #endregion
     }
+
+    /// <summary>
+    /// The Outlook sync window's driver: the folder list it works through, SyncNow running each folder's
+    /// scan, the contacts scan, the log, the look-ups by e-mail and the upkeep of the CCRMID marks.
+    /// </summary>
+    public partial class OutlookSync
+    {
+        public List<int> HandledList = new List<int>();
+        public List<string> FileNameList = new List<string>();
+        public List<AddressItem> ContactList = new List<AddressItem>();
+        private const string delims = " ;,<>\"'";
+        private bool _DeepScan;
+        private bool _DeepScanAll;
+        private bool IsSyncing;
+        private bool _IncludeSubfolders;
+
+        private bool DetailLog
+        {
+            get { return FMain.DetailLogging; }
+        }
+
+        /// <summary>The sync log: the messages of this window go to the program's log.</summary>
+        private void AddToLog(string s)
+        {
+            Logger.LogInfo("Outlook sync: " + s);
+        }
+
+        /// <summary>
+        /// Fills the progress list with the folders to sync: the calendar the settings name, Outlook's sent
+        /// mail and contacts folders; with IncludeSubfolders the next scan also takes their subfolders.
+        /// </summary>
+        private void LoadList(bool IncludeSubfolders = false)
+        {
+            _IncludeSubfolders = IncludeSubfolders;
+            outlookSyncDS.Progress.Clear();
+            Outlook.Application objApp = Utilities.ConnectToOutlook();
+            Outlook.MAPIFolder Calendar;
+            if (Properties.Settings.Default.MAPIFolderCalendar != "")
+                Calendar = objApp.Session.GetFolderFromID(Properties.Settings.Default.MAPIFolderCalendar, Properties.Settings.Default.MAPIFolderCalendarStore);
+            else
+                Calendar = objApp.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
+            AddFolder(objApp.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderSentMail), "MailOut");
+            AddFolder(Calendar, "Calendar");
+            AddFolder(objApp.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts), "Contacts");
+        }
+
+        private void AddFolder(Outlook.MAPIFolder Folder, string Type)
+        {
+            OutlookSyncDS.ProgressRow row = outlookSyncDS.Progress.NewProgressRow();
+            row.Area = Folder.Name;
+            row.Completion = 0;
+            row.EntryId = Folder.EntryID;
+            row.StoreId = Folder.StoreID;
+            row.Type = Type;
+            row.Index = outlookSyncDS.Progress.Rows.Count + 1;
+            outlookSyncDS.Progress.Rows.Add(row);
+        }
+
+        /// <summary>
+        /// Runs the scan of each listed folder of the given area: "O" sent mail, "A" calendar, "C" contacts,
+        /// "" all of them.
+        /// </summary>
+        public void SyncNow(bool FromCommand, string Area)
+        {
+            if (IsSyncing)
+            {
+                if (FromCommand)
+                {
+                    _DeepScan = false;
+                    DevExpress.XtraEditors.XtraMessageBox.Show(MultiLang.ml.ml_string(3196, "Cannot sync as a sync is already in progress."), MultiLang.ml.ml_string(3197, "Cannot sync"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                return;
+            }
+            try
+            {
+                IsSyncing = true;
+                if (outlookSyncDS.Progress.Rows.Count == 0)
+                    LoadList();
+                for (int i = 1; i <= outlookSyncDS.Progress.Rows.Count; i++)
+                {
+                    OutlookSyncDS.ProgressRow row = outlookSyncDS.Progress.FindByIndex(i);
+                    if (row.Type == "MailOut" && (Area == "O" | Area == "")) ScanOutgoing(row.EntryId, row.StoreId);
+                    if (row.Type == "Calendar" && (Area == "A" | Area == "")) ScanCalendar(row.EntryId, row.StoreId);
+                    if (row.Type == "Contacts" && (Area == "C" | Area == "")) ScanContacts(row.EntryId, row.StoreId);
+                }
+            }
+            finally
+            {
+                IsSyncing = false;
+                _DeepScan = false;
+                if (_IncludeSubfolders)
+                    LoadList();
+            }
+        }
+
+        /// <summary>
+        /// The user's CRM contacts changed since the last contacts sync (all of them on a deep scan) are
+        /// merged into their Outlook contact (found by CCRMID) or created there; Outlook contacts with a
+        /// CCRMID changed since then are merged back.
+        /// </summary>
+        private void ScanContacts(string EntryId, string StoreId)
+        {
+            Outlook.Application objApp = Utilities.ConnectToOutlook();
+            try
+            {
+                Outlook.MAPIFolder Folder = objApp.Session.GetFolderFromID(EntryId, StoreId);
+                DateTime LastSync = Properties.Settings.Default.OutlookLastSyncContacts;
+                if (LastSync < DateTime.Today.AddYears(-1)) LastSync = DateTime.Today.AddYears(-1);
+                HandledList.Clear();
+                using (ContactTableAdapter taContact = new ContactTableAdapter())
+                {
+                    taContact.FillByOwner(outlookSyncDS.Contact, FMain.UserName, _DeepScan ? DateTime.Now.AddYears(-99) : LastSync);
+                }
+                AddToLog(MultiLang.ml.ml_string(3853, "Looking at ") + outlookSyncDS.Contact.Rows.Count.ToString() + " contacts in CRM");
+                progressBarControl1.Properties.Maximum = outlookSyncDS.Contact.Rows.Count;
+                progressBarControl1.Position = 0;
+                int c = 0;
+                foreach (OutlookSyncDS.ContactRow row in outlookSyncDS.Contact.Rows)
+                {
+                    string FoundCI = GetContactsEntryIdByCCRMID(row.ContactId, Folder);
+                    if (FoundCI != "")
+                        MergeContact(row.ContactId, (Outlook.ContactItem)objApp.Session.GetItemFromID(FoundCI, StoreId));
+                    else if (!Properties.Settings.Default.OutlookSyncSelectedContacts || IsInSelectedList(row.ContactId))
+                        CreateContact(row.ContactId, Folder);
+                    int at = HandledList.BinarySearch(row.ContactId);
+                    if (at < 0) HandledList.Insert(~at, row.ContactId);
+                    c++;
+                    progressBarControl1.Increment(1);
+                    gv.SetRowCellValue(gv.GetRowHandle(progressBindingSource.Find("EntryId", EntryId)), colCompletion, c);
+                    Application.DoEvents();
+                }
+                Outlook.Items Items = Folder.Items;
+                for (int i = 1; i <= Items.Count; i++)
+                {
+                    Outlook.ContactItem Item = Items.Item(i) as Outlook.ContactItem;
+                    if (Item == null || Item.LastModificationTime < LastSync) continue;
+                    Outlook.UserProperty Prop = Item.UserProperties.Find("CCRMID", true);
+                    int ContactId = Prop == null ? 0 : Convert.ToInt32(Prop.Value);
+                    if (ContactId > 0 && HandledList.BinarySearch(ContactId) < 0)
+                        MergeContact(ContactId, Item);
+                }
+                Properties.Settings.Default.OutlookLastSyncContacts = DateTime.Now;
+            }
+            finally
+            {
+                Marshal.ReleaseComObject(objApp);
+            }
+        }
+
+        private int GetContactIdFromEmail(string eMail)
+        {
+            if (eMail == null || eMail.Length < 4) return 0;
+            using (spGetContactIdFromEmailTableAdapter ta = new spGetContactIdFromEmailTableAdapter())
+            {
+                ta.FillByEmail(outlookSyncDS.spGetContactIdFromEmail, eMail.Trim().ToLower());
+            }
+            if (outlookSyncDS.spGetContactIdFromEmail.Rows.Count > 0)
+                return outlookSyncDS.spGetContactIdFromEmail[0].ContactId;
+            return 0;
+        }
+
+        private int GetCompanyIdFromEmail(string eMail)
+        {
+            if (eMail == null || eMail.Length < 4) return 0;
+            using (QueriesTableAdapter ta = new QueriesTableAdapter())
+            {
+                return ta.CompanyIdFromEmail(eMail.Trim().ToLower()) ?? 0;
+            }
+        }
+
+        /// <summary>The id a journalized mail is known by in the documents (their MailId): direction and entry id.</summary>
+        private string GetUniqueId(Outlook.MailItem Mail, string Direction)
+        {
+            return Direction + Mail.EntryID;
+        }
+
+        private string GetFileNameFromUniqueId(string uniqueId)
+        {
+            using (QueriesTableAdapter ta = new QueriesTableAdapter())
+            {
+                return ta.FileNameFromMailId(uniqueId) ?? "";
+            }
+        }
+
+        /// <summary>Saves a mail's attachment in the document (or secure) folder; returns its name there.</summary>
+        private string JournalizeAttachment(Outlook.Attachment Attachment, bool SyncToSecure)
+        {
+            string RelativeFileName = MSOffice.GetSaveFilename(System.IO.Path.GetFileNameWithoutExtension(Attachment.FileName), System.IO.Path.GetExtension(Attachment.FileName).TrimStart('.'));
+            Attachment.SaveAsFile(System.IO.Path.Combine(SyncToSecure ? Defaults.SecureFolder : Defaults.DocumentFolder, RelativeFileName));
+            return RelativeFileName;
+        }
+
+        private void RemoveCCCRMID(string EntryId, string StoreId)
+        {
+            SetCCCRMIDIncoming(EntryId, StoreId, -1);
+        }
+
+        private void RemoveCCCRMIDCalendar(string EntryId, string StoreId)
+        {
+            Outlook.Application app = Utilities.ConnectToOutlook();
+            Outlook.Items items = app.Session.GetFolderFromID(EntryId, StoreId).Items;
+            for (int i = 1; i <= items.Count; i++)
+            {
+                Outlook.AppointmentItem item = items.Item(i) as Outlook.AppointmentItem;
+                Outlook.UserProperty prop = item == null ? null : item.UserProperties.Find("CCRMID", true);
+                if (prop == null) continue;
+                prop.Delete();
+                item.Save();
+            }
+        }
+
+        private void RemoveCCCRMIDContacts(string EntryId, string StoreId)
+        {
+            Outlook.Application app = Utilities.ConnectToOutlook();
+            Outlook.Items items = app.Session.GetFolderFromID(EntryId, StoreId).Items;
+            for (int i = 1; i <= items.Count; i++)
+            {
+                Outlook.ContactItem item = items.Item(i) as Outlook.ContactItem;
+                Outlook.UserProperty prop = item == null ? null : item.UserProperties.Find("CCRMID", true);
+                if (prop == null) continue;
+                prop.Delete();
+                item.Save();
+            }
+        }
+    }
+
+    /// <summary>An Outlook item of a scan and whether the scan has handled it.</summary>
+    public class OListItem
+    {
+        public string EntryId;
+        public bool Handled;
+
+        public OListItem(string EntryId)
+        {
+            this.EntryId = EntryId;
+        }
+    }
 }
