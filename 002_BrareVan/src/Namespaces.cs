@@ -5,3 +5,6 @@ namespace BrareVan.Utils.Nullable { }
 namespace BrareVan.QueryHelpers { }
 namespace BrareVan.Traits { }
 namespace SecurityManager.Managers { }
+namespace SDKSupport { }
+namespace CrmApp.Module.Gui.Navigation { }
+namespace CrmApp.FaktaNetIntegration { }

@@ -87,6 +87,7 @@ namespace BrareVan.MainPanelsDS {
             if ((this.tableLinkedProject != null)) {
                 this.tableLinkedProject.InitVars();
             }
+            this.InitImportVars();
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -101,6 +102,7 @@ namespace BrareVan.MainPanelsDS {
             base.Tables.Add(this.tableCategoryProjects);
             this.tableLinkedProject = new LinkedProjectDataTable();
             base.Tables.Add(this.tableLinkedProject);
+            this.InitImportTables();
         }
 
         public delegate void RoleProjectsRowChangeEventHandler(object sender, RoleProjectsRowChangeEvent e);
