@@ -102,5 +102,24 @@ namespace BrareVan.Tests
                 Assert.Equal("Key figures: Finance Co", f.Text);
             }
         }
+
+        // Merging moves the second company's rows to the first, drops what the first already has, and deletes the second.
+        [Fact]
+        public void MergedCompanyMovesItsRowsAndGoes()
+        {
+            int a = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES ('Merge A'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            int b = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES ('Merge B'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            Scalar("INSERT INTO [caltato].[CompanyInfo] ([CompanyId], [Text]) VALUES (@A, 'Shared'), (@B, 'Shared'), (@B, 'OnlyB')", "@A", a, "@B", b);
+            Scalar("INSERT INTO [caltato].[Project] ([Name], [CompanyId]) VALUES ('Merge project', @B)", "@B", b);
+            using (Dialogs.dlgMergeCompany f = new Dialogs.dlgMergeCompany())
+            {
+                f.MergeCompany(a, b);
+                f.Merge();
+            }
+            Assert.Equal(a, Convert.ToInt32(Scalar("SELECT [CompanyId] FROM [caltato].[Project] WHERE [Name] = 'Merge project'")));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @A", "@A", a)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @B", "@B", b)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @B", "@B", b)));
+        }
     }
 }
