@@ -368,7 +368,7 @@ namespace BrareVan
             // Saving first means the merge works on the stored values, including unsaved edits in
             // this window.
             SaveData();
-            BrareVan.Merge.MergeAll.Merge(CompanyId);
+            BrareVan.Merge.MergeAll.Merge(CompanyId, 0, 0, 0, 0, 0, 0, 0);
         }
 
         private void PutInHistory()

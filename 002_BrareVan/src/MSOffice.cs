@@ -236,7 +236,7 @@ namespace BrareVan
         /// <summary>
         /// A mail to the receivers with a link that opens a record in the program.
         /// </summary>
-        public static void MakeLinkMail(WindowType windowType, int id, string text, string heading, string receivers)
+        public static void MakeLinkMail(WindowType windowType, int id, string text, string heading, System.Collections.Generic.IEnumerable<string> receivers)
         {
             string command;
             switch (windowType)
@@ -249,7 +249,7 @@ namespace BrareVan
             }
             Outlook.Application outlook = Utilities.ConnectToOutlook();
             Outlook.MailItem mail = (Outlook.MailItem)outlook.CreateItem(Outlook.OlItemType.olMailItem);
-            mail.To = receivers;
+            mail.To = string.Join(";", receivers);
             mail.Subject = heading;
             string link = "channelcrm:/" + command;
             mail.Body = text + Environment.NewLine + link;
