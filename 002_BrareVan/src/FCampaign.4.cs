@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using BrareVan.Libraries;
 using DevExpress.XtraBars;
-using BrareVan.MSOffice;
+using static BrareVan.MSOffice;
 using BrareVan.QueryBoxes;
 using BrareVan.LocalCache;
 using DevExpress.XtraPrinting.Preview;
@@ -356,7 +356,7 @@ namespace BrareVan {
         string[] Mails = e.CellValue.ToString().Trim().Split(new char[] { ';', ' ' });
         foreach (string curMail in Mails)
         {
-          if (!BrareVan.MSOffice.MSOffice.isEmail(curMail.Trim()))
+          if (!BrareVan.MSOffice.isEmail(curMail.Trim()))
           {
             e.Appearance.BackColor = Color.Red;
           }
