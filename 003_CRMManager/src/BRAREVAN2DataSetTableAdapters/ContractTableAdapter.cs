@@ -107,7 +107,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[Contract] ([ContractId], [Name], [CompanyId], [Owner], [StartTime], [FinishTime], [RenewalDate], [SignerCustomer], [SignerSelf], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Text], [ContractKey], [Terminated]) VALUES (@ContractId, @Name, @CompanyId, @Owner, @StartTime, @FinishTime, @RenewalDate, @SignerCustomer, @SignerSelf, @CreatedOn, @ChangedOn, @CreatedBy, @ChangedBy, @Text, @ContractKey, @Terminated)";
+            _adapter.InsertCommand.CommandText = "SET IDENTITY_INSERT [caltato].[Contract] ON; INSERT INTO [caltato].[Contract] ([ContractId], [Name], [CompanyId], [Owner], [StartTime], [FinishTime], [RenewalDate], [SignerCustomer], [SignerSelf], [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Text], [ContractKey], [Terminated]) VALUES (@ContractId, @Name, @CompanyId, @Owner, @StartTime, @FinishTime, @RenewalDate, @SignerCustomer, @SignerSelf, @CreatedOn, @ChangedOn, @CreatedBy, @ChangedBy, @Text, @ContractKey, @Terminated); SET IDENTITY_INSERT [caltato].[Contract] OFF";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ContractId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ContractId", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Name", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Name", DataRowVersion.Current, false, null, "", "", ""));
