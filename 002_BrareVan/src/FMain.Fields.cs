@@ -268,7 +268,7 @@ namespace BrareVan
         private DevExpress.XtraEditors.Repository.PersistentRepository persistentRepository1;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox ActivityTypeCombo;
         private DevExpress.Utils.ImageCollection imageActivityTpes;
-        private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1;
+        internal DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1;
         private DevExpress.XtraBars.DefaultBarAndDockingController defaultBarAndDockingController1;
         private DevExpress.XtraSpellChecker.SharedDictionaryStorage sharedDictionaryStorage1;
         private System.Data.SqlClient.SqlConnection sqlConnectionCALTATO;
