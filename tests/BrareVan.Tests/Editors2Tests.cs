@@ -121,5 +121,20 @@ namespace BrareVan.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @B", "@B", b)));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @B", "@B", b)));
         }
+
+        // A tag set twice on a company stays one row with the later value; a contact's tag goes with its primary company.
+        [Fact]
+        public void InfoTagsAreAddedOnceAndUpdated()
+        {
+            int c = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES ('Info Co'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            DbDirect2.InfoAddUpdate.AddCompanyInfo(c, "Rubrik.Test", "IMPORT", 1.0);
+            DbDirect2.InfoAddUpdate.AddCompanyInfo(c, "Rubrik.Test", "SA", 2.0);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", c)));
+            Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT [Value] FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", c)));
+            int p = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames]) VALUES ('Info', 'Person'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            Scalar("INSERT INTO [caltato].[Occupation] ([ContactId], [CompanyId], [IsPrimary]) VALUES (@P, @C, 1)", "@P", p, "@C", c);
+            DbDirect2.InfoAddUpdate.AddInfoToContactList(new System.Collections.Generic.List<int> { p }, "Tag", "SA");
+            Assert.Equal(c, Convert.ToInt32(Scalar("SELECT [CompanyId] FROM [caltato].[ContactInfo] WHERE [ContactId] = @P AND [Text] = 'Tag'", "@P", p)));
+        }
     }
 }
