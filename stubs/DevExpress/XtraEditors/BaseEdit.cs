@@ -83,7 +83,20 @@ namespace DevExpress.XtraEditors
             }
             UpdateDisplay(byUser);
             OnEditValueChanged();
+            if (byUser) WriteBindings();
             return true;
+        }
+
+        /// <summary>Hands a value the user changed on to the editor's data bindings at once (Mono's Form.Validate does
+        /// not validate, so saves that validate first would miss it).</summary>
+        void WriteBindings()
+        {
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
+                try { binding.WriteValue(); }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentException || e is OverflowException) { }
+            }
         }
 
         static bool ValuesEqual(object a, object b)

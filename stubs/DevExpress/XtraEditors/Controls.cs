@@ -238,7 +238,8 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
         public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
         public int ItemCount { get { return list.Items.Count; } }
-        public bool MultiColumn { get { return list.MultiColumn; } set { list.MultiColumn = value; } }
+        /// <summary>Kept as set: Mono's ListBox fails laying out several columns, so the items stay in one.</summary>
+        public bool MultiColumn { get; set; }
         public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
         public bool HotTrackItems { get; set; }
         public bool SortOrder { get; set; }
