@@ -8,10 +8,7 @@
 namespace BrareVan {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Lookups")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class Lookups : global::System.Data.DataSet {
 
         private NACEDataTable tableNACE;
@@ -76,286 +73,192 @@ namespace BrareVan {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Lookups() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public NACEDataTable NACE {
             get {
                 return this.tableNACE;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PrimRelationDataTable PrimRelation {
             get {
                 return this.tablePrimRelation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_PersonOnProjectStageDataTable HR_PersonOnProjectStage {
             get {
                 return this.tableHR_PersonOnProjectStage;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PotentialDataTable Potential {
             get {
                 return this.tablePotential;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CountryDataTable Country {
             get {
                 return this.tableCountry;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UserSelectDataTable UserSelect {
             get {
                 return this.tableUserSelect;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyScoreDefDataTable CompanyScoreDef {
             get {
                 return this.tableCompanyScoreDef;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectScoreDefDataTable ProjectScoreDef {
             get {
                 return this.tableProjectScoreDef;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityCategorySourceDataTable ActivityCategorySource {
             get {
                 return this.tableActivityCategorySource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityCategorySourceNaturalDataTable ActivityCategorySourceNatural {
             get {
                 return this.tableActivityCategorySourceNatural;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderStatusDataTable OrderStatus {
             get {
                 return this.tableOrderStatus;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CalendarDataTable Calendar {
             get {
                 return this.tableCalendar;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactTypeDataTable ContactType {
             get {
                 return this.tableContactType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactFunctionDataTable ContactFunction {
             get {
                 return this.tableContactFunction;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectTypeDataTable ProjectType {
             get {
                 return this.tableProjectType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RegistrationDataTable Registration {
             get {
                 return this.tableRegistration;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DataTypeDataTable DataType {
             get {
                 return this.tableDataType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public Organization1DataTable Organization1 {
             get {
                 return this.tableOrganization1;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public Organization2DataTable Organization2 {
             get {
                 return this.tableOrganization2;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EjerlavDataTable Ejerlav {
             get {
                 return this.tableEjerlav;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ScriptDataTable Script {
             get {
                 return this.tableScript;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UserGroupsDataTable UserGroups {
             get {
                 return this.tableUserGroups;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DocumentTypeDataTable DocumentType {
             get {
                 return this.tableDocumentType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_StageTypeDataTable HR_StageType {
             get {
                 return this.tableHR_StageType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ProcessDataTable HR_Process {
             get {
                 return this.tableHR_Process;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ProcessLinkDataTable HR_ProcessLink {
             get {
                 return this.tableHR_ProcessLink;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ProfileDataTable HR_Profile {
             get {
                 return this.tableHR_Profile;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FreelanceRoleDataTable FreelanceRole {
             get {
                 return this.tableFreelanceRole;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FreelanceStatusDataTable FreelanceStatus {
             get {
                 return this.tableFreelanceStatus;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ViewGlobalDataTable ViewGlobal {
             get {
                 return this.tableViewGlobal;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -365,7 +268,6 @@ namespace BrareVan {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             Lookups cln = ((Lookups)(base.Clone()));
             cln.InitVars();
@@ -373,7 +275,6 @@ namespace BrareVan {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableNACE = ((NACEDataTable)(base.Tables["NACE"]));
             if ((this.tableNACE != null)) {
@@ -497,7 +398,6 @@ namespace BrareVan {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "Lookups";
             this.Prefix = "";
@@ -574,7 +474,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACEDataTable() {
                 this.TableName = "NACE";
                 this.BeginInit();
@@ -582,7 +481,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal NACEDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -596,29 +494,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KeyColumn {
                 get {
                     return this.columnKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACERow this[int index] {
                 get {
                     return ((NACERow)(this.Rows[index]));
@@ -627,12 +520,10 @@ namespace BrareVan {
 
             public event NACERowChangeEventHandler NACERowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddNACERow(NACERow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACERow AddNACERow(string Key, string Text) {
                 NACERow rowNACERow = ((NACERow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -643,31 +534,26 @@ namespace BrareVan {
                 return rowNACERow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACERow FindByKey(string Key) {
                 return ((NACERow)(this.Rows.Find(new object[] {
                             Key})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 NACEDataTable cln = ((NACEDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new NACEDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnKey = base.Columns["Key"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnKey = new global::System.Data.DataColumn("Key", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKey);
@@ -678,22 +564,18 @@ namespace BrareVan {
                 this.columnKey.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACERow NewNACERow() {
                 return ((NACERow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NACERow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(NACERow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.NACERowChanged != null)) {
@@ -701,7 +583,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveNACERow(NACERow row) {
                 this.Rows.Remove(row);
             }
@@ -711,13 +592,11 @@ namespace BrareVan {
 
             private NACEDataTable tableNACE;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal NACERow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableNACE = ((NACEDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Key {
                 get {
                     return ((string)(this[this.tableNACE.KeyColumn]));
@@ -727,7 +606,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -742,12 +620,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableNACE.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableNACE.TextColumn] = global::System.Convert.DBNull;
             }
@@ -762,20 +638,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACERowChangeEvent(NACERow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NACERow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -793,7 +666,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationDataTable() {
                 this.TableName = "PrimRelation";
                 this.BeginInit();
@@ -801,7 +673,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PrimRelationDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -815,36 +686,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PrimRelationIdColumn {
                 get {
                     return this.columnPrimRelationId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow this[int index] {
                 get {
                     return ((PrimRelationRow)(this.Rows[index]));
@@ -853,12 +718,10 @@ namespace BrareVan {
 
             public event PrimRelationRowChangeEventHandler PrimRelationRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPrimRelationRow(PrimRelationRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow AddPrimRelationRow(int PrimRelationId, string Name, int Rank) {
                 PrimRelationRow rowPrimRelationRow = ((PrimRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -870,32 +733,27 @@ namespace BrareVan {
                 return rowPrimRelationRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow FindByPrimRelationId(int PrimRelationId) {
                 return ((PrimRelationRow)(this.Rows.Find(new object[] {
                             PrimRelationId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PrimRelationDataTable cln = ((PrimRelationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PrimRelationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPrimRelationId = base.Columns["PrimRelationId"];
                 this.columnName = base.Columns["Name"];
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPrimRelationId = new global::System.Data.DataColumn("PrimRelationId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrimRelationId);
@@ -908,22 +766,18 @@ namespace BrareVan {
                 this.columnPrimRelationId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow NewPrimRelationRow() {
                 return ((PrimRelationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PrimRelationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PrimRelationRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PrimRelationRowChanged != null)) {
@@ -931,7 +785,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePrimRelationRow(PrimRelationRow row) {
                 this.Rows.Remove(row);
             }
@@ -941,13 +794,11 @@ namespace BrareVan {
 
             private PrimRelationDataTable tablePrimRelation;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PrimRelationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePrimRelation = ((PrimRelationDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PrimRelationId {
                 get {
                     return ((int)(this[this.tablePrimRelation.PrimRelationIdColumn]));
@@ -957,7 +808,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -972,7 +822,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -987,22 +836,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePrimRelation.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePrimRelation.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tablePrimRelation.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tablePrimRelation.RankColumn] = global::System.Convert.DBNull;
             }
@@ -1017,20 +862,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRowChangeEvent(PrimRelationRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1048,7 +890,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnDescription;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageDataTable() {
                 this.TableName = "HR_PersonOnProjectStage";
                 this.BeginInit();
@@ -1056,7 +897,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonOnProjectStageDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1070,36 +910,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageIdColumn {
                 get {
                     return this.columnStageId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageColumn {
                 get {
                     return this.columnStage;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow this[int index] {
                 get {
                     return ((HR_PersonOnProjectStageRow)(this.Rows[index]));
@@ -1108,12 +942,10 @@ namespace BrareVan {
 
             public event HR_PersonOnProjectStageRowChangeEventHandler HR_PersonOnProjectStageRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_PersonOnProjectStageRow(HR_PersonOnProjectStageRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow AddHR_PersonOnProjectStageRow(int StageId, string Stage, string Description) {
                 HR_PersonOnProjectStageRow rowHR_PersonOnProjectStageRow = ((HR_PersonOnProjectStageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1125,32 +957,27 @@ namespace BrareVan {
                 return rowHR_PersonOnProjectStageRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow FindByStageId(int StageId) {
                 return ((HR_PersonOnProjectStageRow)(this.Rows.Find(new object[] {
                             StageId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_PersonOnProjectStageDataTable cln = ((HR_PersonOnProjectStageDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_PersonOnProjectStageDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStageId = base.Columns["StageId"];
                 this.columnStage = base.Columns["Stage"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStageId = new global::System.Data.DataColumn("StageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStageId);
@@ -1163,22 +990,18 @@ namespace BrareVan {
                 this.columnStageId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow NewHR_PersonOnProjectStageRow() {
                 return ((HR_PersonOnProjectStageRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_PersonOnProjectStageRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_PersonOnProjectStageRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_PersonOnProjectStageRowChanged != null)) {
@@ -1186,7 +1009,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_PersonOnProjectStageRow(HR_PersonOnProjectStageRow row) {
                 this.Rows.Remove(row);
             }
@@ -1196,13 +1018,11 @@ namespace BrareVan {
 
             private HR_PersonOnProjectStageDataTable tableHR_PersonOnProjectStage;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonOnProjectStageRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_PersonOnProjectStage = ((HR_PersonOnProjectStageDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StageId {
                 get {
                     return ((int)(this[this.tableHR_PersonOnProjectStage.StageIdColumn]));
@@ -1212,7 +1032,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Stage {
                 get {
                     try {
@@ -1227,7 +1046,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -1242,22 +1060,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStageNull() {
                 return this.IsNull(this.tableHR_PersonOnProjectStage.StageColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStageNull() {
                 this[this.tableHR_PersonOnProjectStage.StageColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableHR_PersonOnProjectStage.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableHR_PersonOnProjectStage.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -1272,20 +1086,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRowChangeEvent(HR_PersonOnProjectStageRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1303,7 +1114,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialDataTable() {
                 this.TableName = "Potential";
                 this.BeginInit();
@@ -1311,7 +1121,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PotentialDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1325,36 +1134,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PotentialIdColumn {
                 get {
                     return this.columnPotentialId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow this[int index] {
                 get {
                     return ((PotentialRow)(this.Rows[index]));
@@ -1363,12 +1166,10 @@ namespace BrareVan {
 
             public event PotentialRowChangeEventHandler PotentialRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPotentialRow(PotentialRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow AddPotentialRow(int PotentialId, string Name, int Rank) {
                 PotentialRow rowPotentialRow = ((PotentialRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1380,32 +1181,27 @@ namespace BrareVan {
                 return rowPotentialRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow FindByPotentialId(int PotentialId) {
                 return ((PotentialRow)(this.Rows.Find(new object[] {
                             PotentialId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PotentialDataTable cln = ((PotentialDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PotentialDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPotentialId = base.Columns["PotentialId"];
                 this.columnName = base.Columns["Name"];
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPotentialId = new global::System.Data.DataColumn("PotentialId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPotentialId);
@@ -1418,22 +1214,18 @@ namespace BrareVan {
                 this.columnPotentialId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow NewPotentialRow() {
                 return ((PotentialRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PotentialRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PotentialRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PotentialRowChanged != null)) {
@@ -1441,7 +1233,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePotentialRow(PotentialRow row) {
                 this.Rows.Remove(row);
             }
@@ -1451,13 +1242,11 @@ namespace BrareVan {
 
             private PotentialDataTable tablePotential;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PotentialRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePotential = ((PotentialDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PotentialId {
                 get {
                     return ((int)(this[this.tablePotential.PotentialIdColumn]));
@@ -1467,7 +1256,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1482,7 +1270,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -1497,22 +1284,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePotential.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePotential.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tablePotential.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tablePotential.RankColumn] = global::System.Convert.DBNull;
             }
@@ -1527,20 +1310,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRowChangeEvent(PotentialRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1560,7 +1340,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnPhoneFormat;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryDataTable() {
                 this.TableName = "Country";
                 this.BeginInit();
@@ -1568,7 +1347,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CountryDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1582,43 +1360,36 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneFormatColumn {
                 get {
                     return this.columnPhoneFormat;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryRow this[int index] {
                 get {
                     return ((CountryRow)(this.Rows[index]));
@@ -1627,12 +1398,10 @@ namespace BrareVan {
 
             public event CountryRowChangeEventHandler CountryRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCountryRow(CountryRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryRow AddCountryRow(string Country, string Name, string Phone, string PhoneFormat) {
                 CountryRow rowCountryRow = ((CountryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1645,25 +1414,21 @@ namespace BrareVan {
                 return rowCountryRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryRow FindByCountry(string Country) {
                 return ((CountryRow)(this.Rows.Find(new object[] {
                             Country})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CountryDataTable cln = ((CountryDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CountryDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCountry = base.Columns["Country"];
                 this.columnName = base.Columns["Name"];
@@ -1671,7 +1436,6 @@ namespace BrareVan {
                 this.columnPhoneFormat = base.Columns["PhoneFormat"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCountry = new global::System.Data.DataColumn("Country", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountry);
@@ -1686,22 +1450,18 @@ namespace BrareVan {
                 this.columnCountry.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryRow NewCountryRow() {
                 return ((CountryRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CountryRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CountryRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CountryRowChanged != null)) {
@@ -1709,7 +1469,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCountryRow(CountryRow row) {
                 this.Rows.Remove(row);
             }
@@ -1719,13 +1478,11 @@ namespace BrareVan {
 
             private CountryDataTable tableCountry;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CountryRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCountry = ((CountryDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     return ((string)(this[this.tableCountry.CountryColumn]));
@@ -1735,7 +1492,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1750,7 +1506,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Phone {
                 get {
                     try {
@@ -1765,7 +1520,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneFormat {
                 get {
                     try {
@@ -1780,32 +1534,26 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableCountry.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableCountry.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneNull() {
                 return this.IsNull(this.tableCountry.PhoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneNull() {
                 this[this.tableCountry.PhoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneFormatNull() {
                 return this.IsNull(this.tableCountry.PhoneFormatColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneFormatNull() {
                 this[this.tableCountry.PhoneFormatColumn] = global::System.Convert.DBNull;
             }
@@ -1820,20 +1568,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryRowChangeEvent(CountryRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CountryRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1871,7 +1616,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnOwnerRightOrderDetail;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectDataTable() {
                 this.TableName = "UserSelect";
                 this.BeginInit();
@@ -1879,7 +1623,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserSelectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1893,106 +1636,90 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FullNameColumn {
                 get {
                     return this.columnFullName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SecLevelColumn {
                 get {
                     return this.columnSecLevel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn InGroupColumn {
                 get {
                     return this.columnInGroup;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RolePartColumn {
                 get {
                     return this.columnRolePart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EMailColumn {
                 get {
                     return this.columnEMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerRightCompanyColumn {
                 get {
                     return this.columnOwnerRightCompany;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerRightContactColumn {
                 get {
                     return this.columnOwnerRightContact;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerRightProjectColumn {
                 get {
                     return this.columnOwnerRightProject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerRightOrderColumn {
                 get {
                     return this.columnOwnerRightOrder;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerRightOrderDetailColumn {
                 get {
                     return this.columnOwnerRightOrderDetail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectRow this[int index] {
                 get {
                     return ((UserSelectRow)(this.Rows[index]));
@@ -2001,12 +1728,10 @@ namespace BrareVan {
 
             public event UserSelectRowChangeEventHandler UserSelectRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddUserSelectRow(UserSelectRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectRow AddUserSelectRow(string UserId, string FirstNames, string LastNames, string FullName, int SecLevel, bool InGroup, string RolePart, string EMail, bool OwnerRightCompany, bool OwnerRightContact, bool OwnerRightProject, bool OwnerRightOrder, bool OwnerRightOrderDetail) {
                 UserSelectRow rowUserSelectRow = ((UserSelectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2028,25 +1753,21 @@ namespace BrareVan {
                 return rowUserSelectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectRow FindByUserId(string UserId) {
                 return ((UserSelectRow)(this.Rows.Find(new object[] {
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 UserSelectDataTable cln = ((UserSelectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new UserSelectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUserId = base.Columns["UserId"];
                 this.columnFirstNames = base.Columns["FirstNames"];
@@ -2063,7 +1784,6 @@ namespace BrareVan {
                 this.columnOwnerRightOrderDetail = base.Columns["OwnerRightOrderDetail"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUserId);
@@ -2096,22 +1816,18 @@ namespace BrareVan {
                 this.columnUserId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectRow NewUserSelectRow() {
                 return ((UserSelectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new UserSelectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(UserSelectRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.UserSelectRowChanged != null)) {
@@ -2119,7 +1835,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveUserSelectRow(UserSelectRow row) {
                 this.Rows.Remove(row);
             }
@@ -2129,13 +1844,11 @@ namespace BrareVan {
 
             private UserSelectDataTable tableUserSelect;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserSelectRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableUserSelect = ((UserSelectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableUserSelect.UserIdColumn]));
@@ -2145,7 +1858,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstNames {
                 get {
                     try {
@@ -2160,7 +1872,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastNames {
                 get {
                     try {
@@ -2175,7 +1886,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FullName {
                 get {
                     try {
@@ -2190,7 +1900,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SecLevel {
                 get {
                     try {
@@ -2205,7 +1914,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool InGroup {
                 get {
                     try {
@@ -2220,7 +1928,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RolePart {
                 get {
                     try {
@@ -2235,7 +1942,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EMail {
                 get {
                     try {
@@ -2250,7 +1956,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool OwnerRightCompany {
                 get {
                     try {
@@ -2265,7 +1970,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool OwnerRightContact {
                 get {
                     try {
@@ -2280,7 +1984,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool OwnerRightProject {
                 get {
                     try {
@@ -2295,7 +1998,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool OwnerRightOrder {
                 get {
                     try {
@@ -2310,7 +2012,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool OwnerRightOrderDetail {
                 get {
                     try {
@@ -2325,122 +2026,98 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstNamesNull() {
                 return this.IsNull(this.tableUserSelect.FirstNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFirstNamesNull() {
                 this[this.tableUserSelect.FirstNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLastNamesNull() {
                 return this.IsNull(this.tableUserSelect.LastNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLastNamesNull() {
                 this[this.tableUserSelect.LastNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFullNameNull() {
                 return this.IsNull(this.tableUserSelect.FullNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFullNameNull() {
                 this[this.tableUserSelect.FullNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSecLevelNull() {
                 return this.IsNull(this.tableUserSelect.SecLevelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSecLevelNull() {
                 this[this.tableUserSelect.SecLevelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInGroupNull() {
                 return this.IsNull(this.tableUserSelect.InGroupColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInGroupNull() {
                 this[this.tableUserSelect.InGroupColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRolePartNull() {
                 return this.IsNull(this.tableUserSelect.RolePartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRolePartNull() {
                 this[this.tableUserSelect.RolePartColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEMailNull() {
                 return this.IsNull(this.tableUserSelect.EMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEMailNull() {
                 this[this.tableUserSelect.EMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerRightCompanyNull() {
                 return this.IsNull(this.tableUserSelect.OwnerRightCompanyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerRightCompanyNull() {
                 this[this.tableUserSelect.OwnerRightCompanyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerRightContactNull() {
                 return this.IsNull(this.tableUserSelect.OwnerRightContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerRightContactNull() {
                 this[this.tableUserSelect.OwnerRightContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerRightProjectNull() {
                 return this.IsNull(this.tableUserSelect.OwnerRightProjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerRightProjectNull() {
                 this[this.tableUserSelect.OwnerRightProjectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerRightOrderNull() {
                 return this.IsNull(this.tableUserSelect.OwnerRightOrderColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerRightOrderNull() {
                 this[this.tableUserSelect.OwnerRightOrderColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerRightOrderDetailNull() {
                 return this.IsNull(this.tableUserSelect.OwnerRightOrderDetailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerRightOrderDetailNull() {
                 this[this.tableUserSelect.OwnerRightOrderDetailColumn] = global::System.Convert.DBNull;
             }
@@ -2455,20 +2132,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectRowChangeEvent(UserSelectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserSelectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2546,7 +2220,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnHeader16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefDataTable() {
                 this.TableName = "CompanyScoreDef";
                 this.BeginInit();
@@ -2554,7 +2227,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreDefDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2568,246 +2240,210 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label1Column {
                 get {
                     return this.columnLabel1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label2Column {
                 get {
                     return this.columnLabel2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label3Column {
                 get {
                     return this.columnLabel3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label4Column {
                 get {
                     return this.columnLabel4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label5Column {
                 get {
                     return this.columnLabel5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label6Column {
                 get {
                     return this.columnLabel6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label7Column {
                 get {
                     return this.columnLabel7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label8Column {
                 get {
                     return this.columnLabel8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label9Column {
                 get {
                     return this.columnLabel9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label10Column {
                 get {
                     return this.columnLabel10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label11Column {
                 get {
                     return this.columnLabel11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label12Column {
                 get {
                     return this.columnLabel12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label13Column {
                 get {
                     return this.columnLabel13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label14Column {
                 get {
                     return this.columnLabel14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label15Column {
                 get {
                     return this.columnLabel15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label16Column {
                 get {
                     return this.columnLabel16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header1Column {
                 get {
                     return this.columnHeader1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header2Column {
                 get {
                     return this.columnHeader2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header3Column {
                 get {
                     return this.columnHeader3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header4Column {
                 get {
                     return this.columnHeader4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header5Column {
                 get {
                     return this.columnHeader5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header6Column {
                 get {
                     return this.columnHeader6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header7Column {
                 get {
                     return this.columnHeader7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header8Column {
                 get {
                     return this.columnHeader8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header9Column {
                 get {
                     return this.columnHeader9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header10Column {
                 get {
                     return this.columnHeader10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header11Column {
                 get {
                     return this.columnHeader11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header12Column {
                 get {
                     return this.columnHeader12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header13Column {
                 get {
                     return this.columnHeader13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header14Column {
                 get {
                     return this.columnHeader14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header15Column {
                 get {
                     return this.columnHeader15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header16Column {
                 get {
                     return this.columnHeader16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow this[int index] {
                 get {
                     return ((CompanyScoreDefRow)(this.Rows[index]));
@@ -2816,12 +2452,10 @@ namespace BrareVan {
 
             public event CompanyScoreDefRowChangeEventHandler CompanyScoreDefRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyScoreDefRow(CompanyScoreDefRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow AddCompanyScoreDefRow(string Id, string Label1, string Label2, string Label3, string Label4, string Label5, string Label6, string Label7, string Label8, string Label9, string Label10, string Label11, string Label12, string Label13, string Label14, string Label15, string Label16, string Header1, string Header2, string Header3, string Header4, string Header5, string Header6, string Header7, string Header8, string Header9, string Header10, string Header11, string Header12, string Header13, string Header14, string Header15, string Header16) {
                 CompanyScoreDefRow rowCompanyScoreDefRow = ((CompanyScoreDefRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2863,25 +2497,21 @@ namespace BrareVan {
                 return rowCompanyScoreDefRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow FindById(string Id) {
                 return ((CompanyScoreDefRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyScoreDefDataTable cln = ((CompanyScoreDefDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyScoreDefDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnLabel1 = base.Columns["Label1"];
@@ -2918,7 +2548,6 @@ namespace BrareVan {
                 this.columnHeader16 = base.Columns["Header16"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2991,22 +2620,18 @@ namespace BrareVan {
                 this.columnId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow NewCompanyScoreDefRow() {
                 return ((CompanyScoreDefRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyScoreDefRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyScoreDefRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyScoreDefRowChanged != null)) {
@@ -3014,7 +2639,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyScoreDefRow(CompanyScoreDefRow row) {
                 this.Rows.Remove(row);
             }
@@ -3024,13 +2648,11 @@ namespace BrareVan {
 
             private CompanyScoreDefDataTable tableCompanyScoreDef;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreDefRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyScoreDef = ((CompanyScoreDefDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Id {
                 get {
                     return ((string)(this[this.tableCompanyScoreDef.IdColumn]));
@@ -3040,7 +2662,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label1 {
                 get {
                     try {
@@ -3055,7 +2676,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label2 {
                 get {
                     try {
@@ -3070,7 +2690,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label3 {
                 get {
                     try {
@@ -3085,7 +2704,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label4 {
                 get {
                     try {
@@ -3100,7 +2718,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label5 {
                 get {
                     try {
@@ -3115,7 +2732,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label6 {
                 get {
                     try {
@@ -3130,7 +2746,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label7 {
                 get {
                     try {
@@ -3145,7 +2760,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label8 {
                 get {
                     try {
@@ -3160,7 +2774,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label9 {
                 get {
                     try {
@@ -3175,7 +2788,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label10 {
                 get {
                     try {
@@ -3190,7 +2802,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label11 {
                 get {
                     try {
@@ -3205,7 +2816,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label12 {
                 get {
                     try {
@@ -3220,7 +2830,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label13 {
                 get {
                     try {
@@ -3235,7 +2844,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label14 {
                 get {
                     try {
@@ -3250,7 +2858,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label15 {
                 get {
                     try {
@@ -3265,7 +2872,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label16 {
                 get {
                     try {
@@ -3280,7 +2886,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header1 {
                 get {
                     try {
@@ -3295,7 +2900,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header2 {
                 get {
                     try {
@@ -3310,7 +2914,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header3 {
                 get {
                     try {
@@ -3325,7 +2928,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header4 {
                 get {
                     try {
@@ -3340,7 +2942,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header5 {
                 get {
                     try {
@@ -3355,7 +2956,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header6 {
                 get {
                     try {
@@ -3370,7 +2970,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header7 {
                 get {
                     try {
@@ -3385,7 +2984,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header8 {
                 get {
                     try {
@@ -3400,7 +2998,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header9 {
                 get {
                     try {
@@ -3415,7 +3012,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header10 {
                 get {
                     try {
@@ -3430,7 +3026,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header11 {
                 get {
                     try {
@@ -3445,7 +3040,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header12 {
                 get {
                     try {
@@ -3460,7 +3054,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header13 {
                 get {
                     try {
@@ -3475,7 +3068,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header14 {
                 get {
                     try {
@@ -3490,7 +3082,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header15 {
                 get {
                     try {
@@ -3505,7 +3096,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header16 {
                 get {
                     try {
@@ -3520,322 +3110,258 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel1Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel1Null() {
                 this[this.tableCompanyScoreDef.Label1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel2Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel2Null() {
                 this[this.tableCompanyScoreDef.Label2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel3Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel3Null() {
                 this[this.tableCompanyScoreDef.Label3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel4Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel4Null() {
                 this[this.tableCompanyScoreDef.Label4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel5Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel5Null() {
                 this[this.tableCompanyScoreDef.Label5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel6Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel6Null() {
                 this[this.tableCompanyScoreDef.Label6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel7Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel7Null() {
                 this[this.tableCompanyScoreDef.Label7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel8Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel8Null() {
                 this[this.tableCompanyScoreDef.Label8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel9Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel9Null() {
                 this[this.tableCompanyScoreDef.Label9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel10Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel10Null() {
                 this[this.tableCompanyScoreDef.Label10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel11Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel11Null() {
                 this[this.tableCompanyScoreDef.Label11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel12Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel12Null() {
                 this[this.tableCompanyScoreDef.Label12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel13Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel13Null() {
                 this[this.tableCompanyScoreDef.Label13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel14Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel14Null() {
                 this[this.tableCompanyScoreDef.Label14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel15Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel15Null() {
                 this[this.tableCompanyScoreDef.Label15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel16Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel16Null() {
                 this[this.tableCompanyScoreDef.Label16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader1Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader1Null() {
                 this[this.tableCompanyScoreDef.Header1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader2Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader2Null() {
                 this[this.tableCompanyScoreDef.Header2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader3Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader3Null() {
                 this[this.tableCompanyScoreDef.Header3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader4Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader4Null() {
                 this[this.tableCompanyScoreDef.Header4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader5Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader5Null() {
                 this[this.tableCompanyScoreDef.Header5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader6Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader6Null() {
                 this[this.tableCompanyScoreDef.Header6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader7Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader7Null() {
                 this[this.tableCompanyScoreDef.Header7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader8Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader8Null() {
                 this[this.tableCompanyScoreDef.Header8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader9Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader9Null() {
                 this[this.tableCompanyScoreDef.Header9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader10Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader10Null() {
                 this[this.tableCompanyScoreDef.Header10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader11Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader11Null() {
                 this[this.tableCompanyScoreDef.Header11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader12Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader12Null() {
                 this[this.tableCompanyScoreDef.Header12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader13Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader13Null() {
                 this[this.tableCompanyScoreDef.Header13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader14Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader14Null() {
                 this[this.tableCompanyScoreDef.Header14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader15Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader15Null() {
                 this[this.tableCompanyScoreDef.Header15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader16Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader16Null() {
                 this[this.tableCompanyScoreDef.Header16Column] = global::System.Convert.DBNull;
             }
@@ -3850,20 +3376,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRowChangeEvent(CompanyScoreDefRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4011,7 +3534,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefDataTable() {
                 this.TableName = "ProjectScoreDef";
                 this.BeginInit();
@@ -4019,7 +3541,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreDefDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4033,491 +3554,420 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label1Column {
                 get {
                     return this.columnLabel1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label2Column {
                 get {
                     return this.columnLabel2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label3Column {
                 get {
                     return this.columnLabel3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label4Column {
                 get {
                     return this.columnLabel4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label5Column {
                 get {
                     return this.columnLabel5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label6Column {
                 get {
                     return this.columnLabel6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label7Column {
                 get {
                     return this.columnLabel7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label8Column {
                 get {
                     return this.columnLabel8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label9Column {
                 get {
                     return this.columnLabel9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label10Column {
                 get {
                     return this.columnLabel10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label11Column {
                 get {
                     return this.columnLabel11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label12Column {
                 get {
                     return this.columnLabel12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label13Column {
                 get {
                     return this.columnLabel13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label14Column {
                 get {
                     return this.columnLabel14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label15Column {
                 get {
                     return this.columnLabel15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label16Column {
                 get {
                     return this.columnLabel16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value1Column {
                 get {
                     return this.columnValue1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value2Column {
                 get {
                     return this.columnValue2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value3Column {
                 get {
                     return this.columnValue3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value4Column {
                 get {
                     return this.columnValue4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value5Column {
                 get {
                     return this.columnValue5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value6Column {
                 get {
                     return this.columnValue6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value7Column {
                 get {
                     return this.columnValue7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value8Column {
                 get {
                     return this.columnValue8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value9Column {
                 get {
                     return this.columnValue9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value10Column {
                 get {
                     return this.columnValue10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value11Column {
                 get {
                     return this.columnValue11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value12Column {
                 get {
                     return this.columnValue12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value13Column {
                 get {
                     return this.columnValue13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value14Column {
                 get {
                     return this.columnValue14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value15Column {
                 get {
                     return this.columnValue15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value16Column {
                 get {
                     return this.columnValue16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueMinColumn {
                 get {
                     return this.columnValueMin;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueMaxColumn {
                 get {
                     return this.columnValueMax;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header1Column {
                 get {
                     return this.columnHeader1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header2Column {
                 get {
                     return this.columnHeader2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header3Column {
                 get {
                     return this.columnHeader3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header4Column {
                 get {
                     return this.columnHeader4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header5Column {
                 get {
                     return this.columnHeader5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header6Column {
                 get {
                     return this.columnHeader6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header7Column {
                 get {
                     return this.columnHeader7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header8Column {
                 get {
                     return this.columnHeader8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header9Column {
                 get {
                     return this.columnHeader9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header10Column {
                 get {
                     return this.columnHeader10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header11Column {
                 get {
                     return this.columnHeader11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header12Column {
                 get {
                     return this.columnHeader12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header13Column {
                 get {
                     return this.columnHeader13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header14Column {
                 get {
                     return this.columnHeader14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header15Column {
                 get {
                     return this.columnHeader15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header16Column {
                 get {
                     return this.columnHeader16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon1Column {
                 get {
                     return this.columnValueNon1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon2Column {
                 get {
                     return this.columnValueNon2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon3Column {
                 get {
                     return this.columnValueNon3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon4Column {
                 get {
                     return this.columnValueNon4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon5Column {
                 get {
                     return this.columnValueNon5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon6Column {
                 get {
                     return this.columnValueNon6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon7Column {
                 get {
                     return this.columnValueNon7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon8Column {
                 get {
                     return this.columnValueNon8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon9Column {
                 get {
                     return this.columnValueNon9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon10Column {
                 get {
                     return this.columnValueNon10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon11Column {
                 get {
                     return this.columnValueNon11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon12Column {
                 get {
                     return this.columnValueNon12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon13Column {
                 get {
                     return this.columnValueNon13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon14Column {
                 get {
                     return this.columnValueNon14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon15Column {
                 get {
                     return this.columnValueNon15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueNon16Column {
                 get {
                     return this.columnValueNon16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow this[int index] {
                 get {
                     return ((ProjectScoreDefRow)(this.Rows[index]));
@@ -4526,12 +3976,10 @@ namespace BrareVan {
 
             public event ProjectScoreDefRowChangeEventHandler ProjectScoreDefRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectScoreDefRow(ProjectScoreDefRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow AddProjectScoreDefRow(string Id, string Label1, string Label2, string Label3, string Label4, string Label5, string Label6, string Label7, string Label8, string Label9, string Label10, string Label11, string Label12, string Label13, string Label14, string Label15, string Label16, int Value1, int Value2, int Value3, int Value4, int Value5, int Value6, int Value7, int Value8, int Value9, int Value10, int Value11, int Value12, int Value13, int Value14, int Value15, int Value16, double ValueMin, double ValueMax, string Header1, string Header2, string Header3, string Header4, string Header5, string Header6, string Header7, string Header8, string Header9, string Header10, string Header11, string Header12, string Header13, string Header14, string Header15, string Header16, int ValueNon1, int ValueNon2, int ValueNon3, int ValueNon4, int ValueNon5, int ValueNon6, int ValueNon7, int ValueNon8, int ValueNon9, int ValueNon10, int ValueNon11, int ValueNon12, int ValueNon13, int ValueNon14, int ValueNon15, int ValueNon16, string Text) {
                 ProjectScoreDefRow rowProjectScoreDefRow = ((ProjectScoreDefRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4608,25 +4056,21 @@ namespace BrareVan {
                 return rowProjectScoreDefRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow FindById(string Id) {
                 return ((ProjectScoreDefRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectScoreDefDataTable cln = ((ProjectScoreDefDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectScoreDefDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnLabel1 = base.Columns["Label1"];
@@ -4698,7 +4142,6 @@ namespace BrareVan {
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -4841,22 +4284,18 @@ namespace BrareVan {
                 this.columnId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow NewProjectScoreDefRow() {
                 return ((ProjectScoreDefRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectScoreDefRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectScoreDefRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectScoreDefRowChanged != null)) {
@@ -4864,7 +4303,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectScoreDefRow(ProjectScoreDefRow row) {
                 this.Rows.Remove(row);
             }
@@ -4874,13 +4312,11 @@ namespace BrareVan {
 
             private ProjectScoreDefDataTable tableProjectScoreDef;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreDefRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectScoreDef = ((ProjectScoreDefDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Id {
                 get {
                     return ((string)(this[this.tableProjectScoreDef.IdColumn]));
@@ -4890,7 +4326,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label1 {
                 get {
                     try {
@@ -4905,7 +4340,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label2 {
                 get {
                     try {
@@ -4920,7 +4354,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label3 {
                 get {
                     try {
@@ -4935,7 +4368,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label4 {
                 get {
                     try {
@@ -4950,7 +4382,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label5 {
                 get {
                     try {
@@ -4965,7 +4396,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label6 {
                 get {
                     try {
@@ -4980,7 +4410,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label7 {
                 get {
                     try {
@@ -4995,7 +4424,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label8 {
                 get {
                     try {
@@ -5010,7 +4438,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label9 {
                 get {
                     try {
@@ -5025,7 +4452,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label10 {
                 get {
                     try {
@@ -5040,7 +4466,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label11 {
                 get {
                     try {
@@ -5055,7 +4480,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label12 {
                 get {
                     try {
@@ -5070,7 +4494,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label13 {
                 get {
                     try {
@@ -5085,7 +4508,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label14 {
                 get {
                     try {
@@ -5100,7 +4522,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label15 {
                 get {
                     try {
@@ -5115,7 +4536,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label16 {
                 get {
                     try {
@@ -5130,7 +4550,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value1 {
                 get {
                     try {
@@ -5145,7 +4564,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value2 {
                 get {
                     try {
@@ -5160,7 +4578,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value3 {
                 get {
                     try {
@@ -5175,7 +4592,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value4 {
                 get {
                     try {
@@ -5190,7 +4606,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value5 {
                 get {
                     try {
@@ -5205,7 +4620,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value6 {
                 get {
                     try {
@@ -5220,7 +4634,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value7 {
                 get {
                     try {
@@ -5235,7 +4648,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value8 {
                 get {
                     try {
@@ -5250,7 +4662,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value9 {
                 get {
                     try {
@@ -5265,7 +4676,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value10 {
                 get {
                     try {
@@ -5280,7 +4690,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value11 {
                 get {
                     try {
@@ -5295,7 +4704,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value12 {
                 get {
                     try {
@@ -5310,7 +4718,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value13 {
                 get {
                     try {
@@ -5325,7 +4732,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value14 {
                 get {
                     try {
@@ -5340,7 +4746,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value15 {
                 get {
                     try {
@@ -5355,7 +4760,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value16 {
                 get {
                     try {
@@ -5370,7 +4774,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double ValueMin {
                 get {
                     try {
@@ -5385,7 +4788,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double ValueMax {
                 get {
                     try {
@@ -5400,7 +4802,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header1 {
                 get {
                     try {
@@ -5415,7 +4816,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header2 {
                 get {
                     try {
@@ -5430,7 +4830,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header3 {
                 get {
                     try {
@@ -5445,7 +4844,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header4 {
                 get {
                     try {
@@ -5460,7 +4858,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header5 {
                 get {
                     try {
@@ -5475,7 +4872,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header6 {
                 get {
                     try {
@@ -5490,7 +4886,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header7 {
                 get {
                     try {
@@ -5505,7 +4900,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header8 {
                 get {
                     try {
@@ -5520,7 +4914,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header9 {
                 get {
                     try {
@@ -5535,7 +4928,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header10 {
                 get {
                     try {
@@ -5550,7 +4942,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header11 {
                 get {
                     try {
@@ -5565,7 +4956,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header12 {
                 get {
                     try {
@@ -5580,7 +4970,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header13 {
                 get {
                     try {
@@ -5595,7 +4984,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header14 {
                 get {
                     try {
@@ -5610,7 +4998,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header15 {
                 get {
                     try {
@@ -5625,7 +5012,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header16 {
                 get {
                     try {
@@ -5640,7 +5026,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon1 {
                 get {
                     try {
@@ -5655,7 +5040,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon2 {
                 get {
                     try {
@@ -5670,7 +5054,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon3 {
                 get {
                     try {
@@ -5685,7 +5068,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon4 {
                 get {
                     try {
@@ -5700,7 +5082,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon5 {
                 get {
                     try {
@@ -5715,7 +5096,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon6 {
                 get {
                     try {
@@ -5730,7 +5110,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon7 {
                 get {
                     try {
@@ -5745,7 +5124,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon8 {
                 get {
                     try {
@@ -5760,7 +5138,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon9 {
                 get {
                     try {
@@ -5775,7 +5152,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon10 {
                 get {
                     try {
@@ -5790,7 +5166,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon11 {
                 get {
                     try {
@@ -5805,7 +5180,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon12 {
                 get {
                     try {
@@ -5820,7 +5194,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon13 {
                 get {
                     try {
@@ -5835,7 +5208,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon14 {
                 get {
                     try {
@@ -5850,7 +5222,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon15 {
                 get {
                     try {
@@ -5865,7 +5236,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ValueNon16 {
                 get {
                     try {
@@ -5880,7 +5250,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -5895,672 +5264,538 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel1Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel1Null() {
                 this[this.tableProjectScoreDef.Label1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel2Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel2Null() {
                 this[this.tableProjectScoreDef.Label2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel3Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel3Null() {
                 this[this.tableProjectScoreDef.Label3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel4Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel4Null() {
                 this[this.tableProjectScoreDef.Label4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel5Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel5Null() {
                 this[this.tableProjectScoreDef.Label5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel6Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel6Null() {
                 this[this.tableProjectScoreDef.Label6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel7Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel7Null() {
                 this[this.tableProjectScoreDef.Label7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel8Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel8Null() {
                 this[this.tableProjectScoreDef.Label8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel9Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel9Null() {
                 this[this.tableProjectScoreDef.Label9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel10Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel10Null() {
                 this[this.tableProjectScoreDef.Label10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel11Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel11Null() {
                 this[this.tableProjectScoreDef.Label11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel12Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel12Null() {
                 this[this.tableProjectScoreDef.Label12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel13Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel13Null() {
                 this[this.tableProjectScoreDef.Label13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel14Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel14Null() {
                 this[this.tableProjectScoreDef.Label14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel15Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel15Null() {
                 this[this.tableProjectScoreDef.Label15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel16Null() {
                 return this.IsNull(this.tableProjectScoreDef.Label16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel16Null() {
                 this[this.tableProjectScoreDef.Label16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue1Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue1Null() {
                 this[this.tableProjectScoreDef.Value1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue2Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue2Null() {
                 this[this.tableProjectScoreDef.Value2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue3Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue3Null() {
                 this[this.tableProjectScoreDef.Value3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue4Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue4Null() {
                 this[this.tableProjectScoreDef.Value4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue5Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue5Null() {
                 this[this.tableProjectScoreDef.Value5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue6Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue6Null() {
                 this[this.tableProjectScoreDef.Value6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue7Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue7Null() {
                 this[this.tableProjectScoreDef.Value7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue8Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue8Null() {
                 this[this.tableProjectScoreDef.Value8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue9Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue9Null() {
                 this[this.tableProjectScoreDef.Value9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue10Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue10Null() {
                 this[this.tableProjectScoreDef.Value10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue11Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue11Null() {
                 this[this.tableProjectScoreDef.Value11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue12Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue12Null() {
                 this[this.tableProjectScoreDef.Value12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue13Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue13Null() {
                 this[this.tableProjectScoreDef.Value13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue14Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue14Null() {
                 this[this.tableProjectScoreDef.Value14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue15Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue15Null() {
                 this[this.tableProjectScoreDef.Value15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue16Null() {
                 return this.IsNull(this.tableProjectScoreDef.Value16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue16Null() {
                 this[this.tableProjectScoreDef.Value16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueMinNull() {
                 return this.IsNull(this.tableProjectScoreDef.ValueMinColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueMinNull() {
                 this[this.tableProjectScoreDef.ValueMinColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueMaxNull() {
                 return this.IsNull(this.tableProjectScoreDef.ValueMaxColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueMaxNull() {
                 this[this.tableProjectScoreDef.ValueMaxColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader1Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader1Null() {
                 this[this.tableProjectScoreDef.Header1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader2Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader2Null() {
                 this[this.tableProjectScoreDef.Header2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader3Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader3Null() {
                 this[this.tableProjectScoreDef.Header3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader4Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader4Null() {
                 this[this.tableProjectScoreDef.Header4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader5Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader5Null() {
                 this[this.tableProjectScoreDef.Header5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader6Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader6Null() {
                 this[this.tableProjectScoreDef.Header6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader7Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader7Null() {
                 this[this.tableProjectScoreDef.Header7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader8Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader8Null() {
                 this[this.tableProjectScoreDef.Header8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader9Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader9Null() {
                 this[this.tableProjectScoreDef.Header9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader10Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader10Null() {
                 this[this.tableProjectScoreDef.Header10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader11Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader11Null() {
                 this[this.tableProjectScoreDef.Header11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader12Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader12Null() {
                 this[this.tableProjectScoreDef.Header12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader13Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader13Null() {
                 this[this.tableProjectScoreDef.Header13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader14Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader14Null() {
                 this[this.tableProjectScoreDef.Header14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader15Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader15Null() {
                 this[this.tableProjectScoreDef.Header15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader16Null() {
                 return this.IsNull(this.tableProjectScoreDef.Header16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader16Null() {
                 this[this.tableProjectScoreDef.Header16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon1Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon1Null() {
                 this[this.tableProjectScoreDef.ValueNon1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon2Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon2Null() {
                 this[this.tableProjectScoreDef.ValueNon2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon3Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon3Null() {
                 this[this.tableProjectScoreDef.ValueNon3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon4Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon4Null() {
                 this[this.tableProjectScoreDef.ValueNon4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon5Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon5Null() {
                 this[this.tableProjectScoreDef.ValueNon5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon6Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon6Null() {
                 this[this.tableProjectScoreDef.ValueNon6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon7Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon7Null() {
                 this[this.tableProjectScoreDef.ValueNon7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon8Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon8Null() {
                 this[this.tableProjectScoreDef.ValueNon8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon9Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon9Null() {
                 this[this.tableProjectScoreDef.ValueNon9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon10Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon10Null() {
                 this[this.tableProjectScoreDef.ValueNon10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon11Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon11Null() {
                 this[this.tableProjectScoreDef.ValueNon11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon12Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon12Null() {
                 this[this.tableProjectScoreDef.ValueNon12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon13Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon13Null() {
                 this[this.tableProjectScoreDef.ValueNon13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon14Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon14Null() {
                 this[this.tableProjectScoreDef.ValueNon14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon15Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon15Null() {
                 this[this.tableProjectScoreDef.ValueNon15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNon16Null() {
                 return this.IsNull(this.tableProjectScoreDef.ValueNon16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNon16Null() {
                 this[this.tableProjectScoreDef.ValueNon16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableProjectScoreDef.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableProjectScoreDef.TextColumn] = global::System.Convert.DBNull;
             }
@@ -6575,20 +5810,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRowChangeEvent(ProjectScoreDefRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDefRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -6606,7 +5838,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnColor;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceDataTable() {
                 this.TableName = "ActivityCategorySource";
                 this.BeginInit();
@@ -6614,7 +5845,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityCategorySourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -6628,36 +5858,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CategoryIdColumn {
                 get {
                     return this.columnCategoryId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CategoryColumn {
                 get {
                     return this.columnCategory;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColorColumn {
                 get {
                     return this.columnColor;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceRow this[int index] {
                 get {
                     return ((ActivityCategorySourceRow)(this.Rows[index]));
@@ -6666,12 +5890,10 @@ namespace BrareVan {
 
             public event ActivityCategorySourceRowChangeEventHandler ActivityCategorySourceRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityCategorySourceRow(ActivityCategorySourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceRow AddActivityCategorySourceRow(int CategoryId, string Category, int Color) {
                 ActivityCategorySourceRow rowActivityCategorySourceRow = ((ActivityCategorySourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -6683,32 +5905,27 @@ namespace BrareVan {
                 return rowActivityCategorySourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceRow FindByCategoryId(int CategoryId) {
                 return ((ActivityCategorySourceRow)(this.Rows.Find(new object[] {
                             CategoryId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityCategorySourceDataTable cln = ((ActivityCategorySourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityCategorySourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCategory = base.Columns["Category"];
                 this.columnColor = base.Columns["Color"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -6721,22 +5938,18 @@ namespace BrareVan {
                 this.columnCategoryId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceRow NewActivityCategorySourceRow() {
                 return ((ActivityCategorySourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityCategorySourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityCategorySourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityCategorySourceRowChanged != null)) {
@@ -6744,7 +5957,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityCategorySourceRow(ActivityCategorySourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -6754,13 +5966,11 @@ namespace BrareVan {
 
             private ActivityCategorySourceDataTable tableActivityCategorySource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityCategorySourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityCategorySource = ((ActivityCategorySourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CategoryId {
                 get {
                     return ((int)(this[this.tableActivityCategorySource.CategoryIdColumn]));
@@ -6770,7 +5980,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Category {
                 get {
                     try {
@@ -6785,7 +5994,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Color {
                 get {
                     try {
@@ -6800,22 +6008,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCategoryNull() {
                 return this.IsNull(this.tableActivityCategorySource.CategoryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryNull() {
                 this[this.tableActivityCategorySource.CategoryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColorNull() {
                 return this.IsNull(this.tableActivityCategorySource.ColorColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColorNull() {
                 this[this.tableActivityCategorySource.ColorColumn] = global::System.Convert.DBNull;
             }
@@ -6830,20 +6034,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceRowChangeEvent(ActivityCategorySourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -6861,7 +6062,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnColor;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalDataTable() {
                 this.TableName = "ActivityCategorySourceNatural";
                 this.BeginInit();
@@ -6869,7 +6069,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityCategorySourceNaturalDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -6883,36 +6082,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CategoryIdColumn {
                 get {
                     return this.columnCategoryId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CategoryColumn {
                 get {
                     return this.columnCategory;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColorColumn {
                 get {
                     return this.columnColor;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalRow this[int index] {
                 get {
                     return ((ActivityCategorySourceNaturalRow)(this.Rows[index]));
@@ -6921,12 +6114,10 @@ namespace BrareVan {
 
             public event ActivityCategorySourceNaturalRowChangeEventHandler ActivityCategorySourceNaturalRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityCategorySourceNaturalRow(ActivityCategorySourceNaturalRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalRow AddActivityCategorySourceNaturalRow(int CategoryId, string Category, int Color) {
                 ActivityCategorySourceNaturalRow rowActivityCategorySourceNaturalRow = ((ActivityCategorySourceNaturalRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -6938,32 +6129,27 @@ namespace BrareVan {
                 return rowActivityCategorySourceNaturalRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalRow FindByCategoryId(int CategoryId) {
                 return ((ActivityCategorySourceNaturalRow)(this.Rows.Find(new object[] {
                             CategoryId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityCategorySourceNaturalDataTable cln = ((ActivityCategorySourceNaturalDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityCategorySourceNaturalDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCategoryId = base.Columns["CategoryId"];
                 this.columnCategory = base.Columns["Category"];
                 this.columnColor = base.Columns["Color"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCategoryId = new global::System.Data.DataColumn("CategoryId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCategoryId);
@@ -6976,22 +6162,18 @@ namespace BrareVan {
                 this.columnCategoryId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalRow NewActivityCategorySourceNaturalRow() {
                 return ((ActivityCategorySourceNaturalRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityCategorySourceNaturalRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityCategorySourceNaturalRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityCategorySourceNaturalRowChanged != null)) {
@@ -6999,7 +6181,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityCategorySourceNaturalRow(ActivityCategorySourceNaturalRow row) {
                 this.Rows.Remove(row);
             }
@@ -7009,13 +6190,11 @@ namespace BrareVan {
 
             private ActivityCategorySourceNaturalDataTable tableActivityCategorySourceNatural;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityCategorySourceNaturalRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityCategorySourceNatural = ((ActivityCategorySourceNaturalDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CategoryId {
                 get {
                     return ((int)(this[this.tableActivityCategorySourceNatural.CategoryIdColumn]));
@@ -7025,7 +6204,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Category {
                 get {
                     try {
@@ -7040,7 +6218,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Color {
                 get {
                     try {
@@ -7055,22 +6232,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCategoryNull() {
                 return this.IsNull(this.tableActivityCategorySourceNatural.CategoryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCategoryNull() {
                 this[this.tableActivityCategorySourceNatural.CategoryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColorNull() {
                 return this.IsNull(this.tableActivityCategorySourceNatural.ColorColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColorNull() {
                 this[this.tableActivityCategorySourceNatural.ColorColumn] = global::System.Convert.DBNull;
             }
@@ -7085,20 +6258,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalRowChangeEvent(ActivityCategorySourceNaturalRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityCategorySourceNaturalRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -7116,7 +6286,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnWeight;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusDataTable() {
                 this.TableName = "OrderStatus";
                 this.BeginInit();
@@ -7124,7 +6293,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -7138,36 +6306,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusIdColumn {
                 get {
                     return this.columnStatusId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusRow this[int index] {
                 get {
                     return ((OrderStatusRow)(this.Rows[index]));
@@ -7176,12 +6338,10 @@ namespace BrareVan {
 
             public event OrderStatusRowChangeEventHandler OrderStatusRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderStatusRow(OrderStatusRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusRow AddOrderStatusRow(int StatusId, string Name, double Weight) {
                 OrderStatusRow rowOrderStatusRow = ((OrderStatusRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -7193,32 +6353,27 @@ namespace BrareVan {
                 return rowOrderStatusRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusRow FindByStatusId(int StatusId) {
                 return ((OrderStatusRow)(this.Rows.Find(new object[] {
                             StatusId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderStatusDataTable cln = ((OrderStatusDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderStatusDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStatusId = base.Columns["StatusId"];
                 this.columnName = base.Columns["Name"];
                 this.columnWeight = base.Columns["Weight"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusId);
@@ -7231,22 +6386,18 @@ namespace BrareVan {
                 this.columnStatusId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusRow NewOrderStatusRow() {
                 return ((OrderStatusRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderStatusRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderStatusRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OrderStatusRowChanged != null)) {
@@ -7254,7 +6405,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOrderStatusRow(OrderStatusRow row) {
                 this.Rows.Remove(row);
             }
@@ -7264,13 +6414,11 @@ namespace BrareVan {
 
             private OrderStatusDataTable tableOrderStatus;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderStatusRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderStatus = ((OrderStatusDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StatusId {
                 get {
                     return ((int)(this[this.tableOrderStatus.StatusIdColumn]));
@@ -7280,7 +6428,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -7295,7 +6442,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -7310,22 +6456,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableOrderStatus.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableOrderStatus.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableOrderStatus.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableOrderStatus.WeightColumn] = global::System.Convert.DBNull;
             }
@@ -7340,20 +6482,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusRowChangeEvent(OrderStatusRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderStatusRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -7383,7 +6522,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnIsYearStart;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarDataTable() {
                 this.TableName = "Calendar";
                 this.BeginInit();
@@ -7391,7 +6529,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CalendarDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -7405,78 +6542,66 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MonthLabelColumn {
                 get {
                     return this.columnMonthLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuarterColumn {
                 get {
                     return this.columnQuarter;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuarterLabelColumn {
                 get {
                     return this.columnQuarterLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn YearLabelColumn {
                 get {
                     return this.columnYearLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodLabelColumn {
                 get {
                     return this.columnPeriodLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsYearStartColumn {
                 get {
                     return this.columnIsYearStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarRow this[int index] {
                 get {
                     return ((CalendarRow)(this.Rows[index]));
@@ -7485,12 +6610,10 @@ namespace BrareVan {
 
             public event CalendarRowChangeEventHandler CalendarRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCalendarRow(CalendarRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarRow AddCalendarRow(int PeriodId, global::System.DateTime StartTime, global::System.DateTime FinishTime, string MonthLabel, int Quarter, string QuarterLabel, string YearLabel, string PeriodLabel, bool IsYearStart) {
                 CalendarRow rowCalendarRow = ((CalendarRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -7508,25 +6631,21 @@ namespace BrareVan {
                 return rowCalendarRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarRow FindByPeriodId(int PeriodId) {
                 return ((CalendarRow)(this.Rows.Find(new object[] {
                             PeriodId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CalendarDataTable cln = ((CalendarDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CalendarDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPeriodId = base.Columns["PeriodId"];
                 this.columnStartTime = base.Columns["StartTime"];
@@ -7539,7 +6658,6 @@ namespace BrareVan {
                 this.columnIsYearStart = base.Columns["IsYearStart"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPeriodId = new global::System.Data.DataColumn("PeriodId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriodId);
@@ -7564,22 +6682,18 @@ namespace BrareVan {
                 this.columnPeriodId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarRow NewCalendarRow() {
                 return ((CalendarRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CalendarRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CalendarRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CalendarRowChanged != null)) {
@@ -7587,7 +6701,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCalendarRow(CalendarRow row) {
                 this.Rows.Remove(row);
             }
@@ -7597,13 +6710,11 @@ namespace BrareVan {
 
             private CalendarDataTable tableCalendar;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CalendarRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCalendar = ((CalendarDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     return ((int)(this[this.tableCalendar.PeriodIdColumn]));
@@ -7613,7 +6724,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -7628,7 +6738,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FinishTime {
                 get {
                     try {
@@ -7643,7 +6752,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MonthLabel {
                 get {
                     try {
@@ -7658,7 +6766,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Quarter {
                 get {
                     try {
@@ -7673,7 +6780,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string QuarterLabel {
                 get {
                     try {
@@ -7688,7 +6794,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string YearLabel {
                 get {
                     try {
@@ -7703,7 +6808,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PeriodLabel {
                 get {
                     try {
@@ -7718,7 +6822,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsYearStart {
                 get {
                     try {
@@ -7733,82 +6836,66 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableCalendar.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableCalendar.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableCalendar.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableCalendar.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMonthLabelNull() {
                 return this.IsNull(this.tableCalendar.MonthLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMonthLabelNull() {
                 this[this.tableCalendar.MonthLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuarterNull() {
                 return this.IsNull(this.tableCalendar.QuarterColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuarterNull() {
                 this[this.tableCalendar.QuarterColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuarterLabelNull() {
                 return this.IsNull(this.tableCalendar.QuarterLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuarterLabelNull() {
                 this[this.tableCalendar.QuarterLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsYearLabelNull() {
                 return this.IsNull(this.tableCalendar.YearLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetYearLabelNull() {
                 this[this.tableCalendar.YearLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodLabelNull() {
                 return this.IsNull(this.tableCalendar.PeriodLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodLabelNull() {
                 this[this.tableCalendar.PeriodLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsYearStartNull() {
                 return this.IsNull(this.tableCalendar.IsYearStartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsYearStartNull() {
                 this[this.tableCalendar.IsYearStartColumn] = global::System.Convert.DBNull;
             }
@@ -7823,20 +6910,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarRowChangeEvent(CalendarRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CalendarRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -7856,7 +6940,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeDataTable() {
                 this.TableName = "ContactType";
                 this.BeginInit();
@@ -7864,7 +6947,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -7878,43 +6960,36 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow this[int index] {
                 get {
                     return ((ContactTypeRow)(this.Rows[index]));
@@ -7923,12 +6998,10 @@ namespace BrareVan {
 
             public event ContactTypeRowChangeEventHandler ContactTypeRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactTypeRow(ContactTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow AddContactTypeRow(int TypeId, string Name, string Description, int Rank) {
                 ContactTypeRow rowContactTypeRow = ((ContactTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -7941,25 +7014,21 @@ namespace BrareVan {
                 return rowContactTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow FindByTypeId(int TypeId) {
                 return ((ContactTypeRow)(this.Rows.Find(new object[] {
                             TypeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactTypeDataTable cln = ((ContactTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnName = base.Columns["Name"];
@@ -7967,7 +7036,6 @@ namespace BrareVan {
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
@@ -7982,22 +7050,18 @@ namespace BrareVan {
                 this.columnTypeId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow NewContactTypeRow() {
                 return ((ContactTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactTypeRowChanged != null)) {
@@ -8005,7 +7069,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactTypeRow(ContactTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -8015,13 +7078,11 @@ namespace BrareVan {
 
             private ContactTypeDataTable tableContactType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactType = ((ContactTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
                     return ((int)(this[this.tableContactType.TypeIdColumn]));
@@ -8031,7 +7092,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -8046,7 +7106,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -8061,7 +7120,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -8076,32 +7134,26 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableContactType.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableContactType.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableContactType.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableContactType.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tableContactType.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tableContactType.RankColumn] = global::System.Convert.DBNull;
             }
@@ -8116,20 +7168,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRowChangeEvent(ContactTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -8147,7 +7196,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionDataTable() {
                 this.TableName = "ContactFunction";
                 this.BeginInit();
@@ -8155,7 +7203,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactFunctionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -8169,36 +7216,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FunctionIdColumn {
                 get {
                     return this.columnFunctionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow this[int index] {
                 get {
                     return ((ContactFunctionRow)(this.Rows[index]));
@@ -8207,12 +7248,10 @@ namespace BrareVan {
 
             public event ContactFunctionRowChangeEventHandler ContactFunctionRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactFunctionRow(ContactFunctionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow AddContactFunctionRow(int FunctionId, string Name, int Rank) {
                 ContactFunctionRow rowContactFunctionRow = ((ContactFunctionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -8224,32 +7263,27 @@ namespace BrareVan {
                 return rowContactFunctionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow FindByFunctionId(int FunctionId) {
                 return ((ContactFunctionRow)(this.Rows.Find(new object[] {
                             FunctionId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactFunctionDataTable cln = ((ContactFunctionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactFunctionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFunctionId = base.Columns["FunctionId"];
                 this.columnName = base.Columns["Name"];
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnFunctionId = new global::System.Data.DataColumn("FunctionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFunctionId);
@@ -8262,22 +7296,18 @@ namespace BrareVan {
                 this.columnFunctionId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow NewContactFunctionRow() {
                 return ((ContactFunctionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactFunctionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactFunctionRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactFunctionRowChanged != null)) {
@@ -8285,7 +7315,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactFunctionRow(ContactFunctionRow row) {
                 this.Rows.Remove(row);
             }
@@ -8295,13 +7324,11 @@ namespace BrareVan {
 
             private ContactFunctionDataTable tableContactFunction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactFunctionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactFunction = ((ContactFunctionDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FunctionId {
                 get {
                     return ((int)(this[this.tableContactFunction.FunctionIdColumn]));
@@ -8311,7 +7338,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -8326,7 +7352,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -8341,22 +7366,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableContactFunction.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableContactFunction.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tableContactFunction.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tableContactFunction.RankColumn] = global::System.Convert.DBNull;
             }
@@ -8371,20 +7392,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRowChangeEvent(ContactFunctionRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -8400,7 +7418,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeDataTable() {
                 this.TableName = "ProjectType";
                 this.BeginInit();
@@ -8408,7 +7425,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -8422,29 +7438,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow this[int index] {
                 get {
                     return ((ProjectTypeRow)(this.Rows[index]));
@@ -8453,12 +7464,10 @@ namespace BrareVan {
 
             public event ProjectTypeRowChangeEventHandler ProjectTypeRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectTypeRow(ProjectTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow AddProjectTypeRow(string TypeId, string Name) {
                 ProjectTypeRow rowProjectTypeRow = ((ProjectTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -8469,31 +7478,26 @@ namespace BrareVan {
                 return rowProjectTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow FindByTypeId(string TypeId) {
                 return ((ProjectTypeRow)(this.Rows.Find(new object[] {
                             TypeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectTypeDataTable cln = ((ProjectTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
@@ -8504,22 +7508,18 @@ namespace BrareVan {
                 this.columnTypeId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow NewProjectTypeRow() {
                 return ((ProjectTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectTypeRowChanged != null)) {
@@ -8527,7 +7527,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectTypeRow(ProjectTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -8537,13 +7536,11 @@ namespace BrareVan {
 
             private ProjectTypeDataTable tableProjectType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectType = ((ProjectTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TypeId {
                 get {
                     return ((string)(this[this.tableProjectType.TypeIdColumn]));
@@ -8553,7 +7550,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -8568,12 +7564,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProjectType.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProjectType.NameColumn] = global::System.Convert.DBNull;
             }
@@ -8588,20 +7582,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRowChangeEvent(ProjectTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -8653,7 +7644,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnReportRegKey;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrationDataTable() {
                 this.TableName = "Registration";
                 this.BeginInit();
@@ -8661,7 +7651,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RegistrationDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -8675,155 +7664,132 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address2Column {
                 get {
                     return this.columnAddress2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ThinCountColumn {
                 get {
                     return this.columnThinCount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ThinRegKeyColumn {
                 get {
                     return this.columnThinRegKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CashCountColumn {
                 get {
                     return this.columnCashCount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CashRegKeyColumn {
                 get {
                     return this.columnCashRegKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HRCountColumn {
                 get {
                     return this.columnHRCount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HRRegKeyColumn {
                 get {
                     return this.columnHRRegKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CEOPALCountColumn {
                 get {
                     return this.columnCEOPALCount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CEOPALRegKeyColumn {
                 get {
                     return this.columnCEOPALRegKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NNECountColumn {
                 get {
                     return this.columnNNECount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NNEREGKEYColumn {
                 get {
                     return this.columnNNEREGKEY;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NNELogonIdColumn {
                 get {
                     return this.columnNNELogonId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AgentRegKeyColumn {
                 get {
                     return this.columnAgentRegKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReportRegKeyColumn {
                 get {
                     return this.columnReportRegKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrationRow this[int index] {
                 get {
                     return ((RegistrationRow)(this.Rows[index]));
@@ -8832,12 +7798,10 @@ namespace BrareVan {
 
             public event RegistrationRowChangeEventHandler RegistrationRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddRegistrationRow(RegistrationRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrationRow AddRegistrationRow(string CompanyName, string Address1, string Address2, string Zip, string City, string State, string Country, int ThinCount, string ThinRegKey, int CashCount, string CashRegKey, int HRCount, string HRRegKey, int CEOPALCount, string CEOPALRegKey, int NNECount, string NNEREGKEY, string NNELogonId, string AgentRegKey, string ReportRegKey) {
                 RegistrationRow rowRegistrationRow = ((RegistrationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -8866,19 +7830,16 @@ namespace BrareVan {
                 return rowRegistrationRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 RegistrationDataTable cln = ((RegistrationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new RegistrationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyName = base.Columns["CompanyName"];
                 this.columnAddress1 = base.Columns["Address1"];
@@ -8902,7 +7863,6 @@ namespace BrareVan {
                 this.columnReportRegKey = base.Columns["ReportRegKey"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyName = new global::System.Data.DataColumn("CompanyName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyName);
@@ -8946,22 +7906,18 @@ namespace BrareVan {
                 base.Columns.Add(this.columnReportRegKey);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrationRow NewRegistrationRow() {
                 return ((RegistrationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new RegistrationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(RegistrationRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.RegistrationRowChanged != null)) {
@@ -8969,7 +7925,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveRegistrationRow(RegistrationRow row) {
                 this.Rows.Remove(row);
             }
@@ -8979,13 +7934,11 @@ namespace BrareVan {
 
             private RegistrationDataTable tableRegistration;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RegistrationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableRegistration = ((RegistrationDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -9000,7 +7953,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     try {
@@ -9015,7 +7967,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address2 {
                 get {
                     try {
@@ -9030,7 +7981,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -9045,7 +7995,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -9060,7 +8009,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string State {
                 get {
                     try {
@@ -9075,7 +8023,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     try {
@@ -9090,7 +8037,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ThinCount {
                 get {
                     try {
@@ -9105,7 +8051,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ThinRegKey {
                 get {
                     try {
@@ -9120,7 +8065,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CashCount {
                 get {
                     try {
@@ -9135,7 +8079,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CashRegKey {
                 get {
                     try {
@@ -9150,7 +8093,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int HRCount {
                 get {
                     try {
@@ -9165,7 +8107,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string HRRegKey {
                 get {
                     try {
@@ -9180,7 +8121,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CEOPALCount {
                 get {
                     try {
@@ -9195,7 +8135,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CEOPALRegKey {
                 get {
                     try {
@@ -9210,7 +8149,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NNECount {
                 get {
                     try {
@@ -9225,7 +8163,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NNEREGKEY {
                 get {
                     try {
@@ -9240,7 +8177,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NNELogonId {
                 get {
                     try {
@@ -9255,7 +8191,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AgentRegKey {
                 get {
                     try {
@@ -9270,7 +8205,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ReportRegKey {
                 get {
                     try {
@@ -9285,202 +8219,162 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableRegistration.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableRegistration.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1Null() {
                 return this.IsNull(this.tableRegistration.Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1Null() {
                 this[this.tableRegistration.Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress2Null() {
                 return this.IsNull(this.tableRegistration.Address2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress2Null() {
                 this[this.tableRegistration.Address2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableRegistration.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableRegistration.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableRegistration.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableRegistration.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateNull() {
                 return this.IsNull(this.tableRegistration.StateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateNull() {
                 this[this.tableRegistration.StateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountryNull() {
                 return this.IsNull(this.tableRegistration.CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryNull() {
                 this[this.tableRegistration.CountryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsThinCountNull() {
                 return this.IsNull(this.tableRegistration.ThinCountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetThinCountNull() {
                 this[this.tableRegistration.ThinCountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsThinRegKeyNull() {
                 return this.IsNull(this.tableRegistration.ThinRegKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetThinRegKeyNull() {
                 this[this.tableRegistration.ThinRegKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCashCountNull() {
                 return this.IsNull(this.tableRegistration.CashCountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCashCountNull() {
                 this[this.tableRegistration.CashCountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCashRegKeyNull() {
                 return this.IsNull(this.tableRegistration.CashRegKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCashRegKeyNull() {
                 this[this.tableRegistration.CashRegKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHRCountNull() {
                 return this.IsNull(this.tableRegistration.HRCountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHRCountNull() {
                 this[this.tableRegistration.HRCountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHRRegKeyNull() {
                 return this.IsNull(this.tableRegistration.HRRegKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHRRegKeyNull() {
                 this[this.tableRegistration.HRRegKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCEOPALCountNull() {
                 return this.IsNull(this.tableRegistration.CEOPALCountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCEOPALCountNull() {
                 this[this.tableRegistration.CEOPALCountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCEOPALRegKeyNull() {
                 return this.IsNull(this.tableRegistration.CEOPALRegKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCEOPALRegKeyNull() {
                 this[this.tableRegistration.CEOPALRegKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNNECountNull() {
                 return this.IsNull(this.tableRegistration.NNECountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNNECountNull() {
                 this[this.tableRegistration.NNECountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNNEREGKEYNull() {
                 return this.IsNull(this.tableRegistration.NNEREGKEYColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNNEREGKEYNull() {
                 this[this.tableRegistration.NNEREGKEYColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNNELogonIdNull() {
                 return this.IsNull(this.tableRegistration.NNELogonIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNNELogonIdNull() {
                 this[this.tableRegistration.NNELogonIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAgentRegKeyNull() {
                 return this.IsNull(this.tableRegistration.AgentRegKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAgentRegKeyNull() {
                 this[this.tableRegistration.AgentRegKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReportRegKeyNull() {
                 return this.IsNull(this.tableRegistration.ReportRegKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReportRegKeyNull() {
                 this[this.tableRegistration.ReportRegKeyColumn] = global::System.Convert.DBNull;
             }
@@ -9495,20 +8389,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrationRowChangeEvent(RegistrationRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RegistrationRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -9524,7 +8415,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeDataTable() {
                 this.TableName = "DataType";
                 this.BeginInit();
@@ -9532,7 +8422,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DataTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -9546,29 +8435,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeRow this[int index] {
                 get {
                     return ((DataTypeRow)(this.Rows[index]));
@@ -9577,12 +8461,10 @@ namespace BrareVan {
 
             public event DataTypeRowChangeEventHandler DataTypeRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDataTypeRow(DataTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeRow AddDataTypeRow(int TypeId, string Name) {
                 DataTypeRow rowDataTypeRow = ((DataTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -9593,31 +8475,26 @@ namespace BrareVan {
                 return rowDataTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeRow FindByTypeId(int TypeId) {
                 return ((DataTypeRow)(this.Rows.Find(new object[] {
                             TypeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DataTypeDataTable cln = ((DataTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DataTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
@@ -9628,22 +8505,18 @@ namespace BrareVan {
                 this.columnTypeId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeRow NewDataTypeRow() {
                 return ((DataTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DataTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DataTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.DataTypeRowChanged != null)) {
@@ -9651,7 +8524,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveDataTypeRow(DataTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -9661,13 +8533,11 @@ namespace BrareVan {
 
             private DataTypeDataTable tableDataType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DataTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDataType = ((DataTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
                     return ((int)(this[this.tableDataType.TypeIdColumn]));
@@ -9677,7 +8547,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -9692,12 +8561,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableDataType.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableDataType.NameColumn] = global::System.Convert.DBNull;
             }
@@ -9712,20 +8579,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeRowChangeEvent(DataTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -9741,7 +8605,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnManagerId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1DataTable() {
                 this.TableName = "Organization1";
                 this.BeginInit();
@@ -9749,7 +8612,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Organization1DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -9763,29 +8625,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ManagerIdColumn {
                 get {
                     return this.columnManagerId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1Row this[int index] {
                 get {
                     return ((Organization1Row)(this.Rows[index]));
@@ -9794,12 +8651,10 @@ namespace BrareVan {
 
             public event Organization1RowChangeEventHandler Organization1RowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrganization1Row(Organization1Row row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1Row AddOrganization1Row(string UserId, string ManagerId) {
                 Organization1Row rowOrganization1Row = ((Organization1Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -9810,31 +8665,26 @@ namespace BrareVan {
                 return rowOrganization1Row;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1Row FindByUserId(string UserId) {
                 return ((Organization1Row)(this.Rows.Find(new object[] {
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 Organization1DataTable cln = ((Organization1DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new Organization1DataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUserId = base.Columns["UserId"];
                 this.columnManagerId = base.Columns["ManagerId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUserId);
@@ -9845,22 +8695,18 @@ namespace BrareVan {
                 this.columnUserId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1Row NewOrganization1Row() {
                 return ((Organization1Row)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Organization1Row(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(Organization1Row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.Organization1RowChanged != null)) {
@@ -9868,7 +8714,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOrganization1Row(Organization1Row row) {
                 this.Rows.Remove(row);
             }
@@ -9878,13 +8723,11 @@ namespace BrareVan {
 
             private Organization1DataTable tableOrganization1;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Organization1Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrganization1 = ((Organization1DataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableOrganization1.UserIdColumn]));
@@ -9894,7 +8737,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ManagerId {
                 get {
                     try {
@@ -9909,12 +8751,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsManagerIdNull() {
                 return this.IsNull(this.tableOrganization1.ManagerIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetManagerIdNull() {
                 this[this.tableOrganization1.ManagerIdColumn] = global::System.Convert.DBNull;
             }
@@ -9929,20 +8769,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1RowChangeEvent(Organization1Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization1Row Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -9958,7 +8795,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnManagerId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2DataTable() {
                 this.TableName = "Organization2";
                 this.BeginInit();
@@ -9966,7 +8802,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Organization2DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -9980,29 +8815,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ManagerIdColumn {
                 get {
                     return this.columnManagerId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2Row this[int index] {
                 get {
                     return ((Organization2Row)(this.Rows[index]));
@@ -10011,12 +8841,10 @@ namespace BrareVan {
 
             public event Organization2RowChangeEventHandler Organization2RowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrganization2Row(Organization2Row row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2Row AddOrganization2Row(string UserId, string ManagerId) {
                 Organization2Row rowOrganization2Row = ((Organization2Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -10027,31 +8855,26 @@ namespace BrareVan {
                 return rowOrganization2Row;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2Row FindByUserId(string UserId) {
                 return ((Organization2Row)(this.Rows.Find(new object[] {
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 Organization2DataTable cln = ((Organization2DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new Organization2DataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUserId = base.Columns["UserId"];
                 this.columnManagerId = base.Columns["ManagerId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUserId);
@@ -10062,22 +8885,18 @@ namespace BrareVan {
                 this.columnUserId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2Row NewOrganization2Row() {
                 return ((Organization2Row)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Organization2Row(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(Organization2Row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.Organization2RowChanged != null)) {
@@ -10085,7 +8904,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOrganization2Row(Organization2Row row) {
                 this.Rows.Remove(row);
             }
@@ -10095,13 +8913,11 @@ namespace BrareVan {
 
             private Organization2DataTable tableOrganization2;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Organization2Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrganization2 = ((Organization2DataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableOrganization2.UserIdColumn]));
@@ -10111,7 +8927,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ManagerId {
                 get {
                     try {
@@ -10126,12 +8941,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsManagerIdNull() {
                 return this.IsNull(this.tableOrganization2.ManagerIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetManagerIdNull() {
                 this[this.tableOrganization2.ManagerIdColumn] = global::System.Convert.DBNull;
             }
@@ -10146,20 +8959,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2RowChangeEvent(Organization2Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Organization2Row Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -10187,7 +8997,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRetskreds;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavDataTable() {
                 this.TableName = "Ejerlav";
                 this.BeginInit();
@@ -10195,7 +9004,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal EjerlavDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -10209,71 +9017,60 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KodeColumn {
                 get {
                     return this.columnKode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BetegnelseColumn {
                 get {
                     return this.columnBetegnelse;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RegionsKodeColumn {
                 get {
                     return this.columnRegionsKode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RegionsNavnColumn {
                 get {
                     return this.columnRegionsNavn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KommuneKodeColumn {
                 get {
                     return this.columnKommuneKode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KommuneNavnColumn {
                 get {
                     return this.columnKommuneNavn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndleveringsNrColumn {
                 get {
                     return this.columnIndleveringsNr;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RetskredsColumn {
                 get {
                     return this.columnRetskreds;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavRow this[int index] {
                 get {
                     return ((EjerlavRow)(this.Rows[index]));
@@ -10282,12 +9079,10 @@ namespace BrareVan {
 
             public event EjerlavRowChangeEventHandler EjerlavRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddEjerlavRow(EjerlavRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavRow AddEjerlavRow(int Kode, string Betegnelse, int RegionsKode, string RegionsNavn, int KommuneKode, string KommuneNavn, int IndleveringsNr, string Retskreds) {
                 EjerlavRow rowEjerlavRow = ((EjerlavRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -10304,25 +9099,21 @@ namespace BrareVan {
                 return rowEjerlavRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavRow FindByKode(int Kode) {
                 return ((EjerlavRow)(this.Rows.Find(new object[] {
                             Kode})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 EjerlavDataTable cln = ((EjerlavDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new EjerlavDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnKode = base.Columns["Kode"];
                 this.columnBetegnelse = base.Columns["Betegnelse"];
@@ -10334,7 +9125,6 @@ namespace BrareVan {
                 this.columnRetskreds = base.Columns["Retskreds"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnKode = new global::System.Data.DataColumn("Kode", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKode);
@@ -10357,22 +9147,18 @@ namespace BrareVan {
                 this.columnKode.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavRow NewEjerlavRow() {
                 return ((EjerlavRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new EjerlavRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(EjerlavRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.EjerlavRowChanged != null)) {
@@ -10380,7 +9166,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveEjerlavRow(EjerlavRow row) {
                 this.Rows.Remove(row);
             }
@@ -10390,13 +9175,11 @@ namespace BrareVan {
 
             private EjerlavDataTable tableEjerlav;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal EjerlavRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableEjerlav = ((EjerlavDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Kode {
                 get {
                     return ((int)(this[this.tableEjerlav.KodeColumn]));
@@ -10406,7 +9189,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Betegnelse {
                 get {
                     try {
@@ -10421,7 +9203,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int RegionsKode {
                 get {
                     try {
@@ -10436,7 +9217,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RegionsNavn {
                 get {
                     try {
@@ -10451,7 +9231,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int KommuneKode {
                 get {
                     try {
@@ -10466,7 +9245,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string KommuneNavn {
                 get {
                     try {
@@ -10481,7 +9259,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int IndleveringsNr {
                 get {
                     try {
@@ -10496,7 +9273,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Retskreds {
                 get {
                     try {
@@ -10511,72 +9287,58 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBetegnelseNull() {
                 return this.IsNull(this.tableEjerlav.BetegnelseColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBetegnelseNull() {
                 this[this.tableEjerlav.BetegnelseColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRegionsKodeNull() {
                 return this.IsNull(this.tableEjerlav.RegionsKodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRegionsKodeNull() {
                 this[this.tableEjerlav.RegionsKodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRegionsNavnNull() {
                 return this.IsNull(this.tableEjerlav.RegionsNavnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRegionsNavnNull() {
                 this[this.tableEjerlav.RegionsNavnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKommuneKodeNull() {
                 return this.IsNull(this.tableEjerlav.KommuneKodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKommuneKodeNull() {
                 this[this.tableEjerlav.KommuneKodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKommuneNavnNull() {
                 return this.IsNull(this.tableEjerlav.KommuneNavnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKommuneNavnNull() {
                 this[this.tableEjerlav.KommuneNavnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIndleveringsNrNull() {
                 return this.IsNull(this.tableEjerlav.IndleveringsNrColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIndleveringsNrNull() {
                 this[this.tableEjerlav.IndleveringsNrColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRetskredsNull() {
                 return this.IsNull(this.tableEjerlav.RetskredsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRetskredsNull() {
                 this[this.tableEjerlav.RetskredsColumn] = global::System.Convert.DBNull;
             }
@@ -10591,20 +9353,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavRowChangeEvent(EjerlavRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public EjerlavRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -10624,7 +9383,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnScriptText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptDataTable() {
                 this.TableName = "Script";
                 this.BeginInit();
@@ -10632,7 +9390,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ScriptDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -10646,43 +9403,36 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContextIdColumn {
                 get {
                     return this.columnContextId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LabelColumn {
                 get {
                     return this.columnLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HintColumn {
                 get {
                     return this.columnHint;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ScriptTextColumn {
                 get {
                     return this.columnScriptText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptRow this[int index] {
                 get {
                     return ((ScriptRow)(this.Rows[index]));
@@ -10691,12 +9441,10 @@ namespace BrareVan {
 
             public event ScriptRowChangeEventHandler ScriptRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddScriptRow(ScriptRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptRow AddScriptRow(string ContextId, string Label, string Hint, string ScriptText) {
                 ScriptRow rowScriptRow = ((ScriptRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -10709,25 +9457,21 @@ namespace BrareVan {
                 return rowScriptRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptRow FindByContextId(string ContextId) {
                 return ((ScriptRow)(this.Rows.Find(new object[] {
                             ContextId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ScriptDataTable cln = ((ScriptDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ScriptDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContextId = base.Columns["ContextId"];
                 this.columnLabel = base.Columns["Label"];
@@ -10735,7 +9479,6 @@ namespace BrareVan {
                 this.columnScriptText = base.Columns["ScriptText"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContextId = new global::System.Data.DataColumn("ContextId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContextId);
@@ -10750,22 +9493,18 @@ namespace BrareVan {
                 this.columnContextId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptRow NewScriptRow() {
                 return ((ScriptRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ScriptRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ScriptRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ScriptRowChanged != null)) {
@@ -10773,7 +9512,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveScriptRow(ScriptRow row) {
                 this.Rows.Remove(row);
             }
@@ -10783,13 +9521,11 @@ namespace BrareVan {
 
             private ScriptDataTable tableScript;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ScriptRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableScript = ((ScriptDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContextId {
                 get {
                     return ((string)(this[this.tableScript.ContextIdColumn]));
@@ -10799,7 +9535,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label {
                 get {
                     try {
@@ -10814,7 +9549,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Hint {
                 get {
                     try {
@@ -10829,7 +9563,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ScriptText {
                 get {
                     try {
@@ -10844,32 +9577,26 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabelNull() {
                 return this.IsNull(this.tableScript.LabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabelNull() {
                 this[this.tableScript.LabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHintNull() {
                 return this.IsNull(this.tableScript.HintColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHintNull() {
                 this[this.tableScript.HintColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsScriptTextNull() {
                 return this.IsNull(this.tableScript.ScriptTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetScriptTextNull() {
                 this[this.tableScript.ScriptTextColumn] = global::System.Convert.DBNull;
             }
@@ -10884,20 +9611,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptRowChangeEvent(ScriptRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ScriptRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -10911,7 +9635,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnGroupId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsDataTable() {
                 this.TableName = "UserGroups";
                 this.BeginInit();
@@ -10919,7 +9642,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserGroupsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -10933,22 +9655,18 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GroupIdColumn {
                 get {
                     return this.columnGroupId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow this[int index] {
                 get {
                     return ((UserGroupsRow)(this.Rows[index]));
@@ -10957,12 +9675,10 @@ namespace BrareVan {
 
             public event UserGroupsRowChangeEventHandler UserGroupsRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddUserGroupsRow(UserGroupsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow AddUserGroupsRow(string GroupId) {
                 UserGroupsRow rowUserGroupsRow = ((UserGroupsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -10972,30 +9688,25 @@ namespace BrareVan {
                 return rowUserGroupsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow FindByGroupId(string GroupId) {
                 return ((UserGroupsRow)(this.Rows.Find(new object[] {
                             GroupId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 UserGroupsDataTable cln = ((UserGroupsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new UserGroupsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnGroupId = base.Columns["GroupId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnGroupId = new global::System.Data.DataColumn("GroupId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGroupId);
@@ -11004,22 +9715,18 @@ namespace BrareVan {
                 this.columnGroupId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow NewUserGroupsRow() {
                 return ((UserGroupsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new UserGroupsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(UserGroupsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.UserGroupsRowChanged != null)) {
@@ -11027,7 +9734,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveUserGroupsRow(UserGroupsRow row) {
                 this.Rows.Remove(row);
             }
@@ -11037,13 +9743,11 @@ namespace BrareVan {
 
             private UserGroupsDataTable tableUserGroups;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserGroupsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableUserGroups = ((UserGroupsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string GroupId {
                 get {
                     return ((string)(this[this.tableUserGroups.GroupIdColumn]));
@@ -11063,20 +9767,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRowChangeEvent(UserGroupsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -11090,7 +9791,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeDataTable() {
                 this.TableName = "DocumentType";
                 this.BeginInit();
@@ -11098,7 +9798,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -11112,22 +9811,18 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow this[int index] {
                 get {
                     return ((DocumentTypeRow)(this.Rows[index]));
@@ -11136,12 +9831,10 @@ namespace BrareVan {
 
             public event DocumentTypeRowChangeEventHandler DocumentTypeRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDocumentTypeRow(DocumentTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow AddDocumentTypeRow(string Name) {
                 DocumentTypeRow rowDocumentTypeRow = ((DocumentTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -11151,30 +9844,25 @@ namespace BrareVan {
                 return rowDocumentTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow FindByName(string Name) {
                 return ((DocumentTypeRow)(this.Rows.Find(new object[] {
                             Name})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DocumentTypeDataTable cln = ((DocumentTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DocumentTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
@@ -11183,22 +9871,18 @@ namespace BrareVan {
                 this.columnName.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow NewDocumentTypeRow() {
                 return ((DocumentTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DocumentTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DocumentTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.DocumentTypeRowChanged != null)) {
@@ -11206,7 +9890,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveDocumentTypeRow(DocumentTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -11216,13 +9899,11 @@ namespace BrareVan {
 
             private DocumentTypeDataTable tableDocumentType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDocumentType = ((DocumentTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     return ((string)(this[this.tableDocumentType.NameColumn]));
@@ -11242,20 +9923,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRowChangeEvent(DocumentTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -11273,7 +9951,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnDescription;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeDataTable() {
                 this.TableName = "HR_StageType";
                 this.BeginInit();
@@ -11281,7 +9958,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_StageTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -11295,36 +9971,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageIdColumn {
                 get {
                     return this.columnStageId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeRow this[int index] {
                 get {
                     return ((HR_StageTypeRow)(this.Rows[index]));
@@ -11333,12 +10003,10 @@ namespace BrareVan {
 
             public event HR_StageTypeRowChangeEventHandler HR_StageTypeRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_StageTypeRow(HR_StageTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeRow AddHR_StageTypeRow(int StageId, string Name, string Description) {
                 HR_StageTypeRow rowHR_StageTypeRow = ((HR_StageTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -11350,32 +10018,27 @@ namespace BrareVan {
                 return rowHR_StageTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeRow FindByStageId(int StageId) {
                 return ((HR_StageTypeRow)(this.Rows.Find(new object[] {
                             StageId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_StageTypeDataTable cln = ((HR_StageTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_StageTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStageId = base.Columns["StageId"];
                 this.columnName = base.Columns["Name"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStageId = new global::System.Data.DataColumn("StageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStageId);
@@ -11388,22 +10051,18 @@ namespace BrareVan {
                 this.columnStageId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeRow NewHR_StageTypeRow() {
                 return ((HR_StageTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_StageTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_StageTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_StageTypeRowChanged != null)) {
@@ -11411,7 +10070,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_StageTypeRow(HR_StageTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -11421,13 +10079,11 @@ namespace BrareVan {
 
             private HR_StageTypeDataTable tableHR_StageType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_StageTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_StageType = ((HR_StageTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StageId {
                 get {
                     return ((int)(this[this.tableHR_StageType.StageIdColumn]));
@@ -11437,7 +10093,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -11452,7 +10107,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -11467,22 +10121,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableHR_StageType.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableHR_StageType.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableHR_StageType.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableHR_StageType.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -11497,20 +10147,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeRowChangeEvent(HR_StageTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_StageTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -11526,7 +10173,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessDataTable() {
                 this.TableName = "HR_Process";
                 this.BeginInit();
@@ -11534,7 +10180,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ProcessDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -11548,29 +10193,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProcessIdColumn {
                 get {
                     return this.columnProcessId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessRow this[int index] {
                 get {
                     return ((HR_ProcessRow)(this.Rows[index]));
@@ -11579,12 +10219,10 @@ namespace BrareVan {
 
             public event HR_ProcessRowChangeEventHandler HR_ProcessRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ProcessRow(HR_ProcessRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessRow AddHR_ProcessRow(int ProcessId, string Name) {
                 HR_ProcessRow rowHR_ProcessRow = ((HR_ProcessRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -11595,31 +10233,26 @@ namespace BrareVan {
                 return rowHR_ProcessRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessRow FindByProcessId(int ProcessId) {
                 return ((HR_ProcessRow)(this.Rows.Find(new object[] {
                             ProcessId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ProcessDataTable cln = ((HR_ProcessDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ProcessDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProcessId = base.Columns["ProcessId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProcessId = new global::System.Data.DataColumn("ProcessId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProcessId);
@@ -11630,22 +10263,18 @@ namespace BrareVan {
                 this.columnProcessId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessRow NewHR_ProcessRow() {
                 return ((HR_ProcessRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ProcessRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ProcessRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ProcessRowChanged != null)) {
@@ -11653,7 +10282,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ProcessRow(HR_ProcessRow row) {
                 this.Rows.Remove(row);
             }
@@ -11663,13 +10291,11 @@ namespace BrareVan {
 
             private HR_ProcessDataTable tableHR_Process;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ProcessRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_Process = ((HR_ProcessDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProcessId {
                 get {
                     return ((int)(this[this.tableHR_Process.ProcessIdColumn]));
@@ -11679,7 +10305,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -11694,12 +10319,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableHR_Process.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableHR_Process.NameColumn] = global::System.Convert.DBNull;
             }
@@ -11714,20 +10337,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessRowChangeEvent(HR_ProcessRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -11743,7 +10363,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnStageId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkDataTable() {
                 this.TableName = "HR_ProcessLink";
                 this.BeginInit();
@@ -11751,7 +10370,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ProcessLinkDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -11765,29 +10383,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProcessIdColumn {
                 get {
                     return this.columnProcessId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageIdColumn {
                 get {
                     return this.columnStageId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkRow this[int index] {
                 get {
                     return ((HR_ProcessLinkRow)(this.Rows[index]));
@@ -11796,12 +10409,10 @@ namespace BrareVan {
 
             public event HR_ProcessLinkRowChangeEventHandler HR_ProcessLinkRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ProcessLinkRow(HR_ProcessLinkRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkRow AddHR_ProcessLinkRow(int ProcessId, int StageId) {
                 HR_ProcessLinkRow rowHR_ProcessLinkRow = ((HR_ProcessLinkRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -11812,32 +10423,27 @@ namespace BrareVan {
                 return rowHR_ProcessLinkRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkRow FindByProcessIdStageId(int ProcessId, int StageId) {
                 return ((HR_ProcessLinkRow)(this.Rows.Find(new object[] {
                             ProcessId,
                             StageId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ProcessLinkDataTable cln = ((HR_ProcessLinkDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ProcessLinkDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProcessId = base.Columns["ProcessId"];
                 this.columnStageId = base.Columns["StageId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProcessId = new global::System.Data.DataColumn("ProcessId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProcessId);
@@ -11850,22 +10456,18 @@ namespace BrareVan {
                 this.columnStageId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkRow NewHR_ProcessLinkRow() {
                 return ((HR_ProcessLinkRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ProcessLinkRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ProcessLinkRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ProcessLinkRowChanged != null)) {
@@ -11873,7 +10475,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ProcessLinkRow(HR_ProcessLinkRow row) {
                 this.Rows.Remove(row);
             }
@@ -11883,13 +10484,11 @@ namespace BrareVan {
 
             private HR_ProcessLinkDataTable tableHR_ProcessLink;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ProcessLinkRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_ProcessLink = ((HR_ProcessLinkDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProcessId {
                 get {
                     return ((int)(this[this.tableHR_ProcessLink.ProcessIdColumn]));
@@ -11899,7 +10498,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StageId {
                 get {
                     return ((int)(this[this.tableHR_ProcessLink.StageIdColumn]));
@@ -11919,20 +10517,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkRowChangeEvent(HR_ProcessLinkRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProcessLinkRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -11960,7 +10555,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnDefaultValue;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileDataTable() {
                 this.TableName = "HR_Profile";
                 this.BeginInit();
@@ -11968,7 +10562,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ProfileDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -11982,71 +10575,60 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PindexColumn {
                 get {
                     return this.columnPindex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeftLabelColumn {
                 get {
                     return this.columnLeftLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RightLabelColumn {
                 get {
                     return this.columnRightLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeftValueColumn {
                 get {
                     return this.columnLeftValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RightValueColumn {
                 get {
                     return this.columnRightValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DefaultValueColumn {
                 get {
                     return this.columnDefaultValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileRow this[int index] {
                 get {
                     return ((HR_ProfileRow)(this.Rows[index]));
@@ -12055,12 +10637,10 @@ namespace BrareVan {
 
             public event HR_ProfileRowChangeEventHandler HR_ProfileRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ProfileRow(HR_ProfileRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileRow AddHR_ProfileRow(int Pindex, string Name, string Description, string LeftLabel, string RightLabel, int LeftValue, int RightValue, int DefaultValue) {
                 HR_ProfileRow rowHR_ProfileRow = ((HR_ProfileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -12077,25 +10657,21 @@ namespace BrareVan {
                 return rowHR_ProfileRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileRow FindByPindex(int Pindex) {
                 return ((HR_ProfileRow)(this.Rows.Find(new object[] {
                             Pindex})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ProfileDataTable cln = ((HR_ProfileDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ProfileDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPindex = base.Columns["Pindex"];
                 this.columnName = base.Columns["Name"];
@@ -12107,7 +10683,6 @@ namespace BrareVan {
                 this.columnDefaultValue = base.Columns["DefaultValue"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPindex = new global::System.Data.DataColumn("Pindex", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPindex);
@@ -12130,22 +10705,18 @@ namespace BrareVan {
                 this.columnPindex.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileRow NewHR_ProfileRow() {
                 return ((HR_ProfileRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ProfileRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ProfileRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ProfileRowChanged != null)) {
@@ -12153,7 +10724,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ProfileRow(HR_ProfileRow row) {
                 this.Rows.Remove(row);
             }
@@ -12163,13 +10733,11 @@ namespace BrareVan {
 
             private HR_ProfileDataTable tableHR_Profile;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ProfileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_Profile = ((HR_ProfileDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Pindex {
                 get {
                     return ((int)(this[this.tableHR_Profile.PindexColumn]));
@@ -12179,7 +10747,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -12194,7 +10761,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -12209,7 +10775,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LeftLabel {
                 get {
                     try {
@@ -12224,7 +10789,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RightLabel {
                 get {
                     try {
@@ -12239,7 +10803,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int LeftValue {
                 get {
                     try {
@@ -12254,7 +10817,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int RightValue {
                 get {
                     try {
@@ -12269,7 +10831,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DefaultValue {
                 get {
                     try {
@@ -12284,72 +10845,58 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableHR_Profile.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableHR_Profile.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableHR_Profile.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableHR_Profile.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeftLabelNull() {
                 return this.IsNull(this.tableHR_Profile.LeftLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeftLabelNull() {
                 this[this.tableHR_Profile.LeftLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRightLabelNull() {
                 return this.IsNull(this.tableHR_Profile.RightLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRightLabelNull() {
                 this[this.tableHR_Profile.RightLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeftValueNull() {
                 return this.IsNull(this.tableHR_Profile.LeftValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeftValueNull() {
                 this[this.tableHR_Profile.LeftValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRightValueNull() {
                 return this.IsNull(this.tableHR_Profile.RightValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRightValueNull() {
                 this[this.tableHR_Profile.RightValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefaultValueNull() {
                 return this.IsNull(this.tableHR_Profile.DefaultValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDefaultValueNull() {
                 this[this.tableHR_Profile.DefaultValueColumn] = global::System.Convert.DBNull;
             }
@@ -12364,20 +10911,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileRowChangeEvent(HR_ProfileRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ProfileRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -12393,7 +10937,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnRoleName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleDataTable() {
                 this.TableName = "FreelanceRole";
                 this.BeginInit();
@@ -12401,7 +10944,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceRoleDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -12415,29 +10957,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RoleIdColumn {
                 get {
                     return this.columnRoleId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RoleNameColumn {
                 get {
                     return this.columnRoleName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow this[int index] {
                 get {
                     return ((FreelanceRoleRow)(this.Rows[index]));
@@ -12446,12 +10983,10 @@ namespace BrareVan {
 
             public event FreelanceRoleRowChangeEventHandler FreelanceRoleRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFreelanceRoleRow(FreelanceRoleRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow AddFreelanceRoleRow(int RoleId, string RoleName) {
                 FreelanceRoleRow rowFreelanceRoleRow = ((FreelanceRoleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -12462,31 +10997,26 @@ namespace BrareVan {
                 return rowFreelanceRoleRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow FindByRoleId(int RoleId) {
                 return ((FreelanceRoleRow)(this.Rows.Find(new object[] {
                             RoleId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FreelanceRoleDataTable cln = ((FreelanceRoleDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FreelanceRoleDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRoleId = base.Columns["RoleId"];
                 this.columnRoleName = base.Columns["RoleName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnRoleId = new global::System.Data.DataColumn("RoleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoleId);
@@ -12497,22 +11027,18 @@ namespace BrareVan {
                 this.columnRoleId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow NewFreelanceRoleRow() {
                 return ((FreelanceRoleRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FreelanceRoleRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FreelanceRoleRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FreelanceRoleRowChanged != null)) {
@@ -12520,7 +11046,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFreelanceRoleRow(FreelanceRoleRow row) {
                 this.Rows.Remove(row);
             }
@@ -12530,13 +11055,11 @@ namespace BrareVan {
 
             private FreelanceRoleDataTable tableFreelanceRole;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceRoleRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFreelanceRole = ((FreelanceRoleDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int RoleId {
                 get {
                     return ((int)(this[this.tableFreelanceRole.RoleIdColumn]));
@@ -12546,7 +11069,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RoleName {
                 get {
                     try {
@@ -12561,12 +11083,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRoleNameNull() {
                 return this.IsNull(this.tableFreelanceRole.RoleNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRoleNameNull() {
                 this[this.tableFreelanceRole.RoleNameColumn] = global::System.Convert.DBNull;
             }
@@ -12581,20 +11101,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRowChangeEvent(FreelanceRoleRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -12610,7 +11127,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnStatusName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusDataTable() {
                 this.TableName = "FreelanceStatus";
                 this.BeginInit();
@@ -12618,7 +11134,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -12632,29 +11147,24 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusIdColumn {
                 get {
                     return this.columnStatusId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusNameColumn {
                 get {
                     return this.columnStatusName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow this[int index] {
                 get {
                     return ((FreelanceStatusRow)(this.Rows[index]));
@@ -12663,12 +11173,10 @@ namespace BrareVan {
 
             public event FreelanceStatusRowChangeEventHandler FreelanceStatusRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFreelanceStatusRow(FreelanceStatusRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow AddFreelanceStatusRow(int StatusId, string StatusName) {
                 FreelanceStatusRow rowFreelanceStatusRow = ((FreelanceStatusRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -12679,31 +11187,26 @@ namespace BrareVan {
                 return rowFreelanceStatusRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow FindByStatusId(int StatusId) {
                 return ((FreelanceStatusRow)(this.Rows.Find(new object[] {
                             StatusId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FreelanceStatusDataTable cln = ((FreelanceStatusDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FreelanceStatusDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStatusId = base.Columns["StatusId"];
                 this.columnStatusName = base.Columns["StatusName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusId);
@@ -12714,22 +11217,18 @@ namespace BrareVan {
                 this.columnStatusId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow NewFreelanceStatusRow() {
                 return ((FreelanceStatusRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FreelanceStatusRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FreelanceStatusRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FreelanceStatusRowChanged != null)) {
@@ -12737,7 +11236,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFreelanceStatusRow(FreelanceStatusRow row) {
                 this.Rows.Remove(row);
             }
@@ -12747,13 +11245,11 @@ namespace BrareVan {
 
             private FreelanceStatusDataTable tableFreelanceStatus;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceStatusRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFreelanceStatus = ((FreelanceStatusDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StatusId {
                 get {
                     return ((int)(this[this.tableFreelanceStatus.StatusIdColumn]));
@@ -12763,7 +11259,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StatusName {
                 get {
                     try {
@@ -12778,12 +11273,10 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNameNull() {
                 return this.IsNull(this.tableFreelanceStatus.StatusNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNameNull() {
                 this[this.tableFreelanceStatus.StatusNameColumn] = global::System.Convert.DBNull;
             }
@@ -12798,20 +11291,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRowChangeEvent(FreelanceStatusRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -12829,7 +11319,6 @@ namespace BrareVan {
 
             private global::System.Data.DataColumn columnIconIndex;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalDataTable() {
                 this.TableName = "ViewGlobal";
                 this.BeginInit();
@@ -12837,7 +11326,6 @@ namespace BrareVan {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ViewGlobalDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -12851,36 +11339,30 @@ namespace BrareVan {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ViewNameColumn {
                 get {
                     return this.columnViewName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ViewGroupColumn {
                 get {
                     return this.columnViewGroup;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IconIndexColumn {
                 get {
                     return this.columnIconIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow this[int index] {
                 get {
                     return ((ViewGlobalRow)(this.Rows[index]));
@@ -12889,12 +11371,10 @@ namespace BrareVan {
 
             public event ViewGlobalRowChangeEventHandler ViewGlobalRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddViewGlobalRow(ViewGlobalRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow AddViewGlobalRow(string ViewName, string ViewGroup, int IconIndex) {
                 ViewGlobalRow rowViewGlobalRow = ((ViewGlobalRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -12906,32 +11386,27 @@ namespace BrareVan {
                 return rowViewGlobalRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow FindByViewName(string ViewName) {
                 return ((ViewGlobalRow)(this.Rows.Find(new object[] {
                             ViewName})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ViewGlobalDataTable cln = ((ViewGlobalDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ViewGlobalDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnViewName = base.Columns["ViewName"];
                 this.columnViewGroup = base.Columns["ViewGroup"];
                 this.columnIconIndex = base.Columns["IconIndex"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnViewName = new global::System.Data.DataColumn("ViewName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnViewName);
@@ -12944,22 +11419,18 @@ namespace BrareVan {
                 this.columnViewName.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow NewViewGlobalRow() {
                 return ((ViewGlobalRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ViewGlobalRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ViewGlobalRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ViewGlobalRowChanged != null)) {
@@ -12967,7 +11438,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveViewGlobalRow(ViewGlobalRow row) {
                 this.Rows.Remove(row);
             }
@@ -12977,13 +11447,11 @@ namespace BrareVan {
 
             private ViewGlobalDataTable tableViewGlobal;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ViewGlobalRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableViewGlobal = ((ViewGlobalDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ViewName {
                 get {
                     return ((string)(this[this.tableViewGlobal.ViewNameColumn]));
@@ -12993,7 +11461,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ViewGroup {
                 get {
                     try {
@@ -13008,7 +11475,6 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int IconIndex {
                 get {
                     try {
@@ -13023,22 +11489,18 @@ namespace BrareVan {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsViewGroupNull() {
                 return this.IsNull(this.tableViewGlobal.ViewGroupColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetViewGroupNull() {
                 this[this.tableViewGlobal.ViewGroupColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIconIndexNull() {
                 return this.IsNull(this.tableViewGlobal.IconIndexColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIconIndexNull() {
                 this[this.tableViewGlobal.IconIndexColumn] = global::System.Convert.DBNull;
             }
@@ -13053,20 +11515,17 @@ namespace BrareVan {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRowChangeEvent(ViewGlobalRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

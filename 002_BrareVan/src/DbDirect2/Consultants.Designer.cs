@@ -8,14 +8,11 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Consultants")]
     public partial class Consultants : global::System.Data.DataSet {
 
         private HR_FreeLancerDataTable tableHR_FreeLancer;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Consultants() {
             this.BeginInit();
             this.DataSetName = "Consultants";
@@ -25,7 +22,6 @@ namespace BrareVan.DbDirect2 {
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public HR_FreeLancerDataTable HR_FreeLancer {
             get {
                 return this.tableHR_FreeLancer;
@@ -35,7 +31,6 @@ namespace BrareVan.DbDirect2 {
         [global::System.Serializable()]
         public partial class HR_FreeLancerDataTable : global::System.Data.DataTable {
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerDataTable() {
                 this.TableName = "HR_FreeLancer";
                 this.BeginInit();

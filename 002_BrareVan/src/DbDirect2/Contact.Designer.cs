@@ -9,15 +9,12 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Contact")]
     public partial class Contact : global::System.Data.DataSet {
 
         [global::System.Serializable()]
         public partial class HR_ApplicantDataTable : global::System.Data.DataTable {
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantDataTable() {
                 this.TableName = "HR_Applicant";
                 this.BeginInit();

@@ -8,14 +8,11 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Document")]
     public partial class Document : global::System.Data.DataSet {
 
         private DocumentFileDataTable tableDocumentFile;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Document() {
             this.BeginInit();
             this.DataSetName = "Document";
@@ -25,7 +22,6 @@ namespace BrareVan.DbDirect2 {
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DocumentFileDataTable DocumentFile {
             get {
                 return this.tableDocumentFile;
@@ -43,7 +39,6 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataColumn columnDocType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentFileDataTable() {
                 this.TableName = "DocumentFile";
                 this.BeginInit();
@@ -58,38 +53,32 @@ namespace BrareVan.DbDirect2 {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FileNameColumn {
                 get {
                     return this.columnFileName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FilepathColumn {
                 get {
                     return this.columnFilepath;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DocTypeColumn {
                 get {
                     return this.columnDocType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DocumentFileDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DocumentFileRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DocumentFileRow);
             }
@@ -99,28 +88,24 @@ namespace BrareVan.DbDirect2 {
 
             private DocumentFileDataTable tableDocumentFile;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentFileRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableDocumentFile = ((DocumentFileDataTable)(this.Table));
             }
 
             // A NULL in the database reads as "" (the designer's NullValue "(Empty)").
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FileName {
                 get {
                     return this.IsNull(this.tableDocumentFile.FileNameColumn) ? "" : ((string)(this[this.tableDocumentFile.FileNameColumn]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Filepath {
                 get {
                     return this.IsNull(this.tableDocumentFile.FilepathColumn) ? "" : ((string)(this[this.tableDocumentFile.FilepathColumn]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DocType {
                 get {
                     return this.IsNull(this.tableDocumentFile.DocTypeColumn) ? "" : ((string)(this[this.tableDocumentFile.DocTypeColumn]));

@@ -6,8 +6,6 @@
 
 namespace BrareVan.DbDirect2.DocumentTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     public partial class DocumentFileTableAdapter : global::System.ComponentModel.Component {
 
@@ -15,15 +13,12 @@ namespace BrareVan.DbDirect2.DocumentTableAdapters {
 
         private global::System.Data.SqlClient.SqlCommand _command;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DocumentFileTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill { get; set; }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommand() {
             global::System.Data.SqlClient.SqlConnection connection = new global::System.Data.SqlClient.SqlConnection();
             connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
@@ -35,8 +30,6 @@ namespace BrareVan.DbDirect2.DocumentTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter(this._command);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByDocumentId(Document.DocumentFileDataTable dataTable, int DocumentId) {
             if ((this._adapter == null)) {
                 this.InitCommand();

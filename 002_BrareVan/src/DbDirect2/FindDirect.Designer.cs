@@ -8,8 +8,6 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FindDirect")]
     public partial class FindDirect : global::System.Data.DataSet {
 
@@ -17,7 +15,6 @@ namespace BrareVan.DbDirect2 {
 
         private ContactOccupationDataTable tableContactOccupation;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FindDirect() {
             this.BeginInit();
             this.DataSetName = "FindDirect";
@@ -29,14 +26,12 @@ namespace BrareVan.DbDirect2 {
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CompanyDataTable Company {
             get {
                 return this.tableCompany;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ContactOccupationDataTable ContactOccupation {
             get {
                 return this.tableContactOccupation;
@@ -46,7 +41,6 @@ namespace BrareVan.DbDirect2 {
         [global::System.Serializable()]
         public partial class CompanyDataTable : global::System.Data.DataTable {
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyDataTable() {
                 this.TableName = "Company";
                 this.BeginInit();
@@ -60,7 +54,6 @@ namespace BrareVan.DbDirect2 {
         [global::System.Serializable()]
         public partial class ContactOccupationDataTable : global::System.Data.DataTable {
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactOccupationDataTable() {
                 this.TableName = "ContactOccupation";
                 this.BeginInit();

@@ -6,8 +6,6 @@
 
 namespace BrareVan.DbDirect2.FindDirectTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     public partial class CompanyTableAdapter : global::System.ComponentModel.Component {
 
@@ -15,15 +13,12 @@ namespace BrareVan.DbDirect2.FindDirectTableAdapters {
 
         private global::System.Data.SqlClient.SqlCommand _command;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CompanyTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill { get; set; }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommand() {
             global::System.Data.SqlClient.SqlConnection connection = new global::System.Data.SqlClient.SqlConnection();
             connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
@@ -35,8 +30,6 @@ namespace BrareVan.DbDirect2.FindDirectTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter(this._command);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByPhone(FindDirect.CompanyDataTable dataTable, string Phone) {
             if ((this._adapter == null)) {
                 this.InitCommand();
@@ -49,8 +42,6 @@ namespace BrareVan.DbDirect2.FindDirectTableAdapters {
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     public partial class ContactOccupationTableAdapter : global::System.ComponentModel.Component {
 
@@ -58,15 +49,12 @@ namespace BrareVan.DbDirect2.FindDirectTableAdapters {
 
         private global::System.Data.SqlClient.SqlCommand _command;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ContactOccupationTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill { get; set; }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommand() {
             global::System.Data.SqlClient.SqlConnection connection = new global::System.Data.SqlClient.SqlConnection();
             connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
@@ -78,8 +66,6 @@ namespace BrareVan.DbDirect2.FindDirectTableAdapters {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter(this._command);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByPhone(FindDirect.ContactOccupationDataTable dataTable, string Phone) {
             if ((this._adapter == null)) {
                 this.InitCommand();

@@ -7,35 +7,25 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FullTextSearch")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FullTextSearch : global::System.Data.DataSet {
 
         private spSearchFTCompanyByNameDataTable tablespSearchFTCompanyByName;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FullTextSearch() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public spSearchFTCompanyByNameDataTable spSearchFTCompanyByName {
             get {
                 return this.tablespSearchFTCompanyByName;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DbDirect2 {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FullTextSearch cln = ((FullTextSearch)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DbDirect2 {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tablespSearchFTCompanyByName = ((spSearchFTCompanyByNameDataTable)(base.Tables["spSearchFTCompanyByName"]));
             if ((this.tablespSearchFTCompanyByName != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DbDirect2 {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FullTextSearch";
             this.Prefix = "";
@@ -93,7 +80,6 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataColumn columnCountry;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameDataTable() {
                 this.TableName = "spSearchFTCompanyByName";
                 this.BeginInit();
@@ -101,7 +87,6 @@ namespace BrareVan.DbDirect2 {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spSearchFTCompanyByNameDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -115,78 +100,66 @@ namespace BrareVan.DbDirect2 {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomerKeyColumn {
                 get {
                     return this.columnCustomerKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameRow this[int index] {
                 get {
                     return ((spSearchFTCompanyByNameRow)(this.Rows[index]));
@@ -197,12 +170,10 @@ namespace BrareVan.DbDirect2 {
 
             public event spSearchFTCompanyByNameRowChangeEventHandler spSearchFTCompanyByNameRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddspSearchFTCompanyByNameRow(spSearchFTCompanyByNameRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameRow AddspSearchFTCompanyByNameRow(int CompanyId, string Name, string Department, string CustomerKey, string Address1, string Zip, string City, string Phone, string Country) {
                 spSearchFTCompanyByNameRow rowspSearchFTCompanyByNameRow = ((spSearchFTCompanyByNameRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -220,25 +191,21 @@ namespace BrareVan.DbDirect2 {
                 return rowspSearchFTCompanyByNameRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameRow FindByCompanyId(int CompanyId) {
                 return ((spSearchFTCompanyByNameRow)(this.Rows.Find(new object[] {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 spSearchFTCompanyByNameDataTable cln = ((spSearchFTCompanyByNameDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new spSearchFTCompanyByNameDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnName = base.Columns["Name"];
@@ -251,7 +218,6 @@ namespace BrareVan.DbDirect2 {
                 this.columnCountry = base.Columns["Country"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -277,22 +243,18 @@ namespace BrareVan.DbDirect2 {
                 this.columnCompanyId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameRow NewspSearchFTCompanyByNameRow() {
                 return ((spSearchFTCompanyByNameRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new spSearchFTCompanyByNameRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(spSearchFTCompanyByNameRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.spSearchFTCompanyByNameRowChanged != null)) {
@@ -300,7 +262,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.spSearchFTCompanyByNameRowDeleted != null)) {
@@ -308,7 +269,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovespSearchFTCompanyByNameRow(spSearchFTCompanyByNameRow row) {
                 this.Rows.Remove(row);
             }
@@ -318,13 +278,11 @@ namespace BrareVan.DbDirect2 {
 
             private spSearchFTCompanyByNameDataTable tablespSearchFTCompanyByName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spSearchFTCompanyByNameRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablespSearchFTCompanyByName = ((spSearchFTCompanyByNameDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tablespSearchFTCompanyByName.CompanyIdColumn]));
@@ -334,7 +292,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -349,7 +306,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Department {
                 get {
                     try {
@@ -364,7 +320,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CustomerKey {
                 get {
                     try {
@@ -379,7 +334,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     try {
@@ -394,7 +348,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -409,7 +362,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -424,7 +376,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Phone {
                 get {
                     try {
@@ -439,7 +390,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     try {
@@ -454,82 +404,66 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablespSearchFTCompanyByName.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentNull() {
                 this[this.tablespSearchFTCompanyByName.DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerKeyNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.CustomerKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerKeyNull() {
                 this[this.tablespSearchFTCompanyByName.CustomerKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1Null() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1Null() {
                 this[this.tablespSearchFTCompanyByName.Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tablespSearchFTCompanyByName.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tablespSearchFTCompanyByName.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.PhoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneNull() {
                 this[this.tablespSearchFTCompanyByName.PhoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountryNull() {
                 return this.IsNull(this.tablespSearchFTCompanyByName.CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryNull() {
                 this[this.tablespSearchFTCompanyByName.CountryColumn] = global::System.Convert.DBNull;
             }
@@ -544,20 +478,17 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameRowChangeEvent(spSearchFTCompanyByNameRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchFTCompanyByNameRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -8,35 +8,25 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("UserGroup")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class UserGroup : global::System.Data.DataSet {
 
         private UserGroupsDataTable tableUserGroups;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UserGroup() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UserGroupsDataTable UserGroups {
             get {
                 return this.tableUserGroups;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -46,7 +36,6 @@ namespace BrareVan.DbDirect2 {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             UserGroup cln = ((UserGroup)(base.Clone()));
             cln.InitVars();
@@ -54,7 +43,6 @@ namespace BrareVan.DbDirect2 {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableUserGroups = ((UserGroupsDataTable)(base.Tables["UserGroups"]));
             if ((this.tableUserGroups != null)) {
@@ -62,7 +50,6 @@ namespace BrareVan.DbDirect2 {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "UserGroup";
             this.Prefix = "";
@@ -81,7 +68,6 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataColumn columnUserId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsDataTable() {
                 this.TableName = "UserGroups";
                 this.BeginInit();
@@ -89,7 +75,6 @@ namespace BrareVan.DbDirect2 {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserGroupsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -103,29 +88,24 @@ namespace BrareVan.DbDirect2 {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GroupIdColumn {
                 get {
                     return this.columnGroupId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow this[int index] {
                 get {
                     return ((UserGroupsRow)(this.Rows[index]));
@@ -134,12 +114,10 @@ namespace BrareVan.DbDirect2 {
 
             public event UserGroupsRowChangeEventHandler UserGroupsRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddUserGroupsRow(UserGroupsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow AddUserGroupsRow(string GroupId, string UserId) {
                 UserGroupsRow rowUserGroupsRow = ((UserGroupsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -150,31 +128,26 @@ namespace BrareVan.DbDirect2 {
                 return rowUserGroupsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow FindByUserId(string UserId) {
                 return ((UserGroupsRow)(this.Rows.Find(new object[] {
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 UserGroupsDataTable cln = ((UserGroupsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new UserGroupsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnGroupId = base.Columns["GroupId"];
                 this.columnUserId = base.Columns["UserId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnGroupId = new global::System.Data.DataColumn("GroupId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGroupId);
@@ -185,22 +158,18 @@ namespace BrareVan.DbDirect2 {
                 this.columnUserId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow NewUserGroupsRow() {
                 return ((UserGroupsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new UserGroupsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(UserGroupsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.UserGroupsRowChanged != null)) {
@@ -208,7 +177,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveUserGroupsRow(UserGroupsRow row) {
                 this.Rows.Remove(row);
             }
@@ -218,13 +186,11 @@ namespace BrareVan.DbDirect2 {
 
             private UserGroupsDataTable tableUserGroups;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UserGroupsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableUserGroups = ((UserGroupsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string GroupId {
                 get {
                     try {
@@ -239,7 +205,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableUserGroups.UserIdColumn]));
@@ -249,12 +214,10 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGroupIdNull() {
                 return this.IsNull(this.tableUserGroups.GroupIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGroupIdNull() {
                 this[this.tableUserGroups.GroupIdColumn] = global::System.Convert.DBNull;
             }
@@ -269,20 +232,17 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRowChangeEvent(UserGroupsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserGroupsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -8,35 +8,25 @@
 namespace BrareVan.DbDirect2 {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Zip_DK_DS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class Zip_DK_DS : global::System.Data.DataSet {
 
         private Zip_DKDataTable tableZip_DK;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Zip_DK_DS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public Zip_DKDataTable Zip_DK {
             get {
                 return this.tableZip_DK;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -46,7 +36,6 @@ namespace BrareVan.DbDirect2 {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             Zip_DK_DS cln = ((Zip_DK_DS)(base.Clone()));
             cln.InitVars();
@@ -54,7 +43,6 @@ namespace BrareVan.DbDirect2 {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableZip_DK = ((Zip_DKDataTable)(base.Tables["Zip_DK"]));
             if ((this.tableZip_DK != null)) {
@@ -62,7 +50,6 @@ namespace BrareVan.DbDirect2 {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "Zip_DK_DS";
             this.Prefix = "";
@@ -81,7 +68,6 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataColumn columnCity;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKDataTable() {
                 this.TableName = "Zip_DK";
                 this.BeginInit();
@@ -89,7 +75,6 @@ namespace BrareVan.DbDirect2 {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Zip_DKDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -103,29 +88,24 @@ namespace BrareVan.DbDirect2 {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKRow this[int index] {
                 get {
                     return ((Zip_DKRow)(this.Rows[index]));
@@ -134,12 +114,10 @@ namespace BrareVan.DbDirect2 {
 
             public event Zip_DKRowChangeEventHandler Zip_DKRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddZip_DKRow(Zip_DKRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKRow AddZip_DKRow(string Zip, string City) {
                 Zip_DKRow rowZip_DKRow = ((Zip_DKRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -150,31 +128,26 @@ namespace BrareVan.DbDirect2 {
                 return rowZip_DKRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKRow FindByZip(string Zip) {
                 return ((Zip_DKRow)(this.Rows.Find(new object[] {
                             Zip})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 Zip_DKDataTable cln = ((Zip_DKDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new Zip_DKDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnZip = base.Columns["Zip"];
                 this.columnCity = base.Columns["City"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnZip = new global::System.Data.DataColumn("Zip", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnZip);
@@ -185,22 +158,18 @@ namespace BrareVan.DbDirect2 {
                 this.columnZip.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKRow NewZip_DKRow() {
                 return ((Zip_DKRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Zip_DKRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(Zip_DKRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.Zip_DKRowChanged != null)) {
@@ -208,7 +177,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveZip_DKRow(Zip_DKRow row) {
                 this.Rows.Remove(row);
             }
@@ -218,13 +186,11 @@ namespace BrareVan.DbDirect2 {
 
             private Zip_DKDataTable tableZip_DK;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Zip_DKRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableZip_DK = ((Zip_DKDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     return ((string)(this[this.tableZip_DK.ZipColumn]));
@@ -234,7 +200,6 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -249,12 +214,10 @@ namespace BrareVan.DbDirect2 {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableZip_DK.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableZip_DK.CityColumn] = global::System.Convert.DBNull;
             }
@@ -269,20 +232,17 @@ namespace BrareVan.DbDirect2 {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKRowChangeEvent(Zip_DKRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Zip_DKRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

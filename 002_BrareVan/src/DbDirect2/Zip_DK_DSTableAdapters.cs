@@ -6,10 +6,7 @@
 
 namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class Zip_DKTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -20,12 +17,10 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Zip_DKTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -35,7 +30,6 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -62,7 +56,6 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -72,7 +65,6 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -82,7 +74,6 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -93,13 +84,11 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -114,8 +103,6 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@City", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "City", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByZip(Zip_DK_DS.Zip_DKDataTable dataTable, string Zip) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((Zip == null)) {
@@ -131,8 +118,6 @@ namespace BrareVan.DbDirect2.Zip_DK_DSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByCity(Zip_DK_DS.Zip_DKDataTable dataTable, string City) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((City == null)) {

@@ -7,35 +7,25 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("DefaultSettingsDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DefaultSettingsDS : global::System.Data.DataSet {
 
         private DefaultsDataTable tableDefaults;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DefaultSettingsDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DefaultsDataTable Defaults {
             get {
                 return this.tableDefaults;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             DefaultSettingsDS cln = ((DefaultSettingsDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableDefaults = ((DefaultsDataTable)(base.Tables["Defaults"]));
             if ((this.tableDefaults != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "DefaultSettingsDS";
             this.Prefix = "";
@@ -83,7 +70,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnCentral;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsDataTable() {
                 this.TableName = "Defaults";
                 this.BeginInit();
@@ -91,7 +77,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DefaultsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -105,43 +90,36 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParamColumn {
                 get {
                     return this.columnParam;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValColumn {
                 get {
                     return this.columnVal;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CentralColumn {
                 get {
                     return this.columnCentral;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsRow this[int index] {
                 get {
                     return ((DefaultsRow)(this.Rows[index]));
@@ -152,12 +130,10 @@ namespace BrareVan.DialogsDS {
 
             public event DefaultsRowChangeEventHandler DefaultsRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDefaultsRow(DefaultsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsRow AddDefaultsRow(string UserId, string Param, string Val, bool Central) {
                 DefaultsRow rowDefaultsRow = ((DefaultsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -170,26 +146,22 @@ namespace BrareVan.DialogsDS {
                 return rowDefaultsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsRow FindByUserIdParam(string UserId, string Param) {
                 return ((DefaultsRow)(this.Rows.Find(new object[] {
                             UserId,
                             Param})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DefaultsDataTable cln = ((DefaultsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DefaultsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUserId = base.Columns["UserId"];
                 this.columnParam = base.Columns["Param"];
@@ -197,7 +169,6 @@ namespace BrareVan.DialogsDS {
                 this.columnCentral = base.Columns["Central"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnUserId = new global::System.Data.DataColumn("UserId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUserId);
@@ -214,22 +185,18 @@ namespace BrareVan.DialogsDS {
                 this.columnParam.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsRow NewDefaultsRow() {
                 return ((DefaultsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DefaultsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DefaultsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.DefaultsRowChanged != null)) {
@@ -237,7 +204,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.DefaultsRowDeleted != null)) {
@@ -245,7 +211,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveDefaultsRow(DefaultsRow row) {
                 this.Rows.Remove(row);
             }
@@ -255,13 +220,11 @@ namespace BrareVan.DialogsDS {
 
             private DefaultsDataTable tableDefaults;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DefaultsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDefaults = ((DefaultsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableDefaults.UserIdColumn]));
@@ -271,7 +234,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Param {
                 get {
                     return ((string)(this[this.tableDefaults.ParamColumn]));
@@ -281,7 +243,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Val {
                 get {
                     try {
@@ -296,7 +257,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Central {
                 get {
                     try {
@@ -311,22 +271,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValNull() {
                 return this.IsNull(this.tableDefaults.ValColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValNull() {
                 this[this.tableDefaults.ValColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCentralNull() {
                 return this.IsNull(this.tableDefaults.CentralColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCentralNull() {
                 this[this.tableDefaults.CentralColumn] = global::System.Convert.DBNull;
             }
@@ -341,20 +297,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsRowChangeEvent(DefaultsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DefaultsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

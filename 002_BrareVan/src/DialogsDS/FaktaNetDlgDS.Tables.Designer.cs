@@ -9,8 +9,6 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FaktaNetDlgDS")]
     public partial class FaktaNetDlgDS {
 
@@ -22,32 +20,24 @@ namespace BrareVan.DialogsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FaktaNetDlgDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public fnProjectDataTable fnProject {
             get {
                 return this.tablefnProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public fnRoleDataTable fnRole {
             get {
                 return this.tablefnRole;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -57,7 +47,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FaktaNetDlgDS cln = ((FaktaNetDlgDS)(base.Clone()));
             cln.InitVars();
@@ -65,7 +54,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tablefnProject = ((fnProjectDataTable)(base.Tables["fnProject"]));
             if ((this.tablefnProject != null)) {
@@ -78,7 +66,6 @@ namespace BrareVan.DialogsDS {
             this.relationfnProject_fnRole = this.Relations["fnProject_fnRole"];
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FaktaNetDlgDS";
             this.Namespace = "http://tempuri.org/FaktaNetDlgDS.xsd";
@@ -178,7 +165,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnProjectId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectDataTable() {
                 this.TableName = "fnProject";
                 this.BeginInit();
@@ -186,13 +172,11 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_NAMEColumn {
                 get {
                     return this.columnPROJECT_NAME;
@@ -204,13 +188,11 @@ namespace BrareVan.DialogsDS {
 
             private fnProjectDataTable tablefnProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal fnProjectRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tablefnProject = ((fnProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_NAME {
                 get {
                     return ((string)(this[this.tablefnProject.PROJECT_NAMEColumn]));
@@ -227,20 +209,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectRowChangeEvent(fnProjectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -277,7 +256,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnKPI_LastYear;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnRoleDataTable() {
                 this.TableName = "fnRole";
                 this.BeginInit();
@@ -285,26 +263,22 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 fnRoleDataTable cln = ((fnRoleDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new fnRoleDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPROJECT_ID = base.Columns["PROJECT_ID"];
                 this.columnROLE_CODE = base.Columns["ROLE_CODE"];
@@ -321,7 +295,6 @@ namespace BrareVan.DialogsDS {
                 this.columnKPI_LastYear = base.Columns["KPI_LastYear"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPROJECT_ID = new global::System.Data.DataColumn("PROJECT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPROJECT_ID);
@@ -363,8 +336,6 @@ namespace BrareVan.DialogsDS {
 
 namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class fnProjectTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -375,12 +346,10 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public fnProjectTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -390,7 +359,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -400,7 +368,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -410,7 +377,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -420,7 +386,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -469,13 +434,11 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -485,7 +448,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PROJECT_ID", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, 0, 0, "PROJECT_ID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(FaktaNetDlgDS.fnProjectDataTable dataTable, int PROJECT_ID) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PROJECT_ID));
@@ -497,8 +459,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class fnRoleTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -509,12 +469,10 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public fnRoleTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -524,7 +482,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -534,7 +491,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -544,7 +500,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -554,7 +509,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -576,13 +530,11 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -592,7 +544,6 @@ namespace BrareVan.DialogsDS.FaktaNetDlgDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PROJECT_ID", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, 0, 0, "PROJECT_ID", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(FaktaNetDlgDS.fnRoleDataTable dataTable, int PROJECT_ID) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PROJECT_ID));

@@ -7,10 +7,7 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FinC5AdminDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FinC5AdminDS : global::System.Data.DataSet {
 
         private FinC5InvoiceDataTable tableFinC5Invoice;
@@ -23,52 +20,36 @@ namespace BrareVan.DialogsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FinC5AdminDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FinC5InvoiceDataTable FinC5Invoice {
             get {
                 return this.tableFinC5Invoice;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FinC5InvoiceLineDataTable FinC5InvoiceLine {
             get {
                 return this.tableFinC5InvoiceLine;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProductDataTable Product {
             get {
                 return this.tableProduct;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public productgroupsDataTable productgroups {
             get {
                 return this.tableproductgroups;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -78,7 +59,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FinC5AdminDS cln = ((FinC5AdminDS)(base.Clone()));
             cln.InitVars();
@@ -86,7 +66,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableFinC5Invoice = ((FinC5InvoiceDataTable)(base.Tables["FinC5Invoice"]));
             if ((this.tableFinC5Invoice != null)) {
@@ -106,7 +85,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FinC5AdminDS";
             this.Prefix = "";
@@ -156,7 +134,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnC5InvoiceAux3;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceDataTable() {
                 this.TableName = "FinC5Invoice";
                 this.BeginInit();
@@ -164,7 +141,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FinC5InvoiceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -178,120 +154,102 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn InvoiceIdColumn {
                 get {
                     return this.columnInvoiceId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DebtorIdColumn {
                 get {
                     return this.columnDebtorId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DebtorNameColumn {
                 get {
                     return this.columnDebtorName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateColumn {
                 get {
                     return this.columnDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AttentionColumn {
                 get {
                     return this.columnAttention;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrencyColumn {
                 get {
                     return this.columnCurrency;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DueDateColumn {
                 get {
                     return this.columnDueDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsVatIncludedColumn {
                 get {
                     return this.columnIsVatIncluded;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NetAmountColumn {
                 get {
                     return this.columnNetAmount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VatAmountColumn {
                 get {
                     return this.columnVatAmount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OurReferenceColumn {
                 get {
                     return this.columnOurReference;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn YourReferenceColumn {
                 get {
                     return this.columnYourReference;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C5InvoiceAux1Column {
                 get {
                     return this.columnC5InvoiceAux1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C5InvoiceAux2Column {
                 get {
                     return this.columnC5InvoiceAux2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C5InvoiceAux3Column {
                 get {
                     return this.columnC5InvoiceAux3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceRow this[int index] {
                 get {
                     return ((FinC5InvoiceRow)(this.Rows[index]));
@@ -302,12 +260,10 @@ namespace BrareVan.DialogsDS {
 
             public event FinC5InvoiceRowChangeEventHandler FinC5InvoiceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFinC5InvoiceRow(FinC5InvoiceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceRow AddFinC5InvoiceRow(int InvoiceId, string DebtorId, string DebtorName, global::System.DateTime Date, string Attention, string Currency, global::System.DateTime DueDate, bool IsVatIncluded, decimal NetAmount, decimal VatAmount, string OurReference, string YourReference, string C5InvoiceAux1, string C5InvoiceAux2, string C5InvoiceAux3) {
                 FinC5InvoiceRow rowFinC5InvoiceRow = ((FinC5InvoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -331,25 +287,21 @@ namespace BrareVan.DialogsDS {
                 return rowFinC5InvoiceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceRow FindByInvoiceId(int InvoiceId) {
                 return ((FinC5InvoiceRow)(this.Rows.Find(new object[] {
                             InvoiceId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FinC5InvoiceDataTable cln = ((FinC5InvoiceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FinC5InvoiceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnInvoiceId = base.Columns["InvoiceId"];
                 this.columnDebtorId = base.Columns["DebtorId"];
@@ -368,7 +320,6 @@ namespace BrareVan.DialogsDS {
                 this.columnC5InvoiceAux3 = base.Columns["C5InvoiceAux3"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceId);
@@ -406,22 +357,18 @@ namespace BrareVan.DialogsDS {
                 this.columnInvoiceId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceRow NewFinC5InvoiceRow() {
                 return ((FinC5InvoiceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FinC5InvoiceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FinC5InvoiceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FinC5InvoiceRowChanged != null)) {
@@ -429,7 +376,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.FinC5InvoiceRowDeleted != null)) {
@@ -437,7 +383,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFinC5InvoiceRow(FinC5InvoiceRow row) {
                 this.Rows.Remove(row);
             }
@@ -447,13 +392,11 @@ namespace BrareVan.DialogsDS {
 
             private FinC5InvoiceDataTable tableFinC5Invoice;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FinC5InvoiceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFinC5Invoice = ((FinC5InvoiceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int InvoiceId {
                 get {
                     return ((int)(this[this.tableFinC5Invoice.InvoiceIdColumn]));
@@ -463,7 +406,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DebtorId {
                 get {
                     try {
@@ -478,7 +420,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DebtorName {
                 get {
                     try {
@@ -493,7 +434,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Date {
                 get {
                     try {
@@ -508,7 +448,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Attention {
                 get {
                     try {
@@ -523,7 +462,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Currency {
                 get {
                     try {
@@ -538,7 +476,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DueDate {
                 get {
                     try {
@@ -553,7 +490,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVatIncluded {
                 get {
                     try {
@@ -568,7 +504,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal NetAmount {
                 get {
                     try {
@@ -583,7 +518,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VatAmount {
                 get {
                     try {
@@ -598,7 +532,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OurReference {
                 get {
                     try {
@@ -613,7 +546,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string YourReference {
                 get {
                     try {
@@ -628,7 +560,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string C5InvoiceAux1 {
                 get {
                     try {
@@ -643,7 +574,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string C5InvoiceAux2 {
                 get {
                     try {
@@ -658,7 +588,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string C5InvoiceAux3 {
                 get {
                     try {
@@ -673,142 +602,114 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDebtorIdNull() {
                 return this.IsNull(this.tableFinC5Invoice.DebtorIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDebtorIdNull() {
                 this[this.tableFinC5Invoice.DebtorIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDebtorNameNull() {
                 return this.IsNull(this.tableFinC5Invoice.DebtorNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDebtorNameNull() {
                 this[this.tableFinC5Invoice.DebtorNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull() {
                 return this.IsNull(this.tableFinC5Invoice.DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
                 this[this.tableFinC5Invoice.DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAttentionNull() {
                 return this.IsNull(this.tableFinC5Invoice.AttentionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAttentionNull() {
                 this[this.tableFinC5Invoice.AttentionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyNull() {
                 return this.IsNull(this.tableFinC5Invoice.CurrencyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCurrencyNull() {
                 this[this.tableFinC5Invoice.CurrencyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDueDateNull() {
                 return this.IsNull(this.tableFinC5Invoice.DueDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDueDateNull() {
                 this[this.tableFinC5Invoice.DueDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsVatIncludedNull() {
                 return this.IsNull(this.tableFinC5Invoice.IsVatIncludedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsVatIncludedNull() {
                 this[this.tableFinC5Invoice.IsVatIncludedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNetAmountNull() {
                 return this.IsNull(this.tableFinC5Invoice.NetAmountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetAmountNull() {
                 this[this.tableFinC5Invoice.NetAmountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVatAmountNull() {
                 return this.IsNull(this.tableFinC5Invoice.VatAmountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVatAmountNull() {
                 this[this.tableFinC5Invoice.VatAmountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOurReferenceNull() {
                 return this.IsNull(this.tableFinC5Invoice.OurReferenceColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOurReferenceNull() {
                 this[this.tableFinC5Invoice.OurReferenceColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsYourReferenceNull() {
                 return this.IsNull(this.tableFinC5Invoice.YourReferenceColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetYourReferenceNull() {
                 this[this.tableFinC5Invoice.YourReferenceColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC5InvoiceAux1Null() {
                 return this.IsNull(this.tableFinC5Invoice.C5InvoiceAux1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC5InvoiceAux1Null() {
                 this[this.tableFinC5Invoice.C5InvoiceAux1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC5InvoiceAux2Null() {
                 return this.IsNull(this.tableFinC5Invoice.C5InvoiceAux2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC5InvoiceAux2Null() {
                 this[this.tableFinC5Invoice.C5InvoiceAux2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC5InvoiceAux3Null() {
                 return this.IsNull(this.tableFinC5Invoice.C5InvoiceAux3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC5InvoiceAux3Null() {
                 this[this.tableFinC5Invoice.C5InvoiceAux3Column] = global::System.Convert.DBNull;
             }
@@ -823,20 +724,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceRowChangeEvent(FinC5InvoiceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -878,7 +776,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnC5LineAux3;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineDataTable() {
                 this.TableName = "FinC5InvoiceLine";
                 this.BeginInit();
@@ -886,7 +783,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FinC5InvoiceLineDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -900,120 +796,102 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn InvoiceIdColumn {
                 get {
                     return this.columnInvoiceId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn InvoiceLineIdColumn {
                 get {
                     return this.columnInvoiceLineId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DeliveryDateColumn {
                 get {
                     return this.columnDeliveryDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductIdColumn {
                 get {
                     return this.columnProductId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UnitNameColumn {
                 get {
                     return this.columnUnitName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UnitGrossPriceColumn {
                 get {
                     return this.columnUnitGrossPrice;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UnitCostPriceColumn {
                 get {
                     return this.columnUnitCostPrice;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DiscountAsPercentColumn {
                 get {
                     return this.columnDiscountAsPercent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductGroupColumn {
                 get {
                     return this.columnProductGroup;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TotalNetAmountColumn {
                 get {
                     return this.columnTotalNetAmount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C5LineAux1Column {
                 get {
                     return this.columnC5LineAux1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C5LineAux2Column {
                 get {
                     return this.columnC5LineAux2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C5LineAux3Column {
                 get {
                     return this.columnC5LineAux3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineRow this[int index] {
                 get {
                     return ((FinC5InvoiceLineRow)(this.Rows[index]));
@@ -1024,12 +902,10 @@ namespace BrareVan.DialogsDS {
 
             public event FinC5InvoiceLineRowChangeEventHandler FinC5InvoiceLineRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFinC5InvoiceLineRow(FinC5InvoiceLineRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineRow AddFinC5InvoiceLineRow(int InvoiceId, int InvoiceLineId, global::System.DateTime DeliveryDate, string ProductId, string Description, string UnitName, decimal Quantity, decimal UnitGrossPrice, decimal UnitCostPrice, decimal DiscountAsPercent, string ProductGroup, decimal TotalNetAmount, string C5LineAux1, string C5LineAux2, string C5LineAux3) {
                 FinC5InvoiceLineRow rowFinC5InvoiceLineRow = ((FinC5InvoiceLineRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1053,26 +929,22 @@ namespace BrareVan.DialogsDS {
                 return rowFinC5InvoiceLineRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineRow FindByInvoiceIdInvoiceLineId(int InvoiceId, int InvoiceLineId) {
                 return ((FinC5InvoiceLineRow)(this.Rows.Find(new object[] {
                             InvoiceId,
                             InvoiceLineId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FinC5InvoiceLineDataTable cln = ((FinC5InvoiceLineDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FinC5InvoiceLineDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnInvoiceId = base.Columns["InvoiceId"];
                 this.columnInvoiceLineId = base.Columns["InvoiceLineId"];
@@ -1091,7 +963,6 @@ namespace BrareVan.DialogsDS {
                 this.columnC5LineAux3 = base.Columns["C5LineAux3"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnInvoiceId = new global::System.Data.DataColumn("InvoiceId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInvoiceId);
@@ -1130,22 +1001,18 @@ namespace BrareVan.DialogsDS {
                 this.columnInvoiceLineId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineRow NewFinC5InvoiceLineRow() {
                 return ((FinC5InvoiceLineRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FinC5InvoiceLineRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FinC5InvoiceLineRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FinC5InvoiceLineRowChanged != null)) {
@@ -1153,7 +1020,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.FinC5InvoiceLineRowDeleted != null)) {
@@ -1161,7 +1027,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFinC5InvoiceLineRow(FinC5InvoiceLineRow row) {
                 this.Rows.Remove(row);
             }
@@ -1171,13 +1036,11 @@ namespace BrareVan.DialogsDS {
 
             private FinC5InvoiceLineDataTable tableFinC5InvoiceLine;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FinC5InvoiceLineRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFinC5InvoiceLine = ((FinC5InvoiceLineDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int InvoiceId {
                 get {
                     return ((int)(this[this.tableFinC5InvoiceLine.InvoiceIdColumn]));
@@ -1187,7 +1050,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int InvoiceLineId {
                 get {
                     return ((int)(this[this.tableFinC5InvoiceLine.InvoiceLineIdColumn]));
@@ -1197,7 +1059,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DeliveryDate {
                 get {
                     try {
@@ -1212,7 +1073,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductId {
                 get {
                     try {
@@ -1227,7 +1087,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -1242,7 +1101,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UnitName {
                 get {
                     try {
@@ -1257,7 +1115,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Quantity {
                 get {
                     try {
@@ -1272,7 +1129,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal UnitGrossPrice {
                 get {
                     try {
@@ -1287,7 +1143,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal UnitCostPrice {
                 get {
                     try {
@@ -1302,7 +1157,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal DiscountAsPercent {
                 get {
                     try {
@@ -1317,7 +1171,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductGroup {
                 get {
                     try {
@@ -1332,7 +1185,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TotalNetAmount {
                 get {
                     try {
@@ -1347,7 +1199,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string C5LineAux1 {
                 get {
                     try {
@@ -1362,7 +1213,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string C5LineAux2 {
                 get {
                     try {
@@ -1377,7 +1227,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string C5LineAux3 {
                 get {
                     try {
@@ -1392,132 +1241,106 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDeliveryDateNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.DeliveryDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDeliveryDateNull() {
                 this[this.tableFinC5InvoiceLine.DeliveryDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductIdNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.ProductIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductIdNull() {
                 this[this.tableFinC5InvoiceLine.ProductIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableFinC5InvoiceLine.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitNameNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.UnitNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitNameNull() {
                 this[this.tableFinC5InvoiceLine.UnitNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.QuantityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableFinC5InvoiceLine.QuantityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitGrossPriceNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.UnitGrossPriceColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitGrossPriceNull() {
                 this[this.tableFinC5InvoiceLine.UnitGrossPriceColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitCostPriceNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.UnitCostPriceColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitCostPriceNull() {
                 this[this.tableFinC5InvoiceLine.UnitCostPriceColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiscountAsPercentNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.DiscountAsPercentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiscountAsPercentNull() {
                 this[this.tableFinC5InvoiceLine.DiscountAsPercentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductGroupNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.ProductGroupColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductGroupNull() {
                 this[this.tableFinC5InvoiceLine.ProductGroupColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalNetAmountNull() {
                 return this.IsNull(this.tableFinC5InvoiceLine.TotalNetAmountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalNetAmountNull() {
                 this[this.tableFinC5InvoiceLine.TotalNetAmountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC5LineAux1Null() {
                 return this.IsNull(this.tableFinC5InvoiceLine.C5LineAux1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC5LineAux1Null() {
                 this[this.tableFinC5InvoiceLine.C5LineAux1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC5LineAux2Null() {
                 return this.IsNull(this.tableFinC5InvoiceLine.C5LineAux2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC5LineAux2Null() {
                 this[this.tableFinC5InvoiceLine.C5LineAux2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC5LineAux3Null() {
                 return this.IsNull(this.tableFinC5InvoiceLine.C5LineAux3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC5LineAux3Null() {
                 this[this.tableFinC5InvoiceLine.C5LineAux3Column] = global::System.Convert.DBNull;
             }
@@ -1532,20 +1355,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineRowChangeEvent(FinC5InvoiceLineRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FinC5InvoiceLineRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1585,7 +1405,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnFloatingPrice;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductDataTable() {
                 this.TableName = "Product";
                 this.BeginInit();
@@ -1593,7 +1412,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProductDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1607,113 +1425,96 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductIdColumn {
                 get {
                     return this.columnProductId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UnitPriceColumn {
                 get {
                     return this.columnUnitPrice;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value1Column {
                 get {
                     return this.columnValue1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value2Column {
                 get {
                     return this.columnValue2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value3Column {
                 get {
                     return this.columnValue3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value4Column {
                 get {
                     return this.columnValue4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReferenceIdColumn {
                 get {
                     return this.columnReferenceId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BookColumn {
                 get {
                     return this.columnBook;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DiscontinuedColumn {
                 get {
                     return this.columnDiscontinued;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductGroupColumn {
                 get {
                     return this.columnProductGroup;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FloatingPriceColumn {
                 get {
                     return this.columnFloatingPrice;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRow this[int index] {
                 get {
                     return ((ProductRow)(this.Rows[index]));
@@ -1724,12 +1525,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProductRowChangeEventHandler ProductRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProductRow(ProductRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRow AddProductRow(string Name, string Description, decimal UnitPrice, decimal Value1, decimal Value2, decimal Value3, decimal Value4, string Account, string ReferenceId, string Book, bool Discontinued, string ProductGroup, bool FloatingPrice) {
                 ProductRow rowProductRow = ((ProductRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1752,25 +1551,21 @@ namespace BrareVan.DialogsDS {
                 return rowProductRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRow FindByProductId(int ProductId) {
                 return ((ProductRow)(this.Rows.Find(new object[] {
                             ProductId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProductDataTable cln = ((ProductDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProductDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProductId = base.Columns["ProductId"];
                 this.columnName = base.Columns["Name"];
@@ -1788,7 +1583,6 @@ namespace BrareVan.DialogsDS {
                 this.columnFloatingPrice = base.Columns["FloatingPrice"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProductId = new global::System.Data.DataColumn("ProductId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductId);
@@ -1827,22 +1621,18 @@ namespace BrareVan.DialogsDS {
                 this.columnProductId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRow NewProductRow() {
                 return ((ProductRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProductRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProductRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProductRowChanged != null)) {
@@ -1850,7 +1640,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProductRowDeleted != null)) {
@@ -1858,7 +1647,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProductRow(ProductRow row) {
                 this.Rows.Remove(row);
             }
@@ -1868,13 +1656,11 @@ namespace BrareVan.DialogsDS {
 
             private ProductDataTable tableProduct;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProductRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProduct = ((ProductDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProductId {
                 get {
                     return ((int)(this[this.tableProduct.ProductIdColumn]));
@@ -1884,7 +1670,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1899,7 +1684,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -1914,7 +1698,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal UnitPrice {
                 get {
                     try {
@@ -1929,7 +1712,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value1 {
                 get {
                     try {
@@ -1944,7 +1726,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value2 {
                 get {
                     try {
@@ -1959,7 +1740,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value3 {
                 get {
                     try {
@@ -1974,7 +1754,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value4 {
                 get {
                     try {
@@ -1989,7 +1768,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     try {
@@ -2004,7 +1782,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ReferenceId {
                 get {
                     try {
@@ -2019,7 +1796,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Book {
                 get {
                     try {
@@ -2034,7 +1810,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Discontinued {
                 get {
                     try {
@@ -2049,7 +1824,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductGroup {
                 get {
                     try {
@@ -2064,7 +1838,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool FloatingPrice {
                 get {
                     try {
@@ -2079,132 +1852,106 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProduct.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProduct.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableProduct.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableProduct.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitPriceNull() {
                 return this.IsNull(this.tableProduct.UnitPriceColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
                 this[this.tableProduct.UnitPriceColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue1Null() {
                 return this.IsNull(this.tableProduct.Value1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue1Null() {
                 this[this.tableProduct.Value1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue2Null() {
                 return this.IsNull(this.tableProduct.Value2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue2Null() {
                 this[this.tableProduct.Value2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue3Null() {
                 return this.IsNull(this.tableProduct.Value3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue3Null() {
                 this[this.tableProduct.Value3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue4Null() {
                 return this.IsNull(this.tableProduct.Value4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue4Null() {
                 this[this.tableProduct.Value4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableProduct.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableProduct.AccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReferenceIdNull() {
                 return this.IsNull(this.tableProduct.ReferenceIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReferenceIdNull() {
                 this[this.tableProduct.ReferenceIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBookNull() {
                 return this.IsNull(this.tableProduct.BookColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBookNull() {
                 this[this.tableProduct.BookColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiscontinuedNull() {
                 return this.IsNull(this.tableProduct.DiscontinuedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiscontinuedNull() {
                 this[this.tableProduct.DiscontinuedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductGroupNull() {
                 return this.IsNull(this.tableProduct.ProductGroupColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductGroupNull() {
                 this[this.tableProduct.ProductGroupColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFloatingPriceNull() {
                 return this.IsNull(this.tableProduct.FloatingPriceColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFloatingPriceNull() {
                 this[this.tableProduct.FloatingPriceColumn] = global::System.Convert.DBNull;
             }
@@ -2219,20 +1966,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRowChangeEvent(ProductRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2246,7 +1990,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnproductgroup;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public productgroupsDataTable() {
                 this.TableName = "productgroups";
                 this.BeginInit();
@@ -2254,7 +1997,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal productgroupsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2268,22 +2010,18 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn productgroupColumn {
                 get {
                     return this.columnproductgroup;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public productgroupsRow this[int index] {
                 get {
                     return ((productgroupsRow)(this.Rows[index]));
@@ -2294,12 +2032,10 @@ namespace BrareVan.DialogsDS {
 
             public event productgroupsRowChangeEventHandler productgroupsRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddproductgroupsRow(productgroupsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public productgroupsRow AddproductgroupsRow(string productgroup) {
                 productgroupsRow rowproductgroupsRow = ((productgroupsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2309,45 +2045,37 @@ namespace BrareVan.DialogsDS {
                 return rowproductgroupsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 productgroupsDataTable cln = ((productgroupsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new productgroupsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnproductgroup = base.Columns["productgroup"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnproductgroup = new global::System.Data.DataColumn("productgroup", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnproductgroup);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public productgroupsRow NewproductgroupsRow() {
                 return ((productgroupsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new productgroupsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(productgroupsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.productgroupsRowChanged != null)) {
@@ -2355,7 +2083,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.productgroupsRowDeleted != null)) {
@@ -2363,7 +2090,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveproductgroupsRow(productgroupsRow row) {
                 this.Rows.Remove(row);
             }
@@ -2373,13 +2099,11 @@ namespace BrareVan.DialogsDS {
 
             private productgroupsDataTable tableproductgroups;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal productgroupsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableproductgroups = ((productgroupsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string productgroup {
                 get {
                     try {
@@ -2394,12 +2118,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsproductgroupNull() {
                 return this.IsNull(this.tableproductgroups.productgroupColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetproductgroupNull() {
                 this[this.tableproductgroups.productgroupColumn] = global::System.Convert.DBNull;
             }
@@ -2414,20 +2136,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public productgroupsRowChangeEvent(productgroupsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public productgroupsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

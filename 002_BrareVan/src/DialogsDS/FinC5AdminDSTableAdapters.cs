@@ -6,10 +6,7 @@
 
 namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class FinC5InvoiceTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -20,12 +17,10 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FinC5InvoiceTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -35,7 +30,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -62,7 +56,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -72,13 +65,11 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -88,7 +79,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -156,7 +146,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -165,8 +154,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinC5AdminDS.FinC5InvoiceDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -176,30 +163,21 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FinC5AdminDS.FinC5InvoiceDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FinC5AdminDS dataSet) {
             return this.Adapter.Update(dataSet, "FinC5Invoice");
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class FinC5InvoiceLineTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -210,12 +188,10 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FinC5InvoiceLineTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -225,7 +201,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -252,7 +227,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -262,13 +236,11 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -278,7 +250,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -348,7 +319,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_InvoiceLineId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "InvoiceLineId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -357,8 +327,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinC5AdminDS.FinC5InvoiceLineDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -368,30 +336,21 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FinC5AdminDS.FinC5InvoiceLineDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FinC5AdminDS dataSet) {
             return this.Adapter.Update(dataSet, "FinC5InvoiceLine");
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class ProductTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -402,12 +361,10 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProductTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -417,7 +374,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -444,7 +400,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -454,13 +409,11 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -470,7 +423,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -534,7 +486,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -549,8 +500,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProductGroup", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProductGroup", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(FinC5AdminDS.ProductDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -560,8 +509,6 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByReferenceIdAndProductGroup(FinC5AdminDS.ProductDataTable dataTable, string ReferenceId, string ProductGroup) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((ReferenceId == null)) {
@@ -583,20 +530,14 @@ namespace BrareVan.DialogsDS.FinC5AdminDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FinC5AdminDS.ProductDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FinC5AdminDS dataSet) {
             return this.Adapter.Update(dataSet, "Product");
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }

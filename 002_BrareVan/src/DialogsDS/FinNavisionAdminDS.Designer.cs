@@ -8,8 +8,6 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class FinNavisionAdminDS : global::System.Data.DataSet {
         public FinNavisionAdminDS() {
             this.BeginInit();

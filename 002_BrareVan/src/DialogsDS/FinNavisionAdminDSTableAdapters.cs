@@ -7,8 +7,6 @@
 
 namespace BrareVan.DialogsDS.FinNavisionAdminDSTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class FinNavisionInvoiceTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         private global::System.Data.SqlClient.SqlConnection _connection;
@@ -132,8 +130,6 @@ namespace BrareVan.DialogsDS.FinNavisionAdminDSTableAdapters {
         }
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class FinNavisionInvoiceLineTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
         private global::System.Data.SqlClient.SqlConnection _connection;
@@ -246,7 +242,6 @@ namespace BrareVan.DialogsDS.FinNavisionAdminDSTableAdapters {
     }
 
     /// <summary>UpdateRelation sets the relation of the companies whose customer key is the debtor number.</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class QueriesTableAdapter : global::System.ComponentModel.Component {
         public virtual int UpdateRelation(global::System.Nullable<int> PrimRelationId, string CustomerKey) {
             using (global::System.Data.SqlClient.SqlConnection connection = new global::System.Data.SqlClient.SqlConnection(global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString))

@@ -7,10 +7,7 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("InfoManagementDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class InfoManagementDS : global::System.Data.DataSet {
 
         private CompanyInfoDataTable tableCompanyInfo;
@@ -51,178 +48,120 @@ namespace BrareVan.DialogsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public InfoManagementDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoDataTable CompanyInfo {
             get {
                 return this.tableCompanyInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoEditDataTable CompanyInfoEdit {
             get {
                 return this.tableCompanyInfoEdit;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoPrefixDataTable CompanyInfoPrefix {
             get {
                 return this.tableCompanyInfoPrefix;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactInfoDataTable ContactInfo {
             get {
                 return this.tableContactInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactInfoEditDataTable ContactInfoEdit {
             get {
                 return this.tableContactInfoEdit;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactInfoPrefixDataTable ContactInfoPrefix {
             get {
                 return this.tableContactInfoPrefix;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectInfoDataTable ProjectInfo {
             get {
                 return this.tableProjectInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectInfoEditDataTable ProjectInfoEdit {
             get {
                 return this.tableProjectInfoEdit;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectInfoPrefixDataTable ProjectInfoPrefix {
             get {
                 return this.tableProjectInfoPrefix;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityInfoDataTable ActivityInfo {
             get {
                 return this.tableActivityInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityInfoEditDataTable ActivityInfoEdit {
             get {
                 return this.tableActivityInfoEdit;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityInfoPrefixDataTable ActivityInfoPrefix {
             get {
                 return this.tableActivityInfoPrefix;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoSourceDataTable CompanyInfoSource {
             get {
                 return this.tableCompanyInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactInfoSourceDataTable ContactInfoSource {
             get {
                 return this.tableContactInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectInfoSourceDataTable ProjectInfoSource {
             get {
                 return this.tableProjectInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityInfoSourceDataTable ActivityInfoSource {
             get {
                 return this.tableActivityInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ApplicantInfoSourceDataTable HR_ApplicantInfoSource {
             get {
                 return this.tableHR_ApplicantInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_PersonInfoSourceDataTable HR_PersonInfoSource {
             get {
                 return this.tableHR_PersonInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -232,7 +171,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             InfoManagementDS cln = ((InfoManagementDS)(base.Clone()));
             cln.InitVars();
@@ -240,7 +178,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableCompanyInfo = ((CompanyInfoDataTable)(base.Tables["CompanyInfo"]));
             if ((this.tableCompanyInfo != null)) {
@@ -316,7 +253,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "InfoManagementDS";
             this.Prefix = "";
@@ -370,7 +306,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnBestFit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoDataTable() {
                 this.TableName = "CompanyInfo";
                 this.BeginInit();
@@ -378,7 +313,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -392,36 +326,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountTextColumn {
                 get {
                     return this.columnCountText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BestFitColumn {
                 get {
                     return this.columnBestFit;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow this[int index] {
                 get {
                     return ((CompanyInfoRow)(this.Rows[index]));
@@ -432,12 +360,10 @@ namespace BrareVan.DialogsDS {
 
             public event CompanyInfoRowChangeEventHandler CompanyInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoRow(CompanyInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow AddCompanyInfoRow(string Text, int CountText, string BestFit) {
                 CompanyInfoRow rowCompanyInfoRow = ((CompanyInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -449,32 +375,27 @@ namespace BrareVan.DialogsDS {
                 return rowCompanyInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow FindByText(string Text) {
                 return ((CompanyInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoDataTable cln = ((CompanyInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
                 this.columnCountText = base.Columns["CountText"];
                 this.columnBestFit = base.Columns["BestFit"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -488,22 +409,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow NewCompanyInfoRow() {
                 return ((CompanyInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoRowChanged != null)) {
@@ -511,7 +428,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoRowDeleted != null)) {
@@ -519,7 +435,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoRow(CompanyInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -529,13 +444,11 @@ namespace BrareVan.DialogsDS {
 
             private CompanyInfoDataTable tableCompanyInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfo = ((CompanyInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableCompanyInfo.TextColumn]));
@@ -545,7 +458,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CountText {
                 get {
                     try {
@@ -560,7 +472,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string BestFit {
                 get {
                     try {
@@ -575,22 +486,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountTextNull() {
                 return this.IsNull(this.tableCompanyInfo.CountTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountTextNull() {
                 this[this.tableCompanyInfo.CountTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBestFitNull() {
                 return this.IsNull(this.tableCompanyInfo.BestFitColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBestFitNull() {
                 this[this.tableCompanyInfo.BestFitColumn] = global::System.Convert.DBNull;
             }
@@ -605,20 +512,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRowChangeEvent(CompanyInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -634,7 +538,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditDataTable() {
                 this.TableName = "CompanyInfoEdit";
                 this.BeginInit();
@@ -642,7 +545,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoEditDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -656,29 +558,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditRow this[int index] {
                 get {
                     return ((CompanyInfoEditRow)(this.Rows[index]));
@@ -689,12 +586,10 @@ namespace BrareVan.DialogsDS {
 
             public event CompanyInfoEditRowChangeEventHandler CompanyInfoEditRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoEditRow(CompanyInfoEditRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditRow AddCompanyInfoEditRow(int CompanyId, string Text) {
                 CompanyInfoEditRow rowCompanyInfoEditRow = ((CompanyInfoEditRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -705,32 +600,27 @@ namespace BrareVan.DialogsDS {
                 return rowCompanyInfoEditRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditRow FindByCompanyIdText(int CompanyId, string Text) {
                 return ((CompanyInfoEditRow)(this.Rows.Find(new object[] {
                             CompanyId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoEditDataTable cln = ((CompanyInfoEditDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoEditDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -743,22 +633,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditRow NewCompanyInfoEditRow() {
                 return ((CompanyInfoEditRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoEditRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoEditRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoEditRowChanged != null)) {
@@ -766,7 +652,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoEditRowDeleted != null)) {
@@ -774,7 +659,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoEditRow(CompanyInfoEditRow row) {
                 this.Rows.Remove(row);
             }
@@ -784,13 +668,11 @@ namespace BrareVan.DialogsDS {
 
             private CompanyInfoEditDataTable tableCompanyInfoEdit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoEditRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfoEdit = ((CompanyInfoEditDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompanyInfoEdit.CompanyIdColumn]));
@@ -800,7 +682,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableCompanyInfoEdit.TextColumn]));
@@ -820,20 +701,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditRowChangeEvent(CompanyInfoEditRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoEditRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -849,7 +727,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixDataTable() {
                 this.TableName = "CompanyInfoPrefix";
                 this.BeginInit();
@@ -857,7 +734,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoPrefixDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -871,29 +747,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixRow this[int index] {
                 get {
                     return ((CompanyInfoPrefixRow)(this.Rows[index]));
@@ -904,12 +775,10 @@ namespace BrareVan.DialogsDS {
 
             public event CompanyInfoPrefixRowChangeEventHandler CompanyInfoPrefixRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoPrefixRow(CompanyInfoPrefixRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixRow AddCompanyInfoPrefixRow(int CompanyId, string Text) {
                 CompanyInfoPrefixRow rowCompanyInfoPrefixRow = ((CompanyInfoPrefixRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -920,32 +789,27 @@ namespace BrareVan.DialogsDS {
                 return rowCompanyInfoPrefixRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixRow FindByCompanyIdText(int CompanyId, string Text) {
                 return ((CompanyInfoPrefixRow)(this.Rows.Find(new object[] {
                             CompanyId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoPrefixDataTable cln = ((CompanyInfoPrefixDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoPrefixDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -958,22 +822,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixRow NewCompanyInfoPrefixRow() {
                 return ((CompanyInfoPrefixRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoPrefixRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoPrefixRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoPrefixRowChanged != null)) {
@@ -981,7 +841,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoPrefixRowDeleted != null)) {
@@ -989,7 +848,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoPrefixRow(CompanyInfoPrefixRow row) {
                 this.Rows.Remove(row);
             }
@@ -999,13 +857,11 @@ namespace BrareVan.DialogsDS {
 
             private CompanyInfoPrefixDataTable tableCompanyInfoPrefix;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoPrefixRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfoPrefix = ((CompanyInfoPrefixDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompanyInfoPrefix.CompanyIdColumn]));
@@ -1015,7 +871,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableCompanyInfoPrefix.TextColumn]));
@@ -1035,20 +890,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixRowChangeEvent(CompanyInfoPrefixRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoPrefixRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1066,7 +918,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnBestFit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoDataTable() {
                 this.TableName = "ContactInfo";
                 this.BeginInit();
@@ -1074,7 +925,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1088,36 +938,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountTextColumn {
                 get {
                     return this.columnCountText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BestFitColumn {
                 get {
                     return this.columnBestFit;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow this[int index] {
                 get {
                     return ((ContactInfoRow)(this.Rows[index]));
@@ -1128,12 +972,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactInfoRowChangeEventHandler ContactInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactInfoRow(ContactInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow AddContactInfoRow(string Text, int CountText, string BestFit) {
                 ContactInfoRow rowContactInfoRow = ((ContactInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1145,32 +987,27 @@ namespace BrareVan.DialogsDS {
                 return rowContactInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow FindByText(string Text) {
                 return ((ContactInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactInfoDataTable cln = ((ContactInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
                 this.columnCountText = base.Columns["CountText"];
                 this.columnBestFit = base.Columns["BestFit"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -1184,22 +1021,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow NewContactInfoRow() {
                 return ((ContactInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactInfoRowChanged != null)) {
@@ -1207,7 +1040,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactInfoRowDeleted != null)) {
@@ -1215,7 +1047,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactInfoRow(ContactInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -1225,13 +1056,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactInfoDataTable tableContactInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactInfo = ((ContactInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableContactInfo.TextColumn]));
@@ -1241,7 +1070,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CountText {
                 get {
                     try {
@@ -1256,7 +1084,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string BestFit {
                 get {
                     try {
@@ -1271,22 +1098,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountTextNull() {
                 return this.IsNull(this.tableContactInfo.CountTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountTextNull() {
                 this[this.tableContactInfo.CountTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBestFitNull() {
                 return this.IsNull(this.tableContactInfo.BestFitColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBestFitNull() {
                 this[this.tableContactInfo.BestFitColumn] = global::System.Convert.DBNull;
             }
@@ -1301,20 +1124,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRowChangeEvent(ContactInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1332,7 +1152,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditDataTable() {
                 this.TableName = "ContactInfoEdit";
                 this.BeginInit();
@@ -1340,7 +1159,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoEditDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1354,36 +1172,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditRow this[int index] {
                 get {
                     return ((ContactInfoEditRow)(this.Rows[index]));
@@ -1394,12 +1206,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactInfoEditRowChangeEventHandler ContactInfoEditRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactInfoEditRow(ContactInfoEditRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditRow AddContactInfoEditRow(int ContactId, int CompanyId, string Text) {
                 ContactInfoEditRow rowContactInfoEditRow = ((ContactInfoEditRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1411,7 +1221,6 @@ namespace BrareVan.DialogsDS {
                 return rowContactInfoEditRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditRow FindByContactIdTextCompanyId(int ContactId, string Text, int CompanyId) {
                 return ((ContactInfoEditRow)(this.Rows.Find(new object[] {
                             ContactId,
@@ -1419,26 +1228,22 @@ namespace BrareVan.DialogsDS {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactInfoEditDataTable cln = ((ContactInfoEditDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactInfoEditDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1455,22 +1260,18 @@ namespace BrareVan.DialogsDS {
                 this.columnCompanyId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditRow NewContactInfoEditRow() {
                 return ((ContactInfoEditRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactInfoEditRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactInfoEditRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactInfoEditRowChanged != null)) {
@@ -1478,7 +1279,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactInfoEditRowDeleted != null)) {
@@ -1486,7 +1286,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactInfoEditRow(ContactInfoEditRow row) {
                 this.Rows.Remove(row);
             }
@@ -1496,13 +1295,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactInfoEditDataTable tableContactInfoEdit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoEditRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactInfoEdit = ((ContactInfoEditDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContactInfoEdit.ContactIdColumn]));
@@ -1512,7 +1309,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableContactInfoEdit.CompanyIdColumn]));
@@ -1522,7 +1318,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableContactInfoEdit.TextColumn]));
@@ -1542,20 +1337,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditRowChangeEvent(ContactInfoEditRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoEditRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1573,7 +1365,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixDataTable() {
                 this.TableName = "ContactInfoPrefix";
                 this.BeginInit();
@@ -1581,7 +1372,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoPrefixDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1595,36 +1385,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixRow this[int index] {
                 get {
                     return ((ContactInfoPrefixRow)(this.Rows[index]));
@@ -1635,12 +1419,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactInfoPrefixRowChangeEventHandler ContactInfoPrefixRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactInfoPrefixRow(ContactInfoPrefixRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixRow AddContactInfoPrefixRow(int ContactId, int CompanyId, string Text) {
                 ContactInfoPrefixRow rowContactInfoPrefixRow = ((ContactInfoPrefixRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1652,7 +1434,6 @@ namespace BrareVan.DialogsDS {
                 return rowContactInfoPrefixRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixRow FindByContactIdTextCompanyId(int ContactId, string Text, int CompanyId) {
                 return ((ContactInfoPrefixRow)(this.Rows.Find(new object[] {
                             ContactId,
@@ -1660,26 +1441,22 @@ namespace BrareVan.DialogsDS {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactInfoPrefixDataTable cln = ((ContactInfoPrefixDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactInfoPrefixDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1696,22 +1473,18 @@ namespace BrareVan.DialogsDS {
                 this.columnCompanyId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixRow NewContactInfoPrefixRow() {
                 return ((ContactInfoPrefixRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactInfoPrefixRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactInfoPrefixRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactInfoPrefixRowChanged != null)) {
@@ -1719,7 +1492,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactInfoPrefixRowDeleted != null)) {
@@ -1727,7 +1499,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactInfoPrefixRow(ContactInfoPrefixRow row) {
                 this.Rows.Remove(row);
             }
@@ -1737,13 +1508,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactInfoPrefixDataTable tableContactInfoPrefix;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoPrefixRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactInfoPrefix = ((ContactInfoPrefixDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContactInfoPrefix.ContactIdColumn]));
@@ -1753,7 +1522,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableContactInfoPrefix.CompanyIdColumn]));
@@ -1763,7 +1531,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableContactInfoPrefix.TextColumn]));
@@ -1783,20 +1550,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixRowChangeEvent(ContactInfoPrefixRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoPrefixRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1814,7 +1578,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnBestFit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoDataTable() {
                 this.TableName = "ProjectInfo";
                 this.BeginInit();
@@ -1822,7 +1585,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1836,36 +1598,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountTextColumn {
                 get {
                     return this.columnCountText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BestFitColumn {
                 get {
                     return this.columnBestFit;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow this[int index] {
                 get {
                     return ((ProjectInfoRow)(this.Rows[index]));
@@ -1876,12 +1632,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProjectInfoRowChangeEventHandler ProjectInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectInfoRow(ProjectInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow AddProjectInfoRow(string Text, int CountText, string BestFit) {
                 ProjectInfoRow rowProjectInfoRow = ((ProjectInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1893,32 +1647,27 @@ namespace BrareVan.DialogsDS {
                 return rowProjectInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow FindByText(string Text) {
                 return ((ProjectInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectInfoDataTable cln = ((ProjectInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
                 this.columnCountText = base.Columns["CountText"];
                 this.columnBestFit = base.Columns["BestFit"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -1932,22 +1681,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow NewProjectInfoRow() {
                 return ((ProjectInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectInfoRowChanged != null)) {
@@ -1955,7 +1700,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectInfoRowDeleted != null)) {
@@ -1963,7 +1707,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectInfoRow(ProjectInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -1973,13 +1716,11 @@ namespace BrareVan.DialogsDS {
 
             private ProjectInfoDataTable tableProjectInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectInfo = ((ProjectInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableProjectInfo.TextColumn]));
@@ -1989,7 +1730,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CountText {
                 get {
                     try {
@@ -2004,7 +1744,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string BestFit {
                 get {
                     try {
@@ -2019,22 +1758,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountTextNull() {
                 return this.IsNull(this.tableProjectInfo.CountTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountTextNull() {
                 this[this.tableProjectInfo.CountTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBestFitNull() {
                 return this.IsNull(this.tableProjectInfo.BestFitColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBestFitNull() {
                 this[this.tableProjectInfo.BestFitColumn] = global::System.Convert.DBNull;
             }
@@ -2049,20 +1784,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRowChangeEvent(ProjectInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2078,7 +1810,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditDataTable() {
                 this.TableName = "ProjectInfoEdit";
                 this.BeginInit();
@@ -2086,7 +1817,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoEditDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2100,29 +1830,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditRow this[int index] {
                 get {
                     return ((ProjectInfoEditRow)(this.Rows[index]));
@@ -2133,12 +1858,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProjectInfoEditRowChangeEventHandler ProjectInfoEditRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectInfoEditRow(ProjectInfoEditRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditRow AddProjectInfoEditRow(int ProjectId, string Text) {
                 ProjectInfoEditRow rowProjectInfoEditRow = ((ProjectInfoEditRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2149,32 +1872,27 @@ namespace BrareVan.DialogsDS {
                 return rowProjectInfoEditRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditRow FindByProjectIdText(int ProjectId, string Text) {
                 return ((ProjectInfoEditRow)(this.Rows.Find(new object[] {
                             ProjectId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectInfoEditDataTable cln = ((ProjectInfoEditDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectInfoEditDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -2187,22 +1905,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditRow NewProjectInfoEditRow() {
                 return ((ProjectInfoEditRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectInfoEditRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectInfoEditRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectInfoEditRowChanged != null)) {
@@ -2210,7 +1924,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectInfoEditRowDeleted != null)) {
@@ -2218,7 +1931,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectInfoEditRow(ProjectInfoEditRow row) {
                 this.Rows.Remove(row);
             }
@@ -2228,13 +1940,11 @@ namespace BrareVan.DialogsDS {
 
             private ProjectInfoEditDataTable tableProjectInfoEdit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoEditRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectInfoEdit = ((ProjectInfoEditDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableProjectInfoEdit.ProjectIdColumn]));
@@ -2244,7 +1954,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableProjectInfoEdit.TextColumn]));
@@ -2264,20 +1973,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditRowChangeEvent(ProjectInfoEditRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoEditRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2293,7 +1999,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixDataTable() {
                 this.TableName = "ProjectInfoPrefix";
                 this.BeginInit();
@@ -2301,7 +2006,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoPrefixDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2315,29 +2019,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixRow this[int index] {
                 get {
                     return ((ProjectInfoPrefixRow)(this.Rows[index]));
@@ -2348,12 +2047,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProjectInfoPrefixRowChangeEventHandler ProjectInfoPrefixRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectInfoPrefixRow(ProjectInfoPrefixRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixRow AddProjectInfoPrefixRow(int ProjectId, string Text) {
                 ProjectInfoPrefixRow rowProjectInfoPrefixRow = ((ProjectInfoPrefixRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2364,32 +2061,27 @@ namespace BrareVan.DialogsDS {
                 return rowProjectInfoPrefixRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixRow FindByProjectIdText(int ProjectId, string Text) {
                 return ((ProjectInfoPrefixRow)(this.Rows.Find(new object[] {
                             ProjectId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectInfoPrefixDataTable cln = ((ProjectInfoPrefixDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectInfoPrefixDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -2402,22 +2094,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixRow NewProjectInfoPrefixRow() {
                 return ((ProjectInfoPrefixRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectInfoPrefixRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectInfoPrefixRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectInfoPrefixRowChanged != null)) {
@@ -2425,7 +2113,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectInfoPrefixRowDeleted != null)) {
@@ -2433,7 +2120,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectInfoPrefixRow(ProjectInfoPrefixRow row) {
                 this.Rows.Remove(row);
             }
@@ -2443,13 +2129,11 @@ namespace BrareVan.DialogsDS {
 
             private ProjectInfoPrefixDataTable tableProjectInfoPrefix;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoPrefixRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectInfoPrefix = ((ProjectInfoPrefixDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableProjectInfoPrefix.ProjectIdColumn]));
@@ -2459,7 +2143,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableProjectInfoPrefix.TextColumn]));
@@ -2479,20 +2162,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixRowChangeEvent(ProjectInfoPrefixRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoPrefixRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2510,7 +2190,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnBestFit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoDataTable() {
                 this.TableName = "ActivityInfo";
                 this.BeginInit();
@@ -2518,7 +2197,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2532,36 +2210,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountTextColumn {
                 get {
                     return this.columnCountText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BestFitColumn {
                 get {
                     return this.columnBestFit;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoRow this[int index] {
                 get {
                     return ((ActivityInfoRow)(this.Rows[index]));
@@ -2572,12 +2244,10 @@ namespace BrareVan.DialogsDS {
 
             public event ActivityInfoRowChangeEventHandler ActivityInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityInfoRow(ActivityInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoRow AddActivityInfoRow(string Text, int CountText, string BestFit) {
                 ActivityInfoRow rowActivityInfoRow = ((ActivityInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2589,32 +2259,27 @@ namespace BrareVan.DialogsDS {
                 return rowActivityInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoRow FindByText(string Text) {
                 return ((ActivityInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityInfoDataTable cln = ((ActivityInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
                 this.columnCountText = base.Columns["CountText"];
                 this.columnBestFit = base.Columns["BestFit"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -2628,22 +2293,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoRow NewActivityInfoRow() {
                 return ((ActivityInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityInfoRowChanged != null)) {
@@ -2651,7 +2312,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityInfoRowDeleted != null)) {
@@ -2659,7 +2319,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityInfoRow(ActivityInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -2669,13 +2328,11 @@ namespace BrareVan.DialogsDS {
 
             private ActivityInfoDataTable tableActivityInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityInfo = ((ActivityInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableActivityInfo.TextColumn]));
@@ -2685,7 +2342,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CountText {
                 get {
                     try {
@@ -2700,7 +2356,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string BestFit {
                 get {
                     try {
@@ -2715,22 +2370,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountTextNull() {
                 return this.IsNull(this.tableActivityInfo.CountTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountTextNull() {
                 this[this.tableActivityInfo.CountTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBestFitNull() {
                 return this.IsNull(this.tableActivityInfo.BestFitColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBestFitNull() {
                 this[this.tableActivityInfo.BestFitColumn] = global::System.Convert.DBNull;
             }
@@ -2745,20 +2396,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoRowChangeEvent(ActivityInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2774,7 +2422,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditDataTable() {
                 this.TableName = "ActivityInfoEdit";
                 this.BeginInit();
@@ -2782,7 +2429,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoEditDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2796,29 +2442,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditRow this[int index] {
                 get {
                     return ((ActivityInfoEditRow)(this.Rows[index]));
@@ -2829,12 +2470,10 @@ namespace BrareVan.DialogsDS {
 
             public event ActivityInfoEditRowChangeEventHandler ActivityInfoEditRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityInfoEditRow(ActivityInfoEditRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditRow AddActivityInfoEditRow(int ActivityId, string Text) {
                 ActivityInfoEditRow rowActivityInfoEditRow = ((ActivityInfoEditRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2845,32 +2484,27 @@ namespace BrareVan.DialogsDS {
                 return rowActivityInfoEditRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditRow FindByActivityIdText(int ActivityId, string Text) {
                 return ((ActivityInfoEditRow)(this.Rows.Find(new object[] {
                             ActivityId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityInfoEditDataTable cln = ((ActivityInfoEditDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityInfoEditDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -2883,22 +2517,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditRow NewActivityInfoEditRow() {
                 return ((ActivityInfoEditRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityInfoEditRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityInfoEditRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityInfoEditRowChanged != null)) {
@@ -2906,7 +2536,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityInfoEditRowDeleted != null)) {
@@ -2914,7 +2543,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityInfoEditRow(ActivityInfoEditRow row) {
                 this.Rows.Remove(row);
             }
@@ -2924,13 +2552,11 @@ namespace BrareVan.DialogsDS {
 
             private ActivityInfoEditDataTable tableActivityInfoEdit;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoEditRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityInfoEdit = ((ActivityInfoEditDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityInfoEdit.ActivityIdColumn]));
@@ -2940,7 +2566,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableActivityInfoEdit.TextColumn]));
@@ -2960,20 +2585,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditRowChangeEvent(ActivityInfoEditRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoEditRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2989,7 +2611,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixDataTable() {
                 this.TableName = "ActivityInfoPrefix";
                 this.BeginInit();
@@ -2997,7 +2618,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoPrefixDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3011,29 +2631,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixRow this[int index] {
                 get {
                     return ((ActivityInfoPrefixRow)(this.Rows[index]));
@@ -3044,12 +2659,10 @@ namespace BrareVan.DialogsDS {
 
             public event ActivityInfoPrefixRowChangeEventHandler ActivityInfoPrefixRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityInfoPrefixRow(ActivityInfoPrefixRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixRow AddActivityInfoPrefixRow(int ActivityId, string Text) {
                 ActivityInfoPrefixRow rowActivityInfoPrefixRow = ((ActivityInfoPrefixRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3060,32 +2673,27 @@ namespace BrareVan.DialogsDS {
                 return rowActivityInfoPrefixRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixRow FindByActivityIdText(int ActivityId, string Text) {
                 return ((ActivityInfoPrefixRow)(this.Rows.Find(new object[] {
                             ActivityId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityInfoPrefixDataTable cln = ((ActivityInfoPrefixDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityInfoPrefixDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -3098,22 +2706,18 @@ namespace BrareVan.DialogsDS {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixRow NewActivityInfoPrefixRow() {
                 return ((ActivityInfoPrefixRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityInfoPrefixRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityInfoPrefixRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityInfoPrefixRowChanged != null)) {
@@ -3121,7 +2725,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityInfoPrefixRowDeleted != null)) {
@@ -3129,7 +2732,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityInfoPrefixRow(ActivityInfoPrefixRow row) {
                 this.Rows.Remove(row);
             }
@@ -3139,13 +2741,11 @@ namespace BrareVan.DialogsDS {
 
             private ActivityInfoPrefixDataTable tableActivityInfoPrefix;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoPrefixRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityInfoPrefix = ((ActivityInfoPrefixDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityInfoPrefix.ActivityIdColumn]));
@@ -3155,7 +2755,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableActivityInfoPrefix.TextColumn]));
@@ -3175,20 +2774,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixRowChangeEvent(ActivityInfoPrefixRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoPrefixRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3206,7 +2802,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceDataTable() {
                 this.TableName = "CompanyInfoSource";
                 this.BeginInit();
@@ -3214,7 +2809,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3228,36 +2822,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow this[int index] {
                 get {
                     return ((CompanyInfoSourceRow)(this.Rows[index]));
@@ -3268,12 +2856,10 @@ namespace BrareVan.DialogsDS {
 
             public event CompanyInfoSourceRowChangeEventHandler CompanyInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoSourceRow(CompanyInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow AddCompanyInfoSourceRow(int Id, int Parent, string Text) {
                 CompanyInfoSourceRow rowCompanyInfoSourceRow = ((CompanyInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3285,32 +2871,27 @@ namespace BrareVan.DialogsDS {
                 return rowCompanyInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow FindById(int Id) {
                 return ((CompanyInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoSourceDataTable cln = ((CompanyInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -3324,22 +2905,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow NewCompanyInfoSourceRow() {
                 return ((CompanyInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoSourceRowChanged != null)) {
@@ -3347,7 +2924,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoSourceRowDeleted != null)) {
@@ -3355,7 +2931,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoSourceRow(CompanyInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -3365,13 +2940,11 @@ namespace BrareVan.DialogsDS {
 
             private CompanyInfoSourceDataTable tableCompanyInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfoSource = ((CompanyInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompanyInfoSource.IdColumn]));
@@ -3381,7 +2954,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -3396,7 +2968,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -3411,22 +2982,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableCompanyInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableCompanyInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableCompanyInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableCompanyInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -3441,20 +3008,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRowChangeEvent(CompanyInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3472,7 +3036,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceDataTable() {
                 this.TableName = "ContactInfoSource";
                 this.BeginInit();
@@ -3480,7 +3043,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3494,36 +3056,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow this[int index] {
                 get {
                     return ((ContactInfoSourceRow)(this.Rows[index]));
@@ -3534,12 +3090,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactInfoSourceRowChangeEventHandler ContactInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactInfoSourceRow(ContactInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow AddContactInfoSourceRow(int Id, int Parent, string Text) {
                 ContactInfoSourceRow rowContactInfoSourceRow = ((ContactInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3551,32 +3105,27 @@ namespace BrareVan.DialogsDS {
                 return rowContactInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow FindById(int Id) {
                 return ((ContactInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactInfoSourceDataTable cln = ((ContactInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -3590,22 +3139,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow NewContactInfoSourceRow() {
                 return ((ContactInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactInfoSourceRowChanged != null)) {
@@ -3613,7 +3158,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactInfoSourceRowDeleted != null)) {
@@ -3621,7 +3165,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactInfoSourceRow(ContactInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -3631,13 +3174,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactInfoSourceDataTable tableContactInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactInfoSource = ((ContactInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableContactInfoSource.IdColumn]));
@@ -3647,7 +3188,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -3662,7 +3202,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -3677,22 +3216,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableContactInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableContactInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableContactInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableContactInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -3707,20 +3242,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRowChangeEvent(ContactInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3738,7 +3270,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceDataTable() {
                 this.TableName = "ProjectInfoSource";
                 this.BeginInit();
@@ -3746,7 +3277,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3760,36 +3290,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow this[int index] {
                 get {
                     return ((ProjectInfoSourceRow)(this.Rows[index]));
@@ -3800,12 +3324,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProjectInfoSourceRowChangeEventHandler ProjectInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectInfoSourceRow(ProjectInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow AddProjectInfoSourceRow(int Id, int Parent, string Text) {
                 ProjectInfoSourceRow rowProjectInfoSourceRow = ((ProjectInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3817,32 +3339,27 @@ namespace BrareVan.DialogsDS {
                 return rowProjectInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow FindById(int Id) {
                 return ((ProjectInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectInfoSourceDataTable cln = ((ProjectInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -3856,22 +3373,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow NewProjectInfoSourceRow() {
                 return ((ProjectInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectInfoSourceRowChanged != null)) {
@@ -3879,7 +3392,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectInfoSourceRowDeleted != null)) {
@@ -3887,7 +3399,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectInfoSourceRow(ProjectInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -3897,13 +3408,11 @@ namespace BrareVan.DialogsDS {
 
             private ProjectInfoSourceDataTable tableProjectInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectInfoSource = ((ProjectInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableProjectInfoSource.IdColumn]));
@@ -3913,7 +3422,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -3928,7 +3436,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -3943,22 +3450,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableProjectInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableProjectInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableProjectInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableProjectInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -3973,20 +3476,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRowChangeEvent(ProjectInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4004,7 +3504,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceDataTable() {
                 this.TableName = "ActivityInfoSource";
                 this.BeginInit();
@@ -4012,7 +3511,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4026,36 +3524,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow this[int index] {
                 get {
                     return ((ActivityInfoSourceRow)(this.Rows[index]));
@@ -4066,12 +3558,10 @@ namespace BrareVan.DialogsDS {
 
             public event ActivityInfoSourceRowChangeEventHandler ActivityInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityInfoSourceRow(ActivityInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow AddActivityInfoSourceRow(int Id, int Parent, string Text) {
                 ActivityInfoSourceRow rowActivityInfoSourceRow = ((ActivityInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4083,32 +3573,27 @@ namespace BrareVan.DialogsDS {
                 return rowActivityInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow FindById(int Id) {
                 return ((ActivityInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityInfoSourceDataTable cln = ((ActivityInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -4122,22 +3607,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow NewActivityInfoSourceRow() {
                 return ((ActivityInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityInfoSourceRowChanged != null)) {
@@ -4145,7 +3626,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityInfoSourceRowDeleted != null)) {
@@ -4153,7 +3633,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityInfoSourceRow(ActivityInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -4163,13 +3642,11 @@ namespace BrareVan.DialogsDS {
 
             private ActivityInfoSourceDataTable tableActivityInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityInfoSource = ((ActivityInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableActivityInfoSource.IdColumn]));
@@ -4179,7 +3656,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -4194,7 +3670,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -4209,22 +3684,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableActivityInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableActivityInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableActivityInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableActivityInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -4239,20 +3710,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRowChangeEvent(ActivityInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4270,7 +3738,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceDataTable() {
                 this.TableName = "HR_ApplicantInfoSource";
                 this.BeginInit();
@@ -4278,7 +3745,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4292,36 +3758,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow this[int index] {
                 get {
                     return ((HR_ApplicantInfoSourceRow)(this.Rows[index]));
@@ -4332,12 +3792,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_ApplicantInfoSourceRowChangeEventHandler HR_ApplicantInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ApplicantInfoSourceRow(HR_ApplicantInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow AddHR_ApplicantInfoSourceRow(int Id, int Parent, string Text) {
                 HR_ApplicantInfoSourceRow rowHR_ApplicantInfoSourceRow = ((HR_ApplicantInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4349,32 +3807,27 @@ namespace BrareVan.DialogsDS {
                 return rowHR_ApplicantInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow FindById(int Id) {
                 return ((HR_ApplicantInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ApplicantInfoSourceDataTable cln = ((HR_ApplicantInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ApplicantInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -4388,22 +3841,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow NewHR_ApplicantInfoSourceRow() {
                 return ((HR_ApplicantInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ApplicantInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ApplicantInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ApplicantInfoSourceRowChanged != null)) {
@@ -4411,7 +3860,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_ApplicantInfoSourceRowDeleted != null)) {
@@ -4419,7 +3867,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ApplicantInfoSourceRow(HR_ApplicantInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -4429,13 +3876,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_ApplicantInfoSourceDataTable tableHR_ApplicantInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_ApplicantInfoSource = ((HR_ApplicantInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableHR_ApplicantInfoSource.IdColumn]));
@@ -4445,7 +3890,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -4460,7 +3904,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -4475,22 +3918,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableHR_ApplicantInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableHR_ApplicantInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableHR_ApplicantInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableHR_ApplicantInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -4505,20 +3944,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRowChangeEvent(HR_ApplicantInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4536,7 +3972,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceDataTable() {
                 this.TableName = "HR_PersonInfoSource";
                 this.BeginInit();
@@ -4544,7 +3979,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4558,36 +3992,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow this[int index] {
                 get {
                     return ((HR_PersonInfoSourceRow)(this.Rows[index]));
@@ -4598,12 +4026,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_PersonInfoSourceRowChangeEventHandler HR_PersonInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_PersonInfoSourceRow(HR_PersonInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow AddHR_PersonInfoSourceRow(int Id, int Parent, string Text) {
                 HR_PersonInfoSourceRow rowHR_PersonInfoSourceRow = ((HR_PersonInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4615,32 +4041,27 @@ namespace BrareVan.DialogsDS {
                 return rowHR_PersonInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow FindById(int Id) {
                 return ((HR_PersonInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_PersonInfoSourceDataTable cln = ((HR_PersonInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_PersonInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -4654,22 +4075,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow NewHR_PersonInfoSourceRow() {
                 return ((HR_PersonInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_PersonInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_PersonInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_PersonInfoSourceRowChanged != null)) {
@@ -4677,7 +4094,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_PersonInfoSourceRowDeleted != null)) {
@@ -4685,7 +4101,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_PersonInfoSourceRow(HR_PersonInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -4695,13 +4110,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_PersonInfoSourceDataTable tableHR_PersonInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_PersonInfoSource = ((HR_PersonInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableHR_PersonInfoSource.IdColumn]));
@@ -4711,7 +4124,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -4726,7 +4138,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -4741,22 +4152,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableHR_PersonInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableHR_PersonInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableHR_PersonInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableHR_PersonInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -4771,20 +4178,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRowChangeEvent(HR_PersonInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

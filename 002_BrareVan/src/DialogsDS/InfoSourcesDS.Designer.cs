@@ -7,10 +7,7 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("InfoSourcesDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class InfoSourcesDS : global::System.Data.DataSet {
 
         private CompanyInfoSourceDataTable tableCompanyInfoSource;
@@ -29,79 +26,54 @@ namespace BrareVan.DialogsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public InfoSourcesDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoSourceDataTable CompanyInfoSource {
             get {
                 return this.tableCompanyInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactInfoSourceDataTable ContactInfoSource {
             get {
                 return this.tableContactInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectInfoSourceDataTable ProjectInfoSource {
             get {
                 return this.tableProjectInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_PositionInfoSourceDataTable HR_PositionInfoSource {
             get {
                 return this.tableHR_PositionInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ApplicantInfoSourceDataTable HR_ApplicantInfoSource {
             get {
                 return this.tableHR_ApplicantInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityInfoSourceDataTable ActivityInfoSource {
             get {
                 return this.tableActivityInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_PersonInfoSourceDataTable HR_PersonInfoSource {
             get {
                 return this.tableHR_PersonInfoSource;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -111,7 +83,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             InfoSourcesDS cln = ((InfoSourcesDS)(base.Clone()));
             cln.InitVars();
@@ -119,7 +90,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableCompanyInfoSource = ((CompanyInfoSourceDataTable)(base.Tables["CompanyInfoSource"]));
             if ((this.tableCompanyInfoSource != null)) {
@@ -151,7 +121,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "InfoSourcesDS";
             this.Prefix = "";
@@ -183,7 +152,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceDataTable() {
                 this.TableName = "CompanyInfoSource";
                 this.BeginInit();
@@ -191,7 +159,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -205,36 +172,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow this[int index] {
                 get {
                     return ((CompanyInfoSourceRow)(this.Rows[index]));
@@ -245,12 +206,10 @@ namespace BrareVan.DialogsDS {
 
             public event CompanyInfoSourceRowChangeEventHandler CompanyInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoSourceRow(CompanyInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow AddCompanyInfoSourceRow(int Id, int Parent, string Text) {
                 CompanyInfoSourceRow rowCompanyInfoSourceRow = ((CompanyInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -262,32 +221,27 @@ namespace BrareVan.DialogsDS {
                 return rowCompanyInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow FindById(int Id) {
                 return ((CompanyInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoSourceDataTable cln = ((CompanyInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -301,22 +255,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow NewCompanyInfoSourceRow() {
                 return ((CompanyInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoSourceRowChanged != null)) {
@@ -324,7 +274,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoSourceRowDeleted != null)) {
@@ -332,7 +281,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoSourceRow(CompanyInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -342,13 +290,11 @@ namespace BrareVan.DialogsDS {
 
             private CompanyInfoSourceDataTable tableCompanyInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfoSource = ((CompanyInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompanyInfoSource.IdColumn]));
@@ -358,7 +304,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -373,7 +318,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -388,22 +332,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableCompanyInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableCompanyInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableCompanyInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableCompanyInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -418,20 +358,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRowChangeEvent(CompanyInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -449,7 +386,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceDataTable() {
                 this.TableName = "ContactInfoSource";
                 this.BeginInit();
@@ -457,7 +393,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -471,36 +406,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow this[int index] {
                 get {
                     return ((ContactInfoSourceRow)(this.Rows[index]));
@@ -511,12 +440,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactInfoSourceRowChangeEventHandler ContactInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactInfoSourceRow(ContactInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow AddContactInfoSourceRow(int Id, int Parent, string Text) {
                 ContactInfoSourceRow rowContactInfoSourceRow = ((ContactInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -528,32 +455,27 @@ namespace BrareVan.DialogsDS {
                 return rowContactInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow FindById(int Id) {
                 return ((ContactInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactInfoSourceDataTable cln = ((ContactInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -567,22 +489,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow NewContactInfoSourceRow() {
                 return ((ContactInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactInfoSourceRowChanged != null)) {
@@ -590,7 +508,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactInfoSourceRowDeleted != null)) {
@@ -598,7 +515,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactInfoSourceRow(ContactInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -608,13 +524,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactInfoSourceDataTable tableContactInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactInfoSource = ((ContactInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableContactInfoSource.IdColumn]));
@@ -624,7 +538,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -639,7 +552,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -654,22 +566,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableContactInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableContactInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableContactInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableContactInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -684,20 +592,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRowChangeEvent(ContactInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -715,7 +620,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceDataTable() {
                 this.TableName = "ProjectInfoSource";
                 this.BeginInit();
@@ -723,7 +627,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -737,36 +640,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow this[int index] {
                 get {
                     return ((ProjectInfoSourceRow)(this.Rows[index]));
@@ -777,12 +674,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProjectInfoSourceRowChangeEventHandler ProjectInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectInfoSourceRow(ProjectInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow AddProjectInfoSourceRow(int Id, int Parent, string Text) {
                 ProjectInfoSourceRow rowProjectInfoSourceRow = ((ProjectInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -794,32 +689,27 @@ namespace BrareVan.DialogsDS {
                 return rowProjectInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow FindById(int Id) {
                 return ((ProjectInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectInfoSourceDataTable cln = ((ProjectInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -833,22 +723,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow NewProjectInfoSourceRow() {
                 return ((ProjectInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectInfoSourceRowChanged != null)) {
@@ -856,7 +742,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectInfoSourceRowDeleted != null)) {
@@ -864,7 +749,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectInfoSourceRow(ProjectInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -874,13 +758,11 @@ namespace BrareVan.DialogsDS {
 
             private ProjectInfoSourceDataTable tableProjectInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectInfoSource = ((ProjectInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableProjectInfoSource.IdColumn]));
@@ -890,7 +772,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -905,7 +786,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -920,22 +800,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableProjectInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableProjectInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableProjectInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableProjectInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -950,20 +826,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRowChangeEvent(ProjectInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -981,7 +854,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceDataTable() {
                 this.TableName = "HR_PositionInfoSource";
                 this.BeginInit();
@@ -989,7 +861,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PositionInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1003,36 +874,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceRow this[int index] {
                 get {
                     return ((HR_PositionInfoSourceRow)(this.Rows[index]));
@@ -1043,12 +908,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_PositionInfoSourceRowChangeEventHandler HR_PositionInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_PositionInfoSourceRow(HR_PositionInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceRow AddHR_PositionInfoSourceRow(int Id, int Parent, string Text) {
                 HR_PositionInfoSourceRow rowHR_PositionInfoSourceRow = ((HR_PositionInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1060,32 +923,27 @@ namespace BrareVan.DialogsDS {
                 return rowHR_PositionInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceRow FindById(int Id) {
                 return ((HR_PositionInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_PositionInfoSourceDataTable cln = ((HR_PositionInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_PositionInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1099,22 +957,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceRow NewHR_PositionInfoSourceRow() {
                 return ((HR_PositionInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_PositionInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_PositionInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_PositionInfoSourceRowChanged != null)) {
@@ -1122,7 +976,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_PositionInfoSourceRowDeleted != null)) {
@@ -1130,7 +983,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_PositionInfoSourceRow(HR_PositionInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -1140,13 +992,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_PositionInfoSourceDataTable tableHR_PositionInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PositionInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_PositionInfoSource = ((HR_PositionInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableHR_PositionInfoSource.IdColumn]));
@@ -1156,7 +1006,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -1171,7 +1020,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -1186,22 +1034,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableHR_PositionInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableHR_PositionInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableHR_PositionInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableHR_PositionInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -1216,20 +1060,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceRowChangeEvent(HR_PositionInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PositionInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1247,7 +1088,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceDataTable() {
                 this.TableName = "HR_ApplicantInfoSource";
                 this.BeginInit();
@@ -1255,7 +1095,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1269,36 +1108,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow this[int index] {
                 get {
                     return ((HR_ApplicantInfoSourceRow)(this.Rows[index]));
@@ -1309,12 +1142,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_ApplicantInfoSourceRowChangeEventHandler HR_ApplicantInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ApplicantInfoSourceRow(HR_ApplicantInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow AddHR_ApplicantInfoSourceRow(int Id, int Parent, string Text) {
                 HR_ApplicantInfoSourceRow rowHR_ApplicantInfoSourceRow = ((HR_ApplicantInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1326,32 +1157,27 @@ namespace BrareVan.DialogsDS {
                 return rowHR_ApplicantInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow FindById(int Id) {
                 return ((HR_ApplicantInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ApplicantInfoSourceDataTable cln = ((HR_ApplicantInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ApplicantInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1365,22 +1191,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow NewHR_ApplicantInfoSourceRow() {
                 return ((HR_ApplicantInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ApplicantInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ApplicantInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ApplicantInfoSourceRowChanged != null)) {
@@ -1388,7 +1210,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_ApplicantInfoSourceRowDeleted != null)) {
@@ -1396,7 +1217,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ApplicantInfoSourceRow(HR_ApplicantInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -1406,13 +1226,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_ApplicantInfoSourceDataTable tableHR_ApplicantInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_ApplicantInfoSource = ((HR_ApplicantInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableHR_ApplicantInfoSource.IdColumn]));
@@ -1422,7 +1240,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -1437,7 +1254,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -1452,22 +1268,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableHR_ApplicantInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableHR_ApplicantInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableHR_ApplicantInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableHR_ApplicantInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -1482,20 +1294,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRowChangeEvent(HR_ApplicantInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1513,7 +1322,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceDataTable() {
                 this.TableName = "ActivityInfoSource";
                 this.BeginInit();
@@ -1521,7 +1329,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1535,36 +1342,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow this[int index] {
                 get {
                     return ((ActivityInfoSourceRow)(this.Rows[index]));
@@ -1575,12 +1376,10 @@ namespace BrareVan.DialogsDS {
 
             public event ActivityInfoSourceRowChangeEventHandler ActivityInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityInfoSourceRow(ActivityInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow AddActivityInfoSourceRow(int Id, int Parent, string Text) {
                 ActivityInfoSourceRow rowActivityInfoSourceRow = ((ActivityInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1592,32 +1391,27 @@ namespace BrareVan.DialogsDS {
                 return rowActivityInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow FindById(int Id) {
                 return ((ActivityInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityInfoSourceDataTable cln = ((ActivityInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1631,22 +1425,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow NewActivityInfoSourceRow() {
                 return ((ActivityInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityInfoSourceRowChanged != null)) {
@@ -1654,7 +1444,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityInfoSourceRowDeleted != null)) {
@@ -1662,7 +1451,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityInfoSourceRow(ActivityInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -1672,13 +1460,11 @@ namespace BrareVan.DialogsDS {
 
             private ActivityInfoSourceDataTable tableActivityInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityInfoSource = ((ActivityInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableActivityInfoSource.IdColumn]));
@@ -1688,7 +1474,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -1703,7 +1488,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -1718,22 +1502,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableActivityInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableActivityInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableActivityInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableActivityInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -1748,20 +1528,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRowChangeEvent(ActivityInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1779,7 +1556,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceDataTable() {
                 this.TableName = "HR_PersonInfoSource";
                 this.BeginInit();
@@ -1787,7 +1563,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonInfoSourceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1801,36 +1576,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentColumn {
                 get {
                     return this.columnParent;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow this[int index] {
                 get {
                     return ((HR_PersonInfoSourceRow)(this.Rows[index]));
@@ -1841,12 +1610,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_PersonInfoSourceRowChangeEventHandler HR_PersonInfoSourceRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_PersonInfoSourceRow(HR_PersonInfoSourceRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow AddHR_PersonInfoSourceRow(int Id, int Parent, string Text) {
                 HR_PersonInfoSourceRow rowHR_PersonInfoSourceRow = ((HR_PersonInfoSourceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1858,32 +1625,27 @@ namespace BrareVan.DialogsDS {
                 return rowHR_PersonInfoSourceRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow FindById(int Id) {
                 return ((HR_PersonInfoSourceRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_PersonInfoSourceDataTable cln = ((HR_PersonInfoSourceDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_PersonInfoSourceDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnParent = base.Columns["Parent"];
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1897,22 +1659,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow NewHR_PersonInfoSourceRow() {
                 return ((HR_PersonInfoSourceRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_PersonInfoSourceRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_PersonInfoSourceRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_PersonInfoSourceRowChanged != null)) {
@@ -1920,7 +1678,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_PersonInfoSourceRowDeleted != null)) {
@@ -1928,7 +1685,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_PersonInfoSourceRow(HR_PersonInfoSourceRow row) {
                 this.Rows.Remove(row);
             }
@@ -1938,13 +1694,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_PersonInfoSourceDataTable tableHR_PersonInfoSource;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonInfoSourceRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_PersonInfoSource = ((HR_PersonInfoSourceDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableHR_PersonInfoSource.IdColumn]));
@@ -1954,7 +1708,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Parent {
                 get {
                     try {
@@ -1969,7 +1722,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -1984,22 +1736,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNull() {
                 return this.IsNull(this.tableHR_PersonInfoSource.ParentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNull() {
                 this[this.tableHR_PersonInfoSource.ParentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableHR_PersonInfoSource.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableHR_PersonInfoSource.TextColumn] = global::System.Convert.DBNull;
             }
@@ -2014,20 +1762,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRowChangeEvent(HR_PersonInfoSourceRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonInfoSourceRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

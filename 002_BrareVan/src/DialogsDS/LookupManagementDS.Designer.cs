@@ -7,10 +7,7 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("LookupManagementDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class LookupManagementDS : global::System.Data.DataSet {
 
         private PrimRelationDataTable tablePrimRelation;
@@ -41,133 +38,90 @@ namespace BrareVan.DialogsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public LookupManagementDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PrimRelationDataTable PrimRelation {
             get {
                 return this.tablePrimRelation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PotentialDataTable Potential {
             get {
                 return this.tablePotential;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactTypeDataTable ContactType {
             get {
                 return this.tableContactType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactFunctionDataTable ContactFunction {
             get {
                 return this.tableContactFunction;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public AccountDataTable Account {
             get {
                 return this.tableAccount;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectTypeDataTable ProjectType {
             get {
                 return this.tableProjectType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DocumentTypeDataTable DocumentType {
             get {
                 return this.tableDocumentType;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderLineDimension1DataTable OrderLineDimension1 {
             get {
                 return this.tableOrderLineDimension1;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderLineDimension2DataTable OrderLineDimension2 {
             get {
                 return this.tableOrderLineDimension2;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderLineDimension3DataTable OrderLineDimension3 {
             get {
                 return this.tableOrderLineDimension3;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_PersonOnProjectStageDataTable HR_PersonOnProjectStage {
             get {
                 return this.tableHR_PersonOnProjectStage;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FreelanceRoleDataTable FreelanceRole {
             get {
                 return this.tableFreelanceRole;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FreelanceStatusDataTable FreelanceStatus {
             get {
                 return this.tableFreelanceStatus;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -177,7 +131,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             LookupManagementDS cln = ((LookupManagementDS)(base.Clone()));
             cln.InitVars();
@@ -185,7 +138,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tablePrimRelation = ((PrimRelationDataTable)(base.Tables["PrimRelation"]));
             if ((this.tablePrimRelation != null)) {
@@ -241,7 +193,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "LookupManagementDS";
             this.Prefix = "";
@@ -285,7 +236,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationDataTable() {
                 this.TableName = "PrimRelation";
                 this.BeginInit();
@@ -293,7 +243,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PrimRelationDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -307,36 +256,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PrimRelationIdColumn {
                 get {
                     return this.columnPrimRelationId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow this[int index] {
                 get {
                     return ((PrimRelationRow)(this.Rows[index]));
@@ -347,12 +290,10 @@ namespace BrareVan.DialogsDS {
 
             public event PrimRelationRowChangeEventHandler PrimRelationRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPrimRelationRow(PrimRelationRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow AddPrimRelationRow(int PrimRelationId, string Name, int Rank) {
                 PrimRelationRow rowPrimRelationRow = ((PrimRelationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -364,32 +305,27 @@ namespace BrareVan.DialogsDS {
                 return rowPrimRelationRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow FindByPrimRelationId(int PrimRelationId) {
                 return ((PrimRelationRow)(this.Rows.Find(new object[] {
                             PrimRelationId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PrimRelationDataTable cln = ((PrimRelationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PrimRelationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPrimRelationId = base.Columns["PrimRelationId"];
                 this.columnName = base.Columns["Name"];
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPrimRelationId = new global::System.Data.DataColumn("PrimRelationId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrimRelationId);
@@ -403,22 +339,18 @@ namespace BrareVan.DialogsDS {
                 this.columnPrimRelationId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow NewPrimRelationRow() {
                 return ((PrimRelationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PrimRelationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PrimRelationRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PrimRelationRowChanged != null)) {
@@ -426,7 +358,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.PrimRelationRowDeleted != null)) {
@@ -434,7 +365,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePrimRelationRow(PrimRelationRow row) {
                 this.Rows.Remove(row);
             }
@@ -444,13 +374,11 @@ namespace BrareVan.DialogsDS {
 
             private PrimRelationDataTable tablePrimRelation;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PrimRelationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePrimRelation = ((PrimRelationDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PrimRelationId {
                 get {
                     return ((int)(this[this.tablePrimRelation.PrimRelationIdColumn]));
@@ -460,7 +388,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -475,7 +402,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -490,22 +416,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePrimRelation.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePrimRelation.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tablePrimRelation.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tablePrimRelation.RankColumn] = global::System.Convert.DBNull;
             }
@@ -520,20 +442,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRowChangeEvent(PrimRelationRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrimRelationRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -551,7 +470,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialDataTable() {
                 this.TableName = "Potential";
                 this.BeginInit();
@@ -559,7 +477,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PotentialDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -573,36 +490,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PotentialIdColumn {
                 get {
                     return this.columnPotentialId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow this[int index] {
                 get {
                     return ((PotentialRow)(this.Rows[index]));
@@ -613,12 +524,10 @@ namespace BrareVan.DialogsDS {
 
             public event PotentialRowChangeEventHandler PotentialRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPotentialRow(PotentialRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow AddPotentialRow(int PotentialId, string Name, int Rank) {
                 PotentialRow rowPotentialRow = ((PotentialRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -630,32 +539,27 @@ namespace BrareVan.DialogsDS {
                 return rowPotentialRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow FindByPotentialId(int PotentialId) {
                 return ((PotentialRow)(this.Rows.Find(new object[] {
                             PotentialId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PotentialDataTable cln = ((PotentialDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PotentialDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPotentialId = base.Columns["PotentialId"];
                 this.columnName = base.Columns["Name"];
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPotentialId = new global::System.Data.DataColumn("PotentialId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPotentialId);
@@ -669,22 +573,18 @@ namespace BrareVan.DialogsDS {
                 this.columnPotentialId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow NewPotentialRow() {
                 return ((PotentialRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PotentialRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PotentialRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PotentialRowChanged != null)) {
@@ -692,7 +592,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.PotentialRowDeleted != null)) {
@@ -700,7 +599,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePotentialRow(PotentialRow row) {
                 this.Rows.Remove(row);
             }
@@ -710,13 +608,11 @@ namespace BrareVan.DialogsDS {
 
             private PotentialDataTable tablePotential;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PotentialRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePotential = ((PotentialDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PotentialId {
                 get {
                     return ((int)(this[this.tablePotential.PotentialIdColumn]));
@@ -726,7 +622,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -741,7 +636,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -756,22 +650,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePotential.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePotential.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tablePotential.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tablePotential.RankColumn] = global::System.Convert.DBNull;
             }
@@ -786,20 +676,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRowChangeEvent(PotentialRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PotentialRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -819,7 +706,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeDataTable() {
                 this.TableName = "ContactType";
                 this.BeginInit();
@@ -827,7 +713,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -841,43 +726,36 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow this[int index] {
                 get {
                     return ((ContactTypeRow)(this.Rows[index]));
@@ -888,12 +766,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactTypeRowChangeEventHandler ContactTypeRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactTypeRow(ContactTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow AddContactTypeRow(int TypeId, string Name, string Description, int Rank) {
                 ContactTypeRow rowContactTypeRow = ((ContactTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -906,25 +782,21 @@ namespace BrareVan.DialogsDS {
                 return rowContactTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow FindByTypeId(int TypeId) {
                 return ((ContactTypeRow)(this.Rows.Find(new object[] {
                             TypeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactTypeDataTable cln = ((ContactTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnName = base.Columns["Name"];
@@ -932,7 +804,6 @@ namespace BrareVan.DialogsDS {
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
@@ -948,22 +819,18 @@ namespace BrareVan.DialogsDS {
                 this.columnTypeId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow NewContactTypeRow() {
                 return ((ContactTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactTypeRowChanged != null)) {
@@ -971,7 +838,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactTypeRowDeleted != null)) {
@@ -979,7 +845,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactTypeRow(ContactTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -989,13 +854,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactTypeDataTable tableContactType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactType = ((ContactTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
                     return ((int)(this[this.tableContactType.TypeIdColumn]));
@@ -1005,7 +868,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1020,7 +882,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -1035,7 +896,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -1050,32 +910,26 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableContactType.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableContactType.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableContactType.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableContactType.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tableContactType.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tableContactType.RankColumn] = global::System.Convert.DBNull;
             }
@@ -1090,20 +944,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRowChangeEvent(ContactTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1121,7 +972,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnRank;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionDataTable() {
                 this.TableName = "ContactFunction";
                 this.BeginInit();
@@ -1129,7 +979,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactFunctionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1143,36 +992,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FunctionIdColumn {
                 get {
                     return this.columnFunctionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow this[int index] {
                 get {
                     return ((ContactFunctionRow)(this.Rows[index]));
@@ -1183,12 +1026,10 @@ namespace BrareVan.DialogsDS {
 
             public event ContactFunctionRowChangeEventHandler ContactFunctionRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactFunctionRow(ContactFunctionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow AddContactFunctionRow(int FunctionId, string Name, int Rank) {
                 ContactFunctionRow rowContactFunctionRow = ((ContactFunctionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1200,32 +1041,27 @@ namespace BrareVan.DialogsDS {
                 return rowContactFunctionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow FindByFunctionId(int FunctionId) {
                 return ((ContactFunctionRow)(this.Rows.Find(new object[] {
                             FunctionId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactFunctionDataTable cln = ((ContactFunctionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactFunctionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFunctionId = base.Columns["FunctionId"];
                 this.columnName = base.Columns["Name"];
                 this.columnRank = base.Columns["Rank"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnFunctionId = new global::System.Data.DataColumn("FunctionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFunctionId);
@@ -1239,22 +1075,18 @@ namespace BrareVan.DialogsDS {
                 this.columnFunctionId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow NewContactFunctionRow() {
                 return ((ContactFunctionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactFunctionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactFunctionRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactFunctionRowChanged != null)) {
@@ -1262,7 +1094,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactFunctionRowDeleted != null)) {
@@ -1270,7 +1101,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactFunctionRow(ContactFunctionRow row) {
                 this.Rows.Remove(row);
             }
@@ -1280,13 +1110,11 @@ namespace BrareVan.DialogsDS {
 
             private ContactFunctionDataTable tableContactFunction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactFunctionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactFunction = ((ContactFunctionDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FunctionId {
                 get {
                     return ((int)(this[this.tableContactFunction.FunctionIdColumn]));
@@ -1296,7 +1124,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1311,7 +1138,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -1326,22 +1152,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableContactFunction.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableContactFunction.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tableContactFunction.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tableContactFunction.RankColumn] = global::System.Convert.DBNull;
             }
@@ -1356,20 +1178,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRowChangeEvent(ContactFunctionRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactFunctionRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1387,7 +1206,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnAccountNo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountDataTable() {
                 this.TableName = "Account";
                 this.BeginInit();
@@ -1395,7 +1213,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AccountDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1409,36 +1226,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountNoColumn {
                 get {
                     return this.columnAccountNo;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow this[int index] {
                 get {
                     return ((AccountRow)(this.Rows[index]));
@@ -1449,12 +1260,10 @@ namespace BrareVan.DialogsDS {
 
             public event AccountRowChangeEventHandler AccountRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddAccountRow(AccountRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow AddAccountRow(string Account, string Description, string AccountNo) {
                 AccountRow rowAccountRow = ((AccountRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1466,32 +1275,27 @@ namespace BrareVan.DialogsDS {
                 return rowAccountRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow FindByAccount(string Account) {
                 return ((AccountRow)(this.Rows.Find(new object[] {
                             Account})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 AccountDataTable cln = ((AccountDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new AccountDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAccount = base.Columns["Account"];
                 this.columnDescription = base.Columns["Description"];
                 this.columnAccountNo = base.Columns["AccountNo"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAccount = new global::System.Data.DataColumn("Account", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAccount);
@@ -1505,22 +1309,18 @@ namespace BrareVan.DialogsDS {
                 this.columnAccount.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow NewAccountRow() {
                 return ((AccountRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AccountRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(AccountRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.AccountRowChanged != null)) {
@@ -1528,7 +1328,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.AccountRowDeleted != null)) {
@@ -1536,7 +1335,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveAccountRow(AccountRow row) {
                 this.Rows.Remove(row);
             }
@@ -1546,13 +1344,11 @@ namespace BrareVan.DialogsDS {
 
             private AccountDataTable tableAccount;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AccountRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAccount = ((AccountDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     return ((string)(this[this.tableAccount.AccountColumn]));
@@ -1562,7 +1358,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -1577,7 +1372,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AccountNo {
                 get {
                     try {
@@ -1592,22 +1386,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableAccount.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableAccount.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNoNull() {
                 return this.IsNull(this.tableAccount.AccountNoColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNoNull() {
                 this[this.tableAccount.AccountNoColumn] = global::System.Convert.DBNull;
             }
@@ -1622,20 +1412,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRowChangeEvent(AccountRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AccountRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1651,7 +1438,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeDataTable() {
                 this.TableName = "ProjectType";
                 this.BeginInit();
@@ -1659,7 +1445,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1673,29 +1458,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow this[int index] {
                 get {
                     return ((ProjectTypeRow)(this.Rows[index]));
@@ -1706,12 +1486,10 @@ namespace BrareVan.DialogsDS {
 
             public event ProjectTypeRowChangeEventHandler ProjectTypeRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectTypeRow(ProjectTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow AddProjectTypeRow(string TypeId, string Name) {
                 ProjectTypeRow rowProjectTypeRow = ((ProjectTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1722,31 +1500,26 @@ namespace BrareVan.DialogsDS {
                 return rowProjectTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow FindByTypeId(string TypeId) {
                 return ((ProjectTypeRow)(this.Rows.Find(new object[] {
                             TypeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectTypeDataTable cln = ((ProjectTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTypeId = base.Columns["TypeId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTypeId = new global::System.Data.DataColumn("TypeId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTypeId);
@@ -1758,22 +1531,18 @@ namespace BrareVan.DialogsDS {
                 this.columnTypeId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow NewProjectTypeRow() {
                 return ((ProjectTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectTypeRowChanged != null)) {
@@ -1781,7 +1550,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectTypeRowDeleted != null)) {
@@ -1789,7 +1557,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectTypeRow(ProjectTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -1799,13 +1566,11 @@ namespace BrareVan.DialogsDS {
 
             private ProjectTypeDataTable tableProjectType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectType = ((ProjectTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TypeId {
                 get {
                     return ((string)(this[this.tableProjectType.TypeIdColumn]));
@@ -1815,7 +1580,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1830,12 +1594,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProjectType.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProjectType.NameColumn] = global::System.Convert.DBNull;
             }
@@ -1850,20 +1612,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRowChangeEvent(ProjectTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1877,7 +1636,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeDataTable() {
                 this.TableName = "DocumentType";
                 this.BeginInit();
@@ -1885,7 +1643,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentTypeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1899,22 +1656,18 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow this[int index] {
                 get {
                     return ((DocumentTypeRow)(this.Rows[index]));
@@ -1925,12 +1678,10 @@ namespace BrareVan.DialogsDS {
 
             public event DocumentTypeRowChangeEventHandler DocumentTypeRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDocumentTypeRow(DocumentTypeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow AddDocumentTypeRow(string Name) {
                 DocumentTypeRow rowDocumentTypeRow = ((DocumentTypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1940,30 +1691,25 @@ namespace BrareVan.DialogsDS {
                 return rowDocumentTypeRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow FindByName(string Name) {
                 return ((DocumentTypeRow)(this.Rows.Find(new object[] {
                             Name})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DocumentTypeDataTable cln = ((DocumentTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DocumentTypeDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnName);
@@ -1973,22 +1719,18 @@ namespace BrareVan.DialogsDS {
                 this.columnName.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow NewDocumentTypeRow() {
                 return ((DocumentTypeRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DocumentTypeRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DocumentTypeRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.DocumentTypeRowChanged != null)) {
@@ -1996,7 +1738,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.DocumentTypeRowDeleted != null)) {
@@ -2004,7 +1745,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveDocumentTypeRow(DocumentTypeRow row) {
                 this.Rows.Remove(row);
             }
@@ -2014,13 +1754,11 @@ namespace BrareVan.DialogsDS {
 
             private DocumentTypeDataTable tableDocumentType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDocumentType = ((DocumentTypeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     return ((string)(this[this.tableDocumentType.NameColumn]));
@@ -2040,20 +1778,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRowChangeEvent(DocumentTypeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentTypeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2069,7 +1804,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnDescription;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1DataTable() {
                 this.TableName = "OrderLineDimension1";
                 this.BeginInit();
@@ -2077,7 +1811,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderLineDimension1DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2091,29 +1824,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1Row this[int index] {
                 get {
                     return ((OrderLineDimension1Row)(this.Rows[index]));
@@ -2124,12 +1852,10 @@ namespace BrareVan.DialogsDS {
 
             public event OrderLineDimension1RowChangeEventHandler OrderLineDimension1RowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderLineDimension1Row(OrderLineDimension1Row row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1Row AddOrderLineDimension1Row(string Id, string Description) {
                 OrderLineDimension1Row rowOrderLineDimension1Row = ((OrderLineDimension1Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2140,31 +1866,26 @@ namespace BrareVan.DialogsDS {
                 return rowOrderLineDimension1Row;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1Row FindById(string Id) {
                 return ((OrderLineDimension1Row)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderLineDimension1DataTable cln = ((OrderLineDimension1DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderLineDimension1DataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2176,22 +1897,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1Row NewOrderLineDimension1Row() {
                 return ((OrderLineDimension1Row)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderLineDimension1Row(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderLineDimension1Row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OrderLineDimension1RowChanged != null)) {
@@ -2199,7 +1916,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OrderLineDimension1RowDeleted != null)) {
@@ -2207,7 +1923,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOrderLineDimension1Row(OrderLineDimension1Row row) {
                 this.Rows.Remove(row);
             }
@@ -2217,13 +1932,11 @@ namespace BrareVan.DialogsDS {
 
             private OrderLineDimension1DataTable tableOrderLineDimension1;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderLineDimension1Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderLineDimension1 = ((OrderLineDimension1DataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Id {
                 get {
                     return ((string)(this[this.tableOrderLineDimension1.IdColumn]));
@@ -2233,7 +1946,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -2248,12 +1960,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableOrderLineDimension1.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableOrderLineDimension1.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -2268,20 +1978,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1RowChangeEvent(OrderLineDimension1Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension1Row Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2297,7 +2004,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnDescription;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2DataTable() {
                 this.TableName = "OrderLineDimension2";
                 this.BeginInit();
@@ -2305,7 +2011,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderLineDimension2DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2319,29 +2024,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2Row this[int index] {
                 get {
                     return ((OrderLineDimension2Row)(this.Rows[index]));
@@ -2352,12 +2052,10 @@ namespace BrareVan.DialogsDS {
 
             public event OrderLineDimension2RowChangeEventHandler OrderLineDimension2RowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderLineDimension2Row(OrderLineDimension2Row row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2Row AddOrderLineDimension2Row(string Id, string Description) {
                 OrderLineDimension2Row rowOrderLineDimension2Row = ((OrderLineDimension2Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2368,31 +2066,26 @@ namespace BrareVan.DialogsDS {
                 return rowOrderLineDimension2Row;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2Row FindById(string Id) {
                 return ((OrderLineDimension2Row)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderLineDimension2DataTable cln = ((OrderLineDimension2DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderLineDimension2DataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2404,22 +2097,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2Row NewOrderLineDimension2Row() {
                 return ((OrderLineDimension2Row)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderLineDimension2Row(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderLineDimension2Row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OrderLineDimension2RowChanged != null)) {
@@ -2427,7 +2116,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OrderLineDimension2RowDeleted != null)) {
@@ -2435,7 +2123,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOrderLineDimension2Row(OrderLineDimension2Row row) {
                 this.Rows.Remove(row);
             }
@@ -2445,13 +2132,11 @@ namespace BrareVan.DialogsDS {
 
             private OrderLineDimension2DataTable tableOrderLineDimension2;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderLineDimension2Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderLineDimension2 = ((OrderLineDimension2DataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Id {
                 get {
                     return ((string)(this[this.tableOrderLineDimension2.IdColumn]));
@@ -2461,7 +2146,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -2476,12 +2160,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableOrderLineDimension2.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableOrderLineDimension2.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -2496,20 +2178,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2RowChangeEvent(OrderLineDimension2Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension2Row Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2525,7 +2204,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnDescription;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3DataTable() {
                 this.TableName = "OrderLineDimension3";
                 this.BeginInit();
@@ -2533,7 +2211,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderLineDimension3DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2547,29 +2224,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3Row this[int index] {
                 get {
                     return ((OrderLineDimension3Row)(this.Rows[index]));
@@ -2580,12 +2252,10 @@ namespace BrareVan.DialogsDS {
 
             public event OrderLineDimension3RowChangeEventHandler OrderLineDimension3RowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderLineDimension3Row(OrderLineDimension3Row row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3Row AddOrderLineDimension3Row(string Id, string Description) {
                 OrderLineDimension3Row rowOrderLineDimension3Row = ((OrderLineDimension3Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2596,31 +2266,26 @@ namespace BrareVan.DialogsDS {
                 return rowOrderLineDimension3Row;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3Row FindById(string Id) {
                 return ((OrderLineDimension3Row)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderLineDimension3DataTable cln = ((OrderLineDimension3DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderLineDimension3DataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2632,22 +2297,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3Row NewOrderLineDimension3Row() {
                 return ((OrderLineDimension3Row)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderLineDimension3Row(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderLineDimension3Row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OrderLineDimension3RowChanged != null)) {
@@ -2655,7 +2316,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OrderLineDimension3RowDeleted != null)) {
@@ -2663,7 +2323,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOrderLineDimension3Row(OrderLineDimension3Row row) {
                 this.Rows.Remove(row);
             }
@@ -2673,13 +2332,11 @@ namespace BrareVan.DialogsDS {
 
             private OrderLineDimension3DataTable tableOrderLineDimension3;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderLineDimension3Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderLineDimension3 = ((OrderLineDimension3DataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Id {
                 get {
                     return ((string)(this[this.tableOrderLineDimension3.IdColumn]));
@@ -2689,7 +2346,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -2704,12 +2360,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableOrderLineDimension3.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableOrderLineDimension3.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -2724,20 +2378,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3RowChangeEvent(OrderLineDimension3Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderLineDimension3Row Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2755,7 +2406,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnDescription;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageDataTable() {
                 this.TableName = "HR_PersonOnProjectStage";
                 this.BeginInit();
@@ -2763,7 +2413,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonOnProjectStageDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2777,36 +2426,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageIdColumn {
                 get {
                     return this.columnStageId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageColumn {
                 get {
                     return this.columnStage;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow this[int index] {
                 get {
                     return ((HR_PersonOnProjectStageRow)(this.Rows[index]));
@@ -2817,12 +2460,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_PersonOnProjectStageRowChangeEventHandler HR_PersonOnProjectStageRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_PersonOnProjectStageRow(HR_PersonOnProjectStageRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow AddHR_PersonOnProjectStageRow(int StageId, string Stage, string Description) {
                 HR_PersonOnProjectStageRow rowHR_PersonOnProjectStageRow = ((HR_PersonOnProjectStageRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2834,32 +2475,27 @@ namespace BrareVan.DialogsDS {
                 return rowHR_PersonOnProjectStageRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow FindByStageId(int StageId) {
                 return ((HR_PersonOnProjectStageRow)(this.Rows.Find(new object[] {
                             StageId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_PersonOnProjectStageDataTable cln = ((HR_PersonOnProjectStageDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_PersonOnProjectStageDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStageId = base.Columns["StageId"];
                 this.columnStage = base.Columns["Stage"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStageId = new global::System.Data.DataColumn("StageId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStageId);
@@ -2873,22 +2509,18 @@ namespace BrareVan.DialogsDS {
                 this.columnStageId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow NewHR_PersonOnProjectStageRow() {
                 return ((HR_PersonOnProjectStageRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_PersonOnProjectStageRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_PersonOnProjectStageRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_PersonOnProjectStageRowChanged != null)) {
@@ -2896,7 +2528,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_PersonOnProjectStageRowDeleted != null)) {
@@ -2904,7 +2535,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_PersonOnProjectStageRow(HR_PersonOnProjectStageRow row) {
                 this.Rows.Remove(row);
             }
@@ -2914,13 +2544,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_PersonOnProjectStageDataTable tableHR_PersonOnProjectStage;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonOnProjectStageRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_PersonOnProjectStage = ((HR_PersonOnProjectStageDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StageId {
                 get {
                     return ((int)(this[this.tableHR_PersonOnProjectStage.StageIdColumn]));
@@ -2930,7 +2558,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Stage {
                 get {
                     try {
@@ -2945,7 +2572,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -2960,22 +2586,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStageNull() {
                 return this.IsNull(this.tableHR_PersonOnProjectStage.StageColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStageNull() {
                 this[this.tableHR_PersonOnProjectStage.StageColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableHR_PersonOnProjectStage.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableHR_PersonOnProjectStage.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -2990,20 +2612,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRowChangeEvent(HR_PersonOnProjectStageRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnProjectStageRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3019,7 +2638,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnRoleName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleDataTable() {
                 this.TableName = "FreelanceRole";
                 this.BeginInit();
@@ -3027,7 +2645,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceRoleDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3041,29 +2658,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RoleIdColumn {
                 get {
                     return this.columnRoleId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RoleNameColumn {
                 get {
                     return this.columnRoleName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow this[int index] {
                 get {
                     return ((FreelanceRoleRow)(this.Rows[index]));
@@ -3074,12 +2686,10 @@ namespace BrareVan.DialogsDS {
 
             public event FreelanceRoleRowChangeEventHandler FreelanceRoleRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFreelanceRoleRow(FreelanceRoleRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow AddFreelanceRoleRow(int RoleId, string RoleName) {
                 FreelanceRoleRow rowFreelanceRoleRow = ((FreelanceRoleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3090,31 +2700,26 @@ namespace BrareVan.DialogsDS {
                 return rowFreelanceRoleRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow FindByRoleId(int RoleId) {
                 return ((FreelanceRoleRow)(this.Rows.Find(new object[] {
                             RoleId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FreelanceRoleDataTable cln = ((FreelanceRoleDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FreelanceRoleDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRoleId = base.Columns["RoleId"];
                 this.columnRoleName = base.Columns["RoleName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnRoleId = new global::System.Data.DataColumn("RoleId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoleId);
@@ -3126,22 +2731,18 @@ namespace BrareVan.DialogsDS {
                 this.columnRoleId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow NewFreelanceRoleRow() {
                 return ((FreelanceRoleRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FreelanceRoleRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FreelanceRoleRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FreelanceRoleRowChanged != null)) {
@@ -3149,7 +2750,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.FreelanceRoleRowDeleted != null)) {
@@ -3157,7 +2757,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFreelanceRoleRow(FreelanceRoleRow row) {
                 this.Rows.Remove(row);
             }
@@ -3167,13 +2766,11 @@ namespace BrareVan.DialogsDS {
 
             private FreelanceRoleDataTable tableFreelanceRole;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceRoleRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFreelanceRole = ((FreelanceRoleDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int RoleId {
                 get {
                     return ((int)(this[this.tableFreelanceRole.RoleIdColumn]));
@@ -3183,7 +2780,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RoleName {
                 get {
                     try {
@@ -3198,12 +2794,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRoleNameNull() {
                 return this.IsNull(this.tableFreelanceRole.RoleNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRoleNameNull() {
                 this[this.tableFreelanceRole.RoleNameColumn] = global::System.Convert.DBNull;
             }
@@ -3218,20 +2812,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRowChangeEvent(FreelanceRoleRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceRoleRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3247,7 +2838,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnStatusName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusDataTable() {
                 this.TableName = "FreelanceStatus";
                 this.BeginInit();
@@ -3255,7 +2845,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3269,29 +2858,24 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusIdColumn {
                 get {
                     return this.columnStatusId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusNameColumn {
                 get {
                     return this.columnStatusName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow this[int index] {
                 get {
                     return ((FreelanceStatusRow)(this.Rows[index]));
@@ -3302,12 +2886,10 @@ namespace BrareVan.DialogsDS {
 
             public event FreelanceStatusRowChangeEventHandler FreelanceStatusRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFreelanceStatusRow(FreelanceStatusRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow AddFreelanceStatusRow(int StatusId, string StatusName) {
                 FreelanceStatusRow rowFreelanceStatusRow = ((FreelanceStatusRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3318,31 +2900,26 @@ namespace BrareVan.DialogsDS {
                 return rowFreelanceStatusRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow FindByStatusId(int StatusId) {
                 return ((FreelanceStatusRow)(this.Rows.Find(new object[] {
                             StatusId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FreelanceStatusDataTable cln = ((FreelanceStatusDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FreelanceStatusDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStatusId = base.Columns["StatusId"];
                 this.columnStatusName = base.Columns["StatusName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStatusId = new global::System.Data.DataColumn("StatusId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusId);
@@ -3354,22 +2931,18 @@ namespace BrareVan.DialogsDS {
                 this.columnStatusId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow NewFreelanceStatusRow() {
                 return ((FreelanceStatusRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FreelanceStatusRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FreelanceStatusRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FreelanceStatusRowChanged != null)) {
@@ -3377,7 +2950,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.FreelanceStatusRowDeleted != null)) {
@@ -3385,7 +2957,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFreelanceStatusRow(FreelanceStatusRow row) {
                 this.Rows.Remove(row);
             }
@@ -3395,13 +2966,11 @@ namespace BrareVan.DialogsDS {
 
             private FreelanceStatusDataTable tableFreelanceStatus;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FreelanceStatusRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFreelanceStatus = ((FreelanceStatusDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StatusId {
                 get {
                     return ((int)(this[this.tableFreelanceStatus.StatusIdColumn]));
@@ -3411,7 +2980,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StatusName {
                 get {
                     try {
@@ -3426,12 +2994,10 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNameNull() {
                 return this.IsNull(this.tableFreelanceStatus.StatusNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNameNull() {
                 this[this.tableFreelanceStatus.StatusNameColumn] = global::System.Convert.DBNull;
             }
@@ -3446,20 +3012,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRowChangeEvent(FreelanceStatusRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FreelanceStatusRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

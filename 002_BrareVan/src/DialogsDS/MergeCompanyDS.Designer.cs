@@ -7,35 +7,25 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("MergeCompanyDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class MergeCompanyDS : global::System.Data.DataSet {
 
         private HR_PersonOnPositionDataTable tableHR_PersonOnPosition;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MergeCompanyDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_PersonOnPositionDataTable HR_PersonOnPosition {
             get {
                 return this.tableHR_PersonOnPosition;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             MergeCompanyDS cln = ((MergeCompanyDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableHR_PersonOnPosition = ((HR_PersonOnPositionDataTable)(base.Tables["HR_PersonOnPosition"]));
             if ((this.tableHR_PersonOnPosition != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "MergeCompanyDS";
             this.Prefix = "";
@@ -83,7 +70,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnComment;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionDataTable() {
                 this.TableName = "HR_PersonOnPosition";
                 this.BeginInit();
@@ -91,7 +77,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonOnPositionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -105,43 +90,36 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionIdColumn {
                 get {
                     return this.columnPositionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StageColumn {
                 get {
                     return this.columnStage;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommentColumn {
                 get {
                     return this.columnComment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionRow this[int index] {
                 get {
                     return ((HR_PersonOnPositionRow)(this.Rows[index]));
@@ -152,12 +130,10 @@ namespace BrareVan.DialogsDS {
 
             public event HR_PersonOnPositionRowChangeEventHandler HR_PersonOnPositionRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_PersonOnPositionRow(HR_PersonOnPositionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionRow AddHR_PersonOnPositionRow(int ContactId, int PositionId, int Stage, string Comment) {
                 HR_PersonOnPositionRow rowHR_PersonOnPositionRow = ((HR_PersonOnPositionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -170,26 +146,22 @@ namespace BrareVan.DialogsDS {
                 return rowHR_PersonOnPositionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionRow FindByContactIdPositionId(int ContactId, int PositionId) {
                 return ((HR_PersonOnPositionRow)(this.Rows.Find(new object[] {
                             ContactId,
                             PositionId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_PersonOnPositionDataTable cln = ((HR_PersonOnPositionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_PersonOnPositionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnPositionId = base.Columns["PositionId"];
@@ -197,7 +169,6 @@ namespace BrareVan.DialogsDS {
                 this.columnComment = base.Columns["Comment"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -214,22 +185,18 @@ namespace BrareVan.DialogsDS {
                 this.columnPositionId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionRow NewHR_PersonOnPositionRow() {
                 return ((HR_PersonOnPositionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_PersonOnPositionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_PersonOnPositionRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_PersonOnPositionRowChanged != null)) {
@@ -237,7 +204,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_PersonOnPositionRowDeleted != null)) {
@@ -245,7 +211,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_PersonOnPositionRow(HR_PersonOnPositionRow row) {
                 this.Rows.Remove(row);
             }
@@ -255,13 +220,11 @@ namespace BrareVan.DialogsDS {
 
             private HR_PersonOnPositionDataTable tableHR_PersonOnPosition;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_PersonOnPositionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_PersonOnPosition = ((HR_PersonOnPositionDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableHR_PersonOnPosition.ContactIdColumn]));
@@ -271,7 +234,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PositionId {
                 get {
                     return ((int)(this[this.tableHR_PersonOnPosition.PositionIdColumn]));
@@ -281,7 +243,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Stage {
                 get {
                     try {
@@ -296,7 +257,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Comment {
                 get {
                     try {
@@ -311,22 +271,18 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStageNull() {
                 return this.IsNull(this.tableHR_PersonOnPosition.StageColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStageNull() {
                 this[this.tableHR_PersonOnPosition.StageColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommentNull() {
                 return this.IsNull(this.tableHR_PersonOnPosition.CommentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommentNull() {
                 this[this.tableHR_PersonOnPosition.CommentColumn] = global::System.Convert.DBNull;
             }
@@ -341,20 +297,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionRowChangeEvent(HR_PersonOnPositionRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_PersonOnPositionRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,35 +7,25 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("OldForecastDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class OldForecastDS : global::System.Data.DataSet {
 
         private OverdueDataTable tableOverdue;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OldForecastDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OverdueDataTable Overdue {
             get {
                 return this.tableOverdue;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             OldForecastDS cln = ((OldForecastDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableOverdue = ((OverdueDataTable)(base.Tables["Overdue"]));
             if ((this.tableOverdue != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "OldForecastDS";
             this.Prefix = "";
@@ -91,7 +78,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnOwnerName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueDataTable() {
                 this.TableName = "Overdue";
                 this.BeginInit();
@@ -99,7 +85,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OverdueDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -113,71 +98,60 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HeadingColumn {
                 get {
                     return this.columnHeading;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueRow this[int index] {
                 get {
                     return ((OverdueRow)(this.Rows[index]));
@@ -188,12 +162,10 @@ namespace BrareVan.DialogsDS {
 
             public event OverdueRowChangeEventHandler OverdueRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOverdueRow(OverdueRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueRow AddOverdueRow(int OrderDetail_Id, int OrderId, int PeriodId, decimal Value, string Heading, string CompanyName, string ProjectName, string OwnerName) {
                 OverdueRow rowOverdueRow = ((OverdueRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -210,25 +182,21 @@ namespace BrareVan.DialogsDS {
                 return rowOverdueRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueRow FindByOrderDetail_Id(int OrderDetail_Id) {
                 return ((OverdueRow)(this.Rows.Find(new object[] {
                             OrderDetail_Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OverdueDataTable cln = ((OverdueDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OverdueDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
                 this.columnOrderId = base.Columns["OrderId"];
@@ -240,7 +208,6 @@ namespace BrareVan.DialogsDS {
                 this.columnOwnerName = base.Columns["OwnerName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderDetail_Id = new global::System.Data.DataColumn("OrderDetail_Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderDetail_Id);
@@ -264,22 +231,18 @@ namespace BrareVan.DialogsDS {
                 this.columnOrderDetail_Id.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueRow NewOverdueRow() {
                 return ((OverdueRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OverdueRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OverdueRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OverdueRowChanged != null)) {
@@ -287,7 +250,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OverdueRowDeleted != null)) {
@@ -295,7 +257,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOverdueRow(OverdueRow row) {
                 this.Rows.Remove(row);
             }
@@ -305,13 +266,11 @@ namespace BrareVan.DialogsDS {
 
             private OverdueDataTable tableOverdue;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OverdueRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOverdue = ((OverdueDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     return ((int)(this[this.tableOverdue.OrderDetail_IdColumn]));
@@ -321,7 +280,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -336,7 +294,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -351,7 +308,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -366,7 +322,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Heading {
                 get {
                     try {
@@ -381,7 +336,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -396,7 +350,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -411,7 +364,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -426,72 +378,58 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableOverdue.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableOverdue.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableOverdue.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableOverdue.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableOverdue.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableOverdue.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeadingNull() {
                 return this.IsNull(this.tableOverdue.HeadingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeadingNull() {
                 this[this.tableOverdue.HeadingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableOverdue.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableOverdue.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableOverdue.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableOverdue.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tableOverdue.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tableOverdue.OwnerNameColumn] = global::System.Convert.DBNull;
             }
@@ -506,20 +444,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueRowChangeEvent(OverdueRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OverdueRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

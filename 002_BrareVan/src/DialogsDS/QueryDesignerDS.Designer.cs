@@ -7,35 +7,25 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("QueryDesignerDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class QueryDesignerDS : global::System.Data.DataSet {
 
         private ViewGlobalDataTable tableViewGlobal;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public QueryDesignerDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ViewGlobalDataTable ViewGlobal {
             get {
                 return this.tableViewGlobal;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             QueryDesignerDS cln = ((QueryDesignerDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableViewGlobal = ((ViewGlobalDataTable)(base.Tables["ViewGlobal"]));
             if ((this.tableViewGlobal != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "QueryDesignerDS";
             this.Namespace = "http://tempuri.org/QueryDesignerDS.xsd";
@@ -96,7 +83,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnPersonal;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalDataTable() {
                 this.TableName = "ViewGlobal";
                 this.BeginInit();
@@ -104,7 +90,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ViewGlobalDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -118,85 +103,72 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ViewNameColumn {
                 get {
                     return this.columnViewName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ViewGroupColumn {
                 get {
                     return this.columnViewGroup;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReqSecLevelColumn {
                 get {
                     return this.columnReqSecLevel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IconIndexColumn {
                 get {
                     return this.columnIconIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GridModeColumn {
                 get {
                     return this.columnGridMode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SQLTextColumn {
                 get {
                     return this.columnSQLText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GridSettingsColumn {
                 get {
                     return this.columnGridSettings;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PersonalColumn {
                 get {
                     return this.columnPersonal;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow this[int index] {
                 get {
                     return ((ViewGlobalRow)(this.Rows[index]));
@@ -207,12 +179,10 @@ namespace BrareVan.DialogsDS {
 
             public event ViewGlobalRowChangeEventHandler ViewGlobalRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddViewGlobalRow(ViewGlobalRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow AddViewGlobalRow(string ViewName, string Description, string ViewGroup, int ReqSecLevel, int IconIndex, int GridMode, string CreatedBy, string SQLText, string GridSettings, bool Personal) {
                 ViewGlobalRow rowViewGlobalRow = ((ViewGlobalRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -231,25 +201,21 @@ namespace BrareVan.DialogsDS {
                 return rowViewGlobalRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow FindByViewName(string ViewName) {
                 return ((ViewGlobalRow)(this.Rows.Find(new object[] {
                             ViewName})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ViewGlobalDataTable cln = ((ViewGlobalDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ViewGlobalDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnViewName = base.Columns["ViewName"];
                 this.columnDescription = base.Columns["Description"];
@@ -263,7 +229,6 @@ namespace BrareVan.DialogsDS {
                 this.columnPersonal = base.Columns["Personal"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnViewName = new global::System.Data.DataColumn("ViewName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnViewName);
@@ -291,22 +256,18 @@ namespace BrareVan.DialogsDS {
                 this.columnViewName.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow NewViewGlobalRow() {
                 return ((ViewGlobalRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ViewGlobalRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ViewGlobalRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ViewGlobalRowChanged != null)) {
@@ -314,7 +275,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ViewGlobalRowDeleted != null)) {
@@ -322,7 +282,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveViewGlobalRow(ViewGlobalRow row) {
                 this.Rows.Remove(row);
             }
@@ -332,13 +291,11 @@ namespace BrareVan.DialogsDS {
 
             private ViewGlobalDataTable tableViewGlobal;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ViewGlobalRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableViewGlobal = ((ViewGlobalDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ViewName {
                 get {
                     return ((string)(this[this.tableViewGlobal.ViewNameColumn]));
@@ -348,7 +305,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -363,7 +319,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ViewGroup {
                 get {
                     try {
@@ -378,7 +333,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ReqSecLevel {
                 get {
                     try {
@@ -393,7 +347,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int IconIndex {
                 get {
                     try {
@@ -408,7 +361,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int GridMode {
                 get {
                     try {
@@ -423,7 +375,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -438,7 +389,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SQLText {
                 get {
                     try {
@@ -453,7 +403,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string GridSettings {
                 get {
                     try {
@@ -468,7 +417,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Personal {
                 get {
                     try {
@@ -483,92 +431,74 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableViewGlobal.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableViewGlobal.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsViewGroupNull() {
                 return this.IsNull(this.tableViewGlobal.ViewGroupColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetViewGroupNull() {
                 this[this.tableViewGlobal.ViewGroupColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReqSecLevelNull() {
                 return this.IsNull(this.tableViewGlobal.ReqSecLevelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReqSecLevelNull() {
                 this[this.tableViewGlobal.ReqSecLevelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIconIndexNull() {
                 return this.IsNull(this.tableViewGlobal.IconIndexColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIconIndexNull() {
                 this[this.tableViewGlobal.IconIndexColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGridModeNull() {
                 return this.IsNull(this.tableViewGlobal.GridModeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGridModeNull() {
                 this[this.tableViewGlobal.GridModeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableViewGlobal.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableViewGlobal.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSQLTextNull() {
                 return this.IsNull(this.tableViewGlobal.SQLTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSQLTextNull() {
                 this[this.tableViewGlobal.SQLTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGridSettingsNull() {
                 return this.IsNull(this.tableViewGlobal.GridSettingsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGridSettingsNull() {
                 this[this.tableViewGlobal.GridSettingsColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPersonalNull() {
                 return this.IsNull(this.tableViewGlobal.PersonalColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPersonalNull() {
                 this[this.tableViewGlobal.PersonalColumn] = global::System.Convert.DBNull;
             }
@@ -583,20 +513,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRowChangeEvent(ViewGlobalRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ViewGlobalRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

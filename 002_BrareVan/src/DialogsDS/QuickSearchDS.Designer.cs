@@ -7,35 +7,25 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("QuickSearchDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class QuickSearchDS : global::System.Data.DataSet {
 
         private FoundListDataTable tableFoundList;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public QuickSearchDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FoundListDataTable FoundList {
             get {
                 return this.tableFoundList;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             QuickSearchDS cln = ((QuickSearchDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableFoundList = ((FoundListDataTable)(base.Tables["FoundList"]));
             if ((this.tableFoundList != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "QuickSearchDS";
             this.Prefix = "";
@@ -81,7 +68,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FoundListDataTable() {
                 this.TableName = "FoundList";
                 this.BeginInit();
@@ -89,7 +75,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FoundListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -103,36 +88,30 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ObjTypeColumn {
                 get {
                     return this.columnObjType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IDColumn {
                 get {
                     return this.columnID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FoundListRow this[int index] {
                 get {
                     return ((FoundListRow)(this.Rows[index]));
@@ -143,12 +122,10 @@ namespace BrareVan.DialogsDS {
 
             public event FoundListRowChangeEventHandler FoundListRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFoundListRow(FoundListRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FoundListRow AddFoundListRow(int ObjType, int ID, string Name) {
                 FoundListRow rowFoundListRow = ((FoundListRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -160,26 +137,22 @@ namespace BrareVan.DialogsDS {
                 return rowFoundListRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FoundListDataTable cln = ((FoundListDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FoundListDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnObjType = base.Columns["ObjType"];
                 this.columnID = base.Columns["ID"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnObjType = new global::System.Data.DataColumn("ObjType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnObjType);
@@ -189,22 +162,18 @@ namespace BrareVan.DialogsDS {
                 base.Columns.Add(this.columnName);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FoundListRow NewFoundListRow() {
                 return ((FoundListRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FoundListRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FoundListRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FoundListRowChanged != null)) {
@@ -212,7 +181,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.FoundListRowDeleted != null)) {
@@ -220,7 +188,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFoundListRow(FoundListRow row) {
                 this.Rows.Remove(row);
             }
@@ -230,13 +197,11 @@ namespace BrareVan.DialogsDS {
 
             private FoundListDataTable tableFoundList;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FoundListRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFoundList = ((FoundListDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ObjType {
                 get {
                     try {
@@ -251,7 +216,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
                     try {
@@ -266,7 +230,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -281,32 +244,26 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsObjTypeNull() {
                 return this.IsNull(this.tableFoundList.ObjTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetObjTypeNull() {
                 this[this.tableFoundList.ObjTypeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIDNull() {
                 return this.IsNull(this.tableFoundList.IDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIDNull() {
                 this[this.tableFoundList.IDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableFoundList.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableFoundList.NameColumn] = global::System.Convert.DBNull;
             }
@@ -321,20 +278,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FoundListRowChangeEvent(FoundListRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FoundListRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,35 +7,25 @@
 namespace BrareVan.DialogsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Scores")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class Scores : global::System.Data.DataSet {
 
         private CompanyScoreDefDataTable tableCompanyScoreDef;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Scores() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyScoreDefDataTable CompanyScoreDef {
             get {
                 return this.tableCompanyScoreDef;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             Scores cln = ((Scores)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.DialogsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableCompanyScoreDef = ((CompanyScoreDefDataTable)(base.Tables["CompanyScoreDef"]));
             if ((this.tableCompanyScoreDef != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.DialogsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "Scores";
             this.Prefix = "";
@@ -141,7 +128,6 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataColumn columnHeader16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefDataTable() {
                 this.TableName = "CompanyScoreDef";
                 this.BeginInit();
@@ -149,7 +135,6 @@ namespace BrareVan.DialogsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreDefDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -163,246 +148,210 @@ namespace BrareVan.DialogsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label1Column {
                 get {
                     return this.columnLabel1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label2Column {
                 get {
                     return this.columnLabel2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label3Column {
                 get {
                     return this.columnLabel3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label4Column {
                 get {
                     return this.columnLabel4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label5Column {
                 get {
                     return this.columnLabel5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label6Column {
                 get {
                     return this.columnLabel6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label7Column {
                 get {
                     return this.columnLabel7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label8Column {
                 get {
                     return this.columnLabel8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label9Column {
                 get {
                     return this.columnLabel9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label10Column {
                 get {
                     return this.columnLabel10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label11Column {
                 get {
                     return this.columnLabel11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label12Column {
                 get {
                     return this.columnLabel12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label13Column {
                 get {
                     return this.columnLabel13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label14Column {
                 get {
                     return this.columnLabel14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label15Column {
                 get {
                     return this.columnLabel15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Label16Column {
                 get {
                     return this.columnLabel16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header1Column {
                 get {
                     return this.columnHeader1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header2Column {
                 get {
                     return this.columnHeader2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header3Column {
                 get {
                     return this.columnHeader3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header4Column {
                 get {
                     return this.columnHeader4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header5Column {
                 get {
                     return this.columnHeader5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header6Column {
                 get {
                     return this.columnHeader6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header7Column {
                 get {
                     return this.columnHeader7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header8Column {
                 get {
                     return this.columnHeader8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header9Column {
                 get {
                     return this.columnHeader9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header10Column {
                 get {
                     return this.columnHeader10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header11Column {
                 get {
                     return this.columnHeader11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header12Column {
                 get {
                     return this.columnHeader12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header13Column {
                 get {
                     return this.columnHeader13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header14Column {
                 get {
                     return this.columnHeader14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header15Column {
                 get {
                     return this.columnHeader15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Header16Column {
                 get {
                     return this.columnHeader16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow this[int index] {
                 get {
                     return ((CompanyScoreDefRow)(this.Rows[index]));
@@ -413,12 +362,10 @@ namespace BrareVan.DialogsDS {
 
             public event CompanyScoreDefRowChangeEventHandler CompanyScoreDefRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyScoreDefRow(CompanyScoreDefRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow AddCompanyScoreDefRow(string Id, string Label1, string Label2, string Label3, string Label4, string Label5, string Label6, string Label7, string Label8, string Label9, string Label10, string Label11, string Label12, string Label13, string Label14, string Label15, string Label16, string Header1, string Header2, string Header3, string Header4, string Header5, string Header6, string Header7, string Header8, string Header9, string Header10, string Header11, string Header12, string Header13, string Header14, string Header15, string Header16) {
                 CompanyScoreDefRow rowCompanyScoreDefRow = ((CompanyScoreDefRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -460,25 +407,21 @@ namespace BrareVan.DialogsDS {
                 return rowCompanyScoreDefRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow FindById(string Id) {
                 return ((CompanyScoreDefRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyScoreDefDataTable cln = ((CompanyScoreDefDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyScoreDefDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnLabel1 = base.Columns["Label1"];
@@ -515,7 +458,6 @@ namespace BrareVan.DialogsDS {
                 this.columnHeader16 = base.Columns["Header16"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -589,22 +531,18 @@ namespace BrareVan.DialogsDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow NewCompanyScoreDefRow() {
                 return ((CompanyScoreDefRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyScoreDefRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyScoreDefRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyScoreDefRowChanged != null)) {
@@ -612,7 +550,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyScoreDefRowDeleted != null)) {
@@ -620,7 +557,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyScoreDefRow(CompanyScoreDefRow row) {
                 this.Rows.Remove(row);
             }
@@ -630,13 +566,11 @@ namespace BrareVan.DialogsDS {
 
             private CompanyScoreDefDataTable tableCompanyScoreDef;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreDefRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyScoreDef = ((CompanyScoreDefDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Id {
                 get {
                     return ((string)(this[this.tableCompanyScoreDef.IdColumn]));
@@ -646,7 +580,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label1 {
                 get {
                     try {
@@ -661,7 +594,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label2 {
                 get {
                     try {
@@ -676,7 +608,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label3 {
                 get {
                     try {
@@ -691,7 +622,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label4 {
                 get {
                     try {
@@ -706,7 +636,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label5 {
                 get {
                     try {
@@ -721,7 +650,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label6 {
                 get {
                     try {
@@ -736,7 +664,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label7 {
                 get {
                     try {
@@ -751,7 +678,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label8 {
                 get {
                     try {
@@ -766,7 +692,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label9 {
                 get {
                     try {
@@ -781,7 +706,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label10 {
                 get {
                     try {
@@ -796,7 +720,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label11 {
                 get {
                     try {
@@ -811,7 +734,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label12 {
                 get {
                     try {
@@ -826,7 +748,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label13 {
                 get {
                     try {
@@ -841,7 +762,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label14 {
                 get {
                     try {
@@ -856,7 +776,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label15 {
                 get {
                     try {
@@ -871,7 +790,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label16 {
                 get {
                     try {
@@ -886,7 +804,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header1 {
                 get {
                     try {
@@ -901,7 +818,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header2 {
                 get {
                     try {
@@ -916,7 +832,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header3 {
                 get {
                     try {
@@ -931,7 +846,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header4 {
                 get {
                     try {
@@ -946,7 +860,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header5 {
                 get {
                     try {
@@ -961,7 +874,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header6 {
                 get {
                     try {
@@ -976,7 +888,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header7 {
                 get {
                     try {
@@ -991,7 +902,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header8 {
                 get {
                     try {
@@ -1006,7 +916,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header9 {
                 get {
                     try {
@@ -1021,7 +930,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header10 {
                 get {
                     try {
@@ -1036,7 +944,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header11 {
                 get {
                     try {
@@ -1051,7 +958,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header12 {
                 get {
                     try {
@@ -1066,7 +972,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header13 {
                 get {
                     try {
@@ -1081,7 +986,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header14 {
                 get {
                     try {
@@ -1096,7 +1000,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header15 {
                 get {
                     try {
@@ -1111,7 +1014,6 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header16 {
                 get {
                     try {
@@ -1126,322 +1028,258 @@ namespace BrareVan.DialogsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel1Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel1Null() {
                 this[this.tableCompanyScoreDef.Label1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel2Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel2Null() {
                 this[this.tableCompanyScoreDef.Label2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel3Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel3Null() {
                 this[this.tableCompanyScoreDef.Label3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel4Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel4Null() {
                 this[this.tableCompanyScoreDef.Label4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel5Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel5Null() {
                 this[this.tableCompanyScoreDef.Label5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel6Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel6Null() {
                 this[this.tableCompanyScoreDef.Label6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel7Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel7Null() {
                 this[this.tableCompanyScoreDef.Label7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel8Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel8Null() {
                 this[this.tableCompanyScoreDef.Label8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel9Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel9Null() {
                 this[this.tableCompanyScoreDef.Label9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel10Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel10Null() {
                 this[this.tableCompanyScoreDef.Label10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel11Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel11Null() {
                 this[this.tableCompanyScoreDef.Label11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel12Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel12Null() {
                 this[this.tableCompanyScoreDef.Label12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel13Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel13Null() {
                 this[this.tableCompanyScoreDef.Label13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel14Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel14Null() {
                 this[this.tableCompanyScoreDef.Label14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel15Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel15Null() {
                 this[this.tableCompanyScoreDef.Label15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabel16Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Label16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabel16Null() {
                 this[this.tableCompanyScoreDef.Label16Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader1Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader1Null() {
                 this[this.tableCompanyScoreDef.Header1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader2Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader2Null() {
                 this[this.tableCompanyScoreDef.Header2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader3Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader3Null() {
                 this[this.tableCompanyScoreDef.Header3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader4Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader4Null() {
                 this[this.tableCompanyScoreDef.Header4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader5Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader5Null() {
                 this[this.tableCompanyScoreDef.Header5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader6Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader6Null() {
                 this[this.tableCompanyScoreDef.Header6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader7Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader7Null() {
                 this[this.tableCompanyScoreDef.Header7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader8Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader8Null() {
                 this[this.tableCompanyScoreDef.Header8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader9Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader9Null() {
                 this[this.tableCompanyScoreDef.Header9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader10Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader10Null() {
                 this[this.tableCompanyScoreDef.Header10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader11Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader11Null() {
                 this[this.tableCompanyScoreDef.Header11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader12Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader12Null() {
                 this[this.tableCompanyScoreDef.Header12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader13Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader13Null() {
                 this[this.tableCompanyScoreDef.Header13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader14Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader14Null() {
                 this[this.tableCompanyScoreDef.Header14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader15Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader15Null() {
                 this[this.tableCompanyScoreDef.Header15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader16Null() {
                 return this.IsNull(this.tableCompanyScoreDef.Header16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader16Null() {
                 this[this.tableCompanyScoreDef.Header16Column] = global::System.Convert.DBNull;
             }
@@ -1456,20 +1294,17 @@ namespace BrareVan.DialogsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRowChangeEvent(CompanyScoreDefRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDefRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

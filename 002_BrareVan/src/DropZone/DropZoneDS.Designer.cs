@@ -8,8 +8,6 @@
 namespace BrareVan.DropZone {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class DropZoneDS : global::System.Data.DataSet {
         public DropZoneDS() {
             this.BeginInit();

@@ -7,10 +7,7 @@
 namespace BrareVan.EditorsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("CampaignReportDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class CampaignReportDS : global::System.Data.DataSet {
 
         private TargetsDataTable tableTargets;
@@ -19,34 +16,24 @@ namespace BrareVan.EditorsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CampaignReportDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public TargetsDataTable Targets {
             get {
                 return this.tableTargets;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignActionDefinitionDataTable CampaignActionDefinition {
             get {
                 return this.tableCampaignActionDefinition;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -56,7 +43,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             CampaignReportDS cln = ((CampaignReportDS)(base.Clone()));
             cln.InitVars();
@@ -64,7 +50,6 @@ namespace BrareVan.EditorsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableTargets = ((TargetsDataTable)(base.Tables["Targets"]));
             if ((this.tableTargets != null)) {
@@ -76,7 +61,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "CampaignReportDS";
             this.Prefix = "";
@@ -178,7 +162,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnNaceText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsDataTable() {
                 this.TableName = "Targets";
                 this.BeginInit();
@@ -186,7 +169,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TargetsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -200,316 +182,270 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExcludedColumn {
                 get {
                     return this.columnExcluded;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParticipatingColumn {
                 get {
                     return this.columnParticipating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommentsColumn {
                 get {
                     return this.columnComments;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentCompanyColumn {
                 get {
                     return this.columnDepartmentCompany;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address2Column {
                 get {
                     return this.columnAddress2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VisitAddressColumn {
                 get {
                     return this.columnVisitAddress;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyPhoneColumn {
                 get {
                     return this.columnCompanyPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaxColumn {
                 get {
                     return this.columnFax;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneCodeColumn {
                 get {
                     return this.columnPhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WebColumn {
                 get {
                     return this.columnWeb;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailCompanyColumn {
                 get {
                     return this.columnMailCompany;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CVRColumn {
                 get {
                     return this.columnCVR;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TurnOverColumn {
                 get {
                     return this.columnTurnOver;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NumEmployeesColumn {
                 get {
                     return this.columnNumEmployees;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TopOrgColumn {
                 get {
                     return this.columnTopOrg;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyTypeColumn {
                 get {
                     return this.columnCompanyType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyFormColumn {
                 get {
                     return this.columnCompanyForm;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentContactColumn {
                 get {
                     return this.columnDepartmentContact;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsPrimaryColumn {
                 get {
                     return this.columnIsPrimary;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneDirectColumn {
                 get {
                     return this.columnPhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaxDirectColumn {
                 get {
                     return this.columnFaxDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneMobileColumn {
                 get {
                     return this.columnPhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BusinessMailColumn {
                 get {
                     return this.columnBusinessMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HomeMailColumn {
                 get {
                     return this.columnHomeMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoMailColumn {
                 get {
                     return this.columnNoMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneHomeColumn {
                 get {
                     return this.columnPhoneHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1HomeColumn {
                 get {
                     return this.columnAddress1Home;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address2HomeColumn {
                 get {
                     return this.columnAddress2Home;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipHomeColumn {
                 get {
                     return this.columnZipHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityHomeColumn {
                 get {
                     return this.columnCityHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NaceTextColumn {
                 get {
                     return this.columnNaceText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsRow this[int index] {
                 get {
                     return ((TargetsRow)(this.Rows[index]));
@@ -520,12 +456,10 @@ namespace BrareVan.EditorsDS {
 
             public event TargetsRowChangeEventHandler TargetsRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTargetsRow(TargetsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsRow AddTargetsRow(int CampaignId, int CompanyId, int ContactId, bool Excluded, bool Participating, string Comments, string CompanyName, string DepartmentCompany, string Address1, string Address2, string Zip, string City, string State, string Country, string VisitAddress, string CompanyPhone, string Fax, string PhoneCode, string Web, string MailCompany, string CVR, decimal TurnOver, int NumEmployees, bool TopOrg, string CompanyType, string CompanyForm, string FirstNames, string LastNames, string Title, string DepartmentContact, bool IsPrimary, string PhoneDirect, string FaxDirect, string PhoneMobile, string BusinessMail, string HomeMail, bool NoMail, string PhoneHome, string Address1Home, string Address2Home, string ZipHome, string CityHome, string NaceText) {
                 TargetsRow rowTargetsRow = ((TargetsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -577,7 +511,6 @@ namespace BrareVan.EditorsDS {
                 return rowTargetsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsRow FindByCampaignIdCompanyIdContactId(int CampaignId, int CompanyId, int ContactId) {
                 return ((TargetsRow)(this.Rows.Find(new object[] {
                             CampaignId,
@@ -585,19 +518,16 @@ namespace BrareVan.EditorsDS {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 TargetsDataTable cln = ((TargetsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new TargetsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCampaignId = base.Columns["CampaignId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -644,7 +574,6 @@ namespace BrareVan.EditorsDS {
                 this.columnNaceText = base.Columns["NaceText"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCampaignId);
@@ -741,22 +670,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContactId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsRow NewTargetsRow() {
                 return ((TargetsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TargetsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(TargetsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.TargetsRowChanged != null)) {
@@ -764,7 +689,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.TargetsRowDeleted != null)) {
@@ -772,7 +696,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveTargetsRow(TargetsRow row) {
                 this.Rows.Remove(row);
             }
@@ -782,13 +705,11 @@ namespace BrareVan.EditorsDS {
 
             private TargetsDataTable tableTargets;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TargetsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTargets = ((TargetsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     return ((int)(this[this.tableTargets.CampaignIdColumn]));
@@ -798,7 +719,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableTargets.CompanyIdColumn]));
@@ -808,7 +728,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableTargets.ContactIdColumn]));
@@ -818,7 +737,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Excluded {
                 get {
                     try {
@@ -833,7 +751,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Participating {
                 get {
                     try {
@@ -848,7 +765,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Comments {
                 get {
                     try {
@@ -863,7 +779,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -878,7 +793,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DepartmentCompany {
                 get {
                     try {
@@ -893,7 +807,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     try {
@@ -908,7 +821,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address2 {
                 get {
                     try {
@@ -923,7 +835,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -938,7 +849,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -953,7 +863,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string State {
                 get {
                     try {
@@ -968,7 +877,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     try {
@@ -983,7 +891,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VisitAddress {
                 get {
                     try {
@@ -998,7 +905,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyPhone {
                 get {
                     try {
@@ -1013,7 +919,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Fax {
                 get {
                     try {
@@ -1028,7 +933,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneCode {
                 get {
                     try {
@@ -1043,7 +947,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Web {
                 get {
                     try {
@@ -1058,7 +961,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MailCompany {
                 get {
                     try {
@@ -1073,7 +975,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CVR {
                 get {
                     try {
@@ -1088,7 +989,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TurnOver {
                 get {
                     try {
@@ -1103,7 +1003,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NumEmployees {
                 get {
                     try {
@@ -1118,7 +1017,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool TopOrg {
                 get {
                     try {
@@ -1133,7 +1031,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyType {
                 get {
                     try {
@@ -1148,7 +1045,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyForm {
                 get {
                     try {
@@ -1163,7 +1059,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstNames {
                 get {
                     try {
@@ -1178,7 +1073,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastNames {
                 get {
                     try {
@@ -1193,7 +1087,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     try {
@@ -1208,7 +1101,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DepartmentContact {
                 get {
                     try {
@@ -1223,7 +1115,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrimary {
                 get {
                     try {
@@ -1238,7 +1129,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneDirect {
                 get {
                     try {
@@ -1253,7 +1143,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FaxDirect {
                 get {
                     try {
@@ -1268,7 +1157,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneMobile {
                 get {
                     try {
@@ -1283,7 +1171,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string BusinessMail {
                 get {
                     try {
@@ -1298,7 +1185,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string HomeMail {
                 get {
                     try {
@@ -1313,7 +1199,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool NoMail {
                 get {
                     try {
@@ -1328,7 +1213,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneHome {
                 get {
                     try {
@@ -1343,7 +1227,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1Home {
                 get {
                     try {
@@ -1358,7 +1241,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address2Home {
                 get {
                     try {
@@ -1373,7 +1255,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ZipHome {
                 get {
                     try {
@@ -1388,7 +1269,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CityHome {
                 get {
                     try {
@@ -1403,7 +1283,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NaceText {
                 get {
                     try {
@@ -1418,402 +1297,322 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsExcludedNull() {
                 return this.IsNull(this.tableTargets.ExcludedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExcludedNull() {
                 this[this.tableTargets.ExcludedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParticipatingNull() {
                 return this.IsNull(this.tableTargets.ParticipatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParticipatingNull() {
                 this[this.tableTargets.ParticipatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommentsNull() {
                 return this.IsNull(this.tableTargets.CommentsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommentsNull() {
                 this[this.tableTargets.CommentsColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableTargets.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableTargets.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentCompanyNull() {
                 return this.IsNull(this.tableTargets.DepartmentCompanyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentCompanyNull() {
                 this[this.tableTargets.DepartmentCompanyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1Null() {
                 return this.IsNull(this.tableTargets.Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1Null() {
                 this[this.tableTargets.Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress2Null() {
                 return this.IsNull(this.tableTargets.Address2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress2Null() {
                 this[this.tableTargets.Address2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableTargets.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableTargets.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableTargets.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableTargets.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateNull() {
                 return this.IsNull(this.tableTargets.StateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateNull() {
                 this[this.tableTargets.StateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountryNull() {
                 return this.IsNull(this.tableTargets.CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryNull() {
                 this[this.tableTargets.CountryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVisitAddressNull() {
                 return this.IsNull(this.tableTargets.VisitAddressColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVisitAddressNull() {
                 this[this.tableTargets.VisitAddressColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyPhoneNull() {
                 return this.IsNull(this.tableTargets.CompanyPhoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyPhoneNull() {
                 this[this.tableTargets.CompanyPhoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFaxNull() {
                 return this.IsNull(this.tableTargets.FaxColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFaxNull() {
                 this[this.tableTargets.FaxColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneCodeNull() {
                 return this.IsNull(this.tableTargets.PhoneCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneCodeNull() {
                 this[this.tableTargets.PhoneCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWebNull() {
                 return this.IsNull(this.tableTargets.WebColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWebNull() {
                 this[this.tableTargets.WebColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailCompanyNull() {
                 return this.IsNull(this.tableTargets.MailCompanyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailCompanyNull() {
                 this[this.tableTargets.MailCompanyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCVRNull() {
                 return this.IsNull(this.tableTargets.CVRColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCVRNull() {
                 this[this.tableTargets.CVRColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTurnOverNull() {
                 return this.IsNull(this.tableTargets.TurnOverColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTurnOverNull() {
                 this[this.tableTargets.TurnOverColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNumEmployeesNull() {
                 return this.IsNull(this.tableTargets.NumEmployeesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNumEmployeesNull() {
                 this[this.tableTargets.NumEmployeesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTopOrgNull() {
                 return this.IsNull(this.tableTargets.TopOrgColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTopOrgNull() {
                 this[this.tableTargets.TopOrgColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyTypeNull() {
                 return this.IsNull(this.tableTargets.CompanyTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyTypeNull() {
                 this[this.tableTargets.CompanyTypeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyFormNull() {
                 return this.IsNull(this.tableTargets.CompanyFormColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyFormNull() {
                 this[this.tableTargets.CompanyFormColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstNamesNull() {
                 return this.IsNull(this.tableTargets.FirstNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFirstNamesNull() {
                 this[this.tableTargets.FirstNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLastNamesNull() {
                 return this.IsNull(this.tableTargets.LastNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLastNamesNull() {
                 this[this.tableTargets.LastNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTitleNull() {
                 return this.IsNull(this.tableTargets.TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTitleNull() {
                 this[this.tableTargets.TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentContactNull() {
                 return this.IsNull(this.tableTargets.DepartmentContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentContactNull() {
                 this[this.tableTargets.DepartmentContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsPrimaryNull() {
                 return this.IsNull(this.tableTargets.IsPrimaryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsPrimaryNull() {
                 this[this.tableTargets.IsPrimaryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneDirectNull() {
                 return this.IsNull(this.tableTargets.PhoneDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneDirectNull() {
                 this[this.tableTargets.PhoneDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFaxDirectNull() {
                 return this.IsNull(this.tableTargets.FaxDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFaxDirectNull() {
                 this[this.tableTargets.FaxDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneMobileNull() {
                 return this.IsNull(this.tableTargets.PhoneMobileColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneMobileNull() {
                 this[this.tableTargets.PhoneMobileColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBusinessMailNull() {
                 return this.IsNull(this.tableTargets.BusinessMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBusinessMailNull() {
                 this[this.tableTargets.BusinessMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHomeMailNull() {
                 return this.IsNull(this.tableTargets.HomeMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHomeMailNull() {
                 this[this.tableTargets.HomeMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNoMailNull() {
                 return this.IsNull(this.tableTargets.NoMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoMailNull() {
                 this[this.tableTargets.NoMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneHomeNull() {
                 return this.IsNull(this.tableTargets.PhoneHomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneHomeNull() {
                 this[this.tableTargets.PhoneHomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1HomeNull() {
                 return this.IsNull(this.tableTargets.Address1HomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1HomeNull() {
                 this[this.tableTargets.Address1HomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress2HomeNull() {
                 return this.IsNull(this.tableTargets.Address2HomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress2HomeNull() {
                 this[this.tableTargets.Address2HomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipHomeNull() {
                 return this.IsNull(this.tableTargets.ZipHomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipHomeNull() {
                 this[this.tableTargets.ZipHomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityHomeNull() {
                 return this.IsNull(this.tableTargets.CityHomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityHomeNull() {
                 this[this.tableTargets.CityHomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNaceTextNull() {
                 return this.IsNull(this.tableTargets.NaceTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNaceTextNull() {
                 this[this.tableTargets.NaceTextColumn] = global::System.Convert.DBNull;
             }
@@ -1828,20 +1627,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsRowChangeEvent(TargetsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TargetsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1865,7 +1661,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnValueType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionDataTable() {
                 this.TableName = "CampaignActionDefinition";
                 this.BeginInit();
@@ -1873,7 +1668,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignActionDefinitionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1887,57 +1681,48 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActionIdColumn {
                 get {
                     return this.columnActionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActionIndexColumn {
                 get {
                     return this.columnActionIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CaptionColumn {
                 get {
                     return this.columnCaption;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueTypeColumn {
                 get {
                     return this.columnValueType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow this[int index] {
                 get {
                     return ((CampaignActionDefinitionRow)(this.Rows[index]));
@@ -1948,12 +1733,10 @@ namespace BrareVan.EditorsDS {
 
             public event CampaignActionDefinitionRowChangeEventHandler CampaignActionDefinitionRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignActionDefinitionRow(CampaignActionDefinitionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow AddCampaignActionDefinitionRow(int ActionId, int CampaignId, int ActionIndex, string Caption, string Description, short ValueType) {
                 CampaignActionDefinitionRow rowCampaignActionDefinitionRow = ((CampaignActionDefinitionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1968,25 +1751,21 @@ namespace BrareVan.EditorsDS {
                 return rowCampaignActionDefinitionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow FindByActionId(int ActionId) {
                 return ((CampaignActionDefinitionRow)(this.Rows.Find(new object[] {
                             ActionId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CampaignActionDefinitionDataTable cln = ((CampaignActionDefinitionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CampaignActionDefinitionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActionId = base.Columns["ActionId"];
                 this.columnCampaignId = base.Columns["CampaignId"];
@@ -1996,7 +1775,6 @@ namespace BrareVan.EditorsDS {
                 this.columnValueType = base.Columns["ValueType"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActionId = new global::System.Data.DataColumn("ActionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActionId);
@@ -2016,22 +1794,18 @@ namespace BrareVan.EditorsDS {
                 this.columnActionId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow NewCampaignActionDefinitionRow() {
                 return ((CampaignActionDefinitionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CampaignActionDefinitionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CampaignActionDefinitionRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CampaignActionDefinitionRowChanged != null)) {
@@ -2039,7 +1813,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CampaignActionDefinitionRowDeleted != null)) {
@@ -2047,7 +1820,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCampaignActionDefinitionRow(CampaignActionDefinitionRow row) {
                 this.Rows.Remove(row);
             }
@@ -2057,13 +1829,11 @@ namespace BrareVan.EditorsDS {
 
             private CampaignActionDefinitionDataTable tableCampaignActionDefinition;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignActionDefinitionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCampaignActionDefinition = ((CampaignActionDefinitionDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActionId {
                 get {
                     return ((int)(this[this.tableCampaignActionDefinition.ActionIdColumn]));
@@ -2073,7 +1843,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     try {
@@ -2088,7 +1857,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActionIndex {
                 get {
                     try {
@@ -2103,7 +1871,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Caption {
                 get {
                     try {
@@ -2118,7 +1885,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -2133,7 +1899,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short ValueType {
                 get {
                     try {
@@ -2148,52 +1913,42 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableCampaignActionDefinition.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActionIndexNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.ActionIndexColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActionIndexNull() {
                 this[this.tableCampaignActionDefinition.ActionIndexColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCaptionNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.CaptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCaptionNull() {
                 this[this.tableCampaignActionDefinition.CaptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableCampaignActionDefinition.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueTypeNull() {
                 return this.IsNull(this.tableCampaignActionDefinition.ValueTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueTypeNull() {
                 this[this.tableCampaignActionDefinition.ValueTypeColumn] = global::System.Convert.DBNull;
             }
@@ -2208,20 +1963,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRowChangeEvent(CampaignActionDefinitionRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignActionDefinitionRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -6,10 +6,7 @@
 
 namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class ActivityTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -20,12 +17,10 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ActivityTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -35,7 +30,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -62,7 +56,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -72,13 +65,11 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -88,7 +79,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -198,7 +188,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -208,8 +197,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByActivityId(FActivityDS.ActivityDataTable dataTable, int ActivityId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ActivityId));
@@ -220,30 +207,21 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FActivityDS.ActivityDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(FActivityDS dataSet) {
             return this.Adapter.Update(dataSet, "Activity");
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class ContactTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -254,12 +232,10 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ContactTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -269,7 +245,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -296,7 +271,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -306,13 +280,11 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -322,7 +294,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -335,7 +306,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -345,8 +315,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContactId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByContactId(FActivityDS.ContactDataTable dataTable, int ContactId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ContactId));
@@ -359,10 +327,7 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class ProjectTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -373,12 +338,10 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ProjectTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -388,7 +351,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -415,7 +377,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -425,13 +386,11 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -441,7 +400,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -453,7 +411,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -463,8 +420,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByProjectId(FActivityDS.ProjectDataTable dataTable, int ProjectId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjectId));
@@ -477,10 +432,7 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class CompanyTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -491,12 +443,10 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CompanyTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -506,7 +456,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -533,7 +482,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -543,13 +491,11 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -559,7 +505,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -570,7 +515,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -580,8 +524,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompanyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByCompanyId(FActivityDS.CompanyDataTable dataTable, int CompanyId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompanyId));
@@ -594,21 +536,16 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class NewActivity : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public NewActivity() {
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -626,7 +563,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -636,13 +572,11 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -680,8 +614,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Text", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Text", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object spNewActivity(int? CompanyId, int? ContactId, int? ProjectId, int? CampaignId, int? PositionId, int? TypeId, string Subject, global::System.DateTime? StartTime, global::System.DateTime? FinishTime, string CreatedBy, string Owner) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[0];
             if ((CompanyId.HasValue == true)) {
@@ -767,8 +699,6 @@ namespace BrareVan.EditorsDS.FActivityDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object spNewActivityFull(int? CompanyId, int? ContactId, int? ProjectId, int? CampaignId, int? PositionId, int? TypeId, string Subject, global::System.DateTime? StartTime, global::System.DateTime? FinishTime, string CreatedBy, string Owner, bool? Done, string Location, string Text) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
             if ((CompanyId.HasValue == true)) {

@@ -7,10 +7,7 @@
 namespace BrareVan.EditorsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FCampaignDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FCampaignDS : global::System.Data.DataSet {
 
         private CampaignMergeDataTable tableCampaignMerge;
@@ -19,34 +16,24 @@ namespace BrareVan.EditorsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FCampaignDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CampaignMergeDataTable CampaignMerge {
             get {
                 return this.tableCampaignMerge;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PoolDataTable Pool {
             get {
                 return this.tablePool;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -56,7 +43,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FCampaignDS cln = ((FCampaignDS)(base.Clone()));
             cln.InitVars();
@@ -64,7 +50,6 @@ namespace BrareVan.EditorsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableCampaignMerge = ((CampaignMergeDataTable)(base.Tables["CampaignMerge"]));
             if ((this.tableCampaignMerge != null)) {
@@ -76,7 +61,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FCampaignDS";
             this.Prefix = "";
@@ -184,7 +168,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnIncluded;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignMergeDataTable() {
                 this.TableName = "CampaignMerge";
                 this.BeginInit();
@@ -192,7 +175,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignMergeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -206,337 +188,288 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoMailColumn {
                 get {
                     return this.columnNoMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_NameColumn {
                 get {
                     return this.columnCompany_Name;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_Address1Column {
                 get {
                     return this.columnCompany_Address1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_Address2Column {
                 get {
                     return this.columnCompany_Address2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_ZipColumn {
                 get {
                     return this.columnCompany_Zip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_CityColumn {
                 get {
                     return this.columnCompany_City;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_StateColumn {
                 get {
                     return this.columnCompany_State;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_CountryColumn {
                 get {
                     return this.columnCompany_Country;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_PhoneColumn {
                 get {
                     return this.columnCompany_Phone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_FaxColumn {
                 get {
                     return this.columnCompany_Fax;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_MailColumn {
                 get {
                     return this.columnCompany_Mail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_WebColumn {
                 get {
                     return this.columnCompany_Web;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_PhoneCodeColumn {
                 get {
                     return this.columnCompany_PhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_CVRColumn {
                 get {
                     return this.columnCompany_CVR;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_BankAccountColumn {
                 get {
                     return this.columnCompany_BankAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_CustomerKeyColumn {
                 get {
                     return this.columnCompany_CustomerKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Company_DepartmentColumn {
                 get {
                     return this.columnCompany_Department;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Occupation_TitleColumn {
                 get {
                     return this.columnOccupation_Title;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Occupation_PhoneDirectColumn {
                 get {
                     return this.columnOccupation_PhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Occupation_PhoneExtensionColumn {
                 get {
                     return this.columnOccupation_PhoneExtension;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Occupation_FaxDirectColumn {
                 get {
                     return this.columnOccupation_FaxDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Occupation_MailColumn {
                 get {
                     return this.columnOccupation_Mail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Occupation_DepartmentColumn {
                 get {
                     return this.columnOccupation_Department;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_FirstNamesColumn {
                 get {
                     return this.columnContact_FirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_LastNamesColumn {
                 get {
                     return this.columnContact_LastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_MailColumn {
                 get {
                     return this.columnContact_Mail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_PhoneMobileColumn {
                 get {
                     return this.columnContact_PhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_PhoneHomeColumn {
                 get {
                     return this.columnContact_PhoneHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_Address1Column {
                 get {
                     return this.columnContact_Address1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_Address2Column {
                 get {
                     return this.columnContact_Address2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_ZipColumn {
                 get {
                     return this.columnContact_Zip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_CityColumn {
                 get {
                     return this.columnContact_City;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_StateColumn {
                 get {
                     return this.columnContact_State;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_CountryColumn {
                 get {
                     return this.columnContact_Country;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_PhoneCodeColumn {
                 get {
                     return this.columnContact_PhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_SSNColumn {
                 get {
                     return this.columnContact_SSN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Contact_SalutationColumn {
                 get {
                     return this.columnContact_Salutation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn User_FirstNamesColumn {
                 get {
                     return this.columnUser_FirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn User_LastNamesColumn {
                 get {
                     return this.columnUser_LastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn User_EMailColumn {
                 get {
                     return this.columnUser_EMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn User_PhoneMobileColumn {
                 get {
                     return this.columnUser_PhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn User_PhoneDirectColumn {
                 get {
                     return this.columnUser_PhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn User_FaxDirectColumn {
                 get {
                     return this.columnUser_FaxDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IncludedColumn {
                 get {
                     return this.columnIncluded;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignMergeRow this[int index] {
                 get {
                     return ((CampaignMergeRow)(this.Rows[index]));
@@ -551,12 +484,10 @@ namespace BrareVan.EditorsDS {
 
             public event CampaignMergeRowChangeEventHandler CampaignMergeRowDeleting;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCampaignMergeRow(CampaignMergeRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignMergeRow AddCampaignMergeRow(int CompanyId, int ContactId, bool NoMail, string Company_Name, string Company_Address1, string Company_Address2, string Company_Zip, string Company_City, string Company_State, string Company_Country, string Company_Phone, string Company_Fax, string Company_Mail, string Company_Web, string Company_PhoneCode, string Company_CVR, string Company_BankAccount, string Company_CustomerKey, string Company_Department, string Occupation_Title, string Occupation_PhoneDirect, string Occupation_PhoneExtension, string Occupation_FaxDirect, string Occupation_Mail, string Occupation_Department, string Contact_FirstNames, string Contact_LastNames, string Contact_Mail, string Contact_PhoneMobile, string Contact_PhoneHome, string Contact_Address1, string Contact_Address2, string Contact_Zip, string Contact_City, string Contact_State, string Contact_Country, string Contact_PhoneCode, string Contact_SSN, string Contact_Salutation, string User_FirstNames, string User_LastNames, string User_EMail, string User_PhoneMobile, string User_PhoneDirect, string User_FaxDirect, bool Included) {
                 CampaignMergeRow rowCampaignMergeRow = ((CampaignMergeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -627,13 +558,11 @@ namespace BrareVan.EditorsDS {
 
             private CampaignMergeDataTable tableCampaignMerge;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CampaignMergeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCampaignMerge = ((CampaignMergeDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCampaignMerge.CompanyIdColumn]));
@@ -643,7 +572,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableCampaignMerge.ContactIdColumn]));
@@ -653,7 +581,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool NoMail {
                 get {
                     try {
@@ -668,7 +595,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Name {
                 get {
                     try {
@@ -683,7 +609,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Address1 {
                 get {
                     try {
@@ -698,7 +623,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Address2 {
                 get {
                     try {
@@ -713,7 +637,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Zip {
                 get {
                     try {
@@ -728,7 +651,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_City {
                 get {
                     try {
@@ -743,7 +665,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_State {
                 get {
                     try {
@@ -758,7 +679,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Country {
                 get {
                     try {
@@ -773,7 +693,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Phone {
                 get {
                     try {
@@ -788,7 +707,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Fax {
                 get {
                     try {
@@ -803,7 +721,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Mail {
                 get {
                     try {
@@ -818,7 +735,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Web {
                 get {
                     try {
@@ -833,7 +749,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_PhoneCode {
                 get {
                     try {
@@ -848,7 +763,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_CVR {
                 get {
                     try {
@@ -863,7 +777,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_BankAccount {
                 get {
                     try {
@@ -878,7 +791,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_CustomerKey {
                 get {
                     try {
@@ -893,7 +805,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Company_Department {
                 get {
                     try {
@@ -908,7 +819,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Occupation_Title {
                 get {
                     try {
@@ -923,7 +833,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Occupation_PhoneDirect {
                 get {
                     try {
@@ -938,7 +847,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Occupation_PhoneExtension {
                 get {
                     try {
@@ -953,7 +861,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Occupation_FaxDirect {
                 get {
                     try {
@@ -968,7 +875,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Occupation_Mail {
                 get {
                     try {
@@ -983,7 +889,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Occupation_Department {
                 get {
                     try {
@@ -998,7 +903,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_FirstNames {
                 get {
                     try {
@@ -1013,7 +917,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_LastNames {
                 get {
                     try {
@@ -1028,7 +931,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_Mail {
                 get {
                     try {
@@ -1043,7 +945,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_PhoneMobile {
                 get {
                     try {
@@ -1058,7 +959,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_PhoneHome {
                 get {
                     try {
@@ -1073,7 +973,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_Address1 {
                 get {
                     try {
@@ -1088,7 +987,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_Address2 {
                 get {
                     try {
@@ -1103,7 +1001,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_Zip {
                 get {
                     try {
@@ -1118,7 +1015,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_City {
                 get {
                     try {
@@ -1133,7 +1029,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_State {
                 get {
                     try {
@@ -1148,7 +1043,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_Country {
                 get {
                     try {
@@ -1163,7 +1057,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_PhoneCode {
                 get {
                     try {
@@ -1178,7 +1071,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_SSN {
                 get {
                     try {
@@ -1193,7 +1085,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact_Salutation {
                 get {
                     try {
@@ -1208,7 +1099,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string User_FirstNames {
                 get {
                     try {
@@ -1223,7 +1113,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string User_LastNames {
                 get {
                     try {
@@ -1238,7 +1127,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string User_EMail {
                 get {
                     try {
@@ -1253,7 +1141,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string User_PhoneMobile {
                 get {
                     try {
@@ -1268,7 +1155,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string User_PhoneDirect {
                 get {
                     try {
@@ -1283,7 +1169,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string User_FaxDirect {
                 get {
                     try {
@@ -1298,7 +1183,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Included {
                 get {
                     try {
@@ -1313,442 +1197,354 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNoMailNull() {
                 return this.IsNull(this.tableCampaignMerge.NoMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoMailNull() {
                 this[this.tableCampaignMerge.NoMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_NameNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_NameNull() {
                 this[this.tableCampaignMerge.Company_NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address1Null() {
                 return this.IsNull(this.tableCampaignMerge.Company_Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address1Null() {
                 this[this.tableCampaignMerge.Company_Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address2Null() {
                 return this.IsNull(this.tableCampaignMerge.Company_Address2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address2Null() {
                 this[this.tableCampaignMerge.Company_Address2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ZipNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ZipNull() {
                 this[this.tableCampaignMerge.Company_ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_CityNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_CityNull() {
                 this[this.tableCampaignMerge.Company_CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_StateNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_StateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_StateNull() {
                 this[this.tableCampaignMerge.Company_StateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_CountryNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_CountryNull() {
                 this[this.tableCampaignMerge.Company_CountryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_PhoneNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_PhoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_PhoneNull() {
                 this[this.tableCampaignMerge.Company_PhoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_FaxNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_FaxColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_FaxNull() {
                 this[this.tableCampaignMerge.Company_FaxColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_MailNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_MailNull() {
                 this[this.tableCampaignMerge.Company_MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_WebNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_WebColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_WebNull() {
                 this[this.tableCampaignMerge.Company_WebColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_PhoneCodeNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_PhoneCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_PhoneCodeNull() {
                 this[this.tableCampaignMerge.Company_PhoneCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_CVRNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_CVRColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_CVRNull() {
                 this[this.tableCampaignMerge.Company_CVRColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_BankAccountNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_BankAccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_BankAccountNull() {
                 this[this.tableCampaignMerge.Company_BankAccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_CustomerKeyNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_CustomerKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_CustomerKeyNull() {
                 this[this.tableCampaignMerge.Company_CustomerKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_DepartmentNull() {
                 return this.IsNull(this.tableCampaignMerge.Company_DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_DepartmentNull() {
                 this[this.tableCampaignMerge.Company_DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOccupation_TitleNull() {
                 return this.IsNull(this.tableCampaignMerge.Occupation_TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOccupation_TitleNull() {
                 this[this.tableCampaignMerge.Occupation_TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOccupation_PhoneDirectNull() {
                 return this.IsNull(this.tableCampaignMerge.Occupation_PhoneDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOccupation_PhoneDirectNull() {
                 this[this.tableCampaignMerge.Occupation_PhoneDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOccupation_PhoneExtensionNull() {
                 return this.IsNull(this.tableCampaignMerge.Occupation_PhoneExtensionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOccupation_PhoneExtensionNull() {
                 this[this.tableCampaignMerge.Occupation_PhoneExtensionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOccupation_FaxDirectNull() {
                 return this.IsNull(this.tableCampaignMerge.Occupation_FaxDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOccupation_FaxDirectNull() {
                 this[this.tableCampaignMerge.Occupation_FaxDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOccupation_MailNull() {
                 return this.IsNull(this.tableCampaignMerge.Occupation_MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOccupation_MailNull() {
                 this[this.tableCampaignMerge.Occupation_MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOccupation_DepartmentNull() {
                 return this.IsNull(this.tableCampaignMerge.Occupation_DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOccupation_DepartmentNull() {
                 this[this.tableCampaignMerge.Occupation_DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_FirstNamesNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_FirstNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_FirstNamesNull() {
                 this[this.tableCampaignMerge.Contact_FirstNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_LastNamesNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_LastNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_LastNamesNull() {
                 this[this.tableCampaignMerge.Contact_LastNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_MailNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_MailNull() {
                 this[this.tableCampaignMerge.Contact_MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_PhoneMobileNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_PhoneMobileColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_PhoneMobileNull() {
                 this[this.tableCampaignMerge.Contact_PhoneMobileColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_PhoneHomeNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_PhoneHomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_PhoneHomeNull() {
                 this[this.tableCampaignMerge.Contact_PhoneHomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_Address1Null() {
                 return this.IsNull(this.tableCampaignMerge.Contact_Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_Address1Null() {
                 this[this.tableCampaignMerge.Contact_Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_Address2Null() {
                 return this.IsNull(this.tableCampaignMerge.Contact_Address2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_Address2Null() {
                 this[this.tableCampaignMerge.Contact_Address2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_ZipNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_ZipNull() {
                 this[this.tableCampaignMerge.Contact_ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_CityNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_CityNull() {
                 this[this.tableCampaignMerge.Contact_CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_StateNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_StateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_StateNull() {
                 this[this.tableCampaignMerge.Contact_StateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_CountryNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_CountryNull() {
                 this[this.tableCampaignMerge.Contact_CountryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_PhoneCodeNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_PhoneCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_PhoneCodeNull() {
                 this[this.tableCampaignMerge.Contact_PhoneCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_SSNNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_SSNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_SSNNull() {
                 this[this.tableCampaignMerge.Contact_SSNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContact_SalutationNull() {
                 return this.IsNull(this.tableCampaignMerge.Contact_SalutationColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContact_SalutationNull() {
                 this[this.tableCampaignMerge.Contact_SalutationColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser_FirstNamesNull() {
                 return this.IsNull(this.tableCampaignMerge.User_FirstNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUser_FirstNamesNull() {
                 this[this.tableCampaignMerge.User_FirstNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser_LastNamesNull() {
                 return this.IsNull(this.tableCampaignMerge.User_LastNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUser_LastNamesNull() {
                 this[this.tableCampaignMerge.User_LastNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser_EMailNull() {
                 return this.IsNull(this.tableCampaignMerge.User_EMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUser_EMailNull() {
                 this[this.tableCampaignMerge.User_EMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser_PhoneMobileNull() {
                 return this.IsNull(this.tableCampaignMerge.User_PhoneMobileColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUser_PhoneMobileNull() {
                 this[this.tableCampaignMerge.User_PhoneMobileColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser_PhoneDirectNull() {
                 return this.IsNull(this.tableCampaignMerge.User_PhoneDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUser_PhoneDirectNull() {
                 this[this.tableCampaignMerge.User_PhoneDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser_FaxDirectNull() {
                 return this.IsNull(this.tableCampaignMerge.User_FaxDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUser_FaxDirectNull() {
                 this[this.tableCampaignMerge.User_FaxDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIncludedNull() {
                 return this.IsNull(this.tableCampaignMerge.IncludedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIncludedNull() {
                 this[this.tableCampaignMerge.IncludedColumn] = global::System.Convert.DBNull;
             }
@@ -1763,20 +1559,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignMergeRowChangeEvent(CampaignMergeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CampaignMergeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1798,12 +1591,10 @@ namespace BrareVan.EditorsDS {
 
             public event PoolRowChangeEventHandler PoolRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPoolRow(PoolRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PoolRow AddPoolRow(string PoolId, string Description) {
                 PoolRow rowPoolRow = ((PoolRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1814,31 +1605,26 @@ namespace BrareVan.EditorsDS {
                 return rowPoolRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PoolRow FindByPoolId(string PoolId) {
                 return ((PoolRow)(this.Rows.Find(new object[] {
                             PoolId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PoolDataTable cln = ((PoolDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PoolDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPoolId = base.Columns["PoolId"];
                 this.columnDescription = base.Columns["Description"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPoolId = new global::System.Data.DataColumn("PoolId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPoolId);
@@ -1850,22 +1636,18 @@ namespace BrareVan.EditorsDS {
                 this.columnPoolId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PoolRow NewPoolRow() {
                 return ((PoolRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PoolRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PoolRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PoolRowChanged != null)) {
@@ -1873,7 +1655,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.PoolRowDeleted != null)) {
@@ -1881,7 +1662,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePoolRow(PoolRow row) {
                 this.Rows.Remove(row);
             }
@@ -1891,13 +1671,11 @@ namespace BrareVan.EditorsDS {
 
             private PoolDataTable tablePool;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PoolRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePool = ((PoolDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PoolId {
                 get {
                     return ((string)(this[this.tablePool.PoolIdColumn]));
@@ -1907,7 +1685,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -1922,12 +1699,10 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tablePool.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tablePool.DescriptionColumn] = global::System.Convert.DBNull;
             }
@@ -1942,20 +1717,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PoolRowChangeEvent(PoolRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PoolRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,10 +7,7 @@
 namespace BrareVan.EditorsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FContactDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FContactDS : global::System.Data.DataSet {
 
         private ContactDataTable tableContact;
@@ -25,61 +22,42 @@ namespace BrareVan.EditorsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FContactDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactDataTable Contact {
             get {
                 return this.tableContact;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OccupationDataTable Occupation {
             get {
                 return this.tableOccupation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_ApplicantDataTable HR_Applicant {
             get {
                 return this.tableHR_Applicant;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HR_FreeLancerDataTable HR_FreeLancer {
             get {
                 return this.tableHR_FreeLancer;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OutlookSyncContactsDataTable OutlookSyncContacts {
             get {
                 return this.tableOutlookSyncContacts;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -89,7 +67,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FContactDS cln = ((FContactDS)(base.Clone()));
             cln.InitVars();
@@ -97,7 +74,6 @@ namespace BrareVan.EditorsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableContact = ((ContactDataTable)(base.Tables["Contact"]));
             if ((this.tableContact != null)) {
@@ -121,7 +97,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FContactDS";
             this.Prefix = "";
@@ -197,7 +172,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnSecureFolder;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactDataTable() {
                 this.TableName = "Contact";
                 this.BeginInit();
@@ -205,7 +179,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -219,204 +192,174 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneMobileColumn {
                 get {
                     return this.columnPhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneHomeColumn {
                 get {
                     return this.columnPhoneHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address2Column {
                 get {
                     return this.columnAddress2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneCodeColumn {
                 get {
                     return this.columnPhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ImportKeyColumn {
                 get {
                     return this.columnImportKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SSNColumn {
                 get {
                     return this.columnSSN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SalutationColumn {
                 get {
                     return this.columnSalutation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoMailColumn {
                 get {
                     return this.columnNoMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateOfBirthColumn {
                 get {
                     return this.columnDateOfBirth;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GenderColumn {
                 get {
                     return this.columnGender;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SecureFolderColumn {
                 get {
                     return this.columnSecureFolder;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow this[int index] {
                 get {
                     return ((ContactRow)(this.Rows[index]));
@@ -427,12 +370,10 @@ namespace BrareVan.EditorsDS {
 
             public event ContactRowChangeEventHandler ContactRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactRow(ContactRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow AddContactRow(int ContactId, string FirstNames, string LastNames, int TypeId, string Text, global::System.DateTime CreatedOn, global::System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, string Mail, string PhoneMobile, string PhoneHome, string Address1, string Address2, string Zip, string City, string State, string Country, string PhoneCode, string ImportKey, string SSN, string Salutation, bool NoMail, global::System.DateTime DateOfBirth, string Gender, bool SecureFolder) {
                 ContactRow rowContactRow = ((ContactRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -468,25 +409,21 @@ namespace BrareVan.EditorsDS {
                 return rowContactRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow FindByContactId(int ContactId) {
                 return ((ContactRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactDataTable cln = ((ContactDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnFirstNames = base.Columns["FirstNames"];
@@ -517,7 +454,6 @@ namespace BrareVan.EditorsDS {
                 this.columnSecureFolder = base.Columns["SecureFolder"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -582,22 +518,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContactId.AutoIncrementStep = -1;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow NewContactRow() {
                 return ((ContactRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactRowChanged != null)) {
@@ -605,7 +537,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactRowDeleted != null)) {
@@ -613,7 +544,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactRow(ContactRow row) {
                 this.Rows.Remove(row);
             }
@@ -623,13 +553,11 @@ namespace BrareVan.EditorsDS {
 
             private ContactDataTable tableContact;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContact = ((ContactDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContact.ContactIdColumn]));
@@ -639,7 +567,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstNames {
                 get {
                     try {
@@ -654,7 +581,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastNames {
                 get {
                     try {
@@ -669,7 +595,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
                     try {
@@ -684,7 +609,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -699,7 +623,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -714,7 +637,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     try {
@@ -729,7 +651,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -744,7 +665,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -759,7 +679,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -774,7 +693,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     try {
@@ -789,7 +707,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneMobile {
                 get {
                     try {
@@ -804,7 +721,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneHome {
                 get {
                     try {
@@ -819,7 +735,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     try {
@@ -834,7 +749,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address2 {
                 get {
                     try {
@@ -849,7 +763,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -864,7 +777,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -879,7 +791,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string State {
                 get {
                     try {
@@ -894,7 +805,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     try {
@@ -909,7 +819,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneCode {
                 get {
                     try {
@@ -924,7 +833,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ImportKey {
                 get {
                     try {
@@ -939,7 +847,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SSN {
                 get {
                     try {
@@ -954,7 +861,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Salutation {
                 get {
                     try {
@@ -969,7 +875,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool NoMail {
                 get {
                     try {
@@ -984,7 +889,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DateOfBirth {
                 get {
                     try {
@@ -999,7 +903,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Gender {
                 get {
                     try {
@@ -1014,7 +917,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool SecureFolder {
                 get {
                     try {
@@ -1029,262 +931,210 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstNamesNull() {
                 return this.IsNull(this.tableContact.FirstNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFirstNamesNull() {
                 this[this.tableContact.FirstNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLastNamesNull() {
                 return this.IsNull(this.tableContact.LastNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLastNamesNull() {
                 this[this.tableContact.LastNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeIdNull() {
                 return this.IsNull(this.tableContact.TypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tableContact.TypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableContact.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableContact.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableContact.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableContact.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableContact.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableContact.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableContact.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableContact.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableContact.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableContact.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableContact.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableContact.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailNull() {
                 return this.IsNull(this.tableContact.MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailNull() {
                 this[this.tableContact.MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneMobileNull() {
                 return this.IsNull(this.tableContact.PhoneMobileColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneMobileNull() {
                 this[this.tableContact.PhoneMobileColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneHomeNull() {
                 return this.IsNull(this.tableContact.PhoneHomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneHomeNull() {
                 this[this.tableContact.PhoneHomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1Null() {
                 return this.IsNull(this.tableContact.Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1Null() {
                 this[this.tableContact.Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress2Null() {
                 return this.IsNull(this.tableContact.Address2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress2Null() {
                 this[this.tableContact.Address2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableContact.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableContact.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableContact.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableContact.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateNull() {
                 return this.IsNull(this.tableContact.StateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateNull() {
                 this[this.tableContact.StateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountryNull() {
                 return this.IsNull(this.tableContact.CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryNull() {
                 this[this.tableContact.CountryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneCodeNull() {
                 return this.IsNull(this.tableContact.PhoneCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneCodeNull() {
                 this[this.tableContact.PhoneCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsImportKeyNull() {
                 return this.IsNull(this.tableContact.ImportKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetImportKeyNull() {
                 this[this.tableContact.ImportKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSSNNull() {
                 return this.IsNull(this.tableContact.SSNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSSNNull() {
                 this[this.tableContact.SSNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSalutationNull() {
                 return this.IsNull(this.tableContact.SalutationColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSalutationNull() {
                 this[this.tableContact.SalutationColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNoMailNull() {
                 return this.IsNull(this.tableContact.NoMailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoMailNull() {
                 this[this.tableContact.NoMailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateOfBirthNull() {
                 return this.IsNull(this.tableContact.DateOfBirthColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateOfBirthNull() {
                 this[this.tableContact.DateOfBirthColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGenderNull() {
                 return this.IsNull(this.tableContact.GenderColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGenderNull() {
                 this[this.tableContact.GenderColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSecureFolderNull() {
                 return this.IsNull(this.tableContact.SecureFolderColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSecureFolderNull() {
                 this[this.tableContact.SecureFolderColumn] = global::System.Convert.DBNull;
             }
@@ -1299,20 +1149,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRowChangeEvent(ContactRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1354,7 +1201,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnCompanyName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationDataTable() {
                 this.TableName = "Occupation";
                 this.BeginInit();
@@ -1362,7 +1208,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OccupationDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1376,120 +1221,102 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FunctionIdColumn {
                 get {
                     return this.columnFunctionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ManagerIdColumn {
                 get {
                     return this.columnManagerId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneDirectColumn {
                 get {
                     return this.columnPhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneExtensionColumn {
                 get {
                     return this.columnPhoneExtension;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaxDirectColumn {
                 get {
                     return this.columnFaxDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FunctionInternalColumn {
                 get {
                     return this.columnFunctionInternal;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsPrimaryColumn {
                 get {
                     return this.columnIsPrimary;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow this[int index] {
                 get {
                     return ((OccupationRow)(this.Rows[index]));
@@ -1500,12 +1327,10 @@ namespace BrareVan.EditorsDS {
 
             public event OccupationRowChangeEventHandler OccupationRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOccupationRow(OccupationRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow AddOccupationRow(int ContactId, int CompanyId, string Title, int FunctionId, int ManagerId, string PhoneDirect, string PhoneExtension, string FaxDirect, string Mail, string FunctionInternal, bool IsPrimary, global::System.DateTime StartTime, global::System.DateTime FinishTime, string Department, string CompanyName) {
                 OccupationRow rowOccupationRow = ((OccupationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1529,26 +1354,22 @@ namespace BrareVan.EditorsDS {
                 return rowOccupationRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow FindByContactIdCompanyId(int ContactId, int CompanyId) {
                 return ((OccupationRow)(this.Rows.Find(new object[] {
                             ContactId,
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OccupationDataTable cln = ((OccupationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OccupationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -1567,7 +1388,6 @@ namespace BrareVan.EditorsDS {
                 this.columnCompanyName = base.Columns["CompanyName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1606,22 +1426,18 @@ namespace BrareVan.EditorsDS {
                 this.columnCompanyId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow NewOccupationRow() {
                 return ((OccupationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OccupationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OccupationRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OccupationRowChanged != null)) {
@@ -1629,7 +1445,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OccupationRowDeleted != null)) {
@@ -1637,7 +1452,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOccupationRow(OccupationRow row) {
                 this.Rows.Remove(row);
             }
@@ -1647,13 +1461,11 @@ namespace BrareVan.EditorsDS {
 
             private OccupationDataTable tableOccupation;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OccupationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOccupation = ((OccupationDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableOccupation.ContactIdColumn]));
@@ -1663,7 +1475,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableOccupation.CompanyIdColumn]));
@@ -1673,7 +1484,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     try {
@@ -1688,7 +1498,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FunctionId {
                 get {
                     try {
@@ -1703,7 +1512,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ManagerId {
                 get {
                     try {
@@ -1718,7 +1526,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneDirect {
                 get {
                     try {
@@ -1733,7 +1540,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneExtension {
                 get {
                     try {
@@ -1748,7 +1554,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FaxDirect {
                 get {
                     try {
@@ -1763,7 +1568,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     try {
@@ -1778,7 +1582,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FunctionInternal {
                 get {
                     try {
@@ -1793,7 +1596,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrimary {
                 get {
                     try {
@@ -1808,7 +1610,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -1823,7 +1624,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FinishTime {
                 get {
                     try {
@@ -1838,7 +1638,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Department {
                 get {
                     try {
@@ -1853,7 +1652,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -1868,132 +1666,106 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTitleNull() {
                 return this.IsNull(this.tableOccupation.TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTitleNull() {
                 this[this.tableOccupation.TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFunctionIdNull() {
                 return this.IsNull(this.tableOccupation.FunctionIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFunctionIdNull() {
                 this[this.tableOccupation.FunctionIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsManagerIdNull() {
                 return this.IsNull(this.tableOccupation.ManagerIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetManagerIdNull() {
                 this[this.tableOccupation.ManagerIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneDirectNull() {
                 return this.IsNull(this.tableOccupation.PhoneDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneDirectNull() {
                 this[this.tableOccupation.PhoneDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneExtensionNull() {
                 return this.IsNull(this.tableOccupation.PhoneExtensionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneExtensionNull() {
                 this[this.tableOccupation.PhoneExtensionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFaxDirectNull() {
                 return this.IsNull(this.tableOccupation.FaxDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFaxDirectNull() {
                 this[this.tableOccupation.FaxDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailNull() {
                 return this.IsNull(this.tableOccupation.MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailNull() {
                 this[this.tableOccupation.MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFunctionInternalNull() {
                 return this.IsNull(this.tableOccupation.FunctionInternalColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFunctionInternalNull() {
                 this[this.tableOccupation.FunctionInternalColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsPrimaryNull() {
                 return this.IsNull(this.tableOccupation.IsPrimaryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsPrimaryNull() {
                 this[this.tableOccupation.IsPrimaryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableOccupation.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableOccupation.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableOccupation.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableOccupation.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentNull() {
                 return this.IsNull(this.tableOccupation.DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentNull() {
                 this[this.tableOccupation.DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableOccupation.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableOccupation.CompanyNameColumn] = global::System.Convert.DBNull;
             }
@@ -2008,20 +1780,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRowChangeEvent(OccupationRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2095,7 +1864,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnKindId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantDataTable() {
                 this.TableName = "HR_Applicant";
                 this.BeginInit();
@@ -2103,7 +1871,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2117,232 +1884,198 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CvTextColumn {
                 get {
                     return this.columnCvText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoteTextColumn {
                 get {
                     return this.columnNoteText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConfTextColumn {
                 get {
                     return this.columnConfText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RenewedColumn {
                 get {
                     return this.columnRenewed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P1Column {
                 get {
                     return this.columnP1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P2Column {
                 get {
                     return this.columnP2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P3Column {
                 get {
                     return this.columnP3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P4Column {
                 get {
                     return this.columnP4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P5Column {
                 get {
                     return this.columnP5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P6Column {
                 get {
                     return this.columnP6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P7Column {
                 get {
                     return this.columnP7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P8Column {
                 get {
                     return this.columnP8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P9Column {
                 get {
                     return this.columnP9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P10Column {
                 get {
                     return this.columnP10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P11Column {
                 get {
                     return this.columnP11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P12Column {
                 get {
                     return this.columnP12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P13Column {
                 get {
                     return this.columnP13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P14Column {
                 get {
                     return this.columnP14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn P15Column {
                 get {
                     return this.columnP15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn InternalStatusColumn {
                 get {
                     return this.columnInternalStatus;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn JobStatusColumn {
                 get {
                     return this.columnJobStatus;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SaleryFixedColumn {
                 get {
                     return this.columnSaleryFixed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SaleryVarColumn {
                 get {
                     return this.columnSaleryVar;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SaleryBenefitsColumn {
                 get {
                     return this.columnSaleryBenefits;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KindIdColumn {
                 get {
                     return this.columnKindId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow this[int index] {
                 get {
                     return ((HR_ApplicantRow)(this.Rows[index]));
@@ -2353,12 +2086,10 @@ namespace BrareVan.EditorsDS {
 
             public event HR_ApplicantRowChangeEventHandler HR_ApplicantRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_ApplicantRow(HR_ApplicantRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow AddHR_ApplicantRow(int ContactId, string CvText, string NoteText, string ConfText, global::System.DateTime CreatedOn, global::System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, global::System.DateTime Renewed, short P1, short P2, short P3, short P4, short P5, short P6, short P7, short P8, short P9, short P10, short P11, short P12, short P13, short P14, short P15, string InternalStatus, string JobStatus, decimal SaleryFixed, decimal SaleryVar, decimal SaleryBenefits, int KindId) {
                 HR_ApplicantRow rowHR_ApplicantRow = ((HR_ApplicantRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2398,25 +2129,21 @@ namespace BrareVan.EditorsDS {
                 return rowHR_ApplicantRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow FindByContactId(int ContactId) {
                 return ((HR_ApplicantRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_ApplicantDataTable cln = ((HR_ApplicantDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_ApplicantDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCvText = base.Columns["CvText"];
@@ -2451,7 +2178,6 @@ namespace BrareVan.EditorsDS {
                 this.columnKindId = base.Columns["KindId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -2521,22 +2247,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContactId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow NewHR_ApplicantRow() {
                 return ((HR_ApplicantRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_ApplicantRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_ApplicantRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_ApplicantRowChanged != null)) {
@@ -2544,7 +2266,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_ApplicantRowDeleted != null)) {
@@ -2552,7 +2273,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_ApplicantRow(HR_ApplicantRow row) {
                 this.Rows.Remove(row);
             }
@@ -2562,13 +2282,11 @@ namespace BrareVan.EditorsDS {
 
             private HR_ApplicantDataTable tableHR_Applicant;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_ApplicantRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_Applicant = ((HR_ApplicantDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableHR_Applicant.ContactIdColumn]));
@@ -2578,7 +2296,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CvText {
                 get {
                     try {
@@ -2593,7 +2310,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NoteText {
                 get {
                     try {
@@ -2608,7 +2324,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ConfText {
                 get {
                     try {
@@ -2623,7 +2338,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -2638,7 +2352,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     try {
@@ -2653,7 +2366,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -2668,7 +2380,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -2683,7 +2394,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -2698,7 +2408,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Renewed {
                 get {
                     try {
@@ -2713,7 +2422,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P1 {
                 get {
                     try {
@@ -2728,7 +2436,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P2 {
                 get {
                     try {
@@ -2743,7 +2450,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P3 {
                 get {
                     try {
@@ -2758,7 +2464,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P4 {
                 get {
                     try {
@@ -2773,7 +2478,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P5 {
                 get {
                     try {
@@ -2788,7 +2492,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P6 {
                 get {
                     try {
@@ -2803,7 +2506,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P7 {
                 get {
                     try {
@@ -2818,7 +2520,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P8 {
                 get {
                     try {
@@ -2833,7 +2534,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P9 {
                 get {
                     try {
@@ -2848,7 +2548,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P10 {
                 get {
                     try {
@@ -2863,7 +2562,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P11 {
                 get {
                     try {
@@ -2878,7 +2576,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P12 {
                 get {
                     try {
@@ -2893,7 +2590,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P13 {
                 get {
                     try {
@@ -2908,7 +2604,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P14 {
                 get {
                     try {
@@ -2923,7 +2618,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short P15 {
                 get {
                     try {
@@ -2938,7 +2632,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string InternalStatus {
                 get {
                     try {
@@ -2953,7 +2646,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string JobStatus {
                 get {
                     try {
@@ -2968,7 +2660,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SaleryFixed {
                 get {
                     try {
@@ -2983,7 +2674,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SaleryVar {
                 get {
                     try {
@@ -2998,7 +2688,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SaleryBenefits {
                 get {
                     try {
@@ -3013,7 +2702,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int KindId {
                 get {
                     try {
@@ -3028,302 +2716,242 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCvTextNull() {
                 return this.IsNull(this.tableHR_Applicant.CvTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCvTextNull() {
                 this[this.tableHR_Applicant.CvTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNoteTextNull() {
                 return this.IsNull(this.tableHR_Applicant.NoteTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNoteTextNull() {
                 this[this.tableHR_Applicant.NoteTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfTextNull() {
                 return this.IsNull(this.tableHR_Applicant.ConfTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfTextNull() {
                 this[this.tableHR_Applicant.ConfTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableHR_Applicant.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableHR_Applicant.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableHR_Applicant.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableHR_Applicant.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableHR_Applicant.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableHR_Applicant.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableHR_Applicant.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableHR_Applicant.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableHR_Applicant.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableHR_Applicant.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRenewedNull() {
                 return this.IsNull(this.tableHR_Applicant.RenewedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRenewedNull() {
                 this[this.tableHR_Applicant.RenewedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP1Null() {
                 return this.IsNull(this.tableHR_Applicant.P1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP1Null() {
                 this[this.tableHR_Applicant.P1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP2Null() {
                 return this.IsNull(this.tableHR_Applicant.P2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP2Null() {
                 this[this.tableHR_Applicant.P2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP3Null() {
                 return this.IsNull(this.tableHR_Applicant.P3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP3Null() {
                 this[this.tableHR_Applicant.P3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP4Null() {
                 return this.IsNull(this.tableHR_Applicant.P4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP4Null() {
                 this[this.tableHR_Applicant.P4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP5Null() {
                 return this.IsNull(this.tableHR_Applicant.P5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP5Null() {
                 this[this.tableHR_Applicant.P5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP6Null() {
                 return this.IsNull(this.tableHR_Applicant.P6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP6Null() {
                 this[this.tableHR_Applicant.P6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP7Null() {
                 return this.IsNull(this.tableHR_Applicant.P7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP7Null() {
                 this[this.tableHR_Applicant.P7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP8Null() {
                 return this.IsNull(this.tableHR_Applicant.P8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP8Null() {
                 this[this.tableHR_Applicant.P8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP9Null() {
                 return this.IsNull(this.tableHR_Applicant.P9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP9Null() {
                 this[this.tableHR_Applicant.P9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP10Null() {
                 return this.IsNull(this.tableHR_Applicant.P10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP10Null() {
                 this[this.tableHR_Applicant.P10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP11Null() {
                 return this.IsNull(this.tableHR_Applicant.P11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP11Null() {
                 this[this.tableHR_Applicant.P11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP12Null() {
                 return this.IsNull(this.tableHR_Applicant.P12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP12Null() {
                 this[this.tableHR_Applicant.P12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP13Null() {
                 return this.IsNull(this.tableHR_Applicant.P13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP13Null() {
                 this[this.tableHR_Applicant.P13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP14Null() {
                 return this.IsNull(this.tableHR_Applicant.P14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP14Null() {
                 this[this.tableHR_Applicant.P14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP15Null() {
                 return this.IsNull(this.tableHR_Applicant.P15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetP15Null() {
                 this[this.tableHR_Applicant.P15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInternalStatusNull() {
                 return this.IsNull(this.tableHR_Applicant.InternalStatusColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInternalStatusNull() {
                 this[this.tableHR_Applicant.InternalStatusColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsJobStatusNull() {
                 return this.IsNull(this.tableHR_Applicant.JobStatusColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetJobStatusNull() {
                 this[this.tableHR_Applicant.JobStatusColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSaleryFixedNull() {
                 return this.IsNull(this.tableHR_Applicant.SaleryFixedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSaleryFixedNull() {
                 this[this.tableHR_Applicant.SaleryFixedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSaleryVarNull() {
                 return this.IsNull(this.tableHR_Applicant.SaleryVarColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSaleryVarNull() {
                 this[this.tableHR_Applicant.SaleryVarColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSaleryBenefitsNull() {
                 return this.IsNull(this.tableHR_Applicant.SaleryBenefitsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSaleryBenefitsNull() {
                 this[this.tableHR_Applicant.SaleryBenefitsColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKindIdNull() {
                 return this.IsNull(this.tableHR_Applicant.KindIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKindIdNull() {
                 this[this.tableHR_Applicant.KindIdColumn] = global::System.Convert.DBNull;
             }
@@ -3338,20 +2966,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRowChangeEvent(HR_ApplicantRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_ApplicantRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3377,7 +3002,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnChangedBy;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerDataTable() {
                 this.TableName = "HR_FreeLancer";
                 this.BeginInit();
@@ -3385,7 +3009,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_FreeLancerDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3399,64 +3022,54 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CvTextColumn {
                 get {
                     return this.columnCvText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConfTextColumn {
                 get {
                     return this.columnConfText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerRow this[int index] {
                 get {
                     return ((HR_FreeLancerRow)(this.Rows[index]));
@@ -3467,12 +3080,10 @@ namespace BrareVan.EditorsDS {
 
             public event HR_FreeLancerRowChangeEventHandler HR_FreeLancerRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHR_FreeLancerRow(HR_FreeLancerRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerRow AddHR_FreeLancerRow(int ContactId, string CvText, string ConfText, global::System.DateTime CreatedOn, global::System.DateTime ChangedOn, string CreatedBy, string ChangedBy) {
                 HR_FreeLancerRow rowHR_FreeLancerRow = ((HR_FreeLancerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3488,25 +3099,21 @@ namespace BrareVan.EditorsDS {
                 return rowHR_FreeLancerRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerRow FindByContactId(int ContactId) {
                 return ((HR_FreeLancerRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HR_FreeLancerDataTable cln = ((HR_FreeLancerDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HR_FreeLancerDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCvText = base.Columns["CvText"];
@@ -3517,7 +3124,6 @@ namespace BrareVan.EditorsDS {
                 this.columnChangedBy = base.Columns["ChangedBy"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -3539,22 +3145,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContactId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerRow NewHR_FreeLancerRow() {
                 return ((HR_FreeLancerRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HR_FreeLancerRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HR_FreeLancerRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HR_FreeLancerRowChanged != null)) {
@@ -3562,7 +3164,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.HR_FreeLancerRowDeleted != null)) {
@@ -3570,7 +3171,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHR_FreeLancerRow(HR_FreeLancerRow row) {
                 this.Rows.Remove(row);
             }
@@ -3580,13 +3180,11 @@ namespace BrareVan.EditorsDS {
 
             private HR_FreeLancerDataTable tableHR_FreeLancer;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HR_FreeLancerRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHR_FreeLancer = ((HR_FreeLancerDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableHR_FreeLancer.ContactIdColumn]));
@@ -3596,7 +3194,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CvText {
                 get {
                     try {
@@ -3611,7 +3208,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ConfText {
                 get {
                     try {
@@ -3626,7 +3222,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -3641,7 +3236,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     try {
@@ -3656,7 +3250,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -3671,7 +3264,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -3686,62 +3278,50 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCvTextNull() {
                 return this.IsNull(this.tableHR_FreeLancer.CvTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCvTextNull() {
                 this[this.tableHR_FreeLancer.CvTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfTextNull() {
                 return this.IsNull(this.tableHR_FreeLancer.ConfTextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfTextNull() {
                 this[this.tableHR_FreeLancer.ConfTextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableHR_FreeLancer.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableHR_FreeLancer.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableHR_FreeLancer.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableHR_FreeLancer.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableHR_FreeLancer.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableHR_FreeLancer.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableHR_FreeLancer.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableHR_FreeLancer.ChangedByColumn] = global::System.Convert.DBNull;
             }
@@ -3756,20 +3336,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerRowChangeEvent(HR_FreeLancerRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HR_FreeLancerRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3785,7 +3362,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnUserId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsDataTable() {
                 this.TableName = "OutlookSyncContacts";
                 this.BeginInit();
@@ -3793,7 +3369,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OutlookSyncContactsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3807,29 +3382,24 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow this[int index] {
                 get {
                     return ((OutlookSyncContactsRow)(this.Rows[index]));
@@ -3840,12 +3410,10 @@ namespace BrareVan.EditorsDS {
 
             public event OutlookSyncContactsRowChangeEventHandler OutlookSyncContactsRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOutlookSyncContactsRow(OutlookSyncContactsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow AddOutlookSyncContactsRow(int ContactId, string UserId) {
                 OutlookSyncContactsRow rowOutlookSyncContactsRow = ((OutlookSyncContactsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3856,32 +3424,27 @@ namespace BrareVan.EditorsDS {
                 return rowOutlookSyncContactsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow FindByContactIdUserId(int ContactId, string UserId) {
                 return ((OutlookSyncContactsRow)(this.Rows.Find(new object[] {
                             ContactId,
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OutlookSyncContactsDataTable cln = ((OutlookSyncContactsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OutlookSyncContactsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnUserId = base.Columns["UserId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -3894,22 +3457,18 @@ namespace BrareVan.EditorsDS {
                 this.columnUserId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow NewOutlookSyncContactsRow() {
                 return ((OutlookSyncContactsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OutlookSyncContactsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OutlookSyncContactsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.OutlookSyncContactsRowChanged != null)) {
@@ -3917,7 +3476,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.OutlookSyncContactsRowDeleted != null)) {
@@ -3925,7 +3483,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveOutlookSyncContactsRow(OutlookSyncContactsRow row) {
                 this.Rows.Remove(row);
             }
@@ -3935,13 +3492,11 @@ namespace BrareVan.EditorsDS {
 
             private OutlookSyncContactsDataTable tableOutlookSyncContacts;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OutlookSyncContactsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOutlookSyncContacts = ((OutlookSyncContactsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableOutlookSyncContacts.ContactIdColumn]));
@@ -3951,7 +3506,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableOutlookSyncContacts.UserIdColumn]));
@@ -3971,20 +3525,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRowChangeEvent(OutlookSyncContactsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

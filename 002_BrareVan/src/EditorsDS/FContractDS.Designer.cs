@@ -7,10 +7,7 @@
 namespace BrareVan.EditorsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FContractDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FContractDS : global::System.Data.DataSet {
 
         private ContractDataTable tableContract;
@@ -25,61 +22,42 @@ namespace BrareVan.EditorsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FContractDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContractDataTable Contract {
             get {
                 return this.tableContract;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyDataTable Company {
             get {
                 return this.tableCompany;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SignerDataTable Signer {
             get {
                 return this.tableSigner;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ConsultantDataTable Consultant {
             get {
                 return this.tableConsultant;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectDataTable Project {
             get {
                 return this.tableProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -89,7 +67,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FContractDS cln = ((FContractDS)(base.Clone()));
             cln.InitVars();
@@ -97,7 +74,6 @@ namespace BrareVan.EditorsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableContract = ((ContractDataTable)(base.Tables["Contract"]));
             if ((this.tableContract != null)) {
@@ -121,7 +97,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FContractDS";
             this.Prefix = "";
@@ -189,7 +164,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnFinance5;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractDataTable() {
                 this.TableName = "Contract";
                 this.BeginInit();
@@ -197,7 +171,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContractDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -211,176 +184,150 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractIdColumn {
                 get {
                     return this.columnContractId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RenewalDateColumn {
                 get {
                     return this.columnRenewalDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SignerCustomerColumn {
                 get {
                     return this.columnSignerCustomer;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SignerSelfColumn {
                 get {
                     return this.columnSignerSelf;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConsultantIdColumn {
                 get {
                     return this.columnConsultantId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractKeyColumn {
                 get {
                     return this.columnContractKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TerminatedColumn {
                 get {
                     return this.columnTerminated;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Finance1Column {
                 get {
                     return this.columnFinance1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Finance2Column {
                 get {
                     return this.columnFinance2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Finance3Column {
                 get {
                     return this.columnFinance3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Finance4Column {
                 get {
                     return this.columnFinance4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Finance5Column {
                 get {
                     return this.columnFinance5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractRow this[int index] {
                 get {
                     return ((ContractRow)(this.Rows[index]));
@@ -391,12 +338,10 @@ namespace BrareVan.EditorsDS {
 
             public event ContractRowChangeEventHandler ContractRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContractRow(ContractRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractRow AddContractRow(int ContractId, string Name, int CompanyId, int ProjectId, string Owner, global::System.DateTime StartTime, global::System.DateTime FinishTime, global::System.DateTime RenewalDate, int SignerCustomer, string SignerSelf, int ConsultantId, global::System.DateTime CreatedOn, global::System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Text, string ContractKey, bool Terminated, decimal Finance1, decimal Finance2, decimal Finance3, decimal Finance4, decimal Finance5) {
                 ContractRow rowContractRow = ((ContractRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -428,25 +373,21 @@ namespace BrareVan.EditorsDS {
                 return rowContractRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractRow FindByContractId(int ContractId) {
                 return ((ContractRow)(this.Rows.Find(new object[] {
                             ContractId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContractDataTable cln = ((ContractDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContractDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContractId = base.Columns["ContractId"];
                 this.columnName = base.Columns["Name"];
@@ -473,7 +414,6 @@ namespace BrareVan.EditorsDS {
                 this.columnFinance5 = base.Columns["Finance5"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContractId = new global::System.Data.DataColumn("ContractId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContractId);
@@ -530,22 +470,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContractId.AutoIncrementStep = -1;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractRow NewContractRow() {
                 return ((ContractRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContractRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContractRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContractRowChanged != null)) {
@@ -553,7 +489,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContractRowDeleted != null)) {
@@ -561,7 +496,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContractRow(ContractRow row) {
                 this.Rows.Remove(row);
             }
@@ -571,13 +505,11 @@ namespace BrareVan.EditorsDS {
 
             private ContractDataTable tableContract;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContractRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContract = ((ContractDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContractId {
                 get {
                     return ((int)(this[this.tableContract.ContractIdColumn]));
@@ -587,7 +519,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -602,7 +533,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -617,7 +547,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -632,7 +561,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -647,7 +575,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -662,7 +589,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FinishTime {
                 get {
                     try {
@@ -677,7 +603,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime RenewalDate {
                 get {
                     try {
@@ -692,7 +617,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int SignerCustomer {
                 get {
                     try {
@@ -707,7 +631,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SignerSelf {
                 get {
                     try {
@@ -722,7 +645,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ConsultantId {
                 get {
                     try {
@@ -737,7 +659,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -752,7 +673,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     try {
@@ -767,7 +687,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -782,7 +701,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -797,7 +715,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -812,7 +729,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContractKey {
                 get {
                     try {
@@ -827,7 +743,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Terminated {
                 get {
                     try {
@@ -842,7 +757,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Finance1 {
                 get {
                     try {
@@ -857,7 +771,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Finance2 {
                 get {
                     try {
@@ -872,7 +785,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Finance3 {
                 get {
                     try {
@@ -887,7 +799,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Finance4 {
                 get {
                     try {
@@ -902,7 +813,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Finance5 {
                 get {
                     try {
@@ -917,222 +827,178 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableContract.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableContract.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableContract.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableContract.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableContract.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableContract.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableContract.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableContract.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableContract.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableContract.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableContract.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableContract.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRenewalDateNull() {
                 return this.IsNull(this.tableContract.RenewalDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRenewalDateNull() {
                 this[this.tableContract.RenewalDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSignerCustomerNull() {
                 return this.IsNull(this.tableContract.SignerCustomerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSignerCustomerNull() {
                 this[this.tableContract.SignerCustomerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSignerSelfNull() {
                 return this.IsNull(this.tableContract.SignerSelfColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSignerSelfNull() {
                 this[this.tableContract.SignerSelfColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConsultantIdNull() {
                 return this.IsNull(this.tableContract.ConsultantIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConsultantIdNull() {
                 this[this.tableContract.ConsultantIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableContract.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableContract.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableContract.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableContract.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableContract.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableContract.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableContract.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableContract.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableContract.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableContract.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractKeyNull() {
                 return this.IsNull(this.tableContract.ContractKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractKeyNull() {
                 this[this.tableContract.ContractKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTerminatedNull() {
                 return this.IsNull(this.tableContract.TerminatedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTerminatedNull() {
                 this[this.tableContract.TerminatedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinance1Null() {
                 return this.IsNull(this.tableContract.Finance1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinance1Null() {
                 this[this.tableContract.Finance1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinance2Null() {
                 return this.IsNull(this.tableContract.Finance2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinance2Null() {
                 this[this.tableContract.Finance2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinance3Null() {
                 return this.IsNull(this.tableContract.Finance3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinance3Null() {
                 this[this.tableContract.Finance3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinance4Null() {
                 return this.IsNull(this.tableContract.Finance4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinance4Null() {
                 this[this.tableContract.Finance4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinance5Null() {
                 return this.IsNull(this.tableContract.Finance5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinance5Null() {
                 this[this.tableContract.Finance5Column] = global::System.Convert.DBNull;
             }
@@ -1147,20 +1013,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractRowChangeEvent(ContractRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1176,7 +1039,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyDataTable() {
                 this.TableName = "Company";
                 this.BeginInit();
@@ -1184,7 +1046,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1198,29 +1059,24 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow this[int index] {
                 get {
                     return ((CompanyRow)(this.Rows[index]));
@@ -1231,12 +1087,10 @@ namespace BrareVan.EditorsDS {
 
             public event CompanyRowChangeEventHandler CompanyRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyRow(CompanyRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow AddCompanyRow(int CompanyId, string Name) {
                 CompanyRow rowCompanyRow = ((CompanyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1247,31 +1101,26 @@ namespace BrareVan.EditorsDS {
                 return rowCompanyRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow FindByCompanyId(int CompanyId) {
                 return ((CompanyRow)(this.Rows.Find(new object[] {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyDataTable cln = ((CompanyDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -1283,22 +1132,18 @@ namespace BrareVan.EditorsDS {
                 this.columnCompanyId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow NewCompanyRow() {
                 return ((CompanyRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyRowChanged != null)) {
@@ -1306,7 +1151,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyRowDeleted != null)) {
@@ -1314,7 +1158,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyRow(CompanyRow row) {
                 this.Rows.Remove(row);
             }
@@ -1324,13 +1167,11 @@ namespace BrareVan.EditorsDS {
 
             private CompanyDataTable tableCompany;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompany = ((CompanyDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompany.CompanyIdColumn]));
@@ -1340,7 +1181,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1355,12 +1195,10 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableCompany.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableCompany.NameColumn] = global::System.Convert.DBNull;
             }
@@ -1375,20 +1213,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRowChangeEvent(CompanyRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1406,7 +1241,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnCompanyId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerDataTable() {
                 this.TableName = "Signer";
                 this.BeginInit();
@@ -1414,7 +1248,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SignerDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1428,36 +1261,30 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactNameColumn {
                 get {
                     return this.columnContactName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerRow this[int index] {
                 get {
                     return ((SignerRow)(this.Rows[index]));
@@ -1468,12 +1295,10 @@ namespace BrareVan.EditorsDS {
 
             public event SignerRowChangeEventHandler SignerRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSignerRow(SignerRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerRow AddSignerRow(int ContactId, string ContactName, int CompanyId) {
                 SignerRow rowSignerRow = ((SignerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1485,32 +1310,27 @@ namespace BrareVan.EditorsDS {
                 return rowSignerRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerRow FindByContactId(int ContactId) {
                 return ((SignerRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SignerDataTable cln = ((SignerDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SignerDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnContactName = base.Columns["ContactName"];
                 this.columnCompanyId = base.Columns["CompanyId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1524,22 +1344,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContactId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerRow NewSignerRow() {
                 return ((SignerRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SignerRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SignerRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SignerRowChanged != null)) {
@@ -1547,7 +1363,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SignerRowDeleted != null)) {
@@ -1555,7 +1370,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSignerRow(SignerRow row) {
                 this.Rows.Remove(row);
             }
@@ -1565,13 +1379,11 @@ namespace BrareVan.EditorsDS {
 
             private SignerDataTable tableSigner;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SignerRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSigner = ((SignerDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableSigner.ContactIdColumn]));
@@ -1581,7 +1393,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContactName {
                 get {
                     try {
@@ -1596,7 +1407,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -1611,22 +1421,18 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNameNull() {
                 return this.IsNull(this.tableSigner.ContactNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNameNull() {
                 this[this.tableSigner.ContactNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableSigner.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableSigner.CompanyIdColumn] = global::System.Convert.DBNull;
             }
@@ -1641,20 +1447,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerRowChangeEvent(SignerRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SignerRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1670,7 +1473,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnContactName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantDataTable() {
                 this.TableName = "Consultant";
                 this.BeginInit();
@@ -1678,7 +1480,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ConsultantDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1692,29 +1493,24 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactNameColumn {
                 get {
                     return this.columnContactName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantRow this[int index] {
                 get {
                     return ((ConsultantRow)(this.Rows[index]));
@@ -1725,12 +1521,10 @@ namespace BrareVan.EditorsDS {
 
             public event ConsultantRowChangeEventHandler ConsultantRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddConsultantRow(ConsultantRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantRow AddConsultantRow(int ContactId, string ContactName) {
                 ConsultantRow rowConsultantRow = ((ConsultantRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1741,31 +1535,26 @@ namespace BrareVan.EditorsDS {
                 return rowConsultantRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantRow FindByContactId(int ContactId) {
                 return ((ConsultantRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ConsultantDataTable cln = ((ConsultantDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ConsultantDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnContactName = base.Columns["ContactName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1777,22 +1566,18 @@ namespace BrareVan.EditorsDS {
                 this.columnContactId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantRow NewConsultantRow() {
                 return ((ConsultantRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ConsultantRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ConsultantRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ConsultantRowChanged != null)) {
@@ -1800,7 +1585,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ConsultantRowDeleted != null)) {
@@ -1808,7 +1592,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveConsultantRow(ConsultantRow row) {
                 this.Rows.Remove(row);
             }
@@ -1818,13 +1601,11 @@ namespace BrareVan.EditorsDS {
 
             private ConsultantDataTable tableConsultant;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ConsultantRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableConsultant = ((ConsultantDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableConsultant.ContactIdColumn]));
@@ -1834,7 +1615,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContactName {
                 get {
                     try {
@@ -1849,12 +1629,10 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNameNull() {
                 return this.IsNull(this.tableConsultant.ContactNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNameNull() {
                 this[this.tableConsultant.ContactNameColumn] = global::System.Convert.DBNull;
             }
@@ -1869,20 +1647,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantRowChangeEvent(ConsultantRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConsultantRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1900,7 +1675,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnCompanyId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectDataTable() {
                 this.TableName = "Project";
                 this.BeginInit();
@@ -1908,7 +1682,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1922,36 +1695,30 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameAndKeyColumn {
                 get {
                     return this.columnNameAndKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow this[int index] {
                 get {
                     return ((ProjectRow)(this.Rows[index]));
@@ -1962,12 +1729,10 @@ namespace BrareVan.EditorsDS {
 
             public event ProjectRowChangeEventHandler ProjectRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectRow(ProjectRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow AddProjectRow(int ProjectId, string NameAndKey, int CompanyId) {
                 ProjectRow rowProjectRow = ((ProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1979,32 +1744,27 @@ namespace BrareVan.EditorsDS {
                 return rowProjectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow FindByProjectId(int ProjectId) {
                 return ((ProjectRow)(this.Rows.Find(new object[] {
                             ProjectId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectDataTable cln = ((ProjectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnNameAndKey = base.Columns["NameAndKey"];
                 this.columnCompanyId = base.Columns["CompanyId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -2018,22 +1778,18 @@ namespace BrareVan.EditorsDS {
                 this.columnProjectId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow NewProjectRow() {
                 return ((ProjectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectRowChanged != null)) {
@@ -2041,7 +1797,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectRowDeleted != null)) {
@@ -2049,7 +1804,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectRow(ProjectRow row) {
                 this.Rows.Remove(row);
             }
@@ -2059,13 +1813,11 @@ namespace BrareVan.EditorsDS {
 
             private ProjectDataTable tableProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProject = ((ProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableProject.ProjectIdColumn]));
@@ -2075,7 +1827,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NameAndKey {
                 get {
                     try {
@@ -2090,7 +1841,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -2105,22 +1855,18 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameAndKeyNull() {
                 return this.IsNull(this.tableProject.NameAndKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameAndKeyNull() {
                 this[this.tableProject.NameAndKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableProject.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableProject.CompanyIdColumn] = global::System.Convert.DBNull;
             }
@@ -2135,20 +1881,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRowChangeEvent(ProjectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,10 +7,7 @@
 namespace BrareVan.EditorsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FProjectDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FProjectDS : global::System.Data.DataSet {
 
         private ProjectDataTable tableProject;
@@ -19,34 +16,24 @@ namespace BrareVan.EditorsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FProjectDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectDataTable Project {
             get {
                 return this.tableProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyDataTable Company {
             get {
                 return this.tableCompany;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -56,7 +43,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FProjectDS cln = ((FProjectDS)(base.Clone()));
             cln.InitVars();
@@ -64,7 +50,6 @@ namespace BrareVan.EditorsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableProject = ((ProjectDataTable)(base.Tables["Project"]));
             if ((this.tableProject != null)) {
@@ -76,7 +61,6 @@ namespace BrareVan.EditorsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FProjectDS";
             this.Prefix = "";
@@ -194,7 +178,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnOLD_ProjectId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectDataTable() {
                 this.TableName = "Project";
                 this.BeginInit();
@@ -202,7 +185,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -216,372 +198,318 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityIdColumn {
                 get {
                     return this.columnPriorityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractDateColumn {
                 get {
                     return this.columnContractDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BudgetColumn {
                 get {
                     return this.columnBudget;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ForecastColumn {
                 get {
                     return this.columnForecast;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RealizedColumn {
                 get {
                     return this.columnRealized;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClosedColumn {
                 get {
                     return this.columnClosed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationCodeColumn {
                 get {
                     return this.columnLocationCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConfidentialColumn {
                 get {
                     return this.columnConfidential;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeadRatingColumn {
                 get {
                     return this.columnLeadRating;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostColumn {
                 get {
                     return this.columnWonLost;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostReasonColumn {
                 get {
                     return this.columnWonLostReason;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectTypeIdColumn {
                 get {
                     return this.columnProjectTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1DateColumn {
                 get {
                     return this.columnT1Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1Column {
                 get {
                     return this.columnT1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T1UserIdColumn {
                 get {
                     return this.columnT1UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2DateColumn {
                 get {
                     return this.columnT2Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2Column {
                 get {
                     return this.columnT2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T2UserIdColumn {
                 get {
                     return this.columnT2UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3DateColumn {
                 get {
                     return this.columnT3Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3Column {
                 get {
                     return this.columnT3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T3UserIdColumn {
                 get {
                     return this.columnT3UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4DateColumn {
                 get {
                     return this.columnT4Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4Column {
                 get {
                     return this.columnT4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T4UserIdColumn {
                 get {
                     return this.columnT4UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5DateColumn {
                 get {
                     return this.columnT5Date;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5Column {
                 get {
                     return this.columnT5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T5UserIdColumn {
                 get {
                     return this.columnT5UserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressNameColumn {
                 get {
                     return this.columnAddressName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressStreet1Column {
                 get {
                     return this.columnAddressStreet1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressStreet2Column {
                 get {
                     return this.columnAddressStreet2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressZipColumn {
                 get {
                     return this.columnAddressZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressCityColumn {
                 get {
                     return this.columnAddressCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressPhoneColumn {
                 get {
                     return this.columnAddressPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressVisitAddressColumn {
                 get {
                     return this.columnAddressVisitAddress;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectStartColumn {
                 get {
                     return this.columnProjectStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectFinishColumn {
                 get {
                     return this.columnProjectFinish;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaktanetIdColumn {
                 get {
                     return this.columnFaktanetId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OLD_ProjectIdColumn {
                 get {
                     return this.columnOLD_ProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow this[int index] {
                 get {
                     return ((ProjectRow)(this.Rows[index]));
@@ -592,12 +520,10 @@ namespace BrareVan.EditorsDS {
 
             public event ProjectRowChangeEventHandler ProjectRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectRow(ProjectRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow AddProjectRow(int ProjectId, string Name, int CompanyId, int PriorityId, global::System.DateTime ContractDate, int PeriodId, global::System.DateTime CreatedOn, global::System.DateTime ChangedOn, string CreatedBy, string ChangedBy, string Owner, string Text, decimal Budget, decimal Forecast, decimal Realized, decimal Weight, bool Closed, string ProjectKey, string LocationCode, bool Confidential, int CampaignId, string LeadRating, string WonLost, string WonLostReason, string ProjectTypeId, global::System.DateTime T1Date, bool T1, string T1UserId, global::System.DateTime T2Date, bool T2, string T2UserId, global::System.DateTime T3Date, bool T3, string T3UserId, global::System.DateTime T4Date, bool T4, string T4UserId, global::System.DateTime T5Date, bool T5, string T5UserId, string AddressName, string AddressStreet1, string AddressStreet2, string AddressZip, string AddressCity, string AddressPhone, string AddressVisitAddress, global::System.DateTime ProjectStart, global::System.DateTime ProjectFinish, int FaktanetId, int OLD_ProjectId) {
                 ProjectRow rowProjectRow = ((ProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -657,25 +583,21 @@ namespace BrareVan.EditorsDS {
                 return rowProjectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow FindByProjectId(int ProjectId) {
                 return ((ProjectRow)(this.Rows.Find(new object[] {
                             ProjectId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectDataTable cln = ((ProjectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnName = base.Columns["Name"];
@@ -730,7 +652,6 @@ namespace BrareVan.EditorsDS {
                 this.columnOLD_ProjectId = base.Columns["OLD_ProjectId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -843,22 +764,18 @@ namespace BrareVan.EditorsDS {
                 this.columnProjectId.AutoIncrementStep = -1;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow NewProjectRow() {
                 return ((ProjectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectRowChanged != null)) {
@@ -866,7 +783,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectRowDeleted != null)) {
@@ -874,7 +790,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectRow(ProjectRow row) {
                 this.Rows.Remove(row);
             }
@@ -884,13 +799,11 @@ namespace BrareVan.EditorsDS {
 
             private ProjectDataTable tableProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProject = ((ProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableProject.ProjectIdColumn]));
@@ -900,7 +813,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -915,7 +827,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -930,7 +841,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PriorityId {
                 get {
                     try {
@@ -945,7 +855,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ContractDate {
                 get {
                     try {
@@ -960,7 +869,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -975,7 +883,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -990,7 +897,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     try {
@@ -1005,7 +911,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -1020,7 +925,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -1035,7 +939,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -1050,7 +953,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -1065,7 +967,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Budget {
                 get {
                     try {
@@ -1080,7 +981,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Forecast {
                 get {
                     try {
@@ -1095,7 +995,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Realized {
                 get {
                     try {
@@ -1110,7 +1009,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Weight {
                 get {
                     try {
@@ -1125,7 +1023,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Closed {
                 get {
                     try {
@@ -1140,7 +1037,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -1155,7 +1051,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LocationCode {
                 get {
                     try {
@@ -1170,7 +1065,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Confidential {
                 get {
                     try {
@@ -1185,7 +1079,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     try {
@@ -1200,7 +1093,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LeadRating {
                 get {
                     try {
@@ -1215,7 +1107,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string WonLost {
                 get {
                     try {
@@ -1230,7 +1121,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string WonLostReason {
                 get {
                     try {
@@ -1245,7 +1135,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectTypeId {
                 get {
                     try {
@@ -1260,7 +1149,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime T1Date {
                 get {
                     try {
@@ -1275,7 +1163,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T1 {
                 get {
                     try {
@@ -1290,7 +1177,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T1UserId {
                 get {
                     try {
@@ -1305,7 +1191,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime T2Date {
                 get {
                     try {
@@ -1320,7 +1205,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T2 {
                 get {
                     try {
@@ -1335,7 +1219,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T2UserId {
                 get {
                     try {
@@ -1350,7 +1233,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime T3Date {
                 get {
                     try {
@@ -1365,7 +1247,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T3 {
                 get {
                     try {
@@ -1380,7 +1261,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T3UserId {
                 get {
                     try {
@@ -1395,7 +1275,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime T4Date {
                 get {
                     try {
@@ -1410,7 +1289,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T4 {
                 get {
                     try {
@@ -1425,7 +1303,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T4UserId {
                 get {
                     try {
@@ -1440,7 +1317,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime T5Date {
                 get {
                     try {
@@ -1455,7 +1331,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool T5 {
                 get {
                     try {
@@ -1470,7 +1345,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T5UserId {
                 get {
                     try {
@@ -1485,7 +1359,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressName {
                 get {
                     try {
@@ -1500,7 +1373,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressStreet1 {
                 get {
                     try {
@@ -1515,7 +1387,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressStreet2 {
                 get {
                     try {
@@ -1530,7 +1401,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressZip {
                 get {
                     try {
@@ -1545,7 +1415,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressCity {
                 get {
                     try {
@@ -1560,7 +1429,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressPhone {
                 get {
                     try {
@@ -1575,7 +1443,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressVisitAddress {
                 get {
                     try {
@@ -1590,7 +1457,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ProjectStart {
                 get {
                     try {
@@ -1605,7 +1471,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ProjectFinish {
                 get {
                     try {
@@ -1620,7 +1485,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FaktanetId {
                 get {
                     try {
@@ -1635,7 +1499,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OLD_ProjectId {
                 get {
                     try {
@@ -1650,502 +1513,402 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProject.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProject.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableProject.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableProject.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriorityIdNull() {
                 return this.IsNull(this.tableProject.PriorityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriorityIdNull() {
                 this[this.tableProject.PriorityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractDateNull() {
                 return this.IsNull(this.tableProject.ContractDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractDateNull() {
                 this[this.tableProject.ContractDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableProject.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableProject.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableProject.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableProject.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableProject.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableProject.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableProject.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableProject.CreatedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableProject.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableProject.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableProject.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableProject.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableProject.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableProject.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBudgetNull() {
                 return this.IsNull(this.tableProject.BudgetColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBudgetNull() {
                 this[this.tableProject.BudgetColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsForecastNull() {
                 return this.IsNull(this.tableProject.ForecastColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetForecastNull() {
                 this[this.tableProject.ForecastColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRealizedNull() {
                 return this.IsNull(this.tableProject.RealizedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRealizedNull() {
                 this[this.tableProject.RealizedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableProject.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableProject.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClosedNull() {
                 return this.IsNull(this.tableProject.ClosedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedNull() {
                 this[this.tableProject.ClosedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableProject.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableProject.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationCodeNull() {
                 return this.IsNull(this.tableProject.LocationCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationCodeNull() {
                 this[this.tableProject.LocationCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfidentialNull() {
                 return this.IsNull(this.tableProject.ConfidentialColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfidentialNull() {
                 this[this.tableProject.ConfidentialColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableProject.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableProject.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeadRatingNull() {
                 return this.IsNull(this.tableProject.LeadRatingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeadRatingNull() {
                 this[this.tableProject.LeadRatingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostNull() {
                 return this.IsNull(this.tableProject.WonLostColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostNull() {
                 this[this.tableProject.WonLostColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostReasonNull() {
                 return this.IsNull(this.tableProject.WonLostReasonColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostReasonNull() {
                 this[this.tableProject.WonLostReasonColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectTypeIdNull() {
                 return this.IsNull(this.tableProject.ProjectTypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectTypeIdNull() {
                 this[this.tableProject.ProjectTypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1DateNull() {
                 return this.IsNull(this.tableProject.T1DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1DateNull() {
                 this[this.tableProject.T1DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1Null() {
                 return this.IsNull(this.tableProject.T1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1Null() {
                 this[this.tableProject.T1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT1UserIdNull() {
                 return this.IsNull(this.tableProject.T1UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT1UserIdNull() {
                 this[this.tableProject.T1UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2DateNull() {
                 return this.IsNull(this.tableProject.T2DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2DateNull() {
                 this[this.tableProject.T2DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2Null() {
                 return this.IsNull(this.tableProject.T2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2Null() {
                 this[this.tableProject.T2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT2UserIdNull() {
                 return this.IsNull(this.tableProject.T2UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT2UserIdNull() {
                 this[this.tableProject.T2UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3DateNull() {
                 return this.IsNull(this.tableProject.T3DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3DateNull() {
                 this[this.tableProject.T3DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3Null() {
                 return this.IsNull(this.tableProject.T3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3Null() {
                 this[this.tableProject.T3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT3UserIdNull() {
                 return this.IsNull(this.tableProject.T3UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT3UserIdNull() {
                 this[this.tableProject.T3UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4DateNull() {
                 return this.IsNull(this.tableProject.T4DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4DateNull() {
                 this[this.tableProject.T4DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4Null() {
                 return this.IsNull(this.tableProject.T4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4Null() {
                 this[this.tableProject.T4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT4UserIdNull() {
                 return this.IsNull(this.tableProject.T4UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT4UserIdNull() {
                 this[this.tableProject.T4UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5DateNull() {
                 return this.IsNull(this.tableProject.T5DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5DateNull() {
                 this[this.tableProject.T5DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5Null() {
                 return this.IsNull(this.tableProject.T5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5Null() {
                 this[this.tableProject.T5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsT5UserIdNull() {
                 return this.IsNull(this.tableProject.T5UserIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT5UserIdNull() {
                 this[this.tableProject.T5UserIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressNameNull() {
                 return this.IsNull(this.tableProject.AddressNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressNameNull() {
                 this[this.tableProject.AddressNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressStreet1Null() {
                 return this.IsNull(this.tableProject.AddressStreet1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressStreet1Null() {
                 this[this.tableProject.AddressStreet1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressStreet2Null() {
                 return this.IsNull(this.tableProject.AddressStreet2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressStreet2Null() {
                 this[this.tableProject.AddressStreet2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressZipNull() {
                 return this.IsNull(this.tableProject.AddressZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressZipNull() {
                 this[this.tableProject.AddressZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressCityNull() {
                 return this.IsNull(this.tableProject.AddressCityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressCityNull() {
                 this[this.tableProject.AddressCityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressPhoneNull() {
                 return this.IsNull(this.tableProject.AddressPhoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressPhoneNull() {
                 this[this.tableProject.AddressPhoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressVisitAddressNull() {
                 return this.IsNull(this.tableProject.AddressVisitAddressColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressVisitAddressNull() {
                 this[this.tableProject.AddressVisitAddressColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectStartNull() {
                 return this.IsNull(this.tableProject.ProjectStartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectStartNull() {
                 this[this.tableProject.ProjectStartColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectFinishNull() {
                 return this.IsNull(this.tableProject.ProjectFinishColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectFinishNull() {
                 this[this.tableProject.ProjectFinishColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFaktanetIdNull() {
                 return this.IsNull(this.tableProject.FaktanetIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFaktanetIdNull() {
                 this[this.tableProject.FaktanetIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOLD_ProjectIdNull() {
                 return this.IsNull(this.tableProject.OLD_ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOLD_ProjectIdNull() {
                 this[this.tableProject.OLD_ProjectIdColumn] = global::System.Convert.DBNull;
             }
@@ -2160,20 +1923,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRowChangeEvent(ProjectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2189,7 +1949,6 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyDataTable() {
                 this.TableName = "Company";
                 this.BeginInit();
@@ -2197,7 +1956,6 @@ namespace BrareVan.EditorsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2211,29 +1969,24 @@ namespace BrareVan.EditorsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow this[int index] {
                 get {
                     return ((CompanyRow)(this.Rows[index]));
@@ -2244,12 +1997,10 @@ namespace BrareVan.EditorsDS {
 
             public event CompanyRowChangeEventHandler CompanyRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyRow(CompanyRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow AddCompanyRow(int CompanyId, string Name) {
                 CompanyRow rowCompanyRow = ((CompanyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2260,31 +2011,26 @@ namespace BrareVan.EditorsDS {
                 return rowCompanyRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow FindByCompanyId(int CompanyId) {
                 return ((CompanyRow)(this.Rows.Find(new object[] {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyDataTable cln = ((CompanyDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -2296,22 +2042,18 @@ namespace BrareVan.EditorsDS {
                 this.columnCompanyId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow NewCompanyRow() {
                 return ((CompanyRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyRowChanged != null)) {
@@ -2319,7 +2061,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyRowDeleted != null)) {
@@ -2327,7 +2068,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyRow(CompanyRow row) {
                 this.Rows.Remove(row);
             }
@@ -2337,13 +2077,11 @@ namespace BrareVan.EditorsDS {
 
             private CompanyDataTable tableCompany;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompany = ((CompanyDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompany.CompanyIdColumn]));
@@ -2353,7 +2091,6 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -2368,12 +2105,10 @@ namespace BrareVan.EditorsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableCompany.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableCompany.NameColumn] = global::System.Convert.DBNull;
             }
@@ -2388,20 +2123,17 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRowChangeEvent(CompanyRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -6,10 +6,7 @@
 
 namespace BrareVan.EditorsDS.PositionDSTableAdapters {
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class HR_PositionTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -20,12 +17,10 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public HR_PositionTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -35,7 +30,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -62,7 +56,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -72,13 +65,11 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -88,7 +79,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -204,7 +194,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PositionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PositionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -214,8 +203,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PositionId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PositionId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByPositionId(PositionDS.HR_PositionDataTable dataTable, int PositionId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(PositionId));
@@ -226,30 +213,21 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             return returnValue;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(PositionDS.HR_PositionDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(PositionDS dataSet) {
             return this.Adapter.Update(dataSet, "HR_Position");
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class CompanyTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlDataAdapter _adapter;
@@ -260,12 +238,10 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
 
         private bool _clearBeforeFill;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CompanyTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
@@ -275,7 +251,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -302,7 +277,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -312,13 +286,11 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool ClearBeforeFill {
             get {
                 return this._clearBeforeFill;
@@ -328,7 +300,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitAdapter() {
             this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
@@ -339,7 +310,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -349,8 +319,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompanyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int FillByCompanyId(PositionDS.CompanyDataTable dataTable, int CompanyId) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(CompanyId));
@@ -363,21 +331,16 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
 
     }
 
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class QueriesTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public QueriesTableAdapter() {
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlConnection Connection {
             get {
                 if ((this._connection == null)) {
@@ -395,7 +358,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
@@ -405,13 +367,11 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             this._connection.ConnectionString = global::BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
@@ -450,8 +410,6 @@ namespace BrareVan.EditorsDS.PositionDSTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PositionCountCompleted", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PositionCountCompleted", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object Insert1(string ReferenceNo, int? CompanyId, string Text, global::System.DateTime? TargetDate, string Owner, bool? Closed, string Name, global::System.DateTime? ChangedOn, global::System.DateTime? CreatedOn, string ChangedBy, string CreatedBy, string WLink, string PositionKey, bool? T1, bool? T2, bool? T3, bool? T4, bool? T5, global::System.DateTime? T1Date, global::System.DateTime? T2Date, global::System.DateTime? T3Date, global::System.DateTime? T4Date, global::System.DateTime? T5Date, string T1UserId, string T2UserId, string T3UserId, string T4UserId, string T5UserId, int? PositionCountTotal, int? PositionCountCompleted) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[0];
             if ((ReferenceNo == null)) {

@@ -7,35 +7,25 @@
 namespace BrareVan.FramesDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FaktaNetDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FaktaNetDS : global::System.Data.DataSet {
 
         private ProjectRolesDataTable tableProjectRoles;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FaktaNetDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectRolesDataTable ProjectRoles {
             get {
                 return this.tableProjectRoles;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.FramesDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FaktaNetDS cln = ((FaktaNetDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.FramesDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableProjectRoles = ((ProjectRolesDataTable)(base.Tables["ProjectRoles"]));
             if ((this.tableProjectRoles != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.FramesDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FaktaNetDS";
             this.Prefix = "";
@@ -157,7 +144,6 @@ namespace BrareVan.FramesDS {
 
             private global::System.Data.DataColumn columnROLE_DESC;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesDataTable() {
                 this.TableName = "ProjectRoles";
                 this.BeginInit();
@@ -165,7 +151,6 @@ namespace BrareVan.FramesDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectRolesDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -179,302 +164,258 @@ namespace BrareVan.FramesDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_NAMEColumn {
                 get {
                     return this.columnPROJECT_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_DESCColumn {
                 get {
                     return this.columnPROJECT_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FNL_LINKColumn {
                 get {
                     return this.columnFNL_LINK;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_SITEColumn {
                 get {
                     return this.columnCONSTRUCTION_SITE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_TOWNColumn {
                 get {
                     return this.columnCONSTRUCTION_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZIP_CODEColumn {
                 get {
                     return this.columnZIP_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn POSTAL_TOWNColumn {
                 get {
                     return this.columnPOSTAL_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTY_DESCColumn {
                 get {
                     return this.columnCOUNTY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTRY_CODEColumn {
                 get {
                     return this.columnCOUNTRY_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_CATEGORY_DESCColumn {
                 get {
                     return this.columnMAIN_CATEGORY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_DEV_TYPE_DESCColumn {
                 get {
                     return this.columnMAIN_DEV_TYPE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUEColumn {
                 get {
                     return this.columnVALUE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUE_DESCColumn {
                 get {
                     return this.columnVALUE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATEColumn {
                 get {
                     return this.columnSTART_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATE_DESCColumn {
                 get {
                     return this.columnSTART_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATEColumn {
                 get {
                     return this.columnEND_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATE_DESCColumn {
                 get {
                     return this.columnEND_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_STAGEColumn {
                 get {
                     return this.columnPLANNING_STAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATEColumn {
                 get {
                     return this.columnPLANNING_START_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATE_DESCColumn {
                 get {
                     return this.columnPLANNING_START_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STAGEColumn {
                 get {
                     return this.columnSTAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONTRACT_TYPEColumn {
                 get {
                     return this.columnCONTRACT_TYPE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIODColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIOD_DESCColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OFFICIAL_JOURNAL_IDColumn {
                 get {
                     return this.columnOFFICIAL_JOURNAL_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IS_CLOSEDColumn {
                 get {
                     return this.columnIS_CLOSED;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RESPONSIBLE_RESEARCHER_NAMEColumn {
                 get {
                     return this.columnRESPONSIBLE_RESEARCHER_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn APARTMENTSColumn {
                 get {
                     return this.columnAPARTMENTS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AREAColumn {
                 get {
                     return this.columnAREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GROSS_FLOOR_AREAColumn {
                 get {
                     return this.columnGROSS_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NET_FLOOR_AREAColumn {
                 get {
                     return this.columnNET_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PARKING_SPACESColumn {
                 get {
                     return this.columnPARKING_SPACES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYSColumn {
                 get {
                     return this.columnSTOREYS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYS_BELOW_GROUNDColumn {
                 get {
                     return this.columnSTOREYS_BELOW_GROUND;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STRUCTURESColumn {
                 get {
                     return this.columnSTRUCTURES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VOLUMEColumn {
                 get {
                     return this.columnVOLUME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TEXTColumn {
                 get {
                     return this.columnTEXT;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CHANGE_DATEColumn {
                 get {
                     return this.columnCHANGE_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ROLE_CODEColumn {
                 get {
                     return this.columnROLE_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ROLE_DESCColumn {
                 get {
                     return this.columnROLE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesRow this[int index] {
                 get {
                     return ((ProjectRolesRow)(this.Rows[index]));
@@ -485,12 +426,10 @@ namespace BrareVan.FramesDS {
 
             public event ProjectRolesRowChangeEventHandler ProjectRolesRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectRolesRow(ProjectRolesRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesRow AddProjectRolesRow(int PROJECT_ID, string PROJECT_NAME, string PROJECT_DESC, string FNL_LINK, string CONSTRUCTION_SITE, string CONSTRUCTION_TOWN, string ZIP_CODE, string POSTAL_TOWN, string COUNTY_DESC, string COUNTRY_CODE, string MAIN_CATEGORY_DESC, string MAIN_DEV_TYPE_DESC, decimal VALUE, string VALUE_DESC, global::System.DateTime START_DATE, string START_DATE_DESC, global::System.DateTime END_DATE, string END_DATE_DESC, string PLANNING_STAGE, global::System.DateTime PLANNING_START_DATE, string PLANNING_START_DATE_DESC, string STAGE, string CONTRACT_TYPE, int CONSTRUCTION_PERIOD, string CONSTRUCTION_PERIOD_DESC, string OFFICIAL_JOURNAL_ID, string IS_CLOSED, string RESPONSIBLE_RESEARCHER_NAME, int APARTMENTS, int AREA, int GROSS_FLOOR_AREA, int NET_FLOOR_AREA, int PARKING_SPACES, int STOREYS, int STOREYS_BELOW_GROUND, int STRUCTURES, int VOLUME, string TEXT, global::System.DateTime CHANGE_DATE, int ROLE_CODE, string ROLE_DESC) {
                 ProjectRolesRow rowProjectRolesRow = ((ProjectRolesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -540,26 +479,22 @@ namespace BrareVan.FramesDS {
                 return rowProjectRolesRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesRow FindByPROJECT_IDROLE_CODE(int PROJECT_ID, int ROLE_CODE) {
                 return ((ProjectRolesRow)(this.Rows.Find(new object[] {
                             PROJECT_ID,
                             ROLE_CODE})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectRolesDataTable cln = ((ProjectRolesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectRolesDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPROJECT_ID = base.Columns["PROJECT_ID"];
                 this.columnPROJECT_NAME = base.Columns["PROJECT_NAME"];
@@ -604,7 +539,6 @@ namespace BrareVan.FramesDS {
                 this.columnROLE_DESC = base.Columns["ROLE_DESC"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPROJECT_ID = new global::System.Data.DataColumn("PROJECT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPROJECT_ID);
@@ -695,22 +629,18 @@ namespace BrareVan.FramesDS {
                 this.columnROLE_CODE.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesRow NewProjectRolesRow() {
                 return ((ProjectRolesRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectRolesRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectRolesRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectRolesRowChanged != null)) {
@@ -718,7 +648,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectRolesRowDeleted != null)) {
@@ -726,7 +655,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectRolesRow(ProjectRolesRow row) {
                 this.Rows.Remove(row);
             }
@@ -736,13 +664,11 @@ namespace BrareVan.FramesDS {
 
             private ProjectRolesDataTable tableProjectRoles;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectRolesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectRoles = ((ProjectRolesDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PROJECT_ID {
                 get {
                     return ((int)(this[this.tableProjectRoles.PROJECT_IDColumn]));
@@ -752,7 +678,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_NAME {
                 get {
                     try {
@@ -767,7 +692,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_DESC {
                 get {
                     try {
@@ -782,7 +706,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FNL_LINK {
                 get {
                     try {
@@ -797,7 +720,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_SITE {
                 get {
                     try {
@@ -812,7 +734,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_TOWN {
                 get {
                     try {
@@ -827,7 +748,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ZIP_CODE {
                 get {
                     try {
@@ -842,7 +762,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string POSTAL_TOWN {
                 get {
                     try {
@@ -857,7 +776,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTY_DESC {
                 get {
                     try {
@@ -872,7 +790,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTRY_CODE {
                 get {
                     try {
@@ -887,7 +804,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_CATEGORY_DESC {
                 get {
                     try {
@@ -902,7 +818,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_DEV_TYPE_DESC {
                 get {
                     try {
@@ -917,7 +832,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VALUE {
                 get {
                     try {
@@ -932,7 +846,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VALUE_DESC {
                 get {
                     try {
@@ -947,7 +860,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime START_DATE {
                 get {
                     try {
@@ -962,7 +874,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string START_DATE_DESC {
                 get {
                     try {
@@ -977,7 +888,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime END_DATE {
                 get {
                     try {
@@ -992,7 +902,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string END_DATE_DESC {
                 get {
                     try {
@@ -1007,7 +916,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_STAGE {
                 get {
                     try {
@@ -1022,7 +930,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime PLANNING_START_DATE {
                 get {
                     try {
@@ -1037,7 +944,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_START_DATE_DESC {
                 get {
                     try {
@@ -1052,7 +958,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string STAGE {
                 get {
                     try {
@@ -1067,7 +972,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONTRACT_TYPE {
                 get {
                     try {
@@ -1082,7 +986,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CONSTRUCTION_PERIOD {
                 get {
                     try {
@@ -1097,7 +1000,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_PERIOD_DESC {
                 get {
                     try {
@@ -1112,7 +1014,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OFFICIAL_JOURNAL_ID {
                 get {
                     try {
@@ -1127,7 +1028,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string IS_CLOSED {
                 get {
                     try {
@@ -1142,7 +1042,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RESPONSIBLE_RESEARCHER_NAME {
                 get {
                     try {
@@ -1157,7 +1056,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int APARTMENTS {
                 get {
                     try {
@@ -1172,7 +1070,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AREA {
                 get {
                     try {
@@ -1187,7 +1084,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int GROSS_FLOOR_AREA {
                 get {
                     try {
@@ -1202,7 +1098,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NET_FLOOR_AREA {
                 get {
                     try {
@@ -1217,7 +1112,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PARKING_SPACES {
                 get {
                     try {
@@ -1232,7 +1126,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS {
                 get {
                     try {
@@ -1247,7 +1140,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS_BELOW_GROUND {
                 get {
                     try {
@@ -1262,7 +1154,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STRUCTURES {
                 get {
                     try {
@@ -1277,7 +1168,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VOLUME {
                 get {
                     try {
@@ -1292,7 +1182,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TEXT {
                 get {
                     try {
@@ -1307,7 +1196,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CHANGE_DATE {
                 get {
                     try {
@@ -1322,7 +1210,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ROLE_CODE {
                 get {
                     return ((int)(this[this.tableProjectRoles.ROLE_CODEColumn]));
@@ -1332,7 +1219,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ROLE_DESC {
                 get {
                     try {
@@ -1347,392 +1233,314 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_NAMENull() {
                 return this.IsNull(this.tableProjectRoles.PROJECT_NAMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_NAMENull() {
                 this[this.tableProjectRoles.PROJECT_NAMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.PROJECT_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_DESCNull() {
                 this[this.tableProjectRoles.PROJECT_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFNL_LINKNull() {
                 return this.IsNull(this.tableProjectRoles.FNL_LINKColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFNL_LINKNull() {
                 this[this.tableProjectRoles.FNL_LINKColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_SITENull() {
                 return this.IsNull(this.tableProjectRoles.CONSTRUCTION_SITEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_SITENull() {
                 this[this.tableProjectRoles.CONSTRUCTION_SITEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_TOWNNull() {
                 return this.IsNull(this.tableProjectRoles.CONSTRUCTION_TOWNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_TOWNNull() {
                 this[this.tableProjectRoles.CONSTRUCTION_TOWNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZIP_CODENull() {
                 return this.IsNull(this.tableProjectRoles.ZIP_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZIP_CODENull() {
                 this[this.tableProjectRoles.ZIP_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPOSTAL_TOWNNull() {
                 return this.IsNull(this.tableProjectRoles.POSTAL_TOWNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPOSTAL_TOWNNull() {
                 this[this.tableProjectRoles.POSTAL_TOWNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCOUNTY_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.COUNTY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCOUNTY_DESCNull() {
                 this[this.tableProjectRoles.COUNTY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCOUNTRY_CODENull() {
                 return this.IsNull(this.tableProjectRoles.COUNTRY_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCOUNTRY_CODENull() {
                 this[this.tableProjectRoles.COUNTRY_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMAIN_CATEGORY_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.MAIN_CATEGORY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMAIN_CATEGORY_DESCNull() {
                 this[this.tableProjectRoles.MAIN_CATEGORY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMAIN_DEV_TYPE_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.MAIN_DEV_TYPE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMAIN_DEV_TYPE_DESCNull() {
                 this[this.tableProjectRoles.MAIN_DEV_TYPE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVALUENull() {
                 return this.IsNull(this.tableProjectRoles.VALUEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALUENull() {
                 this[this.tableProjectRoles.VALUEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVALUE_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.VALUE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALUE_DESCNull() {
                 this[this.tableProjectRoles.VALUE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTART_DATENull() {
                 return this.IsNull(this.tableProjectRoles.START_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTART_DATENull() {
                 this[this.tableProjectRoles.START_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTART_DATE_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.START_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTART_DATE_DESCNull() {
                 this[this.tableProjectRoles.START_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEND_DATENull() {
                 return this.IsNull(this.tableProjectRoles.END_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEND_DATENull() {
                 this[this.tableProjectRoles.END_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEND_DATE_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.END_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEND_DATE_DESCNull() {
                 this[this.tableProjectRoles.END_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_STAGENull() {
                 return this.IsNull(this.tableProjectRoles.PLANNING_STAGEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_STAGENull() {
                 this[this.tableProjectRoles.PLANNING_STAGEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_START_DATENull() {
                 return this.IsNull(this.tableProjectRoles.PLANNING_START_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_START_DATENull() {
                 this[this.tableProjectRoles.PLANNING_START_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_START_DATE_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.PLANNING_START_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_START_DATE_DESCNull() {
                 this[this.tableProjectRoles.PLANNING_START_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTAGENull() {
                 return this.IsNull(this.tableProjectRoles.STAGEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTAGENull() {
                 this[this.tableProjectRoles.STAGEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONTRACT_TYPENull() {
                 return this.IsNull(this.tableProjectRoles.CONTRACT_TYPEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONTRACT_TYPENull() {
                 this[this.tableProjectRoles.CONTRACT_TYPEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_PERIODNull() {
                 return this.IsNull(this.tableProjectRoles.CONSTRUCTION_PERIODColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_PERIODNull() {
                 this[this.tableProjectRoles.CONSTRUCTION_PERIODColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_PERIOD_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.CONSTRUCTION_PERIOD_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_PERIOD_DESCNull() {
                 this[this.tableProjectRoles.CONSTRUCTION_PERIOD_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOFFICIAL_JOURNAL_IDNull() {
                 return this.IsNull(this.tableProjectRoles.OFFICIAL_JOURNAL_IDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOFFICIAL_JOURNAL_IDNull() {
                 this[this.tableProjectRoles.OFFICIAL_JOURNAL_IDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIS_CLOSEDNull() {
                 return this.IsNull(this.tableProjectRoles.IS_CLOSEDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIS_CLOSEDNull() {
                 this[this.tableProjectRoles.IS_CLOSEDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRESPONSIBLE_RESEARCHER_NAMENull() {
                 return this.IsNull(this.tableProjectRoles.RESPONSIBLE_RESEARCHER_NAMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRESPONSIBLE_RESEARCHER_NAMENull() {
                 this[this.tableProjectRoles.RESPONSIBLE_RESEARCHER_NAMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAPARTMENTSNull() {
                 return this.IsNull(this.tableProjectRoles.APARTMENTSColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAPARTMENTSNull() {
                 this[this.tableProjectRoles.APARTMENTSColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAREANull() {
                 return this.IsNull(this.tableProjectRoles.AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAREANull() {
                 this[this.tableProjectRoles.AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGROSS_FLOOR_AREANull() {
                 return this.IsNull(this.tableProjectRoles.GROSS_FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGROSS_FLOOR_AREANull() {
                 this[this.tableProjectRoles.GROSS_FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNET_FLOOR_AREANull() {
                 return this.IsNull(this.tableProjectRoles.NET_FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNET_FLOOR_AREANull() {
                 this[this.tableProjectRoles.NET_FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPARKING_SPACESNull() {
                 return this.IsNull(this.tableProjectRoles.PARKING_SPACESColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPARKING_SPACESNull() {
                 this[this.tableProjectRoles.PARKING_SPACESColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTOREYSNull() {
                 return this.IsNull(this.tableProjectRoles.STOREYSColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTOREYSNull() {
                 this[this.tableProjectRoles.STOREYSColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTOREYS_BELOW_GROUNDNull() {
                 return this.IsNull(this.tableProjectRoles.STOREYS_BELOW_GROUNDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTOREYS_BELOW_GROUNDNull() {
                 this[this.tableProjectRoles.STOREYS_BELOW_GROUNDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTRUCTURESNull() {
                 return this.IsNull(this.tableProjectRoles.STRUCTURESColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTRUCTURESNull() {
                 this[this.tableProjectRoles.STRUCTURESColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVOLUMENull() {
                 return this.IsNull(this.tableProjectRoles.VOLUMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVOLUMENull() {
                 this[this.tableProjectRoles.VOLUMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTEXTNull() {
                 return this.IsNull(this.tableProjectRoles.TEXTColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTEXTNull() {
                 this[this.tableProjectRoles.TEXTColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCHANGE_DATENull() {
                 return this.IsNull(this.tableProjectRoles.CHANGE_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCHANGE_DATENull() {
                 this[this.tableProjectRoles.CHANGE_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsROLE_DESCNull() {
                 return this.IsNull(this.tableProjectRoles.ROLE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetROLE_DESCNull() {
                 this[this.tableProjectRoles.ROLE_DESCColumn] = global::System.Convert.DBNull;
             }
@@ -1747,20 +1555,17 @@ namespace BrareVan.FramesDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesRowChangeEvent(ProjectRolesRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRolesRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

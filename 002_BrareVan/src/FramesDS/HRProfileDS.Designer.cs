@@ -7,35 +7,25 @@
 namespace BrareVan.FramesDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("HRProfileDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class HRProfileDS : global::System.Data.DataSet {
 
         private ProfileDataTable tableProfile;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public HRProfileDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProfileDataTable Profile {
             get {
                 return this.tableProfile;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.FramesDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             HRProfileDS cln = ((HRProfileDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.FramesDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableProfile = ((ProfileDataTable)(base.Tables["Profile"]));
             if ((this.tableProfile != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.FramesDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "HRProfileDS";
             this.Prefix = "";
@@ -93,7 +80,6 @@ namespace BrareVan.FramesDS {
 
             private global::System.Data.DataColumn columnValue;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileDataTable() {
                 this.TableName = "Profile";
                 this.BeginInit();
@@ -101,7 +87,6 @@ namespace BrareVan.FramesDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProfileDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -115,78 +100,66 @@ namespace BrareVan.FramesDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndexColumn {
                 get {
                     return this.columnIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeftValueColumn {
                 get {
                     return this.columnLeftValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RightValueColumn {
                 get {
                     return this.columnRightValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DefaultValueColumn {
                 get {
                     return this.columnDefaultValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LeftLabelColumn {
                 get {
                     return this.columnLeftLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RightLabelColumn {
                 get {
                     return this.columnRightLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileRow this[int index] {
                 get {
                     return ((ProfileRow)(this.Rows[index]));
@@ -197,12 +170,10 @@ namespace BrareVan.FramesDS {
 
             public event ProfileRowChangeEventHandler ProfileRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProfileRow(ProfileRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileRow AddProfileRow(int Index, string Name, int LeftValue, int RightValue, int DefaultValue, string Description, string LeftLabel, string RightLabel, int Value) {
                 ProfileRow rowProfileRow = ((ProfileRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -220,25 +191,21 @@ namespace BrareVan.FramesDS {
                 return rowProfileRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileRow FindByIndex(int Index) {
                 return ((ProfileRow)(this.Rows.Find(new object[] {
                             Index})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProfileDataTable cln = ((ProfileDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProfileDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnIndex = base.Columns["Index"];
                 this.columnName = base.Columns["Name"];
@@ -251,7 +218,6 @@ namespace BrareVan.FramesDS {
                 this.columnValue = base.Columns["Value"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIndex);
@@ -277,22 +243,18 @@ namespace BrareVan.FramesDS {
                 this.columnIndex.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileRow NewProfileRow() {
                 return ((ProfileRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProfileRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProfileRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProfileRowChanged != null)) {
@@ -300,7 +262,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProfileRowDeleted != null)) {
@@ -308,7 +269,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProfileRow(ProfileRow row) {
                 this.Rows.Remove(row);
             }
@@ -318,13 +278,11 @@ namespace BrareVan.FramesDS {
 
             private ProfileDataTable tableProfile;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProfileRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProfile = ((ProfileDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Index {
                 get {
                     return ((int)(this[this.tableProfile.IndexColumn]));
@@ -334,7 +292,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -349,7 +306,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int LeftValue {
                 get {
                     try {
@@ -364,7 +320,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int RightValue {
                 get {
                     try {
@@ -379,7 +334,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DefaultValue {
                 get {
                     try {
@@ -394,7 +348,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Description {
                 get {
                     try {
@@ -409,7 +362,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LeftLabel {
                 get {
                     try {
@@ -424,7 +376,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RightLabel {
                 get {
                     try {
@@ -439,7 +390,6 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Value {
                 get {
                     try {
@@ -454,82 +404,66 @@ namespace BrareVan.FramesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProfile.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProfile.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeftValueNull() {
                 return this.IsNull(this.tableProfile.LeftValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeftValueNull() {
                 this[this.tableProfile.LeftValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRightValueNull() {
                 return this.IsNull(this.tableProfile.RightValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRightValueNull() {
                 this[this.tableProfile.RightValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDefaultValueNull() {
                 return this.IsNull(this.tableProfile.DefaultValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDefaultValueNull() {
                 this[this.tableProfile.DefaultValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableProfile.DescriptionColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDescriptionNull() {
                 this[this.tableProfile.DescriptionColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLeftLabelNull() {
                 return this.IsNull(this.tableProfile.LeftLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLeftLabelNull() {
                 this[this.tableProfile.LeftLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRightLabelNull() {
                 return this.IsNull(this.tableProfile.RightLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRightLabelNull() {
                 this[this.tableProfile.RightLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableProfile.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableProfile.ValueColumn] = global::System.Convert.DBNull;
             }
@@ -544,20 +478,17 @@ namespace BrareVan.FramesDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileRowChangeEvent(ProfileRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProfileRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

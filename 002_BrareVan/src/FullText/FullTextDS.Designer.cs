@@ -7,10 +7,7 @@
 namespace BrareVan.FullText {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FullTextDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FullTextDS : global::System.Data.DataSet {
 
         private DocumentDataTable tableDocument;
@@ -21,43 +18,30 @@ namespace BrareVan.FullText {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FullTextDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DocumentDataTable Document {
             get {
                 return this.tableDocument;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RelationsLookupDataTable RelationsLookup {
             get {
                 return this.tableRelationsLookup;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public spFtSearchTabsDataTable spFtSearchTabs {
             get {
                 return this.tablespFtSearchTabs;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -67,7 +51,6 @@ namespace BrareVan.FullText {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FullTextDS cln = ((FullTextDS)(base.Clone()));
             cln.InitVars();
@@ -75,7 +58,6 @@ namespace BrareVan.FullText {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableDocument = ((DocumentDataTable)(base.Tables["Document"]));
             if ((this.tableDocument != null)) {
@@ -91,7 +73,6 @@ namespace BrareVan.FullText {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FullTextDS";
             this.Prefix = "";
@@ -145,7 +126,6 @@ namespace BrareVan.FullText {
 
             private global::System.Data.DataColumn columnIsApplicant;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentDataTable() {
                 this.TableName = "Document";
                 this.BeginInit();
@@ -153,7 +133,6 @@ namespace BrareVan.FullText {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -167,141 +146,120 @@ namespace BrareVan.FullText {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DocumentIdColumn {
                 get {
                     return this.columnDocumentId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DocTypeColumn {
                 get {
                     return this.columnDocType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentIdColumn {
                 get {
                     return this.columnParentId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentTypeColumn {
                 get {
                     return this.columnParentType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentNameColumn {
                 get {
                     return this.columnParentName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DocumentCompanyIdColumn {
                 get {
                     return this.columnDocumentCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactNameColumn {
                 get {
                     return this.columnContactName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivitySubjectColumn {
                 get {
                     return this.columnActivitySubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsApplicantColumn {
                 get {
                     return this.columnIsApplicant;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow this[int index] {
                 get {
                     return ((DocumentRow)(this.Rows[index]));
@@ -312,12 +270,10 @@ namespace BrareVan.FullText {
 
             public event DocumentRowChangeEventHandler DocumentRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDocumentRow(DocumentRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow AddDocumentRow(int DocumentId, int Rank, string Title, string DocType, global::System.DateTime CreatedOn, int ParentId, string ParentType, string ParentName, int DocumentCompanyId, int CompanyId, string CompanyName, int ContactId, string ContactName, int ProjectId, string ProjectName, int ActivityId, string ActivitySubject, int IsApplicant) {
                 DocumentRow rowDocumentRow = ((DocumentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -344,25 +300,21 @@ namespace BrareVan.FullText {
                 return rowDocumentRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow FindByDocumentId(int DocumentId) {
                 return ((DocumentRow)(this.Rows.Find(new object[] {
                             DocumentId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DocumentDataTable cln = ((DocumentDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DocumentDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDocumentId = base.Columns["DocumentId"];
                 this.columnRank = base.Columns["Rank"];
@@ -384,7 +336,6 @@ namespace BrareVan.FullText {
                 this.columnIsApplicant = base.Columns["IsApplicant"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnDocumentId = new global::System.Data.DataColumn("DocumentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDocumentId);
@@ -428,22 +379,18 @@ namespace BrareVan.FullText {
                 this.columnDocumentId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow NewDocumentRow() {
                 return ((DocumentRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DocumentRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DocumentRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.DocumentRowChanged != null)) {
@@ -451,7 +398,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.DocumentRowDeleted != null)) {
@@ -459,7 +405,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveDocumentRow(DocumentRow row) {
                 this.Rows.Remove(row);
             }
@@ -469,13 +414,11 @@ namespace BrareVan.FullText {
 
             private DocumentDataTable tableDocument;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDocument = ((DocumentDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DocumentId {
                 get {
                     return ((int)(this[this.tableDocument.DocumentIdColumn]));
@@ -485,7 +428,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -500,7 +442,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     try {
@@ -515,7 +456,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DocType {
                 get {
                     try {
@@ -530,7 +470,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -545,7 +484,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ParentId {
                 get {
                     try {
@@ -560,7 +498,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ParentType {
                 get {
                     try {
@@ -575,7 +512,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ParentName {
                 get {
                     try {
@@ -590,7 +526,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DocumentCompanyId {
                 get {
                     try {
@@ -605,7 +540,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -620,7 +554,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -635,7 +568,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     try {
@@ -650,7 +582,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContactName {
                 get {
                     try {
@@ -665,7 +596,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -680,7 +610,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -695,7 +624,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     try {
@@ -710,7 +638,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ActivitySubject {
                 get {
                     try {
@@ -725,7 +652,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int IsApplicant {
                 get {
                     try {
@@ -740,172 +666,138 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tableDocument.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tableDocument.RankColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTitleNull() {
                 return this.IsNull(this.tableDocument.TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTitleNull() {
                 this[this.tableDocument.TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDocTypeNull() {
                 return this.IsNull(this.tableDocument.DocTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDocTypeNull() {
                 this[this.tableDocument.DocTypeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableDocument.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableDocument.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentIdNull() {
                 return this.IsNull(this.tableDocument.ParentIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentIdNull() {
                 this[this.tableDocument.ParentIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentTypeNull() {
                 return this.IsNull(this.tableDocument.ParentTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentTypeNull() {
                 this[this.tableDocument.ParentTypeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentNameNull() {
                 return this.IsNull(this.tableDocument.ParentNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentNameNull() {
                 this[this.tableDocument.ParentNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDocumentCompanyIdNull() {
                 return this.IsNull(this.tableDocument.DocumentCompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDocumentCompanyIdNull() {
                 this[this.tableDocument.DocumentCompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableDocument.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableDocument.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableDocument.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableDocument.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableDocument.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableDocument.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNameNull() {
                 return this.IsNull(this.tableDocument.ContactNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNameNull() {
                 this[this.tableDocument.ContactNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableDocument.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableDocument.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableDocument.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableDocument.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityIdNull() {
                 return this.IsNull(this.tableDocument.ActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityIdNull() {
                 this[this.tableDocument.ActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivitySubjectNull() {
                 return this.IsNull(this.tableDocument.ActivitySubjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivitySubjectNull() {
                 this[this.tableDocument.ActivitySubjectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsApplicantNull() {
                 return this.IsNull(this.tableDocument.IsApplicantColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsApplicantNull() {
                 this[this.tableDocument.IsApplicantColumn] = global::System.Convert.DBNull;
             }
@@ -920,20 +812,17 @@ namespace BrareVan.FullText {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRowChangeEvent(DocumentRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -963,7 +852,6 @@ namespace BrareVan.FullText {
 
             private global::System.Data.DataColumn columnProjectName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationsLookupDataTable() {
                 this.TableName = "RelationsLookup";
                 this.BeginInit();
@@ -971,7 +859,6 @@ namespace BrareVan.FullText {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RelationsLookupDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -985,78 +872,66 @@ namespace BrareVan.FullText {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactNameColumn {
                 get {
                     return this.columnContactName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ApplicantIdColumn {
                 get {
                     return this.columnApplicantId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationsLookupRow this[int index] {
                 get {
                     return ((RelationsLookupRow)(this.Rows[index]));
@@ -1067,12 +942,10 @@ namespace BrareVan.FullText {
 
             public event RelationsLookupRowChangeEventHandler RelationsLookupRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddRelationsLookupRow(RelationsLookupRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationsLookupRow AddRelationsLookupRow(int ActivityId, string Subject, int CompanyId, string CompanyName, int ContactId, string ContactName, int ApplicantId, int ProjectId, string ProjectName) {
                 RelationsLookupRow rowRelationsLookupRow = ((RelationsLookupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1090,19 +963,16 @@ namespace BrareVan.FullText {
                 return rowRelationsLookupRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 RelationsLookupDataTable cln = ((RelationsLookupDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new RelationsLookupDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnSubject = base.Columns["Subject"];
@@ -1115,7 +985,6 @@ namespace BrareVan.FullText {
                 this.columnProjectName = base.Columns["ProjectName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -1137,22 +1006,18 @@ namespace BrareVan.FullText {
                 base.Columns.Add(this.columnProjectName);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationsLookupRow NewRelationsLookupRow() {
                 return ((RelationsLookupRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new RelationsLookupRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(RelationsLookupRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.RelationsLookupRowChanged != null)) {
@@ -1160,7 +1025,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.RelationsLookupRowDeleted != null)) {
@@ -1168,7 +1032,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveRelationsLookupRow(RelationsLookupRow row) {
                 this.Rows.Remove(row);
             }
@@ -1178,13 +1041,11 @@ namespace BrareVan.FullText {
 
             private RelationsLookupDataTable tableRelationsLookup;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RelationsLookupRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableRelationsLookup = ((RelationsLookupDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     try {
@@ -1199,7 +1060,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Subject {
                 get {
                     try {
@@ -1214,7 +1074,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -1229,7 +1088,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -1244,7 +1102,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     try {
@@ -1259,7 +1116,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContactName {
                 get {
                     try {
@@ -1274,7 +1130,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ApplicantId {
                 get {
                     try {
@@ -1289,7 +1144,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -1304,7 +1158,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -1319,92 +1172,74 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityIdNull() {
                 return this.IsNull(this.tableRelationsLookup.ActivityIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityIdNull() {
                 this[this.tableRelationsLookup.ActivityIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubjectNull() {
                 return this.IsNull(this.tableRelationsLookup.SubjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubjectNull() {
                 this[this.tableRelationsLookup.SubjectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableRelationsLookup.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableRelationsLookup.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableRelationsLookup.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableRelationsLookup.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableRelationsLookup.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableRelationsLookup.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNameNull() {
                 return this.IsNull(this.tableRelationsLookup.ContactNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNameNull() {
                 this[this.tableRelationsLookup.ContactNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsApplicantIdNull() {
                 return this.IsNull(this.tableRelationsLookup.ApplicantIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetApplicantIdNull() {
                 this[this.tableRelationsLookup.ApplicantIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableRelationsLookup.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableRelationsLookup.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableRelationsLookup.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableRelationsLookup.ProjectNameColumn] = global::System.Convert.DBNull;
             }
@@ -1419,20 +1254,17 @@ namespace BrareVan.FullText {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationsLookupRowChangeEvent(RelationsLookupRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RelationsLookupRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1456,7 +1288,6 @@ namespace BrareVan.FullText {
 
             private global::System.Data.DataColumn columnItemId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spFtSearchTabsDataTable() {
                 this.TableName = "spFtSearchTabs";
                 this.BeginInit();
@@ -1464,7 +1295,6 @@ namespace BrareVan.FullText {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spFtSearchTabsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1478,57 +1308,48 @@ namespace BrareVan.FullText {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RankColumn {
                 get {
                     return this.columnRank;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentIdColumn {
                 get {
                     return this.columnParentId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentTypeColumn {
                 get {
                     return this.columnParentType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ParentTabColumn {
                 get {
                     return this.columnParentTab;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ItemIdColumn {
                 get {
                     return this.columnItemId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spFtSearchTabsRow this[int index] {
                 get {
                     return ((spFtSearchTabsRow)(this.Rows[index]));
@@ -1539,12 +1360,10 @@ namespace BrareVan.FullText {
 
             public event spFtSearchTabsRowChangeEventHandler spFtSearchTabsRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddspFtSearchTabsRow(spFtSearchTabsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spFtSearchTabsRow AddspFtSearchTabsRow(int Rank, int ParentId, string Name, string ParentType, string ParentTab, int ItemId) {
                 spFtSearchTabsRow rowspFtSearchTabsRow = ((spFtSearchTabsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1559,19 +1378,16 @@ namespace BrareVan.FullText {
                 return rowspFtSearchTabsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 spFtSearchTabsDataTable cln = ((spFtSearchTabsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new spFtSearchTabsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnRank = base.Columns["Rank"];
                 this.columnParentId = base.Columns["ParentId"];
@@ -1581,7 +1397,6 @@ namespace BrareVan.FullText {
                 this.columnItemId = base.Columns["ItemId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnRank = new global::System.Data.DataColumn("Rank", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRank);
@@ -1597,22 +1412,18 @@ namespace BrareVan.FullText {
                 base.Columns.Add(this.columnItemId);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spFtSearchTabsRow NewspFtSearchTabsRow() {
                 return ((spFtSearchTabsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new spFtSearchTabsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(spFtSearchTabsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.spFtSearchTabsRowChanged != null)) {
@@ -1620,7 +1431,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.spFtSearchTabsRowDeleted != null)) {
@@ -1628,7 +1438,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovespFtSearchTabsRow(spFtSearchTabsRow row) {
                 this.Rows.Remove(row);
             }
@@ -1638,13 +1447,11 @@ namespace BrareVan.FullText {
 
             private spFtSearchTabsDataTable tablespFtSearchTabs;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spFtSearchTabsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablespFtSearchTabs = ((spFtSearchTabsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Rank {
                 get {
                     try {
@@ -1659,7 +1466,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ParentId {
                 get {
                     try {
@@ -1674,7 +1480,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1689,7 +1494,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ParentType {
                 get {
                     try {
@@ -1704,7 +1508,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ParentTab {
                 get {
                     try {
@@ -1719,7 +1522,6 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ItemId {
                 get {
                     try {
@@ -1734,62 +1536,50 @@ namespace BrareVan.FullText {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRankNull() {
                 return this.IsNull(this.tablespFtSearchTabs.RankColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRankNull() {
                 this[this.tablespFtSearchTabs.RankColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentIdNull() {
                 return this.IsNull(this.tablespFtSearchTabs.ParentIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentIdNull() {
                 this[this.tablespFtSearchTabs.ParentIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablespFtSearchTabs.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablespFtSearchTabs.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentTypeNull() {
                 return this.IsNull(this.tablespFtSearchTabs.ParentTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentTypeNull() {
                 this[this.tablespFtSearchTabs.ParentTypeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentTabNull() {
                 return this.IsNull(this.tablespFtSearchTabs.ParentTabColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentTabNull() {
                 this[this.tablespFtSearchTabs.ParentTabColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemIdNull() {
                 return this.IsNull(this.tablespFtSearchTabs.ItemIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemIdNull() {
                 this[this.tablespFtSearchTabs.ItemIdColumn] = global::System.Convert.DBNull;
             }
@@ -1804,20 +1594,17 @@ namespace BrareVan.FullText {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spFtSearchTabsRowChangeEvent(spFtSearchTabsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spFtSearchTabsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

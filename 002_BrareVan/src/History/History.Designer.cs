@@ -8,35 +8,25 @@
 namespace BrareVan.History {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("History")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class History : global::System.Data.DataSet {
 
         private HistoryTableDataTable tableHistoryTable;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public History() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public HistoryTableDataTable HistoryTable {
             get {
                 return this.tableHistoryTable;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -46,7 +36,6 @@ namespace BrareVan.History {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             History cln = ((History)(base.Clone()));
             cln.InitVars();
@@ -54,7 +43,6 @@ namespace BrareVan.History {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableHistoryTable = ((HistoryTableDataTable)(base.Tables["HistoryTable"]));
             if ((this.tableHistoryTable != null)) {
@@ -62,7 +50,6 @@ namespace BrareVan.History {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "History";
             this.Prefix = "";
@@ -85,7 +72,6 @@ namespace BrareVan.History {
 
             private global::System.Data.DataColumn columnDateTime;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableDataTable() {
                 this.TableName = "HistoryTable";
                 this.BeginInit();
@@ -93,7 +79,6 @@ namespace BrareVan.History {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HistoryTableDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -107,43 +92,36 @@ namespace BrareVan.History {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WindowKindColumn {
                 get {
                     return this.columnWindowKind;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WindowIdColumn {
                 get {
                     return this.columnWindowId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateTimeColumn {
                 get {
                     return this.columnDateTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableRow this[int index] {
                 get {
                     return ((HistoryTableRow)(this.Rows[index]));
@@ -152,12 +130,10 @@ namespace BrareVan.History {
 
             public event HistoryTableRowChangeEventHandler HistoryTableRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHistoryTableRow(HistoryTableRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableRow AddHistoryTableRow(int WindowKind, int WindowId, string Text, global::System.DateTime DateTime) {
                 HistoryTableRow rowHistoryTableRow = ((HistoryTableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -170,26 +146,22 @@ namespace BrareVan.History {
                 return rowHistoryTableRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableRow FindByWindowKindWindowId(int WindowKind, int WindowId) {
                 return ((HistoryTableRow)(this.Rows.Find(new object[] {
                             WindowKind,
                             WindowId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HistoryTableDataTable cln = ((HistoryTableDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new HistoryTableDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnWindowKind = base.Columns["WindowKind"];
                 this.columnWindowId = base.Columns["WindowId"];
@@ -197,7 +169,6 @@ namespace BrareVan.History {
                 this.columnDateTime = base.Columns["DateTime"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnWindowKind = new global::System.Data.DataColumn("WindowKind", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWindowKind);
@@ -214,22 +185,18 @@ namespace BrareVan.History {
                 this.columnWindowId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableRow NewHistoryTableRow() {
                 return ((HistoryTableRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HistoryTableRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(HistoryTableRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.HistoryTableRowChanged != null)) {
@@ -237,7 +204,6 @@ namespace BrareVan.History {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveHistoryTableRow(HistoryTableRow row) {
                 this.Rows.Remove(row);
             }
@@ -247,13 +213,11 @@ namespace BrareVan.History {
 
             private HistoryTableDataTable tableHistoryTable;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HistoryTableRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableHistoryTable = ((HistoryTableDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int WindowKind {
                 get {
                     return ((int)(this[this.tableHistoryTable.WindowKindColumn]));
@@ -263,7 +227,6 @@ namespace BrareVan.History {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int WindowId {
                 get {
                     return ((int)(this[this.tableHistoryTable.WindowIdColumn]));
@@ -273,7 +236,6 @@ namespace BrareVan.History {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     try {
@@ -288,7 +250,6 @@ namespace BrareVan.History {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DateTime {
                 get {
                     try {
@@ -303,22 +264,18 @@ namespace BrareVan.History {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTextNull() {
                 return this.IsNull(this.tableHistoryTable.TextColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTextNull() {
                 this[this.tableHistoryTable.TextColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateTimeNull() {
                 return this.IsNull(this.tableHistoryTable.DateTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateTimeNull() {
                 this[this.tableHistoryTable.DateTimeColumn] = global::System.Convert.DBNull;
             }
@@ -333,20 +290,17 @@ namespace BrareVan.History {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableRowChangeEvent(HistoryTableRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HistoryTableRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -35,88 +35,60 @@ namespace BrareVan.MainPanelsDS {
 
         private global::System.Data.DataRelation relationCompanyCache_ContactCache;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public fnProjectDataTable fnProject {
             get {
                 return this.tablefnProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public fnRoleDataTable fnRole {
             get {
                 return this.tablefnRole;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public fnCategoryDataTable fnCategory {
             get {
                 return this.tablefnCategory;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyCacheDataTable CompanyCache {
             get {
                 return this.tableCompanyCache;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactCacheDataTable ContactCache {
             get {
                 return this.tableContactCache;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyLookupDataTable CompanyLookup {
             get {
                 return this.tableCompanyLookup;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactLookupDataTable ContactLookup {
             get {
                 return this.tableContactLookup;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactCreateDataTable ContactCreate {
             get {
                 return this.tableContactCreate;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OccupationCreateDataTable OccupationCreate {
             get {
                 return this.tableOccupationCreate;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitImportVars() {
             this.tablefnProject = ((fnProjectDataTable)(base.Tables["fnProject"]));
             if ((this.tablefnProject != null)) {
@@ -159,7 +131,6 @@ namespace BrareVan.MainPanelsDS {
             this.relationCompanyCache_ContactCache = this.Relations["CompanyCache_ContactCache"];
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitImportTables() {
             this.tablefnProject = new fnProjectDataTable();
             base.Tables.Add(this.tablefnProject);
@@ -276,7 +247,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnProjectId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectDataTable() {
                 this.TableName = "fnProject";
                 this.BeginInit();
@@ -284,287 +254,246 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FNL_LINKColumn {
                 get {
                     return this.columnFNL_LINK;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_DESCColumn {
                 get {
                     return this.columnPROJECT_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_NAMEColumn {
                 get {
                     return this.columnPROJECT_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_SITEColumn {
                 get {
                     return this.columnCONSTRUCTION_SITE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_TOWNColumn {
                 get {
                     return this.columnCONSTRUCTION_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZIP_CODEColumn {
                 get {
                     return this.columnZIP_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn POSTAL_TOWNColumn {
                 get {
                     return this.columnPOSTAL_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTY_DESCColumn {
                 get {
                     return this.columnCOUNTY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTRY_CODEColumn {
                 get {
                     return this.columnCOUNTRY_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_CATEGORY_DESCColumn {
                 get {
                     return this.columnMAIN_CATEGORY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_DEV_TYPE_DESCColumn {
                 get {
                     return this.columnMAIN_DEV_TYPE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUEColumn {
                 get {
                     return this.columnVALUE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUE_DESCColumn {
                 get {
                     return this.columnVALUE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATEColumn {
                 get {
                     return this.columnSTART_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATE_DESCColumn {
                 get {
                     return this.columnSTART_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_STAGEColumn {
                 get {
                     return this.columnPLANNING_STAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STAGEColumn {
                 get {
                     return this.columnSTAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATEColumn {
                 get {
                     return this.columnPLANNING_START_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATE_DESCColumn {
                 get {
                     return this.columnPLANNING_START_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONTRACT_TYPEColumn {
                 get {
                     return this.columnCONTRACT_TYPE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIODColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIOD_DESCColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATEColumn {
                 get {
                     return this.columnEND_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATE_DESCColumn {
                 get {
                     return this.columnEND_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYSColumn {
                 get {
                     return this.columnSTOREYS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYS_BELOW_GROUNDColumn {
                 get {
                     return this.columnSTOREYS_BELOW_GROUND;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn APARTMENTSColumn {
                 get {
                     return this.columnAPARTMENTS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AREAColumn {
                 get {
                     return this.columnAREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VOLUMEColumn {
                 get {
                     return this.columnVOLUME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STRUCTURESColumn {
                 get {
                     return this.columnSTRUCTURES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PARKING_SPACESColumn {
                 get {
                     return this.columnPARKING_SPACES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GROSS_FLOOR_AREAColumn {
                 get {
                     return this.columnGROSS_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NET_FLOOR_AREAColumn {
                 get {
                     return this.columnNET_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OFFICIAL_JOURNAL_IDColumn {
                 get {
                     return this.columnOFFICIAL_JOURNAL_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IS_CLOSEDColumn {
                 get {
                     return this.columnIS_CLOSED;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RESPONSIBLE_RESEARCHER_NAMEColumn {
                 get {
                     return this.columnRESPONSIBLE_RESEARCHER_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TEXTColumn {
                 get {
                     return this.columnTEXT;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CHANGE_DATEColumn {
                 get {
                     return this.columnCHANGE_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectRow AddfnProjectRow(int PROJECT_ID, string FNL_LINK, string PROJECT_DESC, string PROJECT_NAME, string CONSTRUCTION_SITE, string CONSTRUCTION_TOWN, string ZIP_CODE, string POSTAL_TOWN, string COUNTY_DESC, string COUNTRY_CODE, string MAIN_CATEGORY_DESC, string MAIN_DEV_TYPE_DESC, decimal VALUE, string VALUE_DESC, global::System.DateTime START_DATE, string START_DATE_DESC, string PLANNING_STAGE, string STAGE, global::System.DateTime PLANNING_START_DATE, string PLANNING_START_DATE_DESC, string CONTRACT_TYPE, int CONSTRUCTION_PERIOD, string CONSTRUCTION_PERIOD_DESC, global::System.DateTime END_DATE, string END_DATE_DESC, int STOREYS, int STOREYS_BELOW_GROUND, int APARTMENTS, int AREA, int VOLUME, int STRUCTURES, int PARKING_SPACES, int GROSS_FLOOR_AREA, int NET_FLOOR_AREA, string OFFICIAL_JOURNAL_ID, string IS_CLOSED, string RESPONSIBLE_RESEARCHER_NAME, string TEXT, global::System.DateTime CHANGE_DATE, int ProjectId) {
                 fnProjectRow rowfnProjectRow = ((fnProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -613,25 +542,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowfnProjectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectRow FindByPROJECT_ID(int PROJECT_ID) {
                 return ((fnProjectRow)(this.Rows.Find(new object[] {
                             PROJECT_ID})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 fnProjectDataTable cln = ((fnProjectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new fnProjectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPROJECT_ID = base.Columns["PROJECT_ID"];
                 this.columnFNL_LINK = base.Columns["FNL_LINK"];
@@ -675,7 +600,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnProjectId = base.Columns["ProjectId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPROJECT_ID = new global::System.Data.DataColumn("PROJECT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPROJECT_ID);
@@ -762,17 +686,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnPROJECT_ID.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnProjectRow NewfnProjectRow() {
                 return ((fnProjectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new fnProjectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(fnProjectRow);
             }
@@ -782,13 +703,11 @@ namespace BrareVan.MainPanelsDS {
 
             private fnProjectDataTable tablefnProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal fnProjectRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tablefnProject = ((fnProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PROJECT_ID {
                 get {
                     return ((int)(this[this.tablefnProject.PROJECT_IDColumn]));
@@ -798,7 +717,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FNL_LINK {
                 get {
                     return ((string)(this[this.tablefnProject.FNL_LINKColumn]));
@@ -808,7 +726,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.PROJECT_DESCColumn]));
@@ -818,7 +735,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_NAME {
                 get {
                     return ((string)(this[this.tablefnProject.PROJECT_NAMEColumn]));
@@ -828,7 +744,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_SITE {
                 get {
                     return ((string)(this[this.tablefnProject.CONSTRUCTION_SITEColumn]));
@@ -838,7 +753,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_TOWN {
                 get {
                     return ((string)(this[this.tablefnProject.CONSTRUCTION_TOWNColumn]));
@@ -848,7 +762,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ZIP_CODE {
                 get {
                     return ((string)(this[this.tablefnProject.ZIP_CODEColumn]));
@@ -858,7 +771,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string POSTAL_TOWN {
                 get {
                     return ((string)(this[this.tablefnProject.POSTAL_TOWNColumn]));
@@ -868,7 +780,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTY_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.COUNTY_DESCColumn]));
@@ -878,7 +789,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTRY_CODE {
                 get {
                     return ((string)(this[this.tablefnProject.COUNTRY_CODEColumn]));
@@ -888,7 +798,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_CATEGORY_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.MAIN_CATEGORY_DESCColumn]));
@@ -898,7 +807,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_DEV_TYPE_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.MAIN_DEV_TYPE_DESCColumn]));
@@ -908,7 +816,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VALUE {
                 get {
                     return ((decimal)(this[this.tablefnProject.VALUEColumn]));
@@ -918,7 +825,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VALUE_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.VALUE_DESCColumn]));
@@ -928,7 +834,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime START_DATE {
                 get {
                     return ((global::System.DateTime)(this[this.tablefnProject.START_DATEColumn]));
@@ -938,7 +843,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string START_DATE_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.START_DATE_DESCColumn]));
@@ -948,7 +852,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_STAGE {
                 get {
                     return ((string)(this[this.tablefnProject.PLANNING_STAGEColumn]));
@@ -958,7 +861,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string STAGE {
                 get {
                     return ((string)(this[this.tablefnProject.STAGEColumn]));
@@ -968,7 +870,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime PLANNING_START_DATE {
                 get {
                     return ((global::System.DateTime)(this[this.tablefnProject.PLANNING_START_DATEColumn]));
@@ -978,7 +879,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_START_DATE_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.PLANNING_START_DATE_DESCColumn]));
@@ -988,7 +888,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONTRACT_TYPE {
                 get {
                     return ((string)(this[this.tablefnProject.CONTRACT_TYPEColumn]));
@@ -998,7 +897,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CONSTRUCTION_PERIOD {
                 get {
                     return ((int)(this[this.tablefnProject.CONSTRUCTION_PERIODColumn]));
@@ -1008,7 +906,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_PERIOD_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.CONSTRUCTION_PERIOD_DESCColumn]));
@@ -1018,7 +915,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime END_DATE {
                 get {
                     return ((global::System.DateTime)(this[this.tablefnProject.END_DATEColumn]));
@@ -1028,7 +924,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string END_DATE_DESC {
                 get {
                     return ((string)(this[this.tablefnProject.END_DATE_DESCColumn]));
@@ -1038,7 +933,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS {
                 get {
                     return ((int)(this[this.tablefnProject.STOREYSColumn]));
@@ -1048,7 +942,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS_BELOW_GROUND {
                 get {
                     return ((int)(this[this.tablefnProject.STOREYS_BELOW_GROUNDColumn]));
@@ -1058,7 +951,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int APARTMENTS {
                 get {
                     return ((int)(this[this.tablefnProject.APARTMENTSColumn]));
@@ -1068,7 +960,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AREA {
                 get {
                     return ((int)(this[this.tablefnProject.AREAColumn]));
@@ -1078,7 +969,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VOLUME {
                 get {
                     return ((int)(this[this.tablefnProject.VOLUMEColumn]));
@@ -1088,7 +978,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STRUCTURES {
                 get {
                     return ((int)(this[this.tablefnProject.STRUCTURESColumn]));
@@ -1098,7 +987,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PARKING_SPACES {
                 get {
                     return ((int)(this[this.tablefnProject.PARKING_SPACESColumn]));
@@ -1108,7 +996,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int GROSS_FLOOR_AREA {
                 get {
                     return ((int)(this[this.tablefnProject.GROSS_FLOOR_AREAColumn]));
@@ -1118,7 +1005,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NET_FLOOR_AREA {
                 get {
                     return ((int)(this[this.tablefnProject.NET_FLOOR_AREAColumn]));
@@ -1128,7 +1014,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OFFICIAL_JOURNAL_ID {
                 get {
                     return ((string)(this[this.tablefnProject.OFFICIAL_JOURNAL_IDColumn]));
@@ -1138,7 +1023,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string IS_CLOSED {
                 get {
                     return ((string)(this[this.tablefnProject.IS_CLOSEDColumn]));
@@ -1148,7 +1032,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RESPONSIBLE_RESEARCHER_NAME {
                 get {
                     return ((string)(this[this.tablefnProject.RESPONSIBLE_RESEARCHER_NAMEColumn]));
@@ -1158,7 +1041,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TEXT {
                 get {
                     return ((string)(this[this.tablefnProject.TEXTColumn]));
@@ -1168,7 +1050,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CHANGE_DATE {
                 get {
                     return ((global::System.DateTime)(this[this.tablefnProject.CHANGE_DATEColumn]));
@@ -1178,7 +1059,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tablefnProject.ProjectIdColumn]));
@@ -1216,7 +1096,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnPotential;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnRoleDataTable() {
                 this.TableName = "fnRole";
                 this.BeginInit();
@@ -1224,91 +1103,78 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ROLE_CODEColumn {
                 get {
                     return this.columnROLE_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ROLE_DESCColumn {
                 get {
                     return this.columnROLE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RelationColumn {
                 get {
                     return this.columnRelation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PotentialColumn {
                 get {
                     return this.columnPotential;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnRoleRow AddfnRoleRow(fnProjectRow parentfnProjectRowByPROJECT_ID, int ROLE_CODE, string ROLE_DESC, int CompanyId, string Name, string Address1, string Zip, string City, string Phone, string Owner, string Relation, string Potential) {
                 fnRoleRow rowfnRoleRow = ((fnRoleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1332,7 +1198,6 @@ namespace BrareVan.MainPanelsDS {
                 return rowfnRoleRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnRoleRow FindByPROJECT_IDROLE_CODECompanyId(int PROJECT_ID, int ROLE_CODE, int CompanyId) {
                 return ((fnRoleRow)(this.Rows.Find(new object[] {
                             PROJECT_ID,
@@ -1340,19 +1205,16 @@ namespace BrareVan.MainPanelsDS {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 fnRoleDataTable cln = ((fnRoleDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new fnRoleDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPROJECT_ID = base.Columns["PROJECT_ID"];
                 this.columnROLE_CODE = base.Columns["ROLE_CODE"];
@@ -1368,7 +1230,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnPotential = base.Columns["Potential"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPROJECT_ID = new global::System.Data.DataColumn("PROJECT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPROJECT_ID);
@@ -1403,17 +1264,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCompanyId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnRoleRow NewfnRoleRow() {
                 return ((fnRoleRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new fnRoleRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(fnRoleRow);
             }
@@ -1423,13 +1281,11 @@ namespace BrareVan.MainPanelsDS {
 
             private fnRoleDataTable tablefnRole;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal fnRoleRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tablefnRole = ((fnRoleDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PROJECT_ID {
                 get {
                     return ((int)(this[this.tablefnRole.PROJECT_IDColumn]));
@@ -1439,7 +1295,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ROLE_CODE {
                 get {
                     return ((int)(this[this.tablefnRole.ROLE_CODEColumn]));
@@ -1449,7 +1304,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ROLE_DESC {
                 get {
                     return ((string)(this[this.tablefnRole.ROLE_DESCColumn]));
@@ -1459,7 +1313,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tablefnRole.CompanyIdColumn]));
@@ -1469,7 +1322,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     return ((string)(this[this.tablefnRole.NameColumn]));
@@ -1479,7 +1331,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     return ((string)(this[this.tablefnRole.Address1Column]));
@@ -1489,7 +1340,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     return ((string)(this[this.tablefnRole.ZipColumn]));
@@ -1499,7 +1349,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     return ((string)(this[this.tablefnRole.CityColumn]));
@@ -1509,7 +1358,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Phone {
                 get {
                     return ((string)(this[this.tablefnRole.PhoneColumn]));
@@ -1519,7 +1367,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     return ((string)(this[this.tablefnRole.OwnerColumn]));
@@ -1529,7 +1376,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Relation {
                 get {
                     return ((string)(this[this.tablefnRole.RelationColumn]));
@@ -1539,7 +1385,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Potential {
                 get {
                     return ((string)(this[this.tablefnRole.PotentialColumn]));
@@ -1567,7 +1412,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnVALUE;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnCategoryDataTable() {
                 this.TableName = "fnCategory";
                 this.BeginInit();
@@ -1575,56 +1419,48 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CATEGORY_CODEColumn {
                 get {
                     return this.columnCATEGORY_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CATEGORY_DESCColumn {
                 get {
                     return this.columnCATEGORY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DEV_TYPE_CODEColumn {
                 get {
                     return this.columnDEV_TYPE_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DEV_TYPE_DESCColumn {
                 get {
                     return this.columnDEV_TYPE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FLOOR_AREAColumn {
                 get {
                     return this.columnFLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUEColumn {
                 get {
                     return this.columnVALUE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnCategoryRow AddfnCategoryRow(fnProjectRow parentfnProjectRowByPROJECT_ID, int CATEGORY_CODE, string CATEGORY_DESC, int DEV_TYPE_CODE, string DEV_TYPE_DESC, int FLOOR_AREA, decimal VALUE) {
                 fnCategoryRow rowfnCategoryRow = ((fnCategoryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1643,26 +1479,22 @@ namespace BrareVan.MainPanelsDS {
                 return rowfnCategoryRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnCategoryRow FindByPROJECT_IDCATEGORY_CODE(int PROJECT_ID, int CATEGORY_CODE) {
                 return ((fnCategoryRow)(this.Rows.Find(new object[] {
                             PROJECT_ID,
                             CATEGORY_CODE})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 fnCategoryDataTable cln = ((fnCategoryDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new fnCategoryDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPROJECT_ID = base.Columns["PROJECT_ID"];
                 this.columnCATEGORY_CODE = base.Columns["CATEGORY_CODE"];
@@ -1673,7 +1505,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnVALUE = base.Columns["VALUE"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPROJECT_ID = new global::System.Data.DataColumn("PROJECT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPROJECT_ID);
@@ -1696,17 +1527,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCATEGORY_CODE.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fnCategoryRow NewfnCategoryRow() {
                 return ((fnCategoryRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new fnCategoryRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(fnCategoryRow);
             }
@@ -1716,13 +1544,11 @@ namespace BrareVan.MainPanelsDS {
 
             private fnCategoryDataTable tablefnCategory;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal fnCategoryRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tablefnCategory = ((fnCategoryDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PROJECT_ID {
                 get {
                     return ((int)(this[this.tablefnCategory.PROJECT_IDColumn]));
@@ -1732,7 +1558,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CATEGORY_CODE {
                 get {
                     return ((int)(this[this.tablefnCategory.CATEGORY_CODEColumn]));
@@ -1742,7 +1567,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CATEGORY_DESC {
                 get {
                     return ((string)(this[this.tablefnCategory.CATEGORY_DESCColumn]));
@@ -1752,7 +1576,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DEV_TYPE_CODE {
                 get {
                     return ((int)(this[this.tablefnCategory.DEV_TYPE_CODEColumn]));
@@ -1762,7 +1585,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DEV_TYPE_DESC {
                 get {
                     return ((string)(this[this.tablefnCategory.DEV_TYPE_DESCColumn]));
@@ -1772,7 +1594,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FLOOR_AREA {
                 get {
                     return ((int)(this[this.tablefnCategory.FLOOR_AREAColumn]));
@@ -1782,7 +1603,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VALUE {
                 get {
                     return ((decimal)(this[this.tablefnCategory.VALUEColumn]));
@@ -1824,7 +1644,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnCompanyId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyCacheDataTable() {
                 this.TableName = "CompanyCache";
                 this.BeginInit();
@@ -1832,105 +1651,90 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COMPANY_IDColumn {
                 get {
                     return this.columnCOMPANY_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COMPANY_NAMEColumn {
                 get {
                     return this.columnCOMPANY_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ADDRESSColumn {
                 get {
                     return this.columnADDRESS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ADDRESS2Column {
                 get {
                     return this.columnADDRESS2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZIP_CODEColumn {
                 get {
                     return this.columnZIP_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn POSTAL_TOWNColumn {
                 get {
                     return this.columnPOSTAL_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PHONEColumn {
                 get {
                     return this.columnPHONE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FAXColumn {
                 get {
                     return this.columnFAX;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn URLColumn {
                 get {
                     return this.columnURL;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EMAILColumn {
                 get {
                     return this.columnEMAIL;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OFFICIAL_IDColumn {
                 get {
                     return this.columnOFFICIAL_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OFFICIAL_ID_LOCALColumn {
                 get {
                     return this.columnOFFICIAL_ID_LOCAL;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VAT_REGISTRATION_NOColumn {
                 get {
                     return this.columnVAT_REGISTRATION_NO;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyCacheRow AddCompanyCacheRow(int COMPANY_ID, string COMPANY_NAME, string ADDRESS, string ADDRESS2, string ZIP_CODE, string POSTAL_TOWN, string PHONE, string FAX, string URL, string EMAIL, string OFFICIAL_ID, string OFFICIAL_ID_LOCAL, string VAT_REGISTRATION_NO, int CompanyId) {
                 CompanyCacheRow rowCompanyCacheRow = ((CompanyCacheRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1953,25 +1757,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowCompanyCacheRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyCacheRow FindByCOMPANY_ID(int COMPANY_ID) {
                 return ((CompanyCacheRow)(this.Rows.Find(new object[] {
                             COMPANY_ID})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyCacheDataTable cln = ((CompanyCacheDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyCacheDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCOMPANY_ID = base.Columns["COMPANY_ID"];
                 this.columnCOMPANY_NAME = base.Columns["COMPANY_NAME"];
@@ -1989,7 +1789,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCompanyId = base.Columns["CompanyId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCOMPANY_ID = new global::System.Data.DataColumn("COMPANY_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCOMPANY_ID);
@@ -2024,17 +1823,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCOMPANY_ID.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyCacheRow NewCompanyCacheRow() {
                 return ((CompanyCacheRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyCacheRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyCacheRow);
             }
@@ -2044,13 +1840,11 @@ namespace BrareVan.MainPanelsDS {
 
             private CompanyCacheDataTable tableCompanyCache;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyCacheRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableCompanyCache = ((CompanyCacheDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int COMPANY_ID {
                 get {
                     return ((int)(this[this.tableCompanyCache.COMPANY_IDColumn]));
@@ -2060,7 +1854,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COMPANY_NAME {
                 get {
                     return ((string)(this[this.tableCompanyCache.COMPANY_NAMEColumn]));
@@ -2070,7 +1863,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ADDRESS {
                 get {
                     return ((string)(this[this.tableCompanyCache.ADDRESSColumn]));
@@ -2080,7 +1872,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ADDRESS2 {
                 get {
                     return ((string)(this[this.tableCompanyCache.ADDRESS2Column]));
@@ -2090,7 +1881,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ZIP_CODE {
                 get {
                     return ((string)(this[this.tableCompanyCache.ZIP_CODEColumn]));
@@ -2100,7 +1890,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string POSTAL_TOWN {
                 get {
                     return ((string)(this[this.tableCompanyCache.POSTAL_TOWNColumn]));
@@ -2110,7 +1899,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PHONE {
                 get {
                     return ((string)(this[this.tableCompanyCache.PHONEColumn]));
@@ -2120,7 +1908,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FAX {
                 get {
                     return ((string)(this[this.tableCompanyCache.FAXColumn]));
@@ -2130,7 +1917,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string URL {
                 get {
                     return ((string)(this[this.tableCompanyCache.URLColumn]));
@@ -2140,7 +1926,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EMAIL {
                 get {
                     return ((string)(this[this.tableCompanyCache.EMAILColumn]));
@@ -2150,7 +1935,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OFFICIAL_ID {
                 get {
                     return ((string)(this[this.tableCompanyCache.OFFICIAL_IDColumn]));
@@ -2160,7 +1944,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OFFICIAL_ID_LOCAL {
                 get {
                     return ((string)(this[this.tableCompanyCache.OFFICIAL_ID_LOCALColumn]));
@@ -2170,7 +1953,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VAT_REGISTRATION_NO {
                 get {
                     return ((string)(this[this.tableCompanyCache.VAT_REGISTRATION_NOColumn]));
@@ -2180,7 +1962,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompanyCache.CompanyIdColumn]));
@@ -2214,7 +1995,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnContactId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCacheDataTable() {
                 this.TableName = "ContactCache";
                 this.BeginInit();
@@ -2222,77 +2002,66 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONTACT_IDColumn {
                 get {
                     return this.columnCONTACT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SITE_TITLEColumn {
                 get {
                     return this.columnSITE_TITLE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NAMEColumn {
                 get {
                     return this.columnNAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PHONEColumn {
                 get {
                     return this.columnPHONE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DIRECT_PHONEColumn {
                 get {
                     return this.columnDIRECT_PHONE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FAXColumn {
                 get {
                     return this.columnFAX;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CELLPHONEColumn {
                 get {
                     return this.columnCELLPHONE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EMAILColumn {
                 get {
                     return this.columnEMAIL;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COMPANY_IDColumn {
                 get {
                     return this.columnCOMPANY_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCacheRow AddContactCacheRow(int CONTACT_ID, string SITE_TITLE, string NAME, string PHONE, string DIRECT_PHONE, string FAX, string CELLPHONE, string EMAIL, CompanyCacheRow parentCompanyCacheRowByCOMPANY_ID, int ContactId) {
                 ContactCacheRow rowContactCacheRow = ((ContactCacheRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2314,25 +2083,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowContactCacheRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCacheRow FindByCONTACT_ID(int CONTACT_ID) {
                 return ((ContactCacheRow)(this.Rows.Find(new object[] {
                             CONTACT_ID})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactCacheDataTable cln = ((ContactCacheDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactCacheDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCONTACT_ID = base.Columns["CONTACT_ID"];
                 this.columnSITE_TITLE = base.Columns["SITE_TITLE"];
@@ -2346,7 +2111,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnContactId = base.Columns["ContactId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCONTACT_ID = new global::System.Data.DataColumn("CONTACT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCONTACT_ID);
@@ -2373,17 +2137,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCONTACT_ID.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCacheRow NewContactCacheRow() {
                 return ((ContactCacheRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactCacheRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactCacheRow);
             }
@@ -2393,13 +2154,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ContactCacheDataTable tableContactCache;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactCacheRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableContactCache = ((ContactCacheDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CONTACT_ID {
                 get {
                     return ((int)(this[this.tableContactCache.CONTACT_IDColumn]));
@@ -2409,7 +2168,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SITE_TITLE {
                 get {
                     return ((string)(this[this.tableContactCache.SITE_TITLEColumn]));
@@ -2419,7 +2177,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string NAME {
                 get {
                     return ((string)(this[this.tableContactCache.NAMEColumn]));
@@ -2429,7 +2186,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PHONE {
                 get {
                     return ((string)(this[this.tableContactCache.PHONEColumn]));
@@ -2439,7 +2195,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DIRECT_PHONE {
                 get {
                     return ((string)(this[this.tableContactCache.DIRECT_PHONEColumn]));
@@ -2449,7 +2204,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FAX {
                 get {
                     return ((string)(this[this.tableContactCache.FAXColumn]));
@@ -2459,7 +2213,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CELLPHONE {
                 get {
                     return ((string)(this[this.tableContactCache.CELLPHONEColumn]));
@@ -2469,7 +2222,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EMAIL {
                 get {
                     return ((string)(this[this.tableContactCache.EMAILColumn]));
@@ -2479,7 +2231,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int COMPANY_ID {
                 get {
                     return ((int)(this[this.tableContactCache.COMPANY_IDColumn]));
@@ -2489,7 +2240,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContactCache.ContactIdColumn]));
@@ -2535,7 +2285,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnCVR;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyLookupDataTable() {
                 this.TableName = "CompanyLookup";
                 this.BeginInit();
@@ -2543,119 +2292,102 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaktanetIdColumn {
                 get {
                     return this.columnFaktanetId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address2Column {
                 get {
                     return this.columnAddress2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaxColumn {
                 get {
                     return this.columnFax;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WebColumn {
                 get {
                     return this.columnWeb;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PrimRelationIdColumn {
                 get {
                     return this.columnPrimRelationId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PotentialIdColumn {
                 get {
                     return this.columnPotentialId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CVRColumn {
                 get {
                     return this.columnCVR;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyLookupRow AddCompanyLookupRow(string Name, int FaktanetId, string Address1, string Address2, string Zip, string City, string State, string Country, string Phone, string Fax, string Mail, string Web, int PrimRelationId, int PotentialId, string CVR) {
                 CompanyLookupRow rowCompanyLookupRow = ((CompanyLookupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2680,25 +2412,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowCompanyLookupRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyLookupRow FindByCompanyId(int CompanyId) {
                 return ((CompanyLookupRow)(this.Rows.Find(new object[] {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyLookupDataTable cln = ((CompanyLookupDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyLookupDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnName = base.Columns["Name"];
@@ -2718,7 +2446,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCVR = base.Columns["CVR"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -2761,17 +2488,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCompanyId.ReadOnly = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyLookupRow NewCompanyLookupRow() {
                 return ((CompanyLookupRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyLookupRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyLookupRow);
             }
@@ -2781,13 +2505,11 @@ namespace BrareVan.MainPanelsDS {
 
             private CompanyLookupDataTable tableCompanyLookup;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyLookupRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableCompanyLookup = ((CompanyLookupDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompanyLookup.CompanyIdColumn]));
@@ -2797,7 +2519,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     return ((string)(this[this.tableCompanyLookup.NameColumn]));
@@ -2807,7 +2528,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FaktanetId {
                 get {
                     return ((int)(this[this.tableCompanyLookup.FaktanetIdColumn]));
@@ -2817,7 +2537,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     return ((string)(this[this.tableCompanyLookup.Address1Column]));
@@ -2827,7 +2546,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address2 {
                 get {
                     return ((string)(this[this.tableCompanyLookup.Address2Column]));
@@ -2837,7 +2555,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     return ((string)(this[this.tableCompanyLookup.ZipColumn]));
@@ -2847,7 +2564,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     return ((string)(this[this.tableCompanyLookup.CityColumn]));
@@ -2857,7 +2573,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string State {
                 get {
                     return ((string)(this[this.tableCompanyLookup.StateColumn]));
@@ -2867,7 +2582,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     return ((string)(this[this.tableCompanyLookup.CountryColumn]));
@@ -2877,7 +2591,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Phone {
                 get {
                     return ((string)(this[this.tableCompanyLookup.PhoneColumn]));
@@ -2887,7 +2600,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Fax {
                 get {
                     return ((string)(this[this.tableCompanyLookup.FaxColumn]));
@@ -2897,7 +2609,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     return ((string)(this[this.tableCompanyLookup.MailColumn]));
@@ -2907,7 +2618,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Web {
                 get {
                     return ((string)(this[this.tableCompanyLookup.WebColumn]));
@@ -2917,7 +2627,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PrimRelationId {
                 get {
                     return ((int)(this[this.tableCompanyLookup.PrimRelationIdColumn]));
@@ -2927,7 +2636,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PotentialId {
                 get {
                     return ((int)(this[this.tableCompanyLookup.PotentialIdColumn]));
@@ -2937,7 +2645,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CVR {
                 get {
                     return ((string)(this[this.tableCompanyLookup.CVRColumn]));
@@ -2953,7 +2660,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnContactId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactLookupDataTable() {
                 this.TableName = "ContactLookup";
                 this.BeginInit();
@@ -2961,14 +2667,12 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactLookupRow AddContactLookupRow(int ContactId) {
                 ContactLookupRow rowContactLookupRow = ((ContactLookupRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2978,30 +2682,25 @@ namespace BrareVan.MainPanelsDS {
                 return rowContactLookupRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactLookupRow FindByContactId(int ContactId) {
                 return ((ContactLookupRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactLookupDataTable cln = ((ContactLookupDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactLookupDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -3010,17 +2709,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnContactId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactLookupRow NewContactLookupRow() {
                 return ((ContactLookupRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactLookupRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactLookupRow);
             }
@@ -3030,13 +2726,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ContactLookupDataTable tableContactLookup;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactLookupRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableContactLookup = ((ContactLookupDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContactLookup.ContactIdColumn]));
@@ -3066,7 +2760,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnFaktanetId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCreateDataTable() {
                 this.TableName = "ContactCreate";
                 this.BeginInit();
@@ -3074,63 +2767,54 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneMobileColumn {
                 get {
                     return this.columnPhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneCodeColumn {
                 get {
                     return this.columnPhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaktanetIdColumn {
                 get {
                     return this.columnFaktanetId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCreateRow AddContactCreateRow(string FirstNames, string LastNames, string CreatedBy, string PhoneMobile, string Country, string PhoneCode, int FaktanetId) {
                 ContactCreateRow rowContactCreateRow = ((ContactCreateRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3147,25 +2831,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowContactCreateRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCreateRow FindByContactId(int ContactId) {
                 return ((ContactCreateRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactCreateDataTable cln = ((ContactCreateDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactCreateDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnFirstNames = base.Columns["FirstNames"];
@@ -3177,7 +2857,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnFaktanetId = base.Columns["FaktanetId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -3204,17 +2883,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnContactId.ReadOnly = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactCreateRow NewContactCreateRow() {
                 return ((ContactCreateRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactCreateRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactCreateRow);
             }
@@ -3224,13 +2900,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ContactCreateDataTable tableContactCreate;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactCreateRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableContactCreate = ((ContactCreateDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContactCreate.ContactIdColumn]));
@@ -3240,7 +2914,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstNames {
                 get {
                     return ((string)(this[this.tableContactCreate.FirstNamesColumn]));
@@ -3250,7 +2923,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastNames {
                 get {
                     return ((string)(this[this.tableContactCreate.LastNamesColumn]));
@@ -3260,7 +2932,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     return ((string)(this[this.tableContactCreate.CreatedByColumn]));
@@ -3270,7 +2941,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneMobile {
                 get {
                     return ((string)(this[this.tableContactCreate.PhoneMobileColumn]));
@@ -3280,7 +2950,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     return ((string)(this[this.tableContactCreate.CountryColumn]));
@@ -3290,7 +2959,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneCode {
                 get {
                     return ((string)(this[this.tableContactCreate.PhoneCodeColumn]));
@@ -3300,7 +2968,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FaktanetId {
                 get {
                     return ((int)(this[this.tableContactCreate.FaktanetIdColumn]));
@@ -3326,7 +2993,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnIsPrimary;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationCreateDataTable() {
                 this.TableName = "OccupationCreate";
                 this.BeginInit();
@@ -3334,49 +3000,42 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneDirectColumn {
                 get {
                     return this.columnPhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsPrimaryColumn {
                 get {
                     return this.columnIsPrimary;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationCreateRow AddOccupationCreateRow(int ContactId, int CompanyId, string Title, string PhoneDirect, string Mail, bool IsPrimary) {
                 OccupationCreateRow rowOccupationCreateRow = ((OccupationCreateRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3391,26 +3050,22 @@ namespace BrareVan.MainPanelsDS {
                 return rowOccupationCreateRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationCreateRow FindByContactIdCompanyId(int ContactId, int CompanyId) {
                 return ((OccupationCreateRow)(this.Rows.Find(new object[] {
                             ContactId,
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OccupationCreateDataTable cln = ((OccupationCreateDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OccupationCreateDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -3420,7 +3075,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnIsPrimary = base.Columns["IsPrimary"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -3441,17 +3095,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCompanyId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationCreateRow NewOccupationCreateRow() {
                 return ((OccupationCreateRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OccupationCreateRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OccupationCreateRow);
             }
@@ -3461,13 +3112,11 @@ namespace BrareVan.MainPanelsDS {
 
             private OccupationCreateDataTable tableOccupationCreate;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OccupationCreateRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableOccupationCreate = ((OccupationCreateDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableOccupationCreate.ContactIdColumn]));
@@ -3477,7 +3126,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableOccupationCreate.CompanyIdColumn]));
@@ -3487,7 +3135,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     return ((string)(this[this.tableOccupationCreate.TitleColumn]));
@@ -3497,7 +3144,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneDirect {
                 get {
                     return ((string)(this[this.tableOccupationCreate.PhoneDirectColumn]));
@@ -3507,7 +3153,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     return ((string)(this[this.tableOccupationCreate.MailColumn]));
@@ -3517,7 +3162,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrimary {
                 get {
                     return ((bool)(this[this.tableOccupationCreate.IsPrimaryColumn]));

@@ -8,8 +8,6 @@
 namespace BrareVan.MainPanelsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FaktaNetDS")]
     public partial class FaktaNetDS {
 
@@ -21,41 +19,30 @@ namespace BrareVan.MainPanelsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FaktaNetDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RoleProjectsDataTable RoleProjects {
             get {
                 return this.tableRoleProjects;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CategoryProjectsDataTable CategoryProjects {
             get {
                 return this.tableCategoryProjects;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public LinkedProjectDataTable LinkedProject {
             get {
                 return this.tableLinkedProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -65,7 +52,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FaktaNetDS cln = ((FaktaNetDS)(base.Clone()));
             cln.InitVars();
@@ -73,7 +59,6 @@ namespace BrareVan.MainPanelsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableRoleProjects = ((RoleProjectsDataTable)(base.Tables["RoleProjects"]));
             if ((this.tableRoleProjects != null)) {
@@ -90,7 +75,6 @@ namespace BrareVan.MainPanelsDS {
             this.InitImportVars();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FaktaNetDS";
             this.Prefix = "";
@@ -211,7 +195,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnOwner;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoleProjectsDataTable() {
                 this.TableName = "RoleProjects";
                 this.BeginInit();
@@ -219,7 +202,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RoleProjectsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -233,365 +215,312 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ROLE_CODEColumn {
                 get {
                     return this.columnROLE_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ROLE_DESCColumn {
                 get {
                     return this.columnROLE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RelationColumn {
                 get {
                     return this.columnRelation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PotentialColumn {
                 get {
                     return this.columnPotential;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FNL_LINKColumn {
                 get {
                     return this.columnFNL_LINK;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_DESCColumn {
                 get {
                     return this.columnPROJECT_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_NAMEColumn {
                 get {
                     return this.columnPROJECT_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_SITEColumn {
                 get {
                     return this.columnCONSTRUCTION_SITE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_TOWNColumn {
                 get {
                     return this.columnCONSTRUCTION_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZIP_CODEColumn {
                 get {
                     return this.columnZIP_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn POSTAL_TOWNColumn {
                 get {
                     return this.columnPOSTAL_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTY_DESCColumn {
                 get {
                     return this.columnCOUNTY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTRY_CODEColumn {
                 get {
                     return this.columnCOUNTRY_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_CATEGORY_DESCColumn {
                 get {
                     return this.columnMAIN_CATEGORY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_DEV_TYPE_DESCColumn {
                 get {
                     return this.columnMAIN_DEV_TYPE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUEColumn {
                 get {
                     return this.columnVALUE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUE_DESCColumn {
                 get {
                     return this.columnVALUE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATEColumn {
                 get {
                     return this.columnSTART_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATE_DESCColumn {
                 get {
                     return this.columnSTART_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_STAGEColumn {
                 get {
                     return this.columnPLANNING_STAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STAGEColumn {
                 get {
                     return this.columnSTAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATEColumn {
                 get {
                     return this.columnPLANNING_START_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATE_DESCColumn {
                 get {
                     return this.columnPLANNING_START_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONTRACT_TYPEColumn {
                 get {
                     return this.columnCONTRACT_TYPE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIODColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIOD_DESCColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATEColumn {
                 get {
                     return this.columnEND_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATE_DESCColumn {
                 get {
                     return this.columnEND_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYSColumn {
                 get {
                     return this.columnSTOREYS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYS_BELOW_GROUNDColumn {
                 get {
                     return this.columnSTOREYS_BELOW_GROUND;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn APARTMENTSColumn {
                 get {
                     return this.columnAPARTMENTS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AREAColumn {
                 get {
                     return this.columnAREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VOLUMEColumn {
                 get {
                     return this.columnVOLUME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STRUCTURESColumn {
                 get {
                     return this.columnSTRUCTURES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PARKING_SPACESColumn {
                 get {
                     return this.columnPARKING_SPACES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GROSS_FLOOR_AREAColumn {
                 get {
                     return this.columnGROSS_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NET_FLOOR_AREAColumn {
                 get {
                     return this.columnNET_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OFFICIAL_JOURNAL_IDColumn {
                 get {
                     return this.columnOFFICIAL_JOURNAL_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IS_CLOSEDColumn {
                 get {
                     return this.columnIS_CLOSED;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RESPONSIBLE_RESEARCHER_NAMEColumn {
                 get {
                     return this.columnRESPONSIBLE_RESEARCHER_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TEXTColumn {
                 get {
                     return this.columnTEXT;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CHANGE_DATEColumn {
                 get {
                     return this.columnCHANGE_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoleProjectsRow this[int index] {
                 get {
                     return ((RoleProjectsRow)(this.Rows[index]));
@@ -610,13 +539,11 @@ namespace BrareVan.MainPanelsDS {
 
             private RoleProjectsDataTable tableRoleProjects;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RoleProjectsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableRoleProjects = ((RoleProjectsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ROLE_CODE {
                 get {
                     try {
@@ -631,7 +558,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ROLE_DESC {
                 get {
                     try {
@@ -646,7 +572,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -661,7 +586,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -676,7 +600,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     try {
@@ -691,7 +614,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -706,7 +628,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -721,7 +642,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Relation {
                 get {
                     try {
@@ -736,7 +656,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Potential {
                 get {
                     try {
@@ -751,7 +670,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PROJECT_ID {
                 get {
                     try {
@@ -766,7 +684,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FNL_LINK {
                 get {
                     try {
@@ -781,7 +698,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_DESC {
                 get {
                     try {
@@ -796,7 +712,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_NAME {
                 get {
                     try {
@@ -811,7 +726,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_SITE {
                 get {
                     try {
@@ -826,7 +740,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_TOWN {
                 get {
                     try {
@@ -841,7 +754,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ZIP_CODE {
                 get {
                     try {
@@ -856,7 +768,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string POSTAL_TOWN {
                 get {
                     try {
@@ -871,7 +782,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTY_DESC {
                 get {
                     try {
@@ -886,7 +796,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTRY_CODE {
                 get {
                     try {
@@ -901,7 +810,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_CATEGORY_DESC {
                 get {
                     try {
@@ -916,7 +824,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_DEV_TYPE_DESC {
                 get {
                     try {
@@ -931,7 +838,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VALUE {
                 get {
                     try {
@@ -946,7 +852,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VALUE_DESC {
                 get {
                     try {
@@ -961,7 +866,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime START_DATE {
                 get {
                     try {
@@ -976,7 +880,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string START_DATE_DESC {
                 get {
                     try {
@@ -991,7 +894,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_STAGE {
                 get {
                     try {
@@ -1006,7 +908,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string STAGE {
                 get {
                     try {
@@ -1021,7 +922,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime PLANNING_START_DATE {
                 get {
                     try {
@@ -1036,7 +936,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_START_DATE_DESC {
                 get {
                     try {
@@ -1051,7 +950,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONTRACT_TYPE {
                 get {
                     try {
@@ -1066,7 +964,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CONSTRUCTION_PERIOD {
                 get {
                     try {
@@ -1081,7 +978,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_PERIOD_DESC {
                 get {
                     try {
@@ -1096,7 +992,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime END_DATE {
                 get {
                     try {
@@ -1111,7 +1006,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string END_DATE_DESC {
                 get {
                     try {
@@ -1126,7 +1020,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS {
                 get {
                     try {
@@ -1141,7 +1034,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS_BELOW_GROUND {
                 get {
                     try {
@@ -1156,7 +1048,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int APARTMENTS {
                 get {
                     try {
@@ -1171,7 +1062,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AREA {
                 get {
                     try {
@@ -1186,7 +1076,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VOLUME {
                 get {
                     try {
@@ -1201,7 +1090,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STRUCTURES {
                 get {
                     try {
@@ -1216,7 +1104,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PARKING_SPACES {
                 get {
                     try {
@@ -1231,7 +1118,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int GROSS_FLOOR_AREA {
                 get {
                     try {
@@ -1246,7 +1132,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NET_FLOOR_AREA {
                 get {
                     try {
@@ -1261,7 +1146,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OFFICIAL_JOURNAL_ID {
                 get {
                     try {
@@ -1276,7 +1160,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string IS_CLOSED {
                 get {
                     try {
@@ -1291,7 +1174,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RESPONSIBLE_RESEARCHER_NAME {
                 get {
                     try {
@@ -1306,7 +1188,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TEXT {
                 get {
                     try {
@@ -1321,7 +1202,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CHANGE_DATE {
                 get {
                     try {
@@ -1336,7 +1216,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -1351,7 +1230,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -1366,502 +1244,402 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsROLE_CODENull() {
                 return this.IsNull(this.tableRoleProjects.ROLE_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetROLE_CODENull() {
                 this[this.tableRoleProjects.ROLE_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsROLE_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.ROLE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetROLE_DESCNull() {
                 this[this.tableRoleProjects.ROLE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableRoleProjects.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableRoleProjects.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableRoleProjects.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableRoleProjects.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1Null() {
                 return this.IsNull(this.tableRoleProjects.Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1Null() {
                 this[this.tableRoleProjects.Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableRoleProjects.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableRoleProjects.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableRoleProjects.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableRoleProjects.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRelationNull() {
                 return this.IsNull(this.tableRoleProjects.RelationColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRelationNull() {
                 this[this.tableRoleProjects.RelationColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPotentialNull() {
                 return this.IsNull(this.tableRoleProjects.PotentialColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPotentialNull() {
                 this[this.tableRoleProjects.PotentialColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_IDNull() {
                 return this.IsNull(this.tableRoleProjects.PROJECT_IDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_IDNull() {
                 this[this.tableRoleProjects.PROJECT_IDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFNL_LINKNull() {
                 return this.IsNull(this.tableRoleProjects.FNL_LINKColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFNL_LINKNull() {
                 this[this.tableRoleProjects.FNL_LINKColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.PROJECT_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_DESCNull() {
                 this[this.tableRoleProjects.PROJECT_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_NAMENull() {
                 return this.IsNull(this.tableRoleProjects.PROJECT_NAMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_NAMENull() {
                 this[this.tableRoleProjects.PROJECT_NAMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_SITENull() {
                 return this.IsNull(this.tableRoleProjects.CONSTRUCTION_SITEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_SITENull() {
                 this[this.tableRoleProjects.CONSTRUCTION_SITEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_TOWNNull() {
                 return this.IsNull(this.tableRoleProjects.CONSTRUCTION_TOWNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_TOWNNull() {
                 this[this.tableRoleProjects.CONSTRUCTION_TOWNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZIP_CODENull() {
                 return this.IsNull(this.tableRoleProjects.ZIP_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZIP_CODENull() {
                 this[this.tableRoleProjects.ZIP_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPOSTAL_TOWNNull() {
                 return this.IsNull(this.tableRoleProjects.POSTAL_TOWNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPOSTAL_TOWNNull() {
                 this[this.tableRoleProjects.POSTAL_TOWNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCOUNTY_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.COUNTY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCOUNTY_DESCNull() {
                 this[this.tableRoleProjects.COUNTY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCOUNTRY_CODENull() {
                 return this.IsNull(this.tableRoleProjects.COUNTRY_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCOUNTRY_CODENull() {
                 this[this.tableRoleProjects.COUNTRY_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMAIN_CATEGORY_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.MAIN_CATEGORY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMAIN_CATEGORY_DESCNull() {
                 this[this.tableRoleProjects.MAIN_CATEGORY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMAIN_DEV_TYPE_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.MAIN_DEV_TYPE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMAIN_DEV_TYPE_DESCNull() {
                 this[this.tableRoleProjects.MAIN_DEV_TYPE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVALUENull() {
                 return this.IsNull(this.tableRoleProjects.VALUEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALUENull() {
                 this[this.tableRoleProjects.VALUEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVALUE_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.VALUE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALUE_DESCNull() {
                 this[this.tableRoleProjects.VALUE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTART_DATENull() {
                 return this.IsNull(this.tableRoleProjects.START_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTART_DATENull() {
                 this[this.tableRoleProjects.START_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTART_DATE_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.START_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTART_DATE_DESCNull() {
                 this[this.tableRoleProjects.START_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_STAGENull() {
                 return this.IsNull(this.tableRoleProjects.PLANNING_STAGEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_STAGENull() {
                 this[this.tableRoleProjects.PLANNING_STAGEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTAGENull() {
                 return this.IsNull(this.tableRoleProjects.STAGEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTAGENull() {
                 this[this.tableRoleProjects.STAGEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_START_DATENull() {
                 return this.IsNull(this.tableRoleProjects.PLANNING_START_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_START_DATENull() {
                 this[this.tableRoleProjects.PLANNING_START_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_START_DATE_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.PLANNING_START_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_START_DATE_DESCNull() {
                 this[this.tableRoleProjects.PLANNING_START_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONTRACT_TYPENull() {
                 return this.IsNull(this.tableRoleProjects.CONTRACT_TYPEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONTRACT_TYPENull() {
                 this[this.tableRoleProjects.CONTRACT_TYPEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_PERIODNull() {
                 return this.IsNull(this.tableRoleProjects.CONSTRUCTION_PERIODColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_PERIODNull() {
                 this[this.tableRoleProjects.CONSTRUCTION_PERIODColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_PERIOD_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.CONSTRUCTION_PERIOD_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_PERIOD_DESCNull() {
                 this[this.tableRoleProjects.CONSTRUCTION_PERIOD_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEND_DATENull() {
                 return this.IsNull(this.tableRoleProjects.END_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEND_DATENull() {
                 this[this.tableRoleProjects.END_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEND_DATE_DESCNull() {
                 return this.IsNull(this.tableRoleProjects.END_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEND_DATE_DESCNull() {
                 this[this.tableRoleProjects.END_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTOREYSNull() {
                 return this.IsNull(this.tableRoleProjects.STOREYSColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTOREYSNull() {
                 this[this.tableRoleProjects.STOREYSColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTOREYS_BELOW_GROUNDNull() {
                 return this.IsNull(this.tableRoleProjects.STOREYS_BELOW_GROUNDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTOREYS_BELOW_GROUNDNull() {
                 this[this.tableRoleProjects.STOREYS_BELOW_GROUNDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAPARTMENTSNull() {
                 return this.IsNull(this.tableRoleProjects.APARTMENTSColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAPARTMENTSNull() {
                 this[this.tableRoleProjects.APARTMENTSColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAREANull() {
                 return this.IsNull(this.tableRoleProjects.AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAREANull() {
                 this[this.tableRoleProjects.AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVOLUMENull() {
                 return this.IsNull(this.tableRoleProjects.VOLUMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVOLUMENull() {
                 this[this.tableRoleProjects.VOLUMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTRUCTURESNull() {
                 return this.IsNull(this.tableRoleProjects.STRUCTURESColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTRUCTURESNull() {
                 this[this.tableRoleProjects.STRUCTURESColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPARKING_SPACESNull() {
                 return this.IsNull(this.tableRoleProjects.PARKING_SPACESColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPARKING_SPACESNull() {
                 this[this.tableRoleProjects.PARKING_SPACESColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGROSS_FLOOR_AREANull() {
                 return this.IsNull(this.tableRoleProjects.GROSS_FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGROSS_FLOOR_AREANull() {
                 this[this.tableRoleProjects.GROSS_FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNET_FLOOR_AREANull() {
                 return this.IsNull(this.tableRoleProjects.NET_FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNET_FLOOR_AREANull() {
                 this[this.tableRoleProjects.NET_FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOFFICIAL_JOURNAL_IDNull() {
                 return this.IsNull(this.tableRoleProjects.OFFICIAL_JOURNAL_IDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOFFICIAL_JOURNAL_IDNull() {
                 this[this.tableRoleProjects.OFFICIAL_JOURNAL_IDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIS_CLOSEDNull() {
                 return this.IsNull(this.tableRoleProjects.IS_CLOSEDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIS_CLOSEDNull() {
                 this[this.tableRoleProjects.IS_CLOSEDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRESPONSIBLE_RESEARCHER_NAMENull() {
                 return this.IsNull(this.tableRoleProjects.RESPONSIBLE_RESEARCHER_NAMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRESPONSIBLE_RESEARCHER_NAMENull() {
                 this[this.tableRoleProjects.RESPONSIBLE_RESEARCHER_NAMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTEXTNull() {
                 return this.IsNull(this.tableRoleProjects.TEXTColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTEXTNull() {
                 this[this.tableRoleProjects.TEXTColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCHANGE_DATENull() {
                 return this.IsNull(this.tableRoleProjects.CHANGE_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCHANGE_DATENull() {
                 this[this.tableRoleProjects.CHANGE_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableRoleProjects.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableRoleProjects.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableRoleProjects.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableRoleProjects.OwnerColumn] = global::System.Convert.DBNull;
             }
@@ -1874,20 +1652,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoleProjectsRowChangeEvent(RoleProjectsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoleProjectsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1987,7 +1762,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnProjectId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryProjectsDataTable() {
                 this.TableName = "CategoryProjects";
                 this.BeginInit();
@@ -1995,7 +1769,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CategoryProjectsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2009,287 +1782,246 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_IDColumn {
                 get {
                     return this.columnPROJECT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CATEGORY_CODEColumn {
                 get {
                     return this.columnCATEGORY_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CATEGORY_DESCColumn {
                 get {
                     return this.columnCATEGORY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DEV_TYPE_CODEColumn {
                 get {
                     return this.columnDEV_TYPE_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DEV_TYPE_DESCColumn {
                 get {
                     return this.columnDEV_TYPE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FLOOR_AREAColumn {
                 get {
                     return this.columnFLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUEColumn {
                 get {
                     return this.columnVALUE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_NAMEColumn {
                 get {
                     return this.columnPROJECT_NAME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROJECT_DESCColumn {
                 get {
                     return this.columnPROJECT_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_SITEColumn {
                 get {
                     return this.columnCONSTRUCTION_SITE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_TOWNColumn {
                 get {
                     return this.columnCONSTRUCTION_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZIP_CODEColumn {
                 get {
                     return this.columnZIP_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn POSTAL_TOWNColumn {
                 get {
                     return this.columnPOSTAL_TOWN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTY_DESCColumn {
                 get {
                     return this.columnCOUNTY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COUNTRY_CODEColumn {
                 get {
                     return this.columnCOUNTRY_CODE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_CATEGORY_DESCColumn {
                 get {
                     return this.columnMAIN_CATEGORY_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MAIN_DEV_TYPE_DESCColumn {
                 get {
                     return this.columnMAIN_DEV_TYPE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Expr1Column {
                 get {
                     return this.columnExpr1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VALUE_DESCColumn {
                 get {
                     return this.columnVALUE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATEColumn {
                 get {
                     return this.columnSTART_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn START_DATE_DESCColumn {
                 get {
                     return this.columnSTART_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_STAGEColumn {
                 get {
                     return this.columnPLANNING_STAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STAGEColumn {
                 get {
                     return this.columnSTAGE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATEColumn {
                 get {
                     return this.columnPLANNING_START_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PLANNING_START_DATE_DESCColumn {
                 get {
                     return this.columnPLANNING_START_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONTRACT_TYPEColumn {
                 get {
                     return this.columnCONTRACT_TYPE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIODColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSTRUCTION_PERIOD_DESCColumn {
                 get {
                     return this.columnCONSTRUCTION_PERIOD_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATEColumn {
                 get {
                     return this.columnEND_DATE;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn END_DATE_DESCColumn {
                 get {
                     return this.columnEND_DATE_DESC;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYSColumn {
                 get {
                     return this.columnSTOREYS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STOREYS_BELOW_GROUNDColumn {
                 get {
                     return this.columnSTOREYS_BELOW_GROUND;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn APARTMENTSColumn {
                 get {
                     return this.columnAPARTMENTS;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AREAColumn {
                 get {
                     return this.columnAREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VOLUMEColumn {
                 get {
                     return this.columnVOLUME;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn STRUCTURESColumn {
                 get {
                     return this.columnSTRUCTURES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PARKING_SPACESColumn {
                 get {
                     return this.columnPARKING_SPACES;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GROSS_FLOOR_AREAColumn {
                 get {
                     return this.columnGROSS_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NET_FLOOR_AREAColumn {
                 get {
                     return this.columnNET_FLOOR_AREA;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OFFICIAL_JOURNAL_IDColumn {
                 get {
                     return this.columnOFFICIAL_JOURNAL_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IS_CLOSEDColumn {
                 get {
                     return this.columnIS_CLOSED;
@@ -2302,13 +2034,11 @@ namespace BrareVan.MainPanelsDS {
 
             private CategoryProjectsDataTable tableCategoryProjects;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CategoryProjectsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCategoryProjects = ((CategoryProjectsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PROJECT_ID {
                 get {
                     try {
@@ -2323,7 +2053,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CATEGORY_CODE {
                 get {
                     try {
@@ -2338,7 +2067,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CATEGORY_DESC {
                 get {
                     try {
@@ -2353,7 +2081,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DEV_TYPE_CODE {
                 get {
                     try {
@@ -2368,7 +2095,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DEV_TYPE_DESC {
                 get {
                     try {
@@ -2383,7 +2109,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FLOOR_AREA {
                 get {
                     try {
@@ -2398,7 +2123,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal VALUE {
                 get {
                     try {
@@ -2413,7 +2137,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_NAME {
                 get {
                     try {
@@ -2428,7 +2151,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PROJECT_DESC {
                 get {
                     try {
@@ -2443,7 +2165,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_SITE {
                 get {
                     try {
@@ -2458,7 +2179,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_TOWN {
                 get {
                     try {
@@ -2473,7 +2193,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ZIP_CODE {
                 get {
                     try {
@@ -2488,7 +2207,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string POSTAL_TOWN {
                 get {
                     try {
@@ -2503,7 +2221,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTY_DESC {
                 get {
                     try {
@@ -2518,7 +2235,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COUNTRY_CODE {
                 get {
                     try {
@@ -2533,7 +2249,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_CATEGORY_DESC {
                 get {
                     try {
@@ -2548,7 +2263,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MAIN_DEV_TYPE_DESC {
                 get {
                     try {
@@ -2563,7 +2277,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Expr1 {
                 get {
                     try {
@@ -2578,7 +2291,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VALUE_DESC {
                 get {
                     try {
@@ -2593,7 +2305,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime START_DATE {
                 get {
                     try {
@@ -2608,7 +2319,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string START_DATE_DESC {
                 get {
                     try {
@@ -2623,7 +2333,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_STAGE {
                 get {
                     try {
@@ -2638,7 +2347,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string STAGE {
                 get {
                     try {
@@ -2653,7 +2361,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime PLANNING_START_DATE {
                 get {
                     try {
@@ -2668,7 +2375,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PLANNING_START_DATE_DESC {
                 get {
                     try {
@@ -2683,7 +2389,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONTRACT_TYPE {
                 get {
                     try {
@@ -2698,7 +2403,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CONSTRUCTION_PERIOD {
                 get {
                     try {
@@ -2713,7 +2417,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CONSTRUCTION_PERIOD_DESC {
                 get {
                     try {
@@ -2728,7 +2431,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime END_DATE {
                 get {
                     try {
@@ -2743,7 +2445,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string END_DATE_DESC {
                 get {
                     try {
@@ -2758,7 +2459,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS {
                 get {
                     try {
@@ -2773,7 +2473,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STOREYS_BELOW_GROUND {
                 get {
                     try {
@@ -2788,7 +2487,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int APARTMENTS {
                 get {
                     try {
@@ -2803,7 +2501,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AREA {
                 get {
                     try {
@@ -2818,7 +2515,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VOLUME {
                 get {
                     try {
@@ -2833,7 +2529,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int STRUCTURES {
                 get {
                     try {
@@ -2848,7 +2543,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PARKING_SPACES {
                 get {
                     try {
@@ -2863,7 +2557,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int GROSS_FLOOR_AREA {
                 get {
                     try {
@@ -2878,7 +2571,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int NET_FLOOR_AREA {
                 get {
                     try {
@@ -2893,7 +2585,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OFFICIAL_JOURNAL_ID {
                 get {
                     try {
@@ -2908,7 +2599,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string IS_CLOSED {
                 get {
                     try {
@@ -2923,7 +2613,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RESPONSIBLE_RESEARCHER_NAME {
                 get {
                     try {
@@ -2938,7 +2627,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TEXT {
                 get {
                     try {
@@ -2953,7 +2641,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CHANGE_DATE {
                 get {
                     try {
@@ -2968,7 +2655,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -2983,452 +2669,362 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_IDNull() {
                 return this.IsNull(this.tableCategoryProjects.PROJECT_IDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_IDNull() {
                 this[this.tableCategoryProjects.PROJECT_IDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCATEGORY_CODENull() {
                 return this.IsNull(this.tableCategoryProjects.CATEGORY_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCATEGORY_CODENull() {
                 this[this.tableCategoryProjects.CATEGORY_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCATEGORY_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.CATEGORY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCATEGORY_DESCNull() {
                 this[this.tableCategoryProjects.CATEGORY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDEV_TYPE_CODENull() {
                 return this.IsNull(this.tableCategoryProjects.DEV_TYPE_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDEV_TYPE_CODENull() {
                 this[this.tableCategoryProjects.DEV_TYPE_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDEV_TYPE_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.DEV_TYPE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDEV_TYPE_DESCNull() {
                 this[this.tableCategoryProjects.DEV_TYPE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFLOOR_AREANull() {
                 return this.IsNull(this.tableCategoryProjects.FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFLOOR_AREANull() {
                 this[this.tableCategoryProjects.FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVALUENull() {
                 return this.IsNull(this.tableCategoryProjects.VALUEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALUENull() {
                 this[this.tableCategoryProjects.VALUEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_NAMENull() {
                 return this.IsNull(this.tableCategoryProjects.PROJECT_NAMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_NAMENull() {
                 this[this.tableCategoryProjects.PROJECT_NAMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPROJECT_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.PROJECT_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROJECT_DESCNull() {
                 this[this.tableCategoryProjects.PROJECT_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_SITENull() {
                 return this.IsNull(this.tableCategoryProjects.CONSTRUCTION_SITEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_SITENull() {
                 this[this.tableCategoryProjects.CONSTRUCTION_SITEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_TOWNNull() {
                 return this.IsNull(this.tableCategoryProjects.CONSTRUCTION_TOWNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_TOWNNull() {
                 this[this.tableCategoryProjects.CONSTRUCTION_TOWNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZIP_CODENull() {
                 return this.IsNull(this.tableCategoryProjects.ZIP_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZIP_CODENull() {
                 this[this.tableCategoryProjects.ZIP_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPOSTAL_TOWNNull() {
                 return this.IsNull(this.tableCategoryProjects.POSTAL_TOWNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPOSTAL_TOWNNull() {
                 this[this.tableCategoryProjects.POSTAL_TOWNColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCOUNTY_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.COUNTY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCOUNTY_DESCNull() {
                 this[this.tableCategoryProjects.COUNTY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCOUNTRY_CODENull() {
                 return this.IsNull(this.tableCategoryProjects.COUNTRY_CODEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCOUNTRY_CODENull() {
                 this[this.tableCategoryProjects.COUNTRY_CODEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMAIN_CATEGORY_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.MAIN_CATEGORY_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMAIN_CATEGORY_DESCNull() {
                 this[this.tableCategoryProjects.MAIN_CATEGORY_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMAIN_DEV_TYPE_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.MAIN_DEV_TYPE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMAIN_DEV_TYPE_DESCNull() {
                 this[this.tableCategoryProjects.MAIN_DEV_TYPE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsExpr1Null() {
                 return this.IsNull(this.tableCategoryProjects.Expr1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExpr1Null() {
                 this[this.tableCategoryProjects.Expr1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVALUE_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.VALUE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALUE_DESCNull() {
                 this[this.tableCategoryProjects.VALUE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTART_DATENull() {
                 return this.IsNull(this.tableCategoryProjects.START_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTART_DATENull() {
                 this[this.tableCategoryProjects.START_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTART_DATE_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.START_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTART_DATE_DESCNull() {
                 this[this.tableCategoryProjects.START_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_STAGENull() {
                 return this.IsNull(this.tableCategoryProjects.PLANNING_STAGEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_STAGENull() {
                 this[this.tableCategoryProjects.PLANNING_STAGEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTAGENull() {
                 return this.IsNull(this.tableCategoryProjects.STAGEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTAGENull() {
                 this[this.tableCategoryProjects.STAGEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_START_DATENull() {
                 return this.IsNull(this.tableCategoryProjects.PLANNING_START_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_START_DATENull() {
                 this[this.tableCategoryProjects.PLANNING_START_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPLANNING_START_DATE_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.PLANNING_START_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPLANNING_START_DATE_DESCNull() {
                 this[this.tableCategoryProjects.PLANNING_START_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONTRACT_TYPENull() {
                 return this.IsNull(this.tableCategoryProjects.CONTRACT_TYPEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONTRACT_TYPENull() {
                 this[this.tableCategoryProjects.CONTRACT_TYPEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_PERIODNull() {
                 return this.IsNull(this.tableCategoryProjects.CONSTRUCTION_PERIODColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_PERIODNull() {
                 this[this.tableCategoryProjects.CONSTRUCTION_PERIODColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCONSTRUCTION_PERIOD_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.CONSTRUCTION_PERIOD_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCONSTRUCTION_PERIOD_DESCNull() {
                 this[this.tableCategoryProjects.CONSTRUCTION_PERIOD_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEND_DATENull() {
                 return this.IsNull(this.tableCategoryProjects.END_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEND_DATENull() {
                 this[this.tableCategoryProjects.END_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEND_DATE_DESCNull() {
                 return this.IsNull(this.tableCategoryProjects.END_DATE_DESCColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEND_DATE_DESCNull() {
                 this[this.tableCategoryProjects.END_DATE_DESCColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTOREYSNull() {
                 return this.IsNull(this.tableCategoryProjects.STOREYSColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTOREYSNull() {
                 this[this.tableCategoryProjects.STOREYSColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTOREYS_BELOW_GROUNDNull() {
                 return this.IsNull(this.tableCategoryProjects.STOREYS_BELOW_GROUNDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTOREYS_BELOW_GROUNDNull() {
                 this[this.tableCategoryProjects.STOREYS_BELOW_GROUNDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAPARTMENTSNull() {
                 return this.IsNull(this.tableCategoryProjects.APARTMENTSColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAPARTMENTSNull() {
                 this[this.tableCategoryProjects.APARTMENTSColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAREANull() {
                 return this.IsNull(this.tableCategoryProjects.AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAREANull() {
                 this[this.tableCategoryProjects.AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVOLUMENull() {
                 return this.IsNull(this.tableCategoryProjects.VOLUMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVOLUMENull() {
                 this[this.tableCategoryProjects.VOLUMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSTRUCTURESNull() {
                 return this.IsNull(this.tableCategoryProjects.STRUCTURESColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTRUCTURESNull() {
                 this[this.tableCategoryProjects.STRUCTURESColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPARKING_SPACESNull() {
                 return this.IsNull(this.tableCategoryProjects.PARKING_SPACESColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPARKING_SPACESNull() {
                 this[this.tableCategoryProjects.PARKING_SPACESColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGROSS_FLOOR_AREANull() {
                 return this.IsNull(this.tableCategoryProjects.GROSS_FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGROSS_FLOOR_AREANull() {
                 this[this.tableCategoryProjects.GROSS_FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNET_FLOOR_AREANull() {
                 return this.IsNull(this.tableCategoryProjects.NET_FLOOR_AREAColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNET_FLOOR_AREANull() {
                 this[this.tableCategoryProjects.NET_FLOOR_AREAColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOFFICIAL_JOURNAL_IDNull() {
                 return this.IsNull(this.tableCategoryProjects.OFFICIAL_JOURNAL_IDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOFFICIAL_JOURNAL_IDNull() {
                 this[this.tableCategoryProjects.OFFICIAL_JOURNAL_IDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIS_CLOSEDNull() {
                 return this.IsNull(this.tableCategoryProjects.IS_CLOSEDColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIS_CLOSEDNull() {
                 this[this.tableCategoryProjects.IS_CLOSEDColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRESPONSIBLE_RESEARCHER_NAMENull() {
                 return this.IsNull(this.tableCategoryProjects.RESPONSIBLE_RESEARCHER_NAMEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRESPONSIBLE_RESEARCHER_NAMENull() {
                 this[this.tableCategoryProjects.RESPONSIBLE_RESEARCHER_NAMEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTEXTNull() {
                 return this.IsNull(this.tableCategoryProjects.TEXTColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTEXTNull() {
                 this[this.tableCategoryProjects.TEXTColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCHANGE_DATENull() {
                 return this.IsNull(this.tableCategoryProjects.CHANGE_DATEColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCHANGE_DATENull() {
                 this[this.tableCategoryProjects.CHANGE_DATEColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableCategoryProjects.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableCategoryProjects.ProjectIdColumn] = global::System.Convert.DBNull;
             }
@@ -3441,20 +3037,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryProjectsRowChangeEvent(CategoryProjectsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryProjectsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3464,7 +3057,6 @@ namespace BrareVan.MainPanelsDS {
 
         public partial class LinkedProjectDataTable {
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal LinkedProjectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3478,41 +3070,34 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LinkedProjectRow this[int index] {
                 get {
                     return ((LinkedProjectRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddLinkedProjectRow(LinkedProjectRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LinkedProjectRow AddLinkedProjectRow(int ProjectId, string Name) {
                 LinkedProjectRow rowLinkedProjectRow = ((LinkedProjectRow)(this.NewRow()));
                 rowLinkedProjectRow.ItemArray = new object[] {
@@ -3522,25 +3107,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowLinkedProjectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 LinkedProjectDataTable cln = ((LinkedProjectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new LinkedProjectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnName = base.Columns["Name"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -3549,17 +3130,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnName.MaxLength = 255;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LinkedProjectRow NewLinkedProjectRow() {
                 return ((LinkedProjectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LinkedProjectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(LinkedProjectRow);
             }
@@ -3570,13 +3148,11 @@ namespace BrareVan.MainPanelsDS {
 
             private LinkedProjectDataTable tableLinkedProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal LinkedProjectRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableLinkedProject = ((LinkedProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -3591,7 +3167,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -3606,22 +3181,18 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableLinkedProject.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableLinkedProject.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableLinkedProject.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableLinkedProject.NameColumn] = global::System.Convert.DBNull;
             }

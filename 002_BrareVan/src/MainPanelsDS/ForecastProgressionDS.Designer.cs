@@ -7,10 +7,7 @@
 namespace BrareVan.MainPanelsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("ForecastProgressionDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ForecastProgressionDS : global::System.Data.DataSet {
 
         private ProgressionDataTable tableProgression;
@@ -29,70 +26,48 @@ namespace BrareVan.MainPanelsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ForecastProgressionDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProgressionDataTable Progression {
             get {
                 return this.tableProgression;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public MovesDataTable Moves {
             get {
                 return this.tableMoves;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ChangeDataDataTable ChangeData {
             get {
                 return this.tableChangeData;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DisplayChangeDataDataTable DisplayChangeData {
             get {
                 return this.tableDisplayChangeData;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OpenOrderDetailsDataTable OpenOrderDetails {
             get {
                 return this.tableOpenOrderDetails;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WonLostDataTable WonLost {
             get {
                 return this.tableWonLost;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -102,7 +77,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ForecastProgressionDS cln = ((ForecastProgressionDS)(base.Clone()));
             cln.InitVars();
@@ -110,7 +84,6 @@ namespace BrareVan.MainPanelsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableProgression = ((ProgressionDataTable)(base.Tables["Progression"]));
             if ((this.tableProgression != null)) {
@@ -139,7 +112,6 @@ namespace BrareVan.MainPanelsDS {
             this.relationChangeData = this.Relations["ChangeData"];
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "ForecastProgressionDS";
             this.Prefix = "";
@@ -203,7 +175,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnMoreMoves;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressionDataTable() {
                 this.TableName = "Progression";
                 this.BeginInit();
@@ -211,7 +182,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProgressionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -225,153 +195,130 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetailIdColumn {
                 get {
                     return this.columnOrderDetailId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightedValueColumn {
                 get {
                     return this.columnWeightedValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DeliveryDateColumn {
                 get {
                     return this.columnDeliveryDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CalendarLabelColumn {
                 get {
                     return this.columnCalendarLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CalendarQuarterLabelColumn {
                 get {
                     return this.columnCalendarQuarterLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Move1Column {
                 get {
                     return this.columnMove1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Move2Column {
                 get {
                     return this.columnMove2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Move3Column {
                 get {
                     return this.columnMove3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Move4Column {
                 get {
                     return this.columnMove4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Move5Column {
                 get {
                     return this.columnMove5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MoreMovesColumn {
                 get {
                     return this.columnMoreMoves;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressionRow this[int index] {
                 get {
                     return ((ProgressionRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProgressionRow(ProgressionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressionRow AddProgressionRow(int OrderId, int OrderDetailId, string Owner, global::System.DateTime CreatedOn, string CompanyName, string ProductName, decimal Value, double Weight, decimal WeightedValue, global::System.DateTime DeliveryDate, string CalendarLabel, string CalendarQuarterLabel, global::System.DateTime Move1, global::System.DateTime Move2, global::System.DateTime Move3, global::System.DateTime Move4, global::System.DateTime Move5, bool MoreMoves) {
                 ProgressionRow rowProgressionRow = ((ProgressionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -398,19 +345,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowProgressionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProgressionDataTable cln = ((ProgressionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProgressionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderId = base.Columns["OrderId"];
                 this.columnOrderDetailId = base.Columns["OrderDetailId"];
@@ -432,7 +376,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnMoreMoves = base.Columns["MoreMoves"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderId);
@@ -472,17 +415,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnMoreMoves);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressionRow NewProgressionRow() {
                 return ((ProgressionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProgressionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProgressionRow);
             }
@@ -496,7 +436,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnChangeTime;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MovesDataTable() {
                 this.TableName = "Moves";
                 this.BeginInit();
@@ -504,7 +443,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal MovesDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -518,41 +456,34 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeIdColumn {
                 get {
                     return this.columnChangeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeTimeColumn {
                 get {
                     return this.columnChangeTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MovesRow this[int index] {
                 get {
                     return ((MovesRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddMovesRow(MovesRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MovesRow AddMovesRow(int ChangeId, global::System.DateTime ChangeTime) {
                 MovesRow rowMovesRow = ((MovesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -563,25 +494,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowMovesRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MovesDataTable cln = ((MovesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new MovesDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnChangeId = base.Columns["ChangeId"];
                 this.columnChangeTime = base.Columns["ChangeTime"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnChangeId = new global::System.Data.DataColumn("ChangeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChangeId);
@@ -589,17 +516,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnChangeTime);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MovesRow NewMovesRow() {
                 return ((MovesRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MovesRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(MovesRow);
             }
@@ -631,7 +555,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnWeight;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangeDataDataTable() {
                 this.TableName = "ChangeData";
                 this.BeginInit();
@@ -639,7 +562,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ChangeDataDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -653,104 +575,88 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeIdColumn {
                 get {
                     return this.columnChangeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeTimeColumn {
                 get {
                     return this.columnChangeTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangeDataRow this[int index] {
                 get {
                     return ((ChangeDataRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddChangeDataRow(ChangeDataRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangeDataRow AddChangeDataRow(int ChangeId, global::System.DateTime ChangeTime, string ChangedBy, int OrderDetail_Id, int OrderId, string Owner, string Account, int PeriodId, double Quantity, decimal Value, double Weight) {
                 ChangeDataRow rowChangeDataRow = ((ChangeDataRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -770,25 +676,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowChangeDataRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangeDataRow FindByChangeId(int ChangeId) {
                 return ((ChangeDataRow)(this.Rows.Find(new object[] {
                             ChangeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ChangeDataDataTable cln = ((ChangeDataDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ChangeDataDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnChangeId = base.Columns["ChangeId"];
                 this.columnChangeTime = base.Columns["ChangeTime"];
@@ -803,7 +705,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnWeight = base.Columns["Weight"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnChangeId = new global::System.Data.DataColumn("ChangeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChangeId);
@@ -832,17 +733,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnChangeId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangeDataRow NewChangeDataRow() {
                 return ((ChangeDataRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChangeDataRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ChangeDataRow);
             }
@@ -874,7 +772,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnChangedBy;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DisplayChangeDataDataTable() {
                 this.TableName = "DisplayChangeData";
                 this.BeginInit();
@@ -882,7 +779,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DisplayChangeDataDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -896,104 +792,88 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeIdColumn {
                 get {
                     return this.columnChangeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeTimeColumn {
                 get {
                     return this.columnChangeTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DisplayChangeDataRow this[int index] {
                 get {
                     return ((DisplayChangeDataRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDisplayChangeDataRow(DisplayChangeDataRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DisplayChangeDataRow AddDisplayChangeDataRow(int ChangeId, int OrderDetail_Id, int OrderId, string Account, string Owner, global::System.DateTime StartTime, decimal Value, double Weight, double Quantity, global::System.DateTime ChangeTime, string ChangedBy) {
                 DisplayChangeDataRow rowDisplayChangeDataRow = ((DisplayChangeDataRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1013,25 +893,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowDisplayChangeDataRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DisplayChangeDataRow FindByChangeId(int ChangeId) {
                 return ((DisplayChangeDataRow)(this.Rows.Find(new object[] {
                             ChangeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DisplayChangeDataDataTable cln = ((DisplayChangeDataDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DisplayChangeDataDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnChangeId = base.Columns["ChangeId"];
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
@@ -1046,7 +922,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnChangedBy = base.Columns["ChangedBy"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnChangeId = new global::System.Data.DataColumn("ChangeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChangeId);
@@ -1075,17 +950,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnChangeId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DisplayChangeDataRow NewDisplayChangeDataRow() {
                 return ((DisplayChangeDataRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DisplayChangeDataRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DisplayChangeDataRow);
             }
@@ -1117,7 +989,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnQuarterLabel;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OpenOrderDetailsDataTable() {
                 this.TableName = "OpenOrderDetails";
                 this.BeginInit();
@@ -1125,7 +996,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OpenOrderDetailsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1139,104 +1009,88 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LabelColumn {
                 get {
                     return this.columnLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuarterLabelColumn {
                 get {
                     return this.columnQuarterLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OpenOrderDetailsRow this[int index] {
                 get {
                     return ((OpenOrderDetailsRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOpenOrderDetailsRow(OpenOrderDetailsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OpenOrderDetailsRow AddOpenOrderDetailsRow(int OrderId, int OrderDetail_Id, string OwnerName, global::System.DateTime CreatedOn, string Name, string ProductName, decimal Value, double Weight, global::System.DateTime StartTime, string Label, string QuarterLabel) {
                 OpenOrderDetailsRow rowOpenOrderDetailsRow = ((OpenOrderDetailsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1256,25 +1110,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowOpenOrderDetailsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OpenOrderDetailsRow FindByOrderDetail_Id(int OrderDetail_Id) {
                 return ((OpenOrderDetailsRow)(this.Rows.Find(new object[] {
                             OrderDetail_Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OpenOrderDetailsDataTable cln = ((OpenOrderDetailsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OpenOrderDetailsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderId = base.Columns["OrderId"];
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
@@ -1289,7 +1139,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnQuarterLabel = base.Columns["QuarterLabel"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderId);
@@ -1318,17 +1167,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderDetail_Id.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OpenOrderDetailsRow NewOpenOrderDetailsRow() {
                 return ((OpenOrderDetailsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OpenOrderDetailsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OpenOrderDetailsRow);
             }
@@ -1368,7 +1214,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnWon;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WonLostDataTable() {
                 this.TableName = "WonLost";
                 this.BeginInit();
@@ -1376,7 +1221,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal WonLostDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1390,132 +1234,112 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightedValueColumn {
                 get {
                     return this.columnWeightedValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuarterLabelColumn {
                 get {
                     return this.columnQuarterLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletedColumn {
                 get {
                     return this.columnCompleted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LostColumn {
                 get {
                     return this.columnLost;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MoveCountColumn {
                 get {
                     return this.columnMoveCount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonColumn {
                 get {
                     return this.columnWon;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WonLostRow this[int index] {
                 get {
                     return ((WonLostRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddWonLostRow(WonLostRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WonLostRow AddWonLostRow(int OrderId, int OrderDetail_Id, string Owner, global::System.DateTime CreatedOn, string CompanyName, string ProductName, decimal Value, double Weight, decimal WeightedValue, global::System.DateTime StartTime, string QuarterLabel, bool Completed, bool Lost, int MoveCount, bool Won) {
                 WonLostRow rowWonLostRow = ((WonLostRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1539,25 +1363,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowWonLostRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WonLostRow FindByOrderDetail_Id(int OrderDetail_Id) {
                 return ((WonLostRow)(this.Rows.Find(new object[] {
                             OrderDetail_Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 WonLostDataTable cln = ((WonLostDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new WonLostDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderId = base.Columns["OrderId"];
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
@@ -1576,7 +1396,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnWon = base.Columns["Won"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderId);
@@ -1613,17 +1432,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderDetail_Id.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WonLostRow NewWonLostRow() {
                 return ((WonLostRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WonLostRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(WonLostRow);
             }
@@ -1633,13 +1449,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ProgressionDataTable tableProgression;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProgressionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProgression = ((ProgressionDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -1654,7 +1468,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetailId {
                 get {
                     try {
@@ -1669,7 +1482,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -1684,7 +1496,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -1699,7 +1510,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -1714,7 +1524,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -1729,7 +1538,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -1744,7 +1552,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -1759,7 +1566,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal WeightedValue {
                 get {
                     try {
@@ -1774,7 +1580,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DeliveryDate {
                 get {
                     try {
@@ -1789,7 +1594,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CalendarLabel {
                 get {
                     try {
@@ -1804,7 +1608,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CalendarQuarterLabel {
                 get {
                     try {
@@ -1819,7 +1622,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Move1 {
                 get {
                     try {
@@ -1834,7 +1636,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Move2 {
                 get {
                     try {
@@ -1849,7 +1650,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Move3 {
                 get {
                     try {
@@ -1864,7 +1664,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Move4 {
                 get {
                     try {
@@ -1879,7 +1678,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Move5 {
                 get {
                     try {
@@ -1894,7 +1692,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool MoreMoves {
                 get {
                     try {
@@ -1909,182 +1706,146 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableProgression.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableProgression.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderDetailIdNull() {
                 return this.IsNull(this.tableProgression.OrderDetailIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderDetailIdNull() {
                 this[this.tableProgression.OrderDetailIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableProgression.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableProgression.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableProgression.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableProgression.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableProgression.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableProgression.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableProgression.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableProgression.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableProgression.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableProgression.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableProgression.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableProgression.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightedValueNull() {
                 return this.IsNull(this.tableProgression.WeightedValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightedValueNull() {
                 this[this.tableProgression.WeightedValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDeliveryDateNull() {
                 return this.IsNull(this.tableProgression.DeliveryDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDeliveryDateNull() {
                 this[this.tableProgression.DeliveryDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCalendarLabelNull() {
                 return this.IsNull(this.tableProgression.CalendarLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCalendarLabelNull() {
                 this[this.tableProgression.CalendarLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCalendarQuarterLabelNull() {
                 return this.IsNull(this.tableProgression.CalendarQuarterLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCalendarQuarterLabelNull() {
                 this[this.tableProgression.CalendarQuarterLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMove1Null() {
                 return this.IsNull(this.tableProgression.Move1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMove1Null() {
                 this[this.tableProgression.Move1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMove2Null() {
                 return this.IsNull(this.tableProgression.Move2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMove2Null() {
                 this[this.tableProgression.Move2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMove3Null() {
                 return this.IsNull(this.tableProgression.Move3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMove3Null() {
                 this[this.tableProgression.Move3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMove4Null() {
                 return this.IsNull(this.tableProgression.Move4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMove4Null() {
                 this[this.tableProgression.Move4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMove5Null() {
                 return this.IsNull(this.tableProgression.Move5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMove5Null() {
                 this[this.tableProgression.Move5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMoreMovesNull() {
                 return this.IsNull(this.tableProgression.MoreMovesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMoreMovesNull() {
                 this[this.tableProgression.MoreMovesColumn] = global::System.Convert.DBNull;
             }
@@ -2095,13 +1856,11 @@ namespace BrareVan.MainPanelsDS {
 
             private MovesDataTable tableMoves;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal MovesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableMoves = ((MovesDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChangeId {
                 get {
                     try {
@@ -2116,7 +1875,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangeTime {
                 get {
                     try {
@@ -2131,22 +1889,18 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangeIdNull() {
                 return this.IsNull(this.tableMoves.ChangeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangeIdNull() {
                 this[this.tableMoves.ChangeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangeTimeNull() {
                 return this.IsNull(this.tableMoves.ChangeTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangeTimeNull() {
                 this[this.tableMoves.ChangeTimeColumn] = global::System.Convert.DBNull;
             }
@@ -2157,13 +1911,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ChangeDataDataTable tableChangeData;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ChangeDataRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableChangeData = ((ChangeDataDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChangeId {
                 get {
                     return ((int)(this[this.tableChangeData.ChangeIdColumn]));
@@ -2173,7 +1925,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangeTime {
                 get {
                     try {
@@ -2188,7 +1939,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -2203,7 +1953,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     try {
@@ -2218,7 +1967,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -2233,7 +1981,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -2248,7 +1995,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     try {
@@ -2263,7 +2009,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -2278,7 +2023,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Quantity {
                 get {
                     try {
@@ -2293,7 +2037,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -2308,7 +2051,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -2323,102 +2065,82 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangeTimeNull() {
                 return this.IsNull(this.tableChangeData.ChangeTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangeTimeNull() {
                 this[this.tableChangeData.ChangeTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableChangeData.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableChangeData.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderDetail_IdNull() {
                 return this.IsNull(this.tableChangeData.OrderDetail_IdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderDetail_IdNull() {
                 this[this.tableChangeData.OrderDetail_IdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableChangeData.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableChangeData.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableChangeData.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableChangeData.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableChangeData.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableChangeData.AccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableChangeData.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableChangeData.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableChangeData.QuantityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableChangeData.QuantityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableChangeData.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableChangeData.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableChangeData.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableChangeData.WeightColumn] = global::System.Convert.DBNull;
             }
@@ -2429,13 +2151,11 @@ namespace BrareVan.MainPanelsDS {
 
             private DisplayChangeDataDataTable tableDisplayChangeData;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DisplayChangeDataRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDisplayChangeData = ((DisplayChangeDataDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChangeId {
                 get {
                     return ((int)(this[this.tableDisplayChangeData.ChangeIdColumn]));
@@ -2445,7 +2165,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     try {
@@ -2460,7 +2179,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -2475,7 +2193,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     try {
@@ -2490,7 +2207,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -2505,7 +2221,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -2520,7 +2235,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -2535,7 +2249,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -2550,7 +2263,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Quantity {
                 get {
                     try {
@@ -2565,7 +2277,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangeTime {
                 get {
                     try {
@@ -2580,7 +2291,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -2595,102 +2305,82 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderDetail_IdNull() {
                 return this.IsNull(this.tableDisplayChangeData.OrderDetail_IdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderDetail_IdNull() {
                 this[this.tableDisplayChangeData.OrderDetail_IdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableDisplayChangeData.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableDisplayChangeData.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableDisplayChangeData.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableDisplayChangeData.AccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableDisplayChangeData.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableDisplayChangeData.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableDisplayChangeData.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableDisplayChangeData.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableDisplayChangeData.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableDisplayChangeData.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableDisplayChangeData.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableDisplayChangeData.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableDisplayChangeData.QuantityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableDisplayChangeData.QuantityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangeTimeNull() {
                 return this.IsNull(this.tableDisplayChangeData.ChangeTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangeTimeNull() {
                 this[this.tableDisplayChangeData.ChangeTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableDisplayChangeData.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableDisplayChangeData.ChangedByColumn] = global::System.Convert.DBNull;
             }
@@ -2701,13 +2391,11 @@ namespace BrareVan.MainPanelsDS {
 
             private OpenOrderDetailsDataTable tableOpenOrderDetails;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OpenOrderDetailsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOpenOrderDetails = ((OpenOrderDetailsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -2722,7 +2410,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     return ((int)(this[this.tableOpenOrderDetails.OrderDetail_IdColumn]));
@@ -2732,7 +2419,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -2747,7 +2433,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -2762,7 +2447,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -2777,7 +2461,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -2792,7 +2475,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -2807,7 +2489,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -2822,7 +2503,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -2837,7 +2517,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label {
                 get {
                     try {
@@ -2852,7 +2531,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string QuarterLabel {
                 get {
                     try {
@@ -2867,102 +2545,82 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableOpenOrderDetails.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableOpenOrderDetails.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tableOpenOrderDetails.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tableOpenOrderDetails.OwnerNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableOpenOrderDetails.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableOpenOrderDetails.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableOpenOrderDetails.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableOpenOrderDetails.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableOpenOrderDetails.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableOpenOrderDetails.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableOpenOrderDetails.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableOpenOrderDetails.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableOpenOrderDetails.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableOpenOrderDetails.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableOpenOrderDetails.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableOpenOrderDetails.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabelNull() {
                 return this.IsNull(this.tableOpenOrderDetails.LabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabelNull() {
                 this[this.tableOpenOrderDetails.LabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuarterLabelNull() {
                 return this.IsNull(this.tableOpenOrderDetails.QuarterLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuarterLabelNull() {
                 this[this.tableOpenOrderDetails.QuarterLabelColumn] = global::System.Convert.DBNull;
             }
@@ -2973,13 +2631,11 @@ namespace BrareVan.MainPanelsDS {
 
             private WonLostDataTable tableWonLost;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal WonLostRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableWonLost = ((WonLostDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -2994,7 +2650,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     return ((int)(this[this.tableWonLost.OrderDetail_IdColumn]));
@@ -3004,7 +2659,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -3019,7 +2673,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CreatedOn {
                 get {
                     try {
@@ -3034,7 +2687,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -3049,7 +2701,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -3064,7 +2715,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -3079,7 +2729,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -3094,7 +2743,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal WeightedValue {
                 get {
                     try {
@@ -3109,7 +2757,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -3124,7 +2771,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string QuarterLabel {
                 get {
                     try {
@@ -3139,7 +2785,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Completed {
                 get {
                     try {
@@ -3154,7 +2799,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Lost {
                 get {
                     try {
@@ -3169,7 +2813,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int MoveCount {
                 get {
                     try {
@@ -3184,7 +2827,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Won {
                 get {
                     try {
@@ -3199,142 +2841,114 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableWonLost.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableWonLost.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableWonLost.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableWonLost.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedOnNull() {
                 return this.IsNull(this.tableWonLost.CreatedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedOnNull() {
                 this[this.tableWonLost.CreatedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableWonLost.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableWonLost.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableWonLost.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableWonLost.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableWonLost.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableWonLost.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableWonLost.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableWonLost.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightedValueNull() {
                 return this.IsNull(this.tableWonLost.WeightedValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightedValueNull() {
                 this[this.tableWonLost.WeightedValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableWonLost.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableWonLost.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuarterLabelNull() {
                 return this.IsNull(this.tableWonLost.QuarterLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuarterLabelNull() {
                 this[this.tableWonLost.QuarterLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompletedNull() {
                 return this.IsNull(this.tableWonLost.CompletedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompletedNull() {
                 this[this.tableWonLost.CompletedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLostNull() {
                 return this.IsNull(this.tableWonLost.LostColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLostNull() {
                 this[this.tableWonLost.LostColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMoveCountNull() {
                 return this.IsNull(this.tableWonLost.MoveCountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMoveCountNull() {
                 this[this.tableWonLost.MoveCountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonNull() {
                 return this.IsNull(this.tableWonLost.WonColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonNull() {
                 this[this.tableWonLost.WonColumn] = global::System.Convert.DBNull;
             }

@@ -7,35 +7,25 @@
 namespace BrareVan.MainPanelsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("PositionSearchDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class PositionSearchDS : global::System.Data.DataSet {
 
         private PositionsDataTable tablePositions;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public PositionSearchDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PositionsDataTable Positions {
             get {
                 return this.tablePositions;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -45,7 +35,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             PositionSearchDS cln = ((PositionSearchDS)(base.Clone()));
             cln.InitVars();
@@ -53,7 +42,6 @@ namespace BrareVan.MainPanelsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tablePositions = ((PositionsDataTable)(base.Tables["Positions"]));
             if ((this.tablePositions != null)) {
@@ -61,7 +49,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "PositionSearchDS";
             this.Prefix = "";
@@ -93,7 +80,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnOwnerName;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsDataTable() {
                 this.TableName = "Positions";
                 this.BeginInit();
@@ -101,7 +87,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PositionsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -115,78 +100,66 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionIdColumn {
                 get {
                     return this.columnPositionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReferenceNoColumn {
                 get {
                     return this.columnReferenceNo;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClosedColumn {
                 get {
                     return this.columnClosed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionKeyColumn {
                 get {
                     return this.columnPositionKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomerKeyColumn {
                 get {
                     return this.columnCustomerKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsRow this[int index] {
                 get {
                     return ((PositionsRow)(this.Rows[index]));
@@ -197,12 +170,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event PositionsRowChangeEventHandler PositionsRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPositionsRow(PositionsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsRow AddPositionsRow(int PositionId, string Name, string ReferenceNo, bool Closed, string PositionKey, string CompanyName, string Department, string CustomerKey, string OwnerName) {
                 PositionsRow rowPositionsRow = ((PositionsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -220,25 +191,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowPositionsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsRow FindByPositionId(int PositionId) {
                 return ((PositionsRow)(this.Rows.Find(new object[] {
                             PositionId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PositionsDataTable cln = ((PositionsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PositionsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPositionId = base.Columns["PositionId"];
                 this.columnName = base.Columns["Name"];
@@ -251,7 +218,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOwnerName = base.Columns["OwnerName"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPositionId = new global::System.Data.DataColumn("PositionId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPositionId);
@@ -277,22 +243,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnPositionId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsRow NewPositionsRow() {
                 return ((PositionsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PositionsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PositionsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PositionsRowChanged != null)) {
@@ -300,7 +262,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.PositionsRowDeleted != null)) {
@@ -308,7 +269,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePositionsRow(PositionsRow row) {
                 this.Rows.Remove(row);
             }
@@ -318,13 +278,11 @@ namespace BrareVan.MainPanelsDS {
 
             private PositionsDataTable tablePositions;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PositionsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePositions = ((PositionsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PositionId {
                 get {
                     return ((int)(this[this.tablePositions.PositionIdColumn]));
@@ -334,7 +292,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -349,7 +306,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ReferenceNo {
                 get {
                     try {
@@ -364,7 +320,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Closed {
                 get {
                     try {
@@ -379,7 +334,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PositionKey {
                 get {
                     try {
@@ -394,7 +348,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -409,7 +362,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Department {
                 get {
                     try {
@@ -424,7 +376,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CustomerKey {
                 get {
                     try {
@@ -439,7 +390,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -454,82 +404,66 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablePositions.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tablePositions.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReferenceNoNull() {
                 return this.IsNull(this.tablePositions.ReferenceNoColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReferenceNoNull() {
                 this[this.tablePositions.ReferenceNoColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClosedNull() {
                 return this.IsNull(this.tablePositions.ClosedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedNull() {
                 this[this.tablePositions.ClosedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPositionKeyNull() {
                 return this.IsNull(this.tablePositions.PositionKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPositionKeyNull() {
                 this[this.tablePositions.PositionKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tablePositions.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tablePositions.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentNull() {
                 return this.IsNull(this.tablePositions.DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentNull() {
                 this[this.tablePositions.DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerKeyNull() {
                 return this.IsNull(this.tablePositions.CustomerKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerKeyNull() {
                 this[this.tablePositions.CustomerKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tablePositions.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tablePositions.OwnerNameColumn] = global::System.Convert.DBNull;
             }
@@ -544,20 +478,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsRowChangeEvent(PositionsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PositionsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,10 +7,7 @@
 namespace BrareVan.MainPanelsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("Search")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class Search : global::System.Data.DataSet {
 
         private SearchCompanyDataTable tableSearchCompany;
@@ -41,133 +38,90 @@ namespace BrareVan.MainPanelsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public Search() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchCompanyDataTable SearchCompany {
             get {
                 return this.tableSearchCompany;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoDataTable CompanyInfo {
             get {
                 return this.tableCompanyInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactInfoDataTable ContactInfo {
             get {
                 return this.tableContactInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchContactDataTable SearchContact {
             get {
                 return this.tableSearchContact;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearcApplicantOnPositionDataTable SearcApplicantOnPosition {
             get {
                 return this.tableSearcApplicantOnPosition;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchProjectDataTable SearchProject {
             get {
                 return this.tableSearchProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public spSearchPersonDataTable spSearchPerson {
             get {
                 return this.tablespSearchPerson;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectInfoDataTable ProjectInfo {
             get {
                 return this.tableProjectInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PersonInfoDataTable PersonInfo {
             get {
                 return this.tablePersonInfo;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchCampaignDataTable SearchCampaign {
             get {
                 return this.tableSearchCampaign;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchOrderDataTable SearchOrder {
             get {
                 return this.tableSearchOrder;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchMatrikelDataTable SearchMatrikel {
             get {
                 return this.tableSearchMatrikel;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SearchProjectLocationDataTable SearchProjectLocation {
             get {
                 return this.tableSearchProjectLocation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -177,7 +131,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             Search cln = ((Search)(base.Clone()));
             cln.InitVars();
@@ -185,7 +138,6 @@ namespace BrareVan.MainPanelsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableSearchCompany = ((SearchCompanyDataTable)(base.Tables["SearchCompany"]));
             if ((this.tableSearchCompany != null)) {
@@ -241,7 +193,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "Search";
             this.Prefix = "";
@@ -309,7 +260,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnVAT;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyDataTable() {
                 this.TableName = "SearchCompany";
                 this.BeginInit();
@@ -317,7 +267,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchCompanyDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -331,120 +280,102 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserNameColumn {
                 get {
                     return this.columnUserName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RelationColumn {
                 get {
                     return this.columnRelation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PotentialColumn {
                 get {
                     return this.columnPotential;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomerKeyColumn {
                 get {
                     return this.columnCustomerKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TopOrgColumn {
                 get {
                     return this.columnTopOrg;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VATColumn {
                 get {
                     return this.columnVAT;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyRow this[int index] {
                 get {
                     return ((SearchCompanyRow)(this.Rows[index]));
@@ -455,12 +386,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchCompanyRowChangeEventHandler SearchCompanyRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchCompanyRow(SearchCompanyRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyRow AddSearchCompanyRow(int CompanyId, string Name, string Address1, string Zip, string City, string State, string Phone, string UserName, string Relation, string Potential, string Country, string Department, string CustomerKey, bool TopOrg, string VAT) {
                 SearchCompanyRow rowSearchCompanyRow = ((SearchCompanyRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -484,25 +413,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchCompanyRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyRow FindByCompanyId(int CompanyId) {
                 return ((SearchCompanyRow)(this.Rows.Find(new object[] {
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchCompanyDataTable cln = ((SearchCompanyDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchCompanyDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnName = base.Columns["Name"];
@@ -521,7 +446,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnVAT = base.Columns["VAT"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -559,22 +483,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCompanyId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyRow NewSearchCompanyRow() {
                 return ((SearchCompanyRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchCompanyRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchCompanyRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchCompanyRowChanged != null)) {
@@ -582,7 +502,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchCompanyRowDeleted != null)) {
@@ -590,7 +509,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchCompanyRow(SearchCompanyRow row) {
                 this.Rows.Remove(row);
             }
@@ -600,13 +518,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchCompanyDataTable tableSearchCompany;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchCompanyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchCompany = ((SearchCompanyDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableSearchCompany.CompanyIdColumn]));
@@ -616,7 +532,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -631,7 +546,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address1 {
                 get {
                     try {
@@ -646,7 +560,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -661,7 +574,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -676,7 +588,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string State {
                 get {
                     try {
@@ -691,7 +602,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Phone {
                 get {
                     try {
@@ -706,7 +616,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserName {
                 get {
                     try {
@@ -721,7 +630,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Relation {
                 get {
                     try {
@@ -736,7 +644,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Potential {
                 get {
                     try {
@@ -751,7 +658,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Country {
                 get {
                     try {
@@ -766,7 +672,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Department {
                 get {
                     try {
@@ -781,7 +686,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CustomerKey {
                 get {
                     try {
@@ -796,7 +700,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool TopOrg {
                 get {
                     try {
@@ -811,7 +714,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string VAT {
                 get {
                     try {
@@ -826,142 +728,114 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableSearchCompany.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableSearchCompany.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddress1Null() {
                 return this.IsNull(this.tableSearchCompany.Address1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddress1Null() {
                 this[this.tableSearchCompany.Address1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableSearchCompany.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableSearchCompany.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableSearchCompany.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableSearchCompany.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStateNull() {
                 return this.IsNull(this.tableSearchCompany.StateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStateNull() {
                 this[this.tableSearchCompany.StateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneNull() {
                 return this.IsNull(this.tableSearchCompany.PhoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneNull() {
                 this[this.tableSearchCompany.PhoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUserNameNull() {
                 return this.IsNull(this.tableSearchCompany.UserNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUserNameNull() {
                 this[this.tableSearchCompany.UserNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRelationNull() {
                 return this.IsNull(this.tableSearchCompany.RelationColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRelationNull() {
                 this[this.tableSearchCompany.RelationColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPotentialNull() {
                 return this.IsNull(this.tableSearchCompany.PotentialColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPotentialNull() {
                 this[this.tableSearchCompany.PotentialColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCountryNull() {
                 return this.IsNull(this.tableSearchCompany.CountryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCountryNull() {
                 this[this.tableSearchCompany.CountryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentNull() {
                 return this.IsNull(this.tableSearchCompany.DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentNull() {
                 this[this.tableSearchCompany.DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerKeyNull() {
                 return this.IsNull(this.tableSearchCompany.CustomerKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerKeyNull() {
                 this[this.tableSearchCompany.CustomerKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTopOrgNull() {
                 return this.IsNull(this.tableSearchCompany.TopOrgColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTopOrgNull() {
                 this[this.tableSearchCompany.TopOrgColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVATNull() {
                 return this.IsNull(this.tableSearchCompany.VATColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVATNull() {
                 this[this.tableSearchCompany.VATColumn] = global::System.Convert.DBNull;
             }
@@ -976,20 +850,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyRowChangeEvent(SearchCompanyRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCompanyRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1003,7 +874,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoDataTable() {
                 this.TableName = "CompanyInfo";
                 this.BeginInit();
@@ -1011,7 +881,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1025,22 +894,18 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow this[int index] {
                 get {
                     return ((CompanyInfoRow)(this.Rows[index]));
@@ -1051,12 +916,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event CompanyInfoRowChangeEventHandler CompanyInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoRow(CompanyInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow AddCompanyInfoRow(string Text) {
                 CompanyInfoRow rowCompanyInfoRow = ((CompanyInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1066,30 +929,25 @@ namespace BrareVan.MainPanelsDS {
                 return rowCompanyInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow FindByText(string Text) {
                 return ((CompanyInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoDataTable cln = ((CompanyInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -1099,22 +957,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow NewCompanyInfoRow() {
                 return ((CompanyInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoRowChanged != null)) {
@@ -1122,7 +976,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoRowDeleted != null)) {
@@ -1130,7 +983,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoRow(CompanyInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -1140,13 +992,11 @@ namespace BrareVan.MainPanelsDS {
 
             private CompanyInfoDataTable tableCompanyInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfo = ((CompanyInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableCompanyInfo.TextColumn]));
@@ -1166,20 +1016,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRowChangeEvent(CompanyInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1193,7 +1040,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoDataTable() {
                 this.TableName = "ContactInfo";
                 this.BeginInit();
@@ -1201,7 +1047,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1215,22 +1060,18 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow this[int index] {
                 get {
                     return ((ContactInfoRow)(this.Rows[index]));
@@ -1241,12 +1082,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event ContactInfoRowChangeEventHandler ContactInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactInfoRow(ContactInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow AddContactInfoRow(string Text) {
                 ContactInfoRow rowContactInfoRow = ((ContactInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1256,30 +1095,25 @@ namespace BrareVan.MainPanelsDS {
                 return rowContactInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow FindByText(string Text) {
                 return ((ContactInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactInfoDataTable cln = ((ContactInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -1289,22 +1123,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow NewContactInfoRow() {
                 return ((ContactInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactInfoRowChanged != null)) {
@@ -1312,7 +1142,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactInfoRowDeleted != null)) {
@@ -1320,7 +1149,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactInfoRow(ContactInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -1330,13 +1158,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ContactInfoDataTable tableContactInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactInfo = ((ContactInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableContactInfo.TextColumn]));
@@ -1356,20 +1182,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRowChangeEvent(ContactInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1401,7 +1224,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnApplicantId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchContactDataTable() {
                 this.TableName = "SearchContact";
                 this.BeginInit();
@@ -1409,7 +1231,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchContactDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1423,85 +1244,72 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactColumn {
                 get {
                     return this.columnContact;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsPrimaryColumn {
                 get {
                     return this.columnIsPrimary;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ApplicantIdColumn {
                 get {
                     return this.columnApplicantId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchContactRow this[int index] {
                 get {
                     return ((SearchContactRow)(this.Rows[index]));
@@ -1512,12 +1320,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchContactRowChangeEventHandler SearchContactRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchContactRow(SearchContactRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchContactRow AddSearchContactRow(int ContactId, int CompanyId, string Contact, string Name, string Department, string Title, string Mail, string Owner, bool IsPrimary, int ApplicantId) {
                 SearchContactRow rowSearchContactRow = ((SearchContactRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1536,19 +1342,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchContactRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchContactDataTable cln = ((SearchContactDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchContactDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -1562,7 +1365,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnApplicantId = base.Columns["ApplicantId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1586,22 +1388,18 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnApplicantId);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchContactRow NewSearchContactRow() {
                 return ((SearchContactRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchContactRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchContactRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchContactRowChanged != null)) {
@@ -1609,7 +1407,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchContactRowDeleted != null)) {
@@ -1617,7 +1414,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchContactRow(SearchContactRow row) {
                 this.Rows.Remove(row);
             }
@@ -1627,13 +1423,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchContactDataTable tableSearchContact;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchContactRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchContact = ((SearchContactDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     try {
@@ -1648,7 +1442,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -1663,7 +1456,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact {
                 get {
                     try {
@@ -1678,7 +1470,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -1693,7 +1484,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Department {
                 get {
                     try {
@@ -1708,7 +1498,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     try {
@@ -1723,7 +1512,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     try {
@@ -1738,7 +1526,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -1753,7 +1540,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrimary {
                 get {
                     try {
@@ -1768,7 +1554,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ApplicantId {
                 get {
                     try {
@@ -1783,102 +1568,82 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableSearchContact.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableSearchContact.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableSearchContact.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableSearchContact.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNull() {
                 return this.IsNull(this.tableSearchContact.ContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNull() {
                 this[this.tableSearchContact.ContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableSearchContact.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableSearchContact.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentNull() {
                 return this.IsNull(this.tableSearchContact.DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentNull() {
                 this[this.tableSearchContact.DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTitleNull() {
                 return this.IsNull(this.tableSearchContact.TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTitleNull() {
                 this[this.tableSearchContact.TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailNull() {
                 return this.IsNull(this.tableSearchContact.MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailNull() {
                 this[this.tableSearchContact.MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableSearchContact.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableSearchContact.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsPrimaryNull() {
                 return this.IsNull(this.tableSearchContact.IsPrimaryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsPrimaryNull() {
                 this[this.tableSearchContact.IsPrimaryColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsApplicantIdNull() {
                 return this.IsNull(this.tableSearchContact.ApplicantIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetApplicantIdNull() {
                 this[this.tableSearchContact.ApplicantIdColumn] = global::System.Convert.DBNull;
             }
@@ -1893,20 +1658,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchContactRowChangeEvent(SearchContactRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchContactRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1936,7 +1698,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnIsPrimary;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearcApplicantOnPositionDataTable() {
                 this.TableName = "SearcApplicantOnPosition";
                 this.BeginInit();
@@ -1944,7 +1705,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearcApplicantOnPositionDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1958,78 +1718,66 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactColumn {
                 get {
                     return this.columnContact;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsPrimaryColumn {
                 get {
                     return this.columnIsPrimary;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearcApplicantOnPositionRow this[int index] {
                 get {
                     return ((SearcApplicantOnPositionRow)(this.Rows[index]));
@@ -2040,12 +1788,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearcApplicantOnPositionRowChangeEventHandler SearcApplicantOnPositionRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearcApplicantOnPositionRow(SearcApplicantOnPositionRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearcApplicantOnPositionRow AddSearcApplicantOnPositionRow(int ContactId, int CompanyId, string Contact, string Name, string Department, string Title, string Mail, string Owner, bool IsPrimary) {
                 SearcApplicantOnPositionRow rowSearcApplicantOnPositionRow = ((SearcApplicantOnPositionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2063,19 +1809,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearcApplicantOnPositionRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearcApplicantOnPositionDataTable cln = ((SearcApplicantOnPositionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearcApplicantOnPositionDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -2088,7 +1831,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnIsPrimary = base.Columns["IsPrimary"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -2110,22 +1852,18 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnIsPrimary);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearcApplicantOnPositionRow NewSearcApplicantOnPositionRow() {
                 return ((SearcApplicantOnPositionRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearcApplicantOnPositionRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearcApplicantOnPositionRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearcApplicantOnPositionRowChanged != null)) {
@@ -2133,7 +1871,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearcApplicantOnPositionRowDeleted != null)) {
@@ -2141,7 +1878,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearcApplicantOnPositionRow(SearcApplicantOnPositionRow row) {
                 this.Rows.Remove(row);
             }
@@ -2151,13 +1887,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearcApplicantOnPositionDataTable tableSearcApplicantOnPosition;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearcApplicantOnPositionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearcApplicantOnPosition = ((SearcApplicantOnPositionDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     try {
@@ -2172,7 +1906,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -2187,7 +1920,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact {
                 get {
                     try {
@@ -2202,7 +1934,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -2217,7 +1948,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Department {
                 get {
                     try {
@@ -2232,7 +1962,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     try {
@@ -2247,7 +1976,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     try {
@@ -2262,7 +1990,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -2277,7 +2004,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPrimary {
                 get {
                     try {
@@ -2292,92 +2018,74 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableSearcApplicantOnPosition.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableSearcApplicantOnPosition.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.ContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNull() {
                 this[this.tableSearcApplicantOnPosition.ContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableSearcApplicantOnPosition.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDepartmentNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.DepartmentColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDepartmentNull() {
                 this[this.tableSearcApplicantOnPosition.DepartmentColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTitleNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTitleNull() {
                 this[this.tableSearcApplicantOnPosition.TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailNull() {
                 this[this.tableSearcApplicantOnPosition.MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableSearcApplicantOnPosition.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsPrimaryNull() {
                 return this.IsNull(this.tableSearcApplicantOnPosition.IsPrimaryColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsPrimaryNull() {
                 this[this.tableSearcApplicantOnPosition.IsPrimaryColumn] = global::System.Convert.DBNull;
             }
@@ -2392,20 +2100,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearcApplicantOnPositionRowChangeEvent(SearcApplicantOnPositionRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearcApplicantOnPositionRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2431,7 +2136,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnClosed;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectDataTable() {
                 this.TableName = "SearchProject";
                 this.BeginInit();
@@ -2439,7 +2143,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchProjectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2453,64 +2156,54 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClosedColumn {
                 get {
                     return this.columnClosed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectRow this[int index] {
                 get {
                     return ((SearchProjectRow)(this.Rows[index]));
@@ -2521,12 +2214,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchProjectRowChangeEventHandler SearchProjectRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchProjectRow(SearchProjectRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectRow AddSearchProjectRow(int ProjectId, string Name, string ProjectKey, int CompanyId, string CompanyName, string OwnerName, bool Closed) {
                 SearchProjectRow rowSearchProjectRow = ((SearchProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2542,25 +2233,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchProjectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectRow FindByProjectId(int ProjectId) {
                 return ((SearchProjectRow)(this.Rows.Find(new object[] {
                             ProjectId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchProjectDataTable cln = ((SearchProjectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchProjectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnName = base.Columns["Name"];
@@ -2571,7 +2258,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnClosed = base.Columns["Closed"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -2593,22 +2279,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnProjectId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectRow NewSearchProjectRow() {
                 return ((SearchProjectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchProjectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchProjectRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchProjectRowChanged != null)) {
@@ -2616,7 +2298,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchProjectRowDeleted != null)) {
@@ -2624,7 +2305,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchProjectRow(SearchProjectRow row) {
                 this.Rows.Remove(row);
             }
@@ -2634,13 +2314,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchProjectDataTable tableSearchProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchProjectRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchProject = ((SearchProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableSearchProject.ProjectIdColumn]));
@@ -2650,7 +2328,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -2665,7 +2342,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -2680,7 +2356,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -2695,7 +2370,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -2710,7 +2384,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -2725,7 +2398,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Closed {
                 get {
                     try {
@@ -2740,62 +2412,50 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableSearchProject.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableSearchProject.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableSearchProject.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableSearchProject.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableSearchProject.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableSearchProject.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableSearchProject.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableSearchProject.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tableSearchProject.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tableSearchProject.OwnerNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClosedNull() {
                 return this.IsNull(this.tableSearchProject.ClosedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedNull() {
                 this[this.tableSearchProject.ClosedColumn] = global::System.Convert.DBNull;
             }
@@ -2810,20 +2470,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectRowChangeEvent(SearchProjectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -2849,7 +2506,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnSSN;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonDataTable() {
                 this.TableName = "spSearchPerson";
                 this.BeginInit();
@@ -2857,7 +2513,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spSearchPersonDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2871,64 +2526,54 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactNameColumn {
                 get {
                     return this.columnContactName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneMobileColumn {
                 get {
                     return this.columnPhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneHomeColumn {
                 get {
                     return this.columnPhoneHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SSNColumn {
                 get {
                     return this.columnSSN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRow this[int index] {
                 get {
                     return ((spSearchPersonRow)(this.Rows[index]));
@@ -2939,12 +2584,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event spSearchPersonRowChangeEventHandler spSearchPersonRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddspSearchPersonRow(spSearchPersonRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRow AddspSearchPersonRow(int ContactId, string ContactName, string Mail, string PhoneMobile, string PhoneHome, string OwnerName, string SSN) {
                 spSearchPersonRow rowspSearchPersonRow = ((spSearchPersonRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2960,25 +2603,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowspSearchPersonRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRow FindByContactId(int ContactId) {
                 return ((spSearchPersonRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 spSearchPersonDataTable cln = ((spSearchPersonDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new spSearchPersonDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnContactName = base.Columns["ContactName"];
@@ -2989,7 +2628,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnSSN = base.Columns["SSN"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -3011,22 +2649,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnContactId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRow NewspSearchPersonRow() {
                 return ((spSearchPersonRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new spSearchPersonRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(spSearchPersonRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.spSearchPersonRowChanged != null)) {
@@ -3034,7 +2668,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.spSearchPersonRowDeleted != null)) {
@@ -3042,7 +2675,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovespSearchPersonRow(spSearchPersonRow row) {
                 this.Rows.Remove(row);
             }
@@ -3052,13 +2684,11 @@ namespace BrareVan.MainPanelsDS {
 
             private spSearchPersonDataTable tablespSearchPerson;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spSearchPersonRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablespSearchPerson = ((spSearchPersonDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tablespSearchPerson.ContactIdColumn]));
@@ -3068,7 +2698,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ContactName {
                 get {
                     try {
@@ -3083,7 +2712,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     try {
@@ -3098,7 +2726,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneMobile {
                 get {
                     try {
@@ -3113,7 +2740,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneHome {
                 get {
                     try {
@@ -3128,7 +2754,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -3143,7 +2768,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SSN {
                 get {
                     try {
@@ -3158,62 +2782,50 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNameNull() {
                 return this.IsNull(this.tablespSearchPerson.ContactNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNameNull() {
                 this[this.tablespSearchPerson.ContactNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailNull() {
                 return this.IsNull(this.tablespSearchPerson.MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailNull() {
                 this[this.tablespSearchPerson.MailColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneMobileNull() {
                 return this.IsNull(this.tablespSearchPerson.PhoneMobileColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneMobileNull() {
                 this[this.tablespSearchPerson.PhoneMobileColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneHomeNull() {
                 return this.IsNull(this.tablespSearchPerson.PhoneHomeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneHomeNull() {
                 this[this.tablespSearchPerson.PhoneHomeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tablespSearchPerson.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tablespSearchPerson.OwnerNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSSNNull() {
                 return this.IsNull(this.tablespSearchPerson.SSNColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSSNNull() {
                 this[this.tablespSearchPerson.SSNColumn] = global::System.Convert.DBNull;
             }
@@ -3228,20 +2840,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRowChangeEvent(spSearchPersonRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spSearchPersonRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3255,7 +2864,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoDataTable() {
                 this.TableName = "ProjectInfo";
                 this.BeginInit();
@@ -3263,7 +2871,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3277,22 +2884,18 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow this[int index] {
                 get {
                     return ((ProjectInfoRow)(this.Rows[index]));
@@ -3303,12 +2906,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event ProjectInfoRowChangeEventHandler ProjectInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectInfoRow(ProjectInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow AddProjectInfoRow(string Text) {
                 ProjectInfoRow rowProjectInfoRow = ((ProjectInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3318,30 +2919,25 @@ namespace BrareVan.MainPanelsDS {
                 return rowProjectInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow FindByText(string Text) {
                 return ((ProjectInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectInfoDataTable cln = ((ProjectInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -3351,22 +2947,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow NewProjectInfoRow() {
                 return ((ProjectInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectInfoRowChanged != null)) {
@@ -3374,7 +2966,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectInfoRowDeleted != null)) {
@@ -3382,7 +2973,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectInfoRow(ProjectInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -3392,13 +2982,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ProjectInfoDataTable tableProjectInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectInfo = ((ProjectInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableProjectInfo.TextColumn]));
@@ -3418,20 +3006,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRowChangeEvent(ProjectInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3445,7 +3030,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnText;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoDataTable() {
                 this.TableName = "PersonInfo";
                 this.BeginInit();
@@ -3453,7 +3037,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PersonInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3467,22 +3050,18 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoRow this[int index] {
                 get {
                     return ((PersonInfoRow)(this.Rows[index]));
@@ -3493,12 +3072,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event PersonInfoRowChangeEventHandler PersonInfoRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddPersonInfoRow(PersonInfoRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoRow AddPersonInfoRow(string Text) {
                 PersonInfoRow rowPersonInfoRow = ((PersonInfoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3508,30 +3085,25 @@ namespace BrareVan.MainPanelsDS {
                 return rowPersonInfoRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoRow FindByText(string Text) {
                 return ((PersonInfoRow)(this.Rows.Find(new object[] {
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 PersonInfoDataTable cln = ((PersonInfoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PersonInfoDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnText = base.Columns["Text"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText);
@@ -3541,22 +3113,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnText.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoRow NewPersonInfoRow() {
                 return ((PersonInfoRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PersonInfoRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(PersonInfoRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.PersonInfoRowChanged != null)) {
@@ -3564,7 +3132,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.PersonInfoRowDeleted != null)) {
@@ -3572,7 +3139,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePersonInfoRow(PersonInfoRow row) {
                 this.Rows.Remove(row);
             }
@@ -3582,13 +3148,11 @@ namespace BrareVan.MainPanelsDS {
 
             private PersonInfoDataTable tablePersonInfo;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PersonInfoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablePersonInfo = ((PersonInfoDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tablePersonInfo.TextColumn]));
@@ -3608,20 +3172,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoRowChangeEvent(PersonInfoRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PersonInfoRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -3647,7 +3208,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnCreatedBy;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignDataTable() {
                 this.TableName = "SearchCampaign";
                 this.BeginInit();
@@ -3655,7 +3215,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchCampaignDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -3669,64 +3228,54 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TargetDateColumn {
                 get {
                     return this.columnTargetDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MediaColumn {
                 get {
                     return this.columnMedia;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsActiveColumn {
                 get {
                     return this.columnIsActive;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DoneColumn {
                 get {
                     return this.columnDone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignRow this[int index] {
                 get {
                     return ((SearchCampaignRow)(this.Rows[index]));
@@ -3737,12 +3286,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchCampaignRowChangeEventHandler SearchCampaignRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchCampaignRow(SearchCampaignRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignRow AddSearchCampaignRow(int CampaignId, string Name, global::System.DateTime TargetDate, string Media, bool IsActive, bool Done, string CreatedBy) {
                 SearchCampaignRow rowSearchCampaignRow = ((SearchCampaignRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3758,25 +3305,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchCampaignRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignRow FindByCampaignId(int CampaignId) {
                 return ((SearchCampaignRow)(this.Rows.Find(new object[] {
                             CampaignId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchCampaignDataTable cln = ((SearchCampaignDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchCampaignDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCampaignId = base.Columns["CampaignId"];
                 this.columnName = base.Columns["Name"];
@@ -3787,7 +3330,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCreatedBy = base.Columns["CreatedBy"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCampaignId = new global::System.Data.DataColumn("CampaignId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCampaignId);
@@ -3809,22 +3351,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCampaignId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignRow NewSearchCampaignRow() {
                 return ((SearchCampaignRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchCampaignRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchCampaignRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchCampaignRowChanged != null)) {
@@ -3832,7 +3370,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchCampaignRowDeleted != null)) {
@@ -3840,7 +3377,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchCampaignRow(SearchCampaignRow row) {
                 this.Rows.Remove(row);
             }
@@ -3850,13 +3386,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchCampaignDataTable tableSearchCampaign;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchCampaignRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchCampaign = ((SearchCampaignDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     return ((int)(this[this.tableSearchCampaign.CampaignIdColumn]));
@@ -3866,7 +3400,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -3881,7 +3414,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime TargetDate {
                 get {
                     try {
@@ -3896,7 +3428,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Media {
                 get {
                     try {
@@ -3911,7 +3442,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActive {
                 get {
                     try {
@@ -3926,7 +3456,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Done {
                 get {
                     try {
@@ -3941,7 +3470,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CreatedBy {
                 get {
                     try {
@@ -3956,62 +3484,50 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableSearchCampaign.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableSearchCampaign.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTargetDateNull() {
                 return this.IsNull(this.tableSearchCampaign.TargetDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTargetDateNull() {
                 this[this.tableSearchCampaign.TargetDateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMediaNull() {
                 return this.IsNull(this.tableSearchCampaign.MediaColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMediaNull() {
                 this[this.tableSearchCampaign.MediaColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIsActiveNull() {
                 return this.IsNull(this.tableSearchCampaign.IsActiveColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsActiveNull() {
                 this[this.tableSearchCampaign.IsActiveColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDoneNull() {
                 return this.IsNull(this.tableSearchCampaign.DoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDoneNull() {
                 this[this.tableSearchCampaign.DoneColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreatedByNull() {
                 return this.IsNull(this.tableSearchCampaign.CreatedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreatedByNull() {
                 this[this.tableSearchCampaign.CreatedByColumn] = global::System.Convert.DBNull;
             }
@@ -4026,20 +3542,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignRowChangeEvent(SearchCampaignRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchCampaignRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4073,7 +3586,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnDateOrdered;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderDataTable() {
                 this.TableName = "SearchOrder";
                 this.BeginInit();
@@ -4081,7 +3593,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchOrderDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4095,92 +3606,78 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderKeyColumn {
                 get {
                     return this.columnOrderKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HeadingColumn {
                 get {
                     return this.columnHeading;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusStringColumn {
                 get {
                     return this.columnStatusString;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateOfferedColumn {
                 get {
                     return this.columnDateOffered;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateOrderedColumn {
                 get {
                     return this.columnDateOrdered;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderRow this[int index] {
                 get {
                     return ((SearchOrderRow)(this.Rows[index]));
@@ -4191,12 +3688,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchOrderRowChangeEventHandler SearchOrderRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchOrderRow(SearchOrderRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderRow AddSearchOrderRow(int OrderId, string OrderKey, string Heading, int CompanyId, string CompanyName, int ProjectId, string ProjectName, string OwnerName, string StatusString, global::System.DateTime DateOffered, global::System.DateTime DateOrdered) {
                 SearchOrderRow rowSearchOrderRow = ((SearchOrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4216,25 +3711,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchOrderRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderRow FindByOrderId(int OrderId) {
                 return ((SearchOrderRow)(this.Rows.Find(new object[] {
                             OrderId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchOrderDataTable cln = ((SearchOrderDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchOrderDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderId = base.Columns["OrderId"];
                 this.columnOrderKey = base.Columns["OrderKey"];
@@ -4249,7 +3740,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnDateOrdered = base.Columns["DateOrdered"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderId);
@@ -4279,22 +3769,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderRow NewSearchOrderRow() {
                 return ((SearchOrderRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchOrderRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchOrderRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchOrderRowChanged != null)) {
@@ -4302,7 +3788,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchOrderRowDeleted != null)) {
@@ -4310,7 +3795,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchOrderRow(SearchOrderRow row) {
                 this.Rows.Remove(row);
             }
@@ -4320,13 +3804,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchOrderDataTable tableSearchOrder;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchOrderRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchOrder = ((SearchOrderDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     return ((int)(this[this.tableSearchOrder.OrderIdColumn]));
@@ -4336,7 +3818,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OrderKey {
                 get {
                     try {
@@ -4351,7 +3832,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Heading {
                 get {
                     try {
@@ -4366,7 +3846,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -4381,7 +3860,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -4396,7 +3874,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -4411,7 +3888,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -4426,7 +3902,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -4441,7 +3916,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StatusString {
                 get {
                     try {
@@ -4456,7 +3930,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DateOffered {
                 get {
                     try {
@@ -4471,7 +3944,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DateOrdered {
                 get {
                     try {
@@ -4486,102 +3958,82 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderKeyNull() {
                 return this.IsNull(this.tableSearchOrder.OrderKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderKeyNull() {
                 this[this.tableSearchOrder.OrderKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeadingNull() {
                 return this.IsNull(this.tableSearchOrder.HeadingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeadingNull() {
                 this[this.tableSearchOrder.HeadingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableSearchOrder.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableSearchOrder.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableSearchOrder.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableSearchOrder.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableSearchOrder.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableSearchOrder.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableSearchOrder.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableSearchOrder.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tableSearchOrder.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tableSearchOrder.OwnerNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusStringNull() {
                 return this.IsNull(this.tableSearchOrder.StatusStringColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusStringNull() {
                 this[this.tableSearchOrder.StatusStringColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateOfferedNull() {
                 return this.IsNull(this.tableSearchOrder.DateOfferedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateOfferedNull() {
                 this[this.tableSearchOrder.DateOfferedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateOrderedNull() {
                 return this.IsNull(this.tableSearchOrder.DateOrderedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateOrderedNull() {
                 this[this.tableSearchOrder.DateOrderedColumn] = global::System.Convert.DBNull;
             }
@@ -4596,20 +4048,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderRowChangeEvent(SearchOrderRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchOrderRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -4639,7 +4088,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnProjectKey;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelDataTable() {
                 this.TableName = "SearchMatrikel";
                 this.BeginInit();
@@ -4647,7 +4095,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchMatrikelDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -4661,78 +4108,66 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EjerlavColumn {
                 get {
                     return this.columnEjerlav;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MatrikelColumn {
                 get {
                     return this.columnMatrikel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressColumn {
                 get {
                     return this.columnAddress;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelRow this[int index] {
                 get {
                     return ((SearchMatrikelRow)(this.Rows[index]));
@@ -4743,12 +4178,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchMatrikelRowChangeEventHandler SearchMatrikelRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchMatrikelRow(SearchMatrikelRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelRow AddSearchMatrikelRow(int ProjectId, int Ejerlav, string Matrikel, string Address, string Zip, string City, string OwnerName, string ProjectName, string ProjectKey) {
                 SearchMatrikelRow rowSearchMatrikelRow = ((SearchMatrikelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -4766,7 +4199,6 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchMatrikelRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelRow FindByProjectIdEjerlavMatrikel(int ProjectId, int Ejerlav, string Matrikel) {
                 return ((SearchMatrikelRow)(this.Rows.Find(new object[] {
                             ProjectId,
@@ -4774,19 +4206,16 @@ namespace BrareVan.MainPanelsDS {
                             Matrikel})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchMatrikelDataTable cln = ((SearchMatrikelDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchMatrikelDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnEjerlav = base.Columns["Ejerlav"];
@@ -4799,7 +4228,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnProjectKey = base.Columns["ProjectKey"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -4828,22 +4256,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnMatrikel.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelRow NewSearchMatrikelRow() {
                 return ((SearchMatrikelRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchMatrikelRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchMatrikelRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchMatrikelRowChanged != null)) {
@@ -4851,7 +4275,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchMatrikelRowDeleted != null)) {
@@ -4859,7 +4282,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchMatrikelRow(SearchMatrikelRow row) {
                 this.Rows.Remove(row);
             }
@@ -4869,13 +4291,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchMatrikelDataTable tableSearchMatrikel;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchMatrikelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchMatrikel = ((SearchMatrikelDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableSearchMatrikel.ProjectIdColumn]));
@@ -4885,7 +4305,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Ejerlav {
                 get {
                     return ((int)(this[this.tableSearchMatrikel.EjerlavColumn]));
@@ -4895,7 +4314,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Matrikel {
                 get {
                     return ((string)(this[this.tableSearchMatrikel.MatrikelColumn]));
@@ -4905,7 +4323,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address {
                 get {
                     try {
@@ -4920,7 +4337,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -4935,7 +4351,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -4950,7 +4365,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -4965,7 +4379,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -4980,7 +4393,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -4995,62 +4407,50 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressNull() {
                 return this.IsNull(this.tableSearchMatrikel.AddressColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressNull() {
                 this[this.tableSearchMatrikel.AddressColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableSearchMatrikel.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableSearchMatrikel.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableSearchMatrikel.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableSearchMatrikel.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tableSearchMatrikel.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tableSearchMatrikel.OwnerNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableSearchMatrikel.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableSearchMatrikel.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableSearchMatrikel.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableSearchMatrikel.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
@@ -5065,20 +4465,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelRowChangeEvent(SearchMatrikelRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchMatrikelRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -5108,7 +4505,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnClosed;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationDataTable() {
                 this.TableName = "SearchProjectLocation";
                 this.BeginInit();
@@ -5116,7 +4512,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchProjectLocationDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -5130,78 +4525,66 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationCodeColumn {
                 get {
                     return this.columnLocationCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressStreet1Column {
                 get {
                     return this.columnAddressStreet1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressZipColumn {
                 get {
                     return this.columnAddressZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AddressCityColumn {
                 get {
                     return this.columnAddressCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ClosedColumn {
                 get {
                     return this.columnClosed;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationRow this[int index] {
                 get {
                     return ((SearchProjectLocationRow)(this.Rows[index]));
@@ -5212,12 +4595,10 @@ namespace BrareVan.MainPanelsDS {
 
             public event SearchProjectLocationRowChangeEventHandler SearchProjectLocationRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddSearchProjectLocationRow(SearchProjectLocationRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationRow AddSearchProjectLocationRow(int ProjectId, string Name, string ProjectKey, string LocationCode, string AddressStreet1, string AddressZip, string AddressCity, string CompanyName, bool Closed) {
                 SearchProjectLocationRow rowSearchProjectLocationRow = ((SearchProjectLocationRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -5235,25 +4616,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowSearchProjectLocationRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationRow FindByProjectId(int ProjectId) {
                 return ((SearchProjectLocationRow)(this.Rows.Find(new object[] {
                             ProjectId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SearchProjectLocationDataTable cln = ((SearchProjectLocationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new SearchProjectLocationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnName = base.Columns["Name"];
@@ -5266,7 +4643,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnClosed = base.Columns["Closed"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -5292,22 +4668,18 @@ namespace BrareVan.MainPanelsDS {
                 this.columnProjectId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationRow NewSearchProjectLocationRow() {
                 return ((SearchProjectLocationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SearchProjectLocationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SearchProjectLocationRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.SearchProjectLocationRowChanged != null)) {
@@ -5315,7 +4687,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.SearchProjectLocationRowDeleted != null)) {
@@ -5323,7 +4694,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveSearchProjectLocationRow(SearchProjectLocationRow row) {
                 this.Rows.Remove(row);
             }
@@ -5333,13 +4703,11 @@ namespace BrareVan.MainPanelsDS {
 
             private SearchProjectLocationDataTable tableSearchProjectLocation;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SearchProjectLocationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableSearchProjectLocation = ((SearchProjectLocationDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableSearchProjectLocation.ProjectIdColumn]));
@@ -5349,7 +4717,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -5364,7 +4731,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -5379,7 +4745,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LocationCode {
                 get {
                     try {
@@ -5394,7 +4759,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressStreet1 {
                 get {
                     try {
@@ -5409,7 +4773,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressZip {
                 get {
                     try {
@@ -5424,7 +4787,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressCity {
                 get {
                     try {
@@ -5439,7 +4801,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -5454,7 +4815,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Closed {
                 get {
                     try {
@@ -5469,82 +4829,66 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableSearchProjectLocation.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableSearchProjectLocation.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableSearchProjectLocation.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableSearchProjectLocation.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLocationCodeNull() {
                 return this.IsNull(this.tableSearchProjectLocation.LocationCodeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLocationCodeNull() {
                 this[this.tableSearchProjectLocation.LocationCodeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressStreet1Null() {
                 return this.IsNull(this.tableSearchProjectLocation.AddressStreet1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressStreet1Null() {
                 this[this.tableSearchProjectLocation.AddressStreet1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressZipNull() {
                 return this.IsNull(this.tableSearchProjectLocation.AddressZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressZipNull() {
                 this[this.tableSearchProjectLocation.AddressZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAddressCityNull() {
                 return this.IsNull(this.tableSearchProjectLocation.AddressCityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAddressCityNull() {
                 this[this.tableSearchProjectLocation.AddressCityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableSearchProjectLocation.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableSearchProjectLocation.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsClosedNull() {
                 return this.IsNull(this.tableSearchProjectLocation.ClosedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetClosedNull() {
                 this[this.tableSearchProjectLocation.ClosedColumn] = global::System.Convert.DBNull;
             }
@@ -5559,20 +4903,17 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationRowChangeEvent(SearchProjectLocationRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SearchProjectLocationRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,10 +7,7 @@
 namespace BrareVan.MainPanelsDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("wpMyForecastDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class wpMyForecastDS : global::System.Data.DataSet {
 
         private BudgetDataTable tableBudget;
@@ -43,124 +40,84 @@ namespace BrareVan.MainPanelsDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public wpMyForecastDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public BudgetDataTable Budget {
             get {
                 return this.tableBudget;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ForecastDataTable Forecast {
             get {
                 return this.tableForecast;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public MonthForecastDataTable MonthForecast {
             get {
                 return this.tableMonthForecast;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderDataTable Order {
             get {
                 return this.tableOrder;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderDetailDataTable OrderDetail {
             get {
                 return this.tableOrderDetail;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ForecastDataDataTable ForecastData {
             get {
                 return this.tableForecastData;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ChangesDataTable Changes {
             get {
                 return this.tableChanges;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OrderDetailFunnelDataTable OrderDetailFunnel {
             get {
                 return this.tableOrderDetailFunnel;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FunnelDataTable Funnel {
             get {
                 return this.tableFunnel;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WeightsTableDataTable WeightsTable {
             get {
                 return this.tableWeightsTable;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProductForecastDataTable ProductForecast {
             get {
                 return this.tableProductForecast;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectScoreDataTable ProjectScore {
             get {
                 return this.tableProjectScore;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -170,7 +127,6 @@ namespace BrareVan.MainPanelsDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             wpMyForecastDS cln = ((wpMyForecastDS)(base.Clone()));
             cln.InitVars();
@@ -178,7 +134,6 @@ namespace BrareVan.MainPanelsDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableBudget = ((BudgetDataTable)(base.Tables["Budget"]));
             if ((this.tableBudget != null)) {
@@ -232,7 +187,6 @@ namespace BrareVan.MainPanelsDS {
             this.relationFK_ForecastData_Changes = this.Relations["FK_ForecastData_Changes"];
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "wpMyForecastDS";
             this.Prefix = "";
@@ -284,7 +238,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnAccBudget;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BudgetDataTable() {
                 this.TableName = "Budget";
                 this.BeginInit();
@@ -292,7 +245,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal BudgetDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -306,55 +258,46 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumBudgetColumn {
                 get {
                     return this.columnSumBudget;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccBudgetColumn {
                 get {
                     return this.columnAccBudget;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BudgetRow this[int index] {
                 get {
                     return ((BudgetRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddBudgetRow(BudgetRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BudgetRow AddBudgetRow(int PeriodId, global::System.DateTime StartTime, decimal SumBudget, decimal AccBudget) {
                 BudgetRow rowBudgetRow = ((BudgetRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -367,19 +310,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowBudgetRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 BudgetDataTable cln = ((BudgetDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new BudgetDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPeriodId = base.Columns["PeriodId"];
                 this.columnStartTime = base.Columns["StartTime"];
@@ -387,7 +327,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnAccBudget = base.Columns["AccBudget"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPeriodId = new global::System.Data.DataColumn("PeriodId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriodId);
@@ -399,17 +338,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnAccBudget);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BudgetRow NewBudgetRow() {
                 return ((BudgetRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new BudgetRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(BudgetRow);
             }
@@ -433,7 +369,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnAccForecastWeighted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastDataTable() {
                 this.TableName = "Forecast";
                 this.BeginInit();
@@ -441,7 +376,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ForecastDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -455,76 +389,64 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumForecastColumn {
                 get {
                     return this.columnSumForecast;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumForecastWeightedColumn {
                 get {
                     return this.columnSumForecastWeighted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumCompletedColumn {
                 get {
                     return this.columnSumCompleted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccForecastColumn {
                 get {
                     return this.columnAccForecast;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccForecastWeightedColumn {
                 get {
                     return this.columnAccForecastWeighted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastRow this[int index] {
                 get {
                     return ((ForecastRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddForecastRow(ForecastRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastRow AddForecastRow(int PeriodId, global::System.DateTime StartTime, decimal SumForecast, decimal SumForecastWeighted, decimal SumCompleted, decimal AccForecast, decimal AccForecastWeighted) {
                 ForecastRow rowForecastRow = ((ForecastRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -540,19 +462,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowForecastRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ForecastDataTable cln = ((ForecastDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ForecastDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPeriodId = base.Columns["PeriodId"];
                 this.columnStartTime = base.Columns["StartTime"];
@@ -563,7 +482,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnAccForecastWeighted = base.Columns["AccForecastWeighted"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPeriodId = new global::System.Data.DataColumn("PeriodId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriodId);
@@ -581,17 +499,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnAccForecastWeighted);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastRow NewForecastRow() {
                 return ((ForecastRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ForecastRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ForecastRow);
             }
@@ -607,7 +522,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnSumForecast;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MonthForecastDataTable() {
                 this.TableName = "MonthForecast";
                 this.BeginInit();
@@ -615,7 +529,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal MonthForecastDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -629,48 +542,40 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumForecastColumn {
                 get {
                     return this.columnSumForecast;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MonthForecastRow this[int index] {
                 get {
                     return ((MonthForecastRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddMonthForecastRow(MonthForecastRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MonthForecastRow AddMonthForecastRow(int PeriodId, global::System.DateTime StartTime, decimal SumForecast) {
                 MonthForecastRow rowMonthForecastRow = ((MonthForecastRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -682,26 +587,22 @@ namespace BrareVan.MainPanelsDS {
                 return rowMonthForecastRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MonthForecastDataTable cln = ((MonthForecastDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new MonthForecastDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPeriodId = base.Columns["PeriodId"];
                 this.columnStartTime = base.Columns["StartTime"];
                 this.columnSumForecast = base.Columns["SumForecast"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPeriodId = new global::System.Data.DataColumn("PeriodId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriodId);
@@ -711,17 +612,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnSumForecast);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MonthForecastRow NewMonthForecastRow() {
                 return ((MonthForecastRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MonthForecastRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(MonthForecastRow);
             }
@@ -765,7 +663,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnContractDate;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDataTable() {
                 this.TableName = "Order";
                 this.BeginInit();
@@ -773,7 +670,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -787,146 +683,124 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HeadingColumn {
                 get {
                     return this.columnHeading;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommentsColumn {
                 get {
                     return this.columnComments;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodLabelColumn {
                 get {
                     return this.columnPeriodLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusNameColumn {
                 get {
                     return this.columnStatusName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumValueColumn {
                 get {
                     return this.columnSumValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumWeightedColumn {
                 get {
                     return this.columnSumWeighted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightedColumn {
                 get {
                     return this.columnWeighted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractDateColumn {
                 get {
                     return this.columnContractDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderRow this[int index] {
                 get {
                     return ((OrderRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderRow(OrderRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderRow AddOrderRow(int OrderId, int CompanyId, int ProjectId, int ContactId, string Heading, string Comments, string Owner, int CampaignId, string PeriodLabel, string ProjectName, string StatusName, global::System.DateTime FinishTime, string CompanyName, decimal SumValue, decimal SumWeighted, decimal Weighted, global::System.DateTime ContractDate) {
                 OrderRow rowOrderRow = ((OrderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -952,25 +826,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowOrderRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderRow FindByOrderId(int OrderId) {
                 return ((OrderRow)(this.Rows.Find(new object[] {
                             OrderId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderDataTable cln = ((OrderDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderId = base.Columns["OrderId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -991,7 +861,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnContractDate = base.Columns["ContractDate"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderId = new global::System.Data.DataColumn("OrderId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderId);
@@ -1032,17 +901,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderRow NewOrderRow() {
                 return ((OrderRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderRow);
             }
@@ -1086,7 +952,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnCalendarLabel;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailDataTable() {
                 this.TableName = "OrderDetail";
                 this.BeginInit();
@@ -1094,7 +959,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderDetailDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1108,146 +972,124 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusColumn {
                 get {
                     return this.columnStatus;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value1Column {
                 get {
                     return this.columnValue1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value2Column {
                 get {
                     return this.columnValue2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value3Column {
                 get {
                     return this.columnValue3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value4Column {
                 get {
                     return this.columnValue4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletedColumn {
                 get {
                     return this.columnCompleted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DiscountColumn {
                 get {
                     return this.columnDiscount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CalendarLabelColumn {
                 get {
                     return this.columnCalendarLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailRow this[int index] {
                 get {
                     return ((OrderDetailRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderDetailRow(OrderDetailRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailRow AddOrderDetailRow(int OrderDetail_Id, int OrderId, string Account, string Owner, string Status, decimal Value, decimal Value1, decimal Value2, decimal Value3, decimal Value4, bool Completed, double Weight, double Quantity, string ProductName, double Discount, global::System.DateTime FinishTime, string CalendarLabel) {
                 OrderDetailRow rowOrderDetailRow = ((OrderDetailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1273,25 +1115,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowOrderDetailRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailRow FindByOrderDetail_Id(int OrderDetail_Id) {
                 return ((OrderDetailRow)(this.Rows.Find(new object[] {
                             OrderDetail_Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderDetailDataTable cln = ((OrderDetailDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderDetailDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
                 this.columnOrderId = base.Columns["OrderId"];
@@ -1312,7 +1150,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnCalendarLabel = base.Columns["CalendarLabel"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderDetail_Id = new global::System.Data.DataColumn("OrderDetail_Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderDetail_Id);
@@ -1353,17 +1190,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderDetail_Id.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailRow NewOrderDetailRow() {
                 return ((OrderDetailRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderDetailRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderDetailRow);
             }
@@ -1447,7 +1281,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnContractDate;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastDataDataTable() {
                 this.TableName = "ForecastData";
                 this.BeginInit();
@@ -1455,7 +1288,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ForecastDataDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1469,286 +1301,244 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomerKeyColumn {
                 get {
                     return this.columnCustomerKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HeadingColumn {
                 get {
                     return this.columnHeading;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StatusNameColumn {
                 get {
                     return this.columnStatusName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value1Column {
                 get {
                     return this.columnValue1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value2Column {
                 get {
                     return this.columnValue2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value3Column {
                 get {
                     return this.columnValue3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Value4Column {
                 get {
                     return this.columnValue4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletedColumn {
                 get {
                     return this.columnCompleted;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LostColumn {
                 get {
                     return this.columnLost;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HighScoreIndexColumn {
                 get {
                     return this.columnHighScoreIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HighScoreLabelColumn {
                 get {
                     return this.columnHighScoreLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectTypeIdColumn {
                 get {
                     return this.columnProjectTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Dimension1Column {
                 get {
                     return this.columnDimension1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Dimension2Column {
                 get {
                     return this.columnDimension2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Dimension3Column {
                 get {
                     return this.columnDimension3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WonLostColumn {
                 get {
                     return this.columnWonLost;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderlineQuarterColumn {
                 get {
                     return this.columnOrderlineQuarter;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderlineYearColumn {
                 get {
                     return this.columnOrderlineYear;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractQuarterColumn {
                 get {
                     return this.columnContractQuarter;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContractDateColumn {
                 get {
                     return this.columnContractDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastDataRow this[int index] {
                 get {
                     return ((ForecastDataRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddForecastDataRow(ForecastDataRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastDataRow AddForecastDataRow(int OrderDetail_Id, int ProjectId, string ProjectName, string ProjectKey, int CompanyId, string CompanyName, string Zip, string City, string CustomerKey, int OrderId, string Heading, string StatusName, global::System.DateTime StartTime, string Account, decimal Value, decimal Value1, decimal Value2, decimal Value3, decimal Value4, bool Completed, bool Lost, double Weight, double Quantity, string ProductName, string FirstNames, string LastNames, int HighScoreIndex, string HighScoreLabel, string ProjectTypeId, string Dimension1, string Dimension2, string Dimension3, string WonLost, int OrderlineQuarter, string OrderlineYear, int ContractQuarter, global::System.DateTime ContractDate) {
                 ForecastDataRow rowForecastDataRow = ((ForecastDataRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1794,25 +1584,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowForecastDataRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastDataRow FindByOrderDetail_Id(int OrderDetail_Id) {
                 return ((ForecastDataRow)(this.Rows.Find(new object[] {
                             OrderDetail_Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ForecastDataDataTable cln = ((ForecastDataDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ForecastDataDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
                 this.columnProjectId = base.Columns["ProjectId"];
@@ -1853,7 +1639,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnContractDate = base.Columns["ContractDate"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderDetail_Id = new global::System.Data.DataColumn("OrderDetail_Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderDetail_Id);
@@ -1934,17 +1719,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderDetail_Id.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ForecastDataRow NewForecastDataRow() {
                 return ((ForecastDataRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ForecastDataRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ForecastDataRow);
             }
@@ -1976,7 +1758,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnStartTime;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangesDataTable() {
                 this.TableName = "Changes";
                 this.BeginInit();
@@ -1984,7 +1765,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ChangesDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1998,104 +1778,88 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeIdColumn {
                 get {
                     return this.columnChangeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeTimeColumn {
                 get {
                     return this.columnChangeTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountColumn {
                 get {
                     return this.columnAccount;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangesRow this[int index] {
                 get {
                     return ((ChangesRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddChangesRow(ChangesRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangesRow AddChangesRow(int ChangeId, int OrderDetail_Id, global::System.DateTime ChangeTime, string ChangedBy, string Owner, string Account, int PeriodId, double Quantity, decimal Value, double Weight, global::System.DateTime StartTime) {
                 ChangesRow rowChangesRow = ((ChangesRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2115,25 +1879,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowChangesRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangesRow FindByChangeId(int ChangeId) {
                 return ((ChangesRow)(this.Rows.Find(new object[] {
                             ChangeId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ChangesDataTable cln = ((ChangesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ChangesDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnChangeId = base.Columns["ChangeId"];
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
@@ -2148,7 +1908,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnStartTime = base.Columns["StartTime"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnChangeId = new global::System.Data.DataColumn("ChangeId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnChangeId);
@@ -2177,17 +1936,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnChangeId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ChangesRow NewChangesRow() {
                 return ((ChangesRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ChangesRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ChangesRow);
             }
@@ -2225,7 +1981,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnHighScoreIndex;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailFunnelDataTable() {
                 this.TableName = "OrderDetailFunnel";
                 this.BeginInit();
@@ -2233,7 +1988,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderDetailFunnelDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2247,125 +2001,106 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderDetail_IdColumn {
                 get {
                     return this.columnOrderDetail_Id;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomerKeyColumn {
                 get {
                     return this.columnCustomerKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateColumn {
                 get {
                     return this.columnDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HeadingColumn {
                 get {
                     return this.columnHeading;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerNameColumn {
                 get {
                     return this.columnOwnerName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HighScoreIndexColumn {
                 get {
                     return this.columnHighScoreIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailFunnelRow this[int index] {
                 get {
                     return ((OrderDetailFunnelRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddOrderDetailFunnelRow(OrderDetailFunnelRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailFunnelRow AddOrderDetailFunnelRow(int OrderDetail_Id, int OrderId, string CompanyName, string CustomerKey, decimal Value, double Weight, global::System.DateTime Date, string ProductName, string Heading, string ProjectName, string ProjectKey, string OwnerName, int ProjectId, int HighScoreIndex) {
                 OrderDetailFunnelRow rowOrderDetailFunnelRow = ((OrderDetailFunnelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2388,25 +2123,21 @@ namespace BrareVan.MainPanelsDS {
                 return rowOrderDetailFunnelRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailFunnelRow FindByOrderDetail_Id(int OrderDetail_Id) {
                 return ((OrderDetailFunnelRow)(this.Rows.Find(new object[] {
                             OrderDetail_Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OrderDetailFunnelDataTable cln = ((OrderDetailFunnelDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OrderDetailFunnelDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOrderDetail_Id = base.Columns["OrderDetail_Id"];
                 this.columnOrderId = base.Columns["OrderId"];
@@ -2424,7 +2155,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnHighScoreIndex = base.Columns["HighScoreIndex"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOrderDetail_Id = new global::System.Data.DataColumn("OrderDetail_Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderDetail_Id);
@@ -2459,17 +2189,14 @@ namespace BrareVan.MainPanelsDS {
                 this.columnOrderDetail_Id.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderDetailFunnelRow NewOrderDetailFunnelRow() {
                 return ((OrderDetailFunnelRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OrderDetailFunnelRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OrderDetailFunnelRow);
             }
@@ -2489,7 +2216,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnDiscrete;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FunnelDataTable() {
                 this.TableName = "Funnel";
                 this.BeginInit();
@@ -2497,7 +2223,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FunnelDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2511,62 +2236,52 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LabelColumn {
                 get {
                     return this.columnLabel;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightedvalueColumn {
                 get {
                     return this.columnWeightedvalue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DiscreteColumn {
                 get {
                     return this.columnDiscrete;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FunnelRow this[int index] {
                 get {
                     return ((FunnelRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFunnelRow(FunnelRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FunnelRow AddFunnelRow(int Id, string Label, decimal Value, decimal Weightedvalue, double Discrete) {
                 FunnelRow rowFunnelRow = ((FunnelRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2580,19 +2295,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowFunnelRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FunnelDataTable cln = ((FunnelDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FunnelDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnLabel = base.Columns["Label"];
@@ -2601,7 +2313,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnDiscrete = base.Columns["Discrete"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -2615,17 +2326,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnDiscrete);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FunnelRow NewFunnelRow() {
                 return ((FunnelRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FunnelRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FunnelRow);
             }
@@ -2637,7 +2345,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnWeight;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WeightsTableDataTable() {
                 this.TableName = "WeightsTable";
                 this.BeginInit();
@@ -2645,7 +2352,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal WeightsTableDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2659,34 +2365,28 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WeightColumn {
                 get {
                     return this.columnWeight;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WeightsTableRow this[int index] {
                 get {
                     return ((WeightsTableRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddWeightsTableRow(WeightsTableRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WeightsTableRow AddWeightsTableRow(double Weight) {
                 WeightsTableRow rowWeightsTableRow = ((WeightsTableRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2696,40 +2396,33 @@ namespace BrareVan.MainPanelsDS {
                 return rowWeightsTableRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 WeightsTableDataTable cln = ((WeightsTableDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new WeightsTableDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnWeight = base.Columns["Weight"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnWeight = new global::System.Data.DataColumn("Weight", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWeight);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WeightsTableRow NewWeightsTableRow() {
                 return ((WeightsTableRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WeightsTableRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(WeightsTableRow);
             }
@@ -2747,7 +2440,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnSumValue;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductForecastDataTable() {
                 this.TableName = "ProductForecast";
                 this.BeginInit();
@@ -2755,7 +2447,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProductForecastDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2769,55 +2460,46 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PeriodIdColumn {
                 get {
                     return this.columnPeriodId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProductNameColumn {
                 get {
                     return this.columnProductName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SumValueColumn {
                 get {
                     return this.columnSumValue;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductForecastRow this[int index] {
                 get {
                     return ((ProductForecastRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProductForecastRow(ProductForecastRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductForecastRow AddProductForecastRow(int PeriodId, global::System.DateTime StartTime, string ProductName, decimal SumValue) {
                 ProductForecastRow rowProductForecastRow = ((ProductForecastRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2830,19 +2512,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowProductForecastRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProductForecastDataTable cln = ((ProductForecastDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProductForecastDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPeriodId = base.Columns["PeriodId"];
                 this.columnStartTime = base.Columns["StartTime"];
@@ -2850,7 +2529,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnSumValue = base.Columns["SumValue"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPeriodId = new global::System.Data.DataColumn("PeriodId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriodId);
@@ -2862,17 +2540,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnSumValue);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductForecastRow NewProductForecastRow() {
                 return ((ProductForecastRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProductForecastRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProductForecastRow);
             }
@@ -2920,7 +2595,6 @@ namespace BrareVan.MainPanelsDS {
 
             private global::System.Data.DataColumn columnS16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDataTable() {
                 this.TableName = "ProjectScore";
                 this.BeginInit();
@@ -2928,7 +2602,6 @@ namespace BrareVan.MainPanelsDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -2942,160 +2615,136 @@ namespace BrareVan.MainPanelsDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ScoreIdColumn {
                 get {
                     return this.columnScoreId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S1Column {
                 get {
                     return this.columnS1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S2Column {
                 get {
                     return this.columnS2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S3Column {
                 get {
                     return this.columnS3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S4Column {
                 get {
                     return this.columnS4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S5Column {
                 get {
                     return this.columnS5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S6Column {
                 get {
                     return this.columnS6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S7Column {
                 get {
                     return this.columnS7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S8Column {
                 get {
                     return this.columnS8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S9Column {
                 get {
                     return this.columnS9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S10Column {
                 get {
                     return this.columnS10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S11Column {
                 get {
                     return this.columnS11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S12Column {
                 get {
                     return this.columnS12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S13Column {
                 get {
                     return this.columnS13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S14Column {
                 get {
                     return this.columnS14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S15Column {
                 get {
                     return this.columnS15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S16Column {
                 get {
                     return this.columnS16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow this[int index] {
                 get {
                     return ((ProjectScoreRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectScoreRow(ProjectScoreRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow AddProjectScoreRow(int Id, int ProjectId, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
                 ProjectScoreRow rowProjectScoreRow = ((ProjectScoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3123,19 +2772,16 @@ namespace BrareVan.MainPanelsDS {
                 return rowProjectScoreRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectScoreDataTable cln = ((ProjectScoreDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectScoreDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnProjectId = base.Columns["ProjectId"];
@@ -3158,7 +2804,6 @@ namespace BrareVan.MainPanelsDS {
                 this.columnS16 = base.Columns["S16"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -3200,17 +2845,14 @@ namespace BrareVan.MainPanelsDS {
                 base.Columns.Add(this.columnS16);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow NewProjectScoreRow() {
                 return ((ProjectScoreRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectScoreRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectScoreRow);
             }
@@ -3220,13 +2862,11 @@ namespace BrareVan.MainPanelsDS {
 
             private BudgetDataTable tableBudget;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal BudgetRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableBudget = ((BudgetDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -3241,7 +2881,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -3256,7 +2895,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumBudget {
                 get {
                     try {
@@ -3271,7 +2909,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AccBudget {
                 get {
                     try {
@@ -3286,42 +2923,34 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableBudget.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableBudget.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableBudget.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableBudget.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumBudgetNull() {
                 return this.IsNull(this.tableBudget.SumBudgetColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumBudgetNull() {
                 this[this.tableBudget.SumBudgetColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccBudgetNull() {
                 return this.IsNull(this.tableBudget.AccBudgetColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccBudgetNull() {
                 this[this.tableBudget.AccBudgetColumn] = global::System.Convert.DBNull;
             }
@@ -3332,13 +2961,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ForecastDataTable tableForecast;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ForecastRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableForecast = ((ForecastDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -3353,7 +2980,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -3368,7 +2994,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumForecast {
                 get {
                     try {
@@ -3383,7 +3008,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumForecastWeighted {
                 get {
                     try {
@@ -3398,7 +3022,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumCompleted {
                 get {
                     try {
@@ -3413,7 +3036,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AccForecast {
                 get {
                     try {
@@ -3428,7 +3050,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal AccForecastWeighted {
                 get {
                     try {
@@ -3443,72 +3064,58 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableForecast.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableForecast.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableForecast.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableForecast.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumForecastNull() {
                 return this.IsNull(this.tableForecast.SumForecastColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumForecastNull() {
                 this[this.tableForecast.SumForecastColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumForecastWeightedNull() {
                 return this.IsNull(this.tableForecast.SumForecastWeightedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumForecastWeightedNull() {
                 this[this.tableForecast.SumForecastWeightedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumCompletedNull() {
                 return this.IsNull(this.tableForecast.SumCompletedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumCompletedNull() {
                 this[this.tableForecast.SumCompletedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccForecastNull() {
                 return this.IsNull(this.tableForecast.AccForecastColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccForecastNull() {
                 this[this.tableForecast.AccForecastColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccForecastWeightedNull() {
                 return this.IsNull(this.tableForecast.AccForecastWeightedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccForecastWeightedNull() {
                 this[this.tableForecast.AccForecastWeightedColumn] = global::System.Convert.DBNull;
             }
@@ -3519,13 +3126,11 @@ namespace BrareVan.MainPanelsDS {
 
             private MonthForecastDataTable tableMonthForecast;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal MonthForecastRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableMonthForecast = ((MonthForecastDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -3540,7 +3145,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -3555,7 +3159,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumForecast {
                 get {
                     try {
@@ -3570,32 +3173,26 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableMonthForecast.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableMonthForecast.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableMonthForecast.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableMonthForecast.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumForecastNull() {
                 return this.IsNull(this.tableMonthForecast.SumForecastColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumForecastNull() {
                 this[this.tableMonthForecast.SumForecastColumn] = global::System.Convert.DBNull;
             }
@@ -3606,13 +3203,11 @@ namespace BrareVan.MainPanelsDS {
 
             private OrderDataTable tableOrder;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrder = ((OrderDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     return ((int)(this[this.tableOrder.OrderIdColumn]));
@@ -3622,7 +3217,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -3637,7 +3231,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -3652,7 +3245,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     try {
@@ -3667,7 +3259,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Heading {
                 get {
                     try {
@@ -3682,7 +3273,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Comments {
                 get {
                     try {
@@ -3697,7 +3287,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -3712,7 +3301,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CampaignId {
                 get {
                     try {
@@ -3727,7 +3315,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PeriodLabel {
                 get {
                     try {
@@ -3742,7 +3329,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -3757,7 +3343,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StatusName {
                 get {
                     try {
@@ -3772,7 +3357,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FinishTime {
                 get {
                     try {
@@ -3787,7 +3371,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -3802,7 +3385,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumValue {
                 get {
                     try {
@@ -3817,7 +3399,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumWeighted {
                 get {
                     try {
@@ -3832,7 +3413,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Weighted {
                 get {
                     try {
@@ -3847,7 +3427,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ContractDate {
                 get {
                     try {
@@ -3862,162 +3441,130 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableOrder.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableOrder.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableOrder.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableOrder.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactIdNull() {
                 return this.IsNull(this.tableOrder.ContactIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactIdNull() {
                 this[this.tableOrder.ContactIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeadingNull() {
                 return this.IsNull(this.tableOrder.HeadingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeadingNull() {
                 this[this.tableOrder.HeadingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCommentsNull() {
                 return this.IsNull(this.tableOrder.CommentsColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCommentsNull() {
                 this[this.tableOrder.CommentsColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableOrder.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableOrder.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCampaignIdNull() {
                 return this.IsNull(this.tableOrder.CampaignIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCampaignIdNull() {
                 this[this.tableOrder.CampaignIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodLabelNull() {
                 return this.IsNull(this.tableOrder.PeriodLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodLabelNull() {
                 this[this.tableOrder.PeriodLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableOrder.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableOrder.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNameNull() {
                 return this.IsNull(this.tableOrder.StatusNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNameNull() {
                 this[this.tableOrder.StatusNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableOrder.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableOrder.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableOrder.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableOrder.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumValueNull() {
                 return this.IsNull(this.tableOrder.SumValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumValueNull() {
                 this[this.tableOrder.SumValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumWeightedNull() {
                 return this.IsNull(this.tableOrder.SumWeightedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumWeightedNull() {
                 this[this.tableOrder.SumWeightedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightedNull() {
                 return this.IsNull(this.tableOrder.WeightedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightedNull() {
                 this[this.tableOrder.WeightedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractDateNull() {
                 return this.IsNull(this.tableOrder.ContractDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractDateNull() {
                 this[this.tableOrder.ContractDateColumn] = global::System.Convert.DBNull;
             }
@@ -4028,13 +3575,11 @@ namespace BrareVan.MainPanelsDS {
 
             private OrderDetailDataTable tableOrderDetail;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderDetailRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderDetail = ((OrderDetailDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     return ((int)(this[this.tableOrderDetail.OrderDetail_IdColumn]));
@@ -4044,7 +3589,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -4059,7 +3603,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     try {
@@ -4074,7 +3617,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -4089,7 +3631,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Status {
                 get {
                     try {
@@ -4104,7 +3645,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -4119,7 +3659,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value1 {
                 get {
                     try {
@@ -4134,7 +3673,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value2 {
                 get {
                     try {
@@ -4149,7 +3687,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value3 {
                 get {
                     try {
@@ -4164,7 +3701,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value4 {
                 get {
                     try {
@@ -4179,7 +3715,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Completed {
                 get {
                     try {
@@ -4194,7 +3729,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -4209,7 +3743,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Quantity {
                 get {
                     try {
@@ -4224,7 +3757,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -4239,7 +3771,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Discount {
                 get {
                     try {
@@ -4254,7 +3785,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FinishTime {
                 get {
                     try {
@@ -4269,7 +3799,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CalendarLabel {
                 get {
                     try {
@@ -4284,162 +3813,130 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableOrderDetail.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableOrderDetail.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableOrderDetail.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableOrderDetail.AccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableOrderDetail.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableOrderDetail.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNull() {
                 return this.IsNull(this.tableOrderDetail.StatusColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNull() {
                 this[this.tableOrderDetail.StatusColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableOrderDetail.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableOrderDetail.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue1Null() {
                 return this.IsNull(this.tableOrderDetail.Value1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue1Null() {
                 this[this.tableOrderDetail.Value1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue2Null() {
                 return this.IsNull(this.tableOrderDetail.Value2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue2Null() {
                 this[this.tableOrderDetail.Value2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue3Null() {
                 return this.IsNull(this.tableOrderDetail.Value3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue3Null() {
                 this[this.tableOrderDetail.Value3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue4Null() {
                 return this.IsNull(this.tableOrderDetail.Value4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue4Null() {
                 this[this.tableOrderDetail.Value4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompletedNull() {
                 return this.IsNull(this.tableOrderDetail.CompletedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompletedNull() {
                 this[this.tableOrderDetail.CompletedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableOrderDetail.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableOrderDetail.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableOrderDetail.QuantityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableOrderDetail.QuantityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableOrderDetail.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableOrderDetail.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiscountNull() {
                 return this.IsNull(this.tableOrderDetail.DiscountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiscountNull() {
                 this[this.tableOrderDetail.DiscountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinishTimeNull() {
                 return this.IsNull(this.tableOrderDetail.FinishTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinishTimeNull() {
                 this[this.tableOrderDetail.FinishTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCalendarLabelNull() {
                 return this.IsNull(this.tableOrderDetail.CalendarLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCalendarLabelNull() {
                 this[this.tableOrderDetail.CalendarLabelColumn] = global::System.Convert.DBNull;
             }
@@ -4450,13 +3947,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ForecastDataDataTable tableForecastData;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ForecastDataRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableForecastData = ((ForecastDataDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     return ((int)(this[this.tableForecastData.OrderDetail_IdColumn]));
@@ -4466,7 +3961,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -4481,7 +3975,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -4496,7 +3989,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -4511,7 +4003,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -4526,7 +4017,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -4541,7 +4031,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Zip {
                 get {
                     try {
@@ -4556,7 +4045,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string City {
                 get {
                     try {
@@ -4571,7 +4059,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CustomerKey {
                 get {
                     try {
@@ -4586,7 +4073,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -4601,7 +4087,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Heading {
                 get {
                     try {
@@ -4616,7 +4101,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StatusName {
                 get {
                     try {
@@ -4631,7 +4115,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -4646,7 +4129,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     try {
@@ -4661,7 +4143,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -4676,7 +4157,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value1 {
                 get {
                     try {
@@ -4691,7 +4171,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value2 {
                 get {
                     try {
@@ -4706,7 +4185,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value3 {
                 get {
                     try {
@@ -4721,7 +4199,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value4 {
                 get {
                     try {
@@ -4736,7 +4213,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Completed {
                 get {
                     try {
@@ -4751,7 +4227,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Lost {
                 get {
                     try {
@@ -4766,7 +4241,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -4781,7 +4255,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Quantity {
                 get {
                     try {
@@ -4796,7 +4269,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -4811,7 +4283,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FirstNames {
                 get {
                     try {
@@ -4826,7 +4297,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastNames {
                 get {
                     try {
@@ -4841,7 +4311,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int HighScoreIndex {
                 get {
                     try {
@@ -4856,7 +4325,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string HighScoreLabel {
                 get {
                     try {
@@ -4871,7 +4339,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectTypeId {
                 get {
                     try {
@@ -4886,7 +4353,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Dimension1 {
                 get {
                     try {
@@ -4901,7 +4367,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Dimension2 {
                 get {
                     try {
@@ -4916,7 +4381,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Dimension3 {
                 get {
                     try {
@@ -4931,7 +4395,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string WonLost {
                 get {
                     try {
@@ -4946,7 +4409,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderlineQuarter {
                 get {
                     try {
@@ -4961,7 +4423,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OrderlineYear {
                 get {
                     try {
@@ -4976,7 +4437,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContractQuarter {
                 get {
                     try {
@@ -4991,7 +4451,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ContractDate {
                 get {
                     try {
@@ -5006,362 +4465,290 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableForecastData.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableForecastData.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableForecastData.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableForecastData.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableForecastData.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableForecastData.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableForecastData.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableForecastData.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableForecastData.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableForecastData.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsZipNull() {
                 return this.IsNull(this.tableForecastData.ZipColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetZipNull() {
                 this[this.tableForecastData.ZipColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCityNull() {
                 return this.IsNull(this.tableForecastData.CityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCityNull() {
                 this[this.tableForecastData.CityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerKeyNull() {
                 return this.IsNull(this.tableForecastData.CustomerKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerKeyNull() {
                 this[this.tableForecastData.CustomerKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableForecastData.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableForecastData.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeadingNull() {
                 return this.IsNull(this.tableForecastData.HeadingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeadingNull() {
                 this[this.tableForecastData.HeadingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNameNull() {
                 return this.IsNull(this.tableForecastData.StatusNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNameNull() {
                 this[this.tableForecastData.StatusNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableForecastData.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableForecastData.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableForecastData.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableForecastData.AccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableForecastData.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableForecastData.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue1Null() {
                 return this.IsNull(this.tableForecastData.Value1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue1Null() {
                 this[this.tableForecastData.Value1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue2Null() {
                 return this.IsNull(this.tableForecastData.Value2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue2Null() {
                 this[this.tableForecastData.Value2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue3Null() {
                 return this.IsNull(this.tableForecastData.Value3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue3Null() {
                 this[this.tableForecastData.Value3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValue4Null() {
                 return this.IsNull(this.tableForecastData.Value4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValue4Null() {
                 this[this.tableForecastData.Value4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompletedNull() {
                 return this.IsNull(this.tableForecastData.CompletedColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompletedNull() {
                 this[this.tableForecastData.CompletedColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLostNull() {
                 return this.IsNull(this.tableForecastData.LostColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLostNull() {
                 this[this.tableForecastData.LostColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableForecastData.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableForecastData.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableForecastData.QuantityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableForecastData.QuantityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableForecastData.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableForecastData.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFirstNamesNull() {
                 return this.IsNull(this.tableForecastData.FirstNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFirstNamesNull() {
                 this[this.tableForecastData.FirstNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLastNamesNull() {
                 return this.IsNull(this.tableForecastData.LastNamesColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLastNamesNull() {
                 this[this.tableForecastData.LastNamesColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHighScoreIndexNull() {
                 return this.IsNull(this.tableForecastData.HighScoreIndexColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHighScoreIndexNull() {
                 this[this.tableForecastData.HighScoreIndexColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHighScoreLabelNull() {
                 return this.IsNull(this.tableForecastData.HighScoreLabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHighScoreLabelNull() {
                 this[this.tableForecastData.HighScoreLabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectTypeIdNull() {
                 return this.IsNull(this.tableForecastData.ProjectTypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectTypeIdNull() {
                 this[this.tableForecastData.ProjectTypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDimension1Null() {
                 return this.IsNull(this.tableForecastData.Dimension1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDimension1Null() {
                 this[this.tableForecastData.Dimension1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDimension2Null() {
                 return this.IsNull(this.tableForecastData.Dimension2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDimension2Null() {
                 this[this.tableForecastData.Dimension2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDimension3Null() {
                 return this.IsNull(this.tableForecastData.Dimension3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDimension3Null() {
                 this[this.tableForecastData.Dimension3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWonLostNull() {
                 return this.IsNull(this.tableForecastData.WonLostColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWonLostNull() {
                 this[this.tableForecastData.WonLostColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderlineQuarterNull() {
                 return this.IsNull(this.tableForecastData.OrderlineQuarterColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderlineQuarterNull() {
                 this[this.tableForecastData.OrderlineQuarterColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderlineYearNull() {
                 return this.IsNull(this.tableForecastData.OrderlineYearColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderlineYearNull() {
                 this[this.tableForecastData.OrderlineYearColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractQuarterNull() {
                 return this.IsNull(this.tableForecastData.ContractQuarterColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractQuarterNull() {
                 this[this.tableForecastData.ContractQuarterColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContractDateNull() {
                 return this.IsNull(this.tableForecastData.ContractDateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContractDateNull() {
                 this[this.tableForecastData.ContractDateColumn] = global::System.Convert.DBNull;
             }
@@ -5372,13 +4759,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ChangesDataTable tableChanges;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ChangesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableChanges = ((ChangesDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ChangeId {
                 get {
                     return ((int)(this[this.tableChanges.ChangeIdColumn]));
@@ -5388,7 +4773,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     try {
@@ -5403,7 +4787,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangeTime {
                 get {
                     try {
@@ -5418,7 +4801,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -5433,7 +4815,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -5448,7 +4829,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Account {
                 get {
                     try {
@@ -5463,7 +4843,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -5478,7 +4857,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Quantity {
                 get {
                     try {
@@ -5493,7 +4871,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -5508,7 +4885,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -5523,7 +4899,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -5538,102 +4913,82 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderDetail_IdNull() {
                 return this.IsNull(this.tableChanges.OrderDetail_IdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderDetail_IdNull() {
                 this[this.tableChanges.OrderDetail_IdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangeTimeNull() {
                 return this.IsNull(this.tableChanges.ChangeTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangeTimeNull() {
                 this[this.tableChanges.ChangeTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableChanges.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableChanges.ChangedByColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableChanges.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableChanges.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountNull() {
                 return this.IsNull(this.tableChanges.AccountColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tableChanges.AccountColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableChanges.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableChanges.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableChanges.QuantityColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
                 this[this.tableChanges.QuantityColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableChanges.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableChanges.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableChanges.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableChanges.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableChanges.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableChanges.StartTimeColumn] = global::System.Convert.DBNull;
             }
@@ -5644,13 +4999,11 @@ namespace BrareVan.MainPanelsDS {
 
             private OrderDetailFunnelDataTable tableOrderDetailFunnel;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderDetailFunnelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOrderDetailFunnel = ((OrderDetailFunnelDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderDetail_Id {
                 get {
                     return ((int)(this[this.tableOrderDetailFunnel.OrderDetail_IdColumn]));
@@ -5660,7 +5013,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int OrderId {
                 get {
                     try {
@@ -5675,7 +5027,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {
                 get {
                     try {
@@ -5690,7 +5041,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CustomerKey {
                 get {
                     try {
@@ -5705,7 +5055,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -5720,7 +5069,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -5735,7 +5083,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime Date {
                 get {
                     try {
@@ -5750,7 +5097,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -5765,7 +5111,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Heading {
                 get {
                     try {
@@ -5780,7 +5125,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectName {
                 get {
                     try {
@@ -5795,7 +5139,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -5810,7 +5153,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OwnerName {
                 get {
                     try {
@@ -5825,7 +5167,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -5840,7 +5181,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int HighScoreIndex {
                 get {
                     try {
@@ -5855,132 +5195,106 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrderIdNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.OrderIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrderIdNull() {
                 this[this.tableOrderDetailFunnel.OrderIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyNameNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.CompanyNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyNameNull() {
                 this[this.tableOrderDetailFunnel.CompanyNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerKeyNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.CustomerKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerKeyNull() {
                 this[this.tableOrderDetailFunnel.CustomerKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableOrderDetailFunnel.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableOrderDetailFunnel.WeightColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.DateColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
                 this[this.tableOrderDetailFunnel.DateColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableOrderDetailFunnel.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeadingNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.HeadingColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeadingNull() {
                 this[this.tableOrderDetailFunnel.HeadingColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectNameNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.ProjectNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectNameNull() {
                 this[this.tableOrderDetailFunnel.ProjectNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableOrderDetailFunnel.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNameNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.OwnerNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNameNull() {
                 this[this.tableOrderDetailFunnel.OwnerNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableOrderDetailFunnel.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHighScoreIndexNull() {
                 return this.IsNull(this.tableOrderDetailFunnel.HighScoreIndexColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHighScoreIndexNull() {
                 this[this.tableOrderDetailFunnel.HighScoreIndexColumn] = global::System.Convert.DBNull;
             }
@@ -5991,13 +5305,11 @@ namespace BrareVan.MainPanelsDS {
 
             private FunnelDataTable tableFunnel;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FunnelRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFunnel = ((FunnelDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     try {
@@ -6012,7 +5324,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Label {
                 get {
                     try {
@@ -6027,7 +5338,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Value {
                 get {
                     try {
@@ -6042,7 +5352,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Weightedvalue {
                 get {
                     try {
@@ -6057,7 +5366,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Discrete {
                 get {
                     try {
@@ -6072,52 +5380,42 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdNull() {
                 return this.IsNull(this.tableFunnel.IdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIdNull() {
                 this[this.tableFunnel.IdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsLabelNull() {
                 return this.IsNull(this.tableFunnel.LabelColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLabelNull() {
                 this[this.tableFunnel.LabelColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsValueNull() {
                 return this.IsNull(this.tableFunnel.ValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValueNull() {
                 this[this.tableFunnel.ValueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightedvalueNull() {
                 return this.IsNull(this.tableFunnel.WeightedvalueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightedvalueNull() {
                 this[this.tableFunnel.WeightedvalueColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiscreteNull() {
                 return this.IsNull(this.tableFunnel.DiscreteColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiscreteNull() {
                 this[this.tableFunnel.DiscreteColumn] = global::System.Convert.DBNull;
             }
@@ -6128,13 +5426,11 @@ namespace BrareVan.MainPanelsDS {
 
             private WeightsTableDataTable tableWeightsTable;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal WeightsTableRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableWeightsTable = ((WeightsTableDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Weight {
                 get {
                     try {
@@ -6149,12 +5445,10 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWeightNull() {
                 return this.IsNull(this.tableWeightsTable.WeightColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWeightNull() {
                 this[this.tableWeightsTable.WeightColumn] = global::System.Convert.DBNull;
             }
@@ -6165,13 +5459,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ProductForecastDataTable tableProductForecast;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProductForecastRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProductForecast = ((ProductForecastDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PeriodId {
                 get {
                     try {
@@ -6186,7 +5478,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -6201,7 +5492,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProductName {
                 get {
                     try {
@@ -6216,7 +5506,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SumValue {
                 get {
                     try {
@@ -6231,42 +5520,34 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPeriodIdNull() {
                 return this.IsNull(this.tableProductForecast.PeriodIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPeriodIdNull() {
                 this[this.tableProductForecast.PeriodIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableProductForecast.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableProductForecast.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
                 return this.IsNull(this.tableProductForecast.ProductNameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
                 this[this.tableProductForecast.ProductNameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSumValueNull() {
                 return this.IsNull(this.tableProductForecast.SumValueColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSumValueNull() {
                 this[this.tableProductForecast.SumValueColumn] = global::System.Convert.DBNull;
             }
@@ -6277,13 +5558,11 @@ namespace BrareVan.MainPanelsDS {
 
             private ProjectScoreDataTable tableProjectScore;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectScore = ((ProjectScoreDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     try {
@@ -6298,7 +5577,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -6313,7 +5591,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ScoreId {
                 get {
                     try {
@@ -6328,7 +5605,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S1 {
                 get {
                     try {
@@ -6343,7 +5619,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S2 {
                 get {
                     try {
@@ -6358,7 +5633,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S3 {
                 get {
                     try {
@@ -6373,7 +5647,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S4 {
                 get {
                     try {
@@ -6388,7 +5661,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S5 {
                 get {
                     try {
@@ -6403,7 +5675,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S6 {
                 get {
                     try {
@@ -6418,7 +5689,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S7 {
                 get {
                     try {
@@ -6433,7 +5703,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S8 {
                 get {
                     try {
@@ -6448,7 +5717,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S9 {
                 get {
                     try {
@@ -6463,7 +5731,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S10 {
                 get {
                     try {
@@ -6478,7 +5745,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S11 {
                 get {
                     try {
@@ -6493,7 +5759,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S12 {
                 get {
                     try {
@@ -6508,7 +5773,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S13 {
                 get {
                     try {
@@ -6523,7 +5787,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S14 {
                 get {
                     try {
@@ -6538,7 +5801,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S15 {
                 get {
                     try {
@@ -6553,7 +5815,6 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S16 {
                 get {
                     try {
@@ -6568,192 +5829,154 @@ namespace BrareVan.MainPanelsDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdNull() {
                 return this.IsNull(this.tableProjectScore.IdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIdNull() {
                 this[this.tableProjectScore.IdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableProjectScore.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableProjectScore.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsScoreIdNull() {
                 return this.IsNull(this.tableProjectScore.ScoreIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetScoreIdNull() {
                 this[this.tableProjectScore.ScoreIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS1Null() {
                 return this.IsNull(this.tableProjectScore.S1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS1Null() {
                 this[this.tableProjectScore.S1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS2Null() {
                 return this.IsNull(this.tableProjectScore.S2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS2Null() {
                 this[this.tableProjectScore.S2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS3Null() {
                 return this.IsNull(this.tableProjectScore.S3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS3Null() {
                 this[this.tableProjectScore.S3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS4Null() {
                 return this.IsNull(this.tableProjectScore.S4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS4Null() {
                 this[this.tableProjectScore.S4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS5Null() {
                 return this.IsNull(this.tableProjectScore.S5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS5Null() {
                 this[this.tableProjectScore.S5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS6Null() {
                 return this.IsNull(this.tableProjectScore.S6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS6Null() {
                 this[this.tableProjectScore.S6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS7Null() {
                 return this.IsNull(this.tableProjectScore.S7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS7Null() {
                 this[this.tableProjectScore.S7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS8Null() {
                 return this.IsNull(this.tableProjectScore.S8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS8Null() {
                 this[this.tableProjectScore.S8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS9Null() {
                 return this.IsNull(this.tableProjectScore.S9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS9Null() {
                 this[this.tableProjectScore.S9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS10Null() {
                 return this.IsNull(this.tableProjectScore.S10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS10Null() {
                 this[this.tableProjectScore.S10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS11Null() {
                 return this.IsNull(this.tableProjectScore.S11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS11Null() {
                 this[this.tableProjectScore.S11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS12Null() {
                 return this.IsNull(this.tableProjectScore.S12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS12Null() {
                 this[this.tableProjectScore.S12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS13Null() {
                 return this.IsNull(this.tableProjectScore.S13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS13Null() {
                 this[this.tableProjectScore.S13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS14Null() {
                 return this.IsNull(this.tableProjectScore.S14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS14Null() {
                 this[this.tableProjectScore.S14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS15Null() {
                 return this.IsNull(this.tableProjectScore.S15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS15Null() {
                 this[this.tableProjectScore.S15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS16Null() {
                 return this.IsNull(this.tableProjectScore.S16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS16Null() {
                 this[this.tableProjectScore.S16Column] = global::System.Convert.DBNull;
             }

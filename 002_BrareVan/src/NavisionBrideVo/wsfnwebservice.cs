@@ -9,7 +9,6 @@ namespace BrareVan.NavisionBrideVo {
     /// parameters and gives back the answer's XML (schema and rows). No Navision server is here: the
     /// import reports the failed call in its error dialog.
     /// </summary>
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="wsfnwebserviceSoap", Namespace="http://tempuri.org/")]
     public class wsfnwebservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
 

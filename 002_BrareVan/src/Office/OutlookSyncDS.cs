@@ -7,8 +7,6 @@
 namespace BrareVan.OfficeUtils {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class OutlookSyncDS {
 
         private ThisActivityDataTable tableThisActivity;
@@ -28,142 +26,108 @@ namespace BrareVan.OfficeUtils {
         private OutlookSyncContactsDataTable tableOutlookSyncContacts;
         private ActivityForConflictsDataTable tableActivityForConflicts;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OutlookSyncDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ThisActivityDataTable ThisActivity {
             get {
                 return this.tableThisActivity;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ThisActivityParticipantDataTable ThisActivityParticipant {
             get {
                 return this.tableThisActivityParticipant;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactDataTable Contact {
             get {
                 return this.tableContact;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ThisContactDataTable ThisContact {
             get {
                 return this.tableThisContact;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ThisOccupationDataTable ThisOccupation {
             get {
                 return this.tableThisOccupation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OccupationDataTable Occupation {
             get {
                 return this.tableOccupation;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProgressDataTable Progress {
             get {
                 return this.tableProgress;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityDataTable Activity {
             get {
                 return this.tableActivity;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityParticipantDataTable ActivityParticipant {
             get {
                 return this.tableActivityParticipant;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityDeletedDataTable ActivityDeleted {
             get {
                 return this.tableActivityDeleted;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DocumentDataTable Document {
             get {
                 return this.tableDocument;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityListPersonalDataTable ActivityListPersonal {
             get {
                 return this.tableActivityListPersonal;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public spGetContactIdFromEmailDataTable spGetContactIdFromEmail {
             get {
                 return this.tablespGetContactIdFromEmail;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ConflictsDataTable Conflicts {
             get {
                 return this.tableConflicts;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public OutlookSyncContactsDataTable OutlookSyncContacts {
             get {
                 return this.tableOutlookSyncContacts;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityForConflictsDataTable ActivityForConflicts {
             get {
                 return this.tableActivityForConflicts;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "OutlookSyncDS";
             this.Namespace = "http://tempuri.org/OutlookSyncDS.xsd";
@@ -246,7 +210,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnZip;
             private global::System.Data.DataColumn columnCity;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityDataTable() {
                 this.TableName = "ThisActivity";
                 this.BeginInit();
@@ -254,298 +217,255 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionIdColumn {
                 get {
                     return this.columnPositionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CampaignIdColumn {
                 get {
                     return this.columnCampaignId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DoneColumn {
                 get {
                     return this.columnDone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WizGenColumn {
                 get {
                     return this.columnWizGen;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriorityColumn {
                 get {
                     return this.columnPriority;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HR_ProcessIdColumn {
                 get {
                     return this.columnHR_ProcessId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NextActivityIdColumn {
                 get {
                     return this.columnNextActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LocationColumn {
                 get {
                     return this.columnLocation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AllDayColumn {
                 get {
                     return this.columnAllDay;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn BusyStatusColumn {
                 get {
                     return this.columnBusyStatus;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsTimeTrackedColumn {
                 get {
                     return this.columnIsTimeTracked;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn KindIdColumn {
                 get {
                     return this.columnKindId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RecurrenceInfoColumn {
                 get {
                     return this.columnRecurrenceInfo;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RecurrenceTypeColumn {
                 get {
                     return this.columnRecurrenceType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectNameColumn {
                 get {
                     return this.columnProjectName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactNameColumn {
                 get {
                     return this.columnContactName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityRow this[int index] {
                 get {
                     return ((ThisActivityRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityRow FindByActivityId(int ActivityId) {
                 return ((ThisActivityRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ThisActivityDataTable cln = ((ThisActivityDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ThisActivityDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -587,7 +507,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnCity = base.Columns["City"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -669,17 +588,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnActivityId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityRow NewThisActivityRow() {
                 return ((ThisActivityRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ThisActivityRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ThisActivityRow);
             }
@@ -689,13 +605,11 @@ namespace BrareVan.OfficeUtils {
 
             private ThisActivityDataTable tableThisActivity;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ThisActivityRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableThisActivity = ((ThisActivityDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableThisActivity.ActivityIdColumn]));
@@ -705,7 +619,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableThisActivity.CompanyIdColumn]));
@@ -715,7 +628,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableThisActivity.ProjectIdColumn]));
@@ -733,7 +645,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnActivityId;
             private global::System.Data.DataColumn columnUserId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityParticipantDataTable() {
                 this.TableName = "ThisActivityParticipant";
                 this.BeginInit();
@@ -741,53 +652,45 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityParticipantRow this[int index] {
                 get {
                     return ((ThisActivityParticipantRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityParticipantRow FindByActivityIdUserId(int ActivityId, string UserId) {
                 return ((ThisActivityParticipantRow)(this.Rows.Find(new object[] {
                             ActivityId,
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ThisActivityParticipantDataTable cln = ((ThisActivityParticipantDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ThisActivityParticipantDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnUserId = base.Columns["UserId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -798,17 +701,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnUserId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisActivityParticipantRow NewThisActivityParticipantRow() {
                 return ((ThisActivityParticipantRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ThisActivityParticipantRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ThisActivityParticipantRow);
             }
@@ -822,7 +722,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnLastNames;
             private global::System.Data.DataColumn columnChangedOn;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactDataTable() {
                 this.TableName = "Contact";
                 this.BeginInit();
@@ -830,60 +729,51 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow this[int index] {
                 get {
                     return ((ContactRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow FindByContactId(int ContactId) {
                 return ((ContactRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactDataTable cln = ((ContactDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnFirstNames = base.Columns["FirstNames"];
@@ -891,7 +781,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnChangedOn = base.Columns["ChangedOn"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -905,17 +794,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnContactId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactRow NewContactRow() {
                 return ((ContactRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactRow);
             }
@@ -955,7 +841,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnPhoto;
             private global::System.Data.DataColumn columnT_ID;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisContactDataTable() {
                 this.TableName = "ThisContact";
                 this.BeginInit();
@@ -963,242 +848,207 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FirstNamesColumn {
                 get {
                     return this.columnFirstNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LastNamesColumn {
                 get {
                     return this.columnLastNames;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedOnColumn {
                 get {
                     return this.columnCreatedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreatedByColumn {
                 get {
                     return this.columnCreatedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneMobileColumn {
                 get {
                     return this.columnPhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneHomeColumn {
                 get {
                     return this.columnPhoneHome;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address2Column {
                 get {
                     return this.columnAddress2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneCodeColumn {
                 get {
                     return this.columnPhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ImportKeyColumn {
                 get {
                     return this.columnImportKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SSNColumn {
                 get {
                     return this.columnSSN;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SalutationColumn {
                 get {
                     return this.columnSalutation;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoMailColumn {
                 get {
                     return this.columnNoMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AuditDateColumn {
                 get {
                     return this.columnAuditDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AuditUserIdColumn {
                 get {
                     return this.columnAuditUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateOfBirthColumn {
                 get {
                     return this.columnDateOfBirth;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GenderColumn {
                 get {
                     return this.columnGender;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhotoColumn {
                 get {
                     return this.columnPhoto;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn T_IDColumn {
                 get {
                     return this.columnT_ID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisContactRow this[int index] {
                 get {
                     return ((ThisContactRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisContactRow FindByContactId(int ContactId) {
                 return ((ThisContactRow)(this.Rows.Find(new object[] {
                             ContactId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ThisContactDataTable cln = ((ThisContactDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ThisContactDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnFirstNames = base.Columns["FirstNames"];
@@ -1232,7 +1082,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnT_ID = base.Columns["T_ID"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1298,17 +1147,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnContactId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisContactRow NewThisContactRow() {
                 return ((ThisContactRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ThisContactRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ThisContactRow);
             }
@@ -1341,7 +1187,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnFax;
             private global::System.Data.DataColumn columnPhoneCode;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisOccupationDataTable() {
                 this.TableName = "ThisOccupation";
                 this.BeginInit();
@@ -1349,194 +1194,166 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FunctionIdColumn {
                 get {
                     return this.columnFunctionId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ManagerIdColumn {
                 get {
                     return this.columnManagerId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneDirectColumn {
                 get {
                     return this.columnPhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneExtensionColumn {
                 get {
                     return this.columnPhoneExtension;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaxDirectColumn {
                 get {
                     return this.columnFaxDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FunctionInternalColumn {
                 get {
                     return this.columnFunctionInternal;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsPrimaryColumn {
                 get {
                     return this.columnIsPrimary;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DepartmentColumn {
                 get {
                     return this.columnDepartment;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyNameColumn {
                 get {
                     return this.columnCompanyName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Address1Column {
                 get {
                     return this.columnAddress1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ZipColumn {
                 get {
                     return this.columnZip;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CityColumn {
                 get {
                     return this.columnCity;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StateColumn {
                 get {
                     return this.columnState;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CountryColumn {
                 get {
                     return this.columnCountry;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneColumn {
                 get {
                     return this.columnPhone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FaxColumn {
                 get {
                     return this.columnFax;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneCodeColumn {
                 get {
                     return this.columnPhoneCode;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisOccupationRow this[int index] {
                 get {
                     return ((ThisOccupationRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisOccupationRow FindByContactIdCompanyId(int ContactId, int CompanyId) {
                 return ((ThisOccupationRow)(this.Rows.Find(new object[] {
                             ContactId,
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ThisOccupationDataTable cln = ((ThisOccupationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ThisOccupationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -1563,7 +1380,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnPhoneCode = base.Columns["PhoneCode"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -1616,17 +1432,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnCompanyId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ThisOccupationRow NewThisOccupationRow() {
                 return ((ThisOccupationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ThisOccupationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ThisOccupationRow);
             }
@@ -1637,7 +1450,6 @@ namespace BrareVan.OfficeUtils {
 
             private global::System.Data.DataColumn columnCompanyId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationDataTable() {
                 this.TableName = "Occupation";
                 this.BeginInit();
@@ -1645,54 +1457,45 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow this[int index] {
                 get {
                     return ((OccupationRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OccupationDataTable cln = ((OccupationDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OccupationDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OccupationRow NewOccupationRow() {
                 return ((OccupationRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OccupationRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OccupationRow);
             }
@@ -1708,7 +1511,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnIndex;
             private global::System.Data.DataColumn columnStoreId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressDataTable() {
                 this.TableName = "Progress";
                 this.BeginInit();
@@ -1716,74 +1518,63 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AreaColumn {
                 get {
                     return this.columnArea;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompletionColumn {
                 get {
                     return this.columnCompletion;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EntryIdColumn {
                 get {
                     return this.columnEntryId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeColumn {
                 get {
                     return this.columnType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndexColumn {
                 get {
                     return this.columnIndex;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StoreIdColumn {
                 get {
                     return this.columnStoreId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressRow this[int index] {
                 get {
                     return ((ProgressRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressRow FindByIndex(int Index) {
                 return ((ProgressRow)(this.Rows.Find(new object[] {
                             Index})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProgressDataTable cln = ((ProgressDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProgressDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnArea = base.Columns["Area"];
                 this.columnCompletion = base.Columns["Completion"];
@@ -1793,7 +1584,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnStoreId = base.Columns["StoreId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnArea = new global::System.Data.DataColumn("Area", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnArea);
@@ -1811,17 +1601,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnIndex}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgressRow NewProgressRow() {
                 return ((ProgressRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProgressRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProgressRow);
             }
@@ -1833,7 +1620,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnActivityId;
             private global::System.Data.DataColumn columnChangedOn;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDataTable() {
                 this.TableName = "Activity";
                 this.BeginInit();
@@ -1841,52 +1627,44 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow this[int index] {
                 get {
                     return ((ActivityRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow FindByActivityId(int ActivityId) {
                 return ((ActivityRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityDataTable cln = ((ActivityDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnChangedOn = base.Columns["ChangedOn"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -1896,17 +1674,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnActivityId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow NewActivityRow() {
                 return ((ActivityRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityRow);
             }
@@ -1916,13 +1691,11 @@ namespace BrareVan.OfficeUtils {
 
             private ActivityDataTable tableActivity;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivity = ((ActivityDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivity.ActivityIdColumn]));
@@ -1932,7 +1705,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     return ((global::System.DateTime)(this[this.tableActivity.ChangedOnColumn]));
@@ -1950,7 +1722,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnActivityId;
             private global::System.Data.DataColumn columnUserId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityParticipantDataTable() {
                 this.TableName = "ActivityParticipant";
                 this.BeginInit();
@@ -1958,53 +1729,45 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityParticipantRow this[int index] {
                 get {
                     return ((ActivityParticipantRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityParticipantRow FindByActivityIdUserId(int ActivityId, string UserId) {
                 return ((ActivityParticipantRow)(this.Rows.Find(new object[] {
                             ActivityId,
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityParticipantDataTable cln = ((ActivityParticipantDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityParticipantDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnUserId = base.Columns["UserId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -2015,17 +1778,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnUserId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityParticipantRow NewActivityParticipantRow() {
                 return ((ActivityParticipantRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityParticipantRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityParticipantRow);
             }
@@ -2035,13 +1795,11 @@ namespace BrareVan.OfficeUtils {
 
             private ActivityParticipantDataTable tableActivityParticipant;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityParticipantRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityParticipant = ((ActivityParticipantDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityParticipant.ActivityIdColumn]));
@@ -2051,7 +1809,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableActivityParticipant.UserIdColumn]));
@@ -2069,7 +1826,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnActivityId;
             private global::System.Data.DataColumn columnDeletedTime;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDeletedDataTable() {
                 this.TableName = "ActivityDeleted";
                 this.BeginInit();
@@ -2077,52 +1833,44 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DeletedTimeColumn {
                 get {
                     return this.columnDeletedTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDeletedRow this[int index] {
                 get {
                     return ((ActivityDeletedRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDeletedRow FindByActivityId(int ActivityId) {
                 return ((ActivityDeletedRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityDeletedDataTable cln = ((ActivityDeletedDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityDeletedDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnDeletedTime = base.Columns["DeletedTime"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -2132,17 +1880,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnActivityId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDeletedRow NewActivityDeletedRow() {
                 return ((ActivityDeletedRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityDeletedRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityDeletedRow);
             }
@@ -2152,13 +1897,11 @@ namespace BrareVan.OfficeUtils {
 
             private ActivityDeletedDataTable tableActivityDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityDeletedRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityDeleted = ((ActivityDeletedDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityDeleted.ActivityIdColumn]));
@@ -2168,7 +1911,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime DeletedTime {
                 get {
                     return ((global::System.DateTime)(this[this.tableActivityDeleted.DeletedTimeColumn]));
@@ -2185,7 +1927,6 @@ namespace BrareVan.OfficeUtils {
 
             private global::System.Data.DataColumn columnDocumentId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentDataTable() {
                 this.TableName = "Document";
                 this.BeginInit();
@@ -2193,44 +1934,37 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DocumentIdColumn {
                 get {
                     return this.columnDocumentId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow this[int index] {
                 get {
                     return ((DocumentRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow FindByDocumentId(int DocumentId) {
                 return ((DocumentRow)(this.Rows.Find(new object[] {
                             DocumentId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DocumentDataTable cln = ((DocumentDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DocumentDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDocumentId = base.Columns["DocumentId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnDocumentId = new global::System.Data.DataColumn("DocumentId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDocumentId);
@@ -2238,17 +1972,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnDocumentId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DocumentRow NewDocumentRow() {
                 return ((DocumentRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DocumentRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DocumentRow);
             }
@@ -2258,13 +1989,11 @@ namespace BrareVan.OfficeUtils {
 
             private DocumentDataTable tableDocument;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DocumentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDocument = ((DocumentDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int DocumentId {
                 get {
                     return ((int)(this[this.tableDocument.DocumentIdColumn]));
@@ -2281,7 +2010,6 @@ namespace BrareVan.OfficeUtils {
 
             private global::System.Data.DataColumn columnActivityId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityListPersonalDataTable() {
                 this.TableName = "ActivityListPersonal";
                 this.BeginInit();
@@ -2289,44 +2017,37 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityListPersonalRow this[int index] {
                 get {
                     return ((ActivityListPersonalRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityListPersonalRow FindByActivityId(int ActivityId) {
                 return ((ActivityListPersonalRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityListPersonalDataTable cln = ((ActivityListPersonalDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityListPersonalDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -2334,17 +2055,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnActivityId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityListPersonalRow NewActivityListPersonalRow() {
                 return ((ActivityListPersonalRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityListPersonalRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityListPersonalRow);
             }
@@ -2354,13 +2072,11 @@ namespace BrareVan.OfficeUtils {
 
             private ActivityListPersonalDataTable tableActivityListPersonal;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityListPersonalRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityListPersonal = ((ActivityListPersonalDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityListPersonal.ActivityIdColumn]));
@@ -2377,7 +2093,6 @@ namespace BrareVan.OfficeUtils {
 
             private global::System.Data.DataColumn columnContactId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spGetContactIdFromEmailDataTable() {
                 this.TableName = "spGetContactIdFromEmail";
                 this.BeginInit();
@@ -2385,54 +2100,45 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spGetContactIdFromEmailRow this[int index] {
                 get {
                     return ((spGetContactIdFromEmailRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 spGetContactIdFromEmailDataTable cln = ((spGetContactIdFromEmailDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new spGetContactIdFromEmailDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public spGetContactIdFromEmailRow NewspGetContactIdFromEmailRow() {
                 return ((spGetContactIdFromEmailRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new spGetContactIdFromEmailRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(spGetContactIdFromEmailRow);
             }
@@ -2442,13 +2148,11 @@ namespace BrareVan.OfficeUtils {
 
             private spGetContactIdFromEmailDataTable tablespGetContactIdFromEmail;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal spGetContactIdFromEmailRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablespGetContactIdFromEmail = ((spGetContactIdFromEmailDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tablespGetContactIdFromEmail.ContactIdColumn]));
@@ -2479,7 +2183,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnOText;
             private global::System.Data.DataColumn columnConflictType;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConflictsDataTable() {
                 this.TableName = "Conflicts";
                 this.BeginInit();
@@ -2487,119 +2190,102 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CCRMIDColumn {
                 get {
                     return this.columnCCRMID;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CStartColumn {
                 get {
                     return this.columnCStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CEndColumn {
                 get {
                     return this.columnCEnd;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CSubjectColumn {
                 get {
                     return this.columnCSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn COwnerColumn {
                 get {
                     return this.columnCOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CChangedOnColumn {
                 get {
                     return this.columnCChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OStartColumn {
                 get {
                     return this.columnOStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OEndColumn {
                 get {
                     return this.columnOEnd;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OSubjectColumn {
                 get {
                     return this.columnOSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OOrganizerColumn {
                 get {
                     return this.columnOOrganizer;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OLastModDateColumn {
                 get {
                     return this.columnOLastModDate;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OEntryIdColumn {
                 get {
                     return this.columnOEntryId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConflictTextColumn {
                 get {
                     return this.columnConflictText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OTextColumn {
                 get {
                     return this.columnOText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ConflictTypeColumn {
                 get {
                     return this.columnConflictType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConflictsRow this[int index] {
                 get {
                     return ((ConflictsRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConflictsRow AddConflictsRow(int CCRMID, global::System.DateTime CStart, global::System.DateTime CEnd, string CSubject, string COwner, global::System.DateTime CChangedOn, global::System.DateTime OStart, global::System.DateTime OEnd, string OSubject, string OOrganizer, global::System.DateTime OLastModDate, string OEntryId, string ConflictText, string OText, int ConflictType) {
                 ConflictsRow rowConflictsRow = ((ConflictsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2623,25 +2309,21 @@ namespace BrareVan.OfficeUtils {
                 return rowConflictsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConflictsRow FindByCCRMID(int CCRMID) {
                 return ((ConflictsRow)(this.Rows.Find(new object[] {
                             CCRMID})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ConflictsDataTable cln = ((ConflictsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ConflictsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCCRMID = base.Columns["CCRMID"];
                 this.columnCStart = base.Columns["CStart"];
@@ -2660,7 +2342,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnConflictType = base.Columns["ConflictType"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCCRMID = new global::System.Data.DataColumn("CCRMID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCCRMID);
@@ -2696,17 +2377,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnCCRMID}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConflictsRow NewConflictsRow() {
                 return ((ConflictsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ConflictsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ConflictsRow);
             }
@@ -2716,13 +2394,11 @@ namespace BrareVan.OfficeUtils {
 
             private ConflictsDataTable tableConflicts;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ConflictsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableConflicts = ((ConflictsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CCRMID {
                 get {
                     return ((int)(this[this.tableConflicts.CCRMIDColumn]));
@@ -2732,7 +2408,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CStart {
                 get {
                     return ((global::System.DateTime)(this[this.tableConflicts.CStartColumn]));
@@ -2742,7 +2417,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CEnd {
                 get {
                     return ((global::System.DateTime)(this[this.tableConflicts.CEndColumn]));
@@ -2752,7 +2426,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CSubject {
                 get {
                     return ((string)(this[this.tableConflicts.CSubjectColumn]));
@@ -2762,7 +2435,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string COwner {
                 get {
                     return ((string)(this[this.tableConflicts.COwnerColumn]));
@@ -2772,7 +2444,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime CChangedOn {
                 get {
                     return ((global::System.DateTime)(this[this.tableConflicts.CChangedOnColumn]));
@@ -2782,7 +2453,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime OStart {
                 get {
                     return ((global::System.DateTime)(this[this.tableConflicts.OStartColumn]));
@@ -2792,7 +2462,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime OEnd {
                 get {
                     return ((global::System.DateTime)(this[this.tableConflicts.OEndColumn]));
@@ -2802,7 +2471,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OSubject {
                 get {
                     return ((string)(this[this.tableConflicts.OSubjectColumn]));
@@ -2812,7 +2480,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OOrganizer {
                 get {
                     return ((string)(this[this.tableConflicts.OOrganizerColumn]));
@@ -2822,7 +2489,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime OLastModDate {
                 get {
                     return ((global::System.DateTime)(this[this.tableConflicts.OLastModDateColumn]));
@@ -2832,7 +2498,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OEntryId {
                 get {
                     return ((string)(this[this.tableConflicts.OEntryIdColumn]));
@@ -2842,7 +2507,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ConflictText {
                 get {
                     return ((string)(this[this.tableConflicts.ConflictTextColumn]));
@@ -2852,7 +2516,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string OText {
                 get {
                     return ((string)(this[this.tableConflicts.OTextColumn]));
@@ -2862,7 +2525,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ConflictType {
                 get {
                     return ((int)(this[this.tableConflicts.ConflictTypeColumn]));
@@ -2880,7 +2542,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnContactId;
             private global::System.Data.DataColumn columnUserId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsDataTable() {
                 this.TableName = "OutlookSyncContacts";
                 this.BeginInit();
@@ -2888,53 +2549,45 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn UserIdColumn {
                 get {
                     return this.columnUserId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow this[int index] {
                 get {
                     return ((OutlookSyncContactsRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow FindByContactIdUserId(int ContactId, string UserId) {
                 return ((OutlookSyncContactsRow)(this.Rows.Find(new object[] {
                             ContactId,
                             UserId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 OutlookSyncContactsDataTable cln = ((OutlookSyncContactsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new OutlookSyncContactsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnUserId = base.Columns["UserId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -2945,17 +2598,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnUserId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OutlookSyncContactsRow NewOutlookSyncContactsRow() {
                 return ((OutlookSyncContactsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OutlookSyncContactsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(OutlookSyncContactsRow);
             }
@@ -2965,13 +2615,11 @@ namespace BrareVan.OfficeUtils {
 
             private OutlookSyncContactsDataTable tableOutlookSyncContacts;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OutlookSyncContactsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableOutlookSyncContacts = ((OutlookSyncContactsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableOutlookSyncContacts.ContactIdColumn]));
@@ -2981,7 +2629,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string UserId {
                 get {
                     return ((string)(this[this.tableOutlookSyncContacts.UserIdColumn]));
@@ -3003,7 +2650,6 @@ namespace BrareVan.OfficeUtils {
             private global::System.Data.DataColumn columnOwner;
             private global::System.Data.DataColumn columnChangedOn;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityForConflictsDataTable() {
                 this.TableName = "ActivityForConflicts";
                 this.BeginInit();
@@ -3011,74 +2657,63 @@ namespace BrareVan.OfficeUtils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinishTimeColumn {
                 get {
                     return this.columnFinishTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityForConflictsRow this[int index] {
                 get {
                     return ((ActivityForConflictsRow)(this.Rows[index]));
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityForConflictsRow FindByActivityId(int ActivityId) {
                 return ((ActivityForConflictsRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityForConflictsDataTable cln = ((ActivityForConflictsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityForConflictsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnStartTime = base.Columns["StartTime"];
@@ -3088,7 +2723,6 @@ namespace BrareVan.OfficeUtils {
                 this.columnChangedOn = base.Columns["ChangedOn"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -3106,17 +2740,14 @@ namespace BrareVan.OfficeUtils {
                                 this.columnActivityId}, true));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityForConflictsRow NewActivityForConflictsRow() {
                 return ((ActivityForConflictsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityForConflictsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityForConflictsRow);
             }
@@ -3126,13 +2757,11 @@ namespace BrareVan.OfficeUtils {
 
             private ActivityForConflictsDataTable tableActivityForConflicts;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityForConflictsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityForConflicts = ((ActivityForConflictsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityForConflicts.ActivityIdColumn]));
@@ -3142,7 +2771,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     return ((global::System.DateTime)(this[this.tableActivityForConflicts.StartTimeColumn]));
@@ -3152,7 +2780,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime FinishTime {
                 get {
                     return ((global::System.DateTime)(this[this.tableActivityForConflicts.FinishTimeColumn]));
@@ -3162,7 +2789,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Subject {
                 get {
                     return ((string)(this[this.tableActivityForConflicts.SubjectColumn]));
@@ -3172,7 +2798,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     return ((string)(this[this.tableActivityForConflicts.OwnerColumn]));
@@ -3182,7 +2807,6 @@ namespace BrareVan.OfficeUtils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     return ((global::System.DateTime)(this[this.tableActivityForConflicts.ChangedOnColumn]));

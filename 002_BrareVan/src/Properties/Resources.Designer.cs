@@ -4,8 +4,6 @@ namespace BrareVan.Properties {
     /// The program's images (each one the blank placeholder Resources/blank.png), the sound of an
     /// order line and the report templates of the query designer.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
-    [System.Diagnostics.DebuggerNonUserCode]
     internal class Resources {
 
         private static System.Resources.ResourceManager resourceMan;
@@ -15,7 +13,6 @@ namespace BrareVan.Properties {
         internal Resources() {
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
@@ -26,7 +23,6 @@ namespace BrareVan.Properties {
             }
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static System.Globalization.CultureInfo Culture {
             get { return resourceCulture; }
             set { resourceCulture = value; }

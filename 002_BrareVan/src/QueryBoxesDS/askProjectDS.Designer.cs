@@ -7,10 +7,7 @@
 namespace BrareVan.QueryBoxesDS {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("askProjectDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class askProjectDS : global::System.Data.DataSet {
 
         private ProjectDataTable tableProject;
@@ -19,34 +16,24 @@ namespace BrareVan.QueryBoxesDS {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public askProjectDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectDataTable Project {
             get {
                 return this.tableProject;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DataTable1DataTable DataTable1 {
             get {
                 return this.tableDataTable1;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -56,7 +43,6 @@ namespace BrareVan.QueryBoxesDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             askProjectDS cln = ((askProjectDS)(base.Clone()));
             cln.InitVars();
@@ -64,7 +50,6 @@ namespace BrareVan.QueryBoxesDS {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableProject = ((ProjectDataTable)(base.Tables["Project"]));
             if ((this.tableProject != null)) {
@@ -76,7 +61,6 @@ namespace BrareVan.QueryBoxesDS {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "askProjectDS";
             this.Prefix = "";
@@ -100,7 +84,6 @@ namespace BrareVan.QueryBoxesDS {
 
             private global::System.Data.DataColumn columnCompanyId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectDataTable() {
                 this.TableName = "Project";
                 this.BeginInit();
@@ -108,7 +91,6 @@ namespace BrareVan.QueryBoxesDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -122,43 +104,36 @@ namespace BrareVan.QueryBoxesDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectKeyColumn {
                 get {
                     return this.columnProjectKey;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow this[int index] {
                 get {
                     return ((ProjectRow)(this.Rows[index]));
@@ -169,12 +144,10 @@ namespace BrareVan.QueryBoxesDS {
 
             public event ProjectRowChangeEventHandler ProjectRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectRow(ProjectRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow AddProjectRow(int ProjectId, string Name, string ProjectKey, int CompanyId) {
                 ProjectRow rowProjectRow = ((ProjectRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -187,25 +160,21 @@ namespace BrareVan.QueryBoxesDS {
                 return rowProjectRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow FindByProjectId(int ProjectId) {
                 return ((ProjectRow)(this.Rows.Find(new object[] {
                             ProjectId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectDataTable cln = ((ProjectDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnProjectId = base.Columns["ProjectId"];
                 this.columnName = base.Columns["Name"];
@@ -213,7 +182,6 @@ namespace BrareVan.QueryBoxesDS {
                 this.columnCompanyId = base.Columns["CompanyId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectId);
@@ -229,22 +197,18 @@ namespace BrareVan.QueryBoxesDS {
                 this.columnProjectId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow NewProjectRow() {
                 return ((ProjectRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectRowChanged != null)) {
@@ -252,7 +216,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectRowDeleted != null)) {
@@ -260,7 +223,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectRow(ProjectRow row) {
                 this.Rows.Remove(row);
             }
@@ -270,13 +232,11 @@ namespace BrareVan.QueryBoxesDS {
 
             private ProjectDataTable tableProject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProject = ((ProjectDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     return ((int)(this[this.tableProject.ProjectIdColumn]));
@@ -286,7 +246,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
                     try {
@@ -301,7 +260,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ProjectKey {
                 get {
                     try {
@@ -316,7 +274,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -331,32 +288,26 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableProject.NameColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {
                 this[this.tableProject.NameColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectKeyNull() {
                 return this.IsNull(this.tableProject.ProjectKeyColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectKeyNull() {
                 this[this.tableProject.ProjectKeyColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableProject.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableProject.CompanyIdColumn] = global::System.Convert.DBNull;
             }
@@ -371,20 +322,17 @@ namespace BrareVan.QueryBoxesDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRowChangeEvent(ProjectRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -400,7 +348,6 @@ namespace BrareVan.QueryBoxesDS {
 
             private global::System.Data.DataColumn columnProjectId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1DataTable() {
                 this.TableName = "DataTable1";
                 this.BeginInit();
@@ -408,7 +355,6 @@ namespace BrareVan.QueryBoxesDS {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DataTable1DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -422,29 +368,24 @@ namespace BrareVan.QueryBoxesDS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1Row this[int index] {
                 get {
                     return ((DataTable1Row)(this.Rows[index]));
@@ -455,12 +396,10 @@ namespace BrareVan.QueryBoxesDS {
 
             public event DataTable1RowChangeEventHandler DataTable1RowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDataTable1Row(DataTable1Row row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1Row AddDataTable1Row(int Id, int ProjectId) {
                 DataTable1Row rowDataTable1Row = ((DataTable1Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -471,31 +410,26 @@ namespace BrareVan.QueryBoxesDS {
                 return rowDataTable1Row;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1Row FindById(int Id) {
                 return ((DataTable1Row)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 DataTable1DataTable cln = ((DataTable1DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DataTable1DataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnProjectId = base.Columns["ProjectId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -507,22 +441,18 @@ namespace BrareVan.QueryBoxesDS {
                 this.columnId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1Row NewDataTable1Row() {
                 return ((DataTable1Row)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DataTable1Row(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(DataTable1Row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.DataTable1RowChanged != null)) {
@@ -530,7 +460,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.DataTable1RowDeleted != null)) {
@@ -538,7 +467,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveDataTable1Row(DataTable1Row row) {
                 this.Rows.Remove(row);
             }
@@ -548,13 +476,11 @@ namespace BrareVan.QueryBoxesDS {
 
             private DataTable1DataTable tableDataTable1;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DataTable1Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDataTable1 = ((DataTable1DataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableDataTable1.IdColumn]));
@@ -564,7 +490,6 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -579,12 +504,10 @@ namespace BrareVan.QueryBoxesDS {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableDataTable1.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableDataTable1.ProjectIdColumn] = global::System.Convert.DBNull;
             }
@@ -599,20 +522,17 @@ namespace BrareVan.QueryBoxesDS {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1RowChangeEvent(DataTable1Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataTable1Row Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -7,10 +7,7 @@
 namespace BrareVan.UserControls {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("ScoreDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ScoreDS : global::System.Data.DataSet {
 
         private CompanyScoreDataTable tableCompanyScore;
@@ -19,34 +16,24 @@ namespace BrareVan.UserControls {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ScoreDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyScoreDataTable CompanyScore {
             get {
                 return this.tableCompanyScore;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ProjectScoreDataTable ProjectScore {
             get {
                 return this.tableProjectScore;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -56,7 +43,6 @@ namespace BrareVan.UserControls {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ScoreDS cln = ((ScoreDS)(base.Clone()));
             cln.InitVars();
@@ -64,7 +50,6 @@ namespace BrareVan.UserControls {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableCompanyScore = ((CompanyScoreDataTable)(base.Tables["CompanyScore"]));
             if ((this.tableCompanyScore != null)) {
@@ -76,7 +61,6 @@ namespace BrareVan.UserControls {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "ScoreDS";
             this.Prefix = "";
@@ -130,7 +114,6 @@ namespace BrareVan.UserControls {
 
             private global::System.Data.DataColumn columnS16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreDataTable() {
                 this.TableName = "CompanyScore";
                 this.BeginInit();
@@ -138,7 +121,6 @@ namespace BrareVan.UserControls {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -152,148 +134,126 @@ namespace BrareVan.UserControls {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ScoreIdColumn {
                 get {
                     return this.columnScoreId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S1Column {
                 get {
                     return this.columnS1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S2Column {
                 get {
                     return this.columnS2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S3Column {
                 get {
                     return this.columnS3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S4Column {
                 get {
                     return this.columnS4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S5Column {
                 get {
                     return this.columnS5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S6Column {
                 get {
                     return this.columnS6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S7Column {
                 get {
                     return this.columnS7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S8Column {
                 get {
                     return this.columnS8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S9Column {
                 get {
                     return this.columnS9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S10Column {
                 get {
                     return this.columnS10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S11Column {
                 get {
                     return this.columnS11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S12Column {
                 get {
                     return this.columnS12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S13Column {
                 get {
                     return this.columnS13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S14Column {
                 get {
                     return this.columnS14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S15Column {
                 get {
                     return this.columnS15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S16Column {
                 get {
                     return this.columnS16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreRow this[int index] {
                 get {
                     return ((CompanyScoreRow)(this.Rows[index]));
@@ -304,12 +264,10 @@ namespace BrareVan.UserControls {
 
             public event CompanyScoreRowChangeEventHandler CompanyScoreRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyScoreRow(CompanyScoreRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreRow AddCompanyScoreRow(int Id, int CompanyId, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
                 CompanyScoreRow rowCompanyScoreRow = ((CompanyScoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -337,25 +295,21 @@ namespace BrareVan.UserControls {
                 return rowCompanyScoreRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreRow FindById(int Id) {
                 return ((CompanyScoreRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyScoreDataTable cln = ((CompanyScoreDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyScoreDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -378,7 +332,6 @@ namespace BrareVan.UserControls {
                 this.columnS16 = base.Columns["S16"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -427,22 +380,18 @@ namespace BrareVan.UserControls {
                 this.columnId.AutoIncrementStep = -1;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreRow NewCompanyScoreRow() {
                 return ((CompanyScoreRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyScoreRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyScoreRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyScoreRowChanged != null)) {
@@ -450,7 +399,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyScoreRowDeleted != null)) {
@@ -458,7 +406,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyScoreRow(CompanyScoreRow row) {
                 this.Rows.Remove(row);
             }
@@ -468,13 +415,11 @@ namespace BrareVan.UserControls {
 
             private CompanyScoreDataTable tableCompanyScore;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyScoreRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyScore = ((CompanyScoreDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableCompanyScore.IdColumn]));
@@ -484,7 +429,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -499,7 +443,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ScoreId {
                 get {
                     try {
@@ -514,7 +457,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S1 {
                 get {
                     try {
@@ -529,7 +471,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S2 {
                 get {
                     try {
@@ -544,7 +485,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S3 {
                 get {
                     try {
@@ -559,7 +499,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S4 {
                 get {
                     try {
@@ -574,7 +513,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S5 {
                 get {
                     try {
@@ -589,7 +527,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S6 {
                 get {
                     try {
@@ -604,7 +541,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S7 {
                 get {
                     try {
@@ -619,7 +555,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S8 {
                 get {
                     try {
@@ -634,7 +569,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S9 {
                 get {
                     try {
@@ -649,7 +583,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S10 {
                 get {
                     try {
@@ -664,7 +597,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S11 {
                 get {
                     try {
@@ -679,7 +611,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S12 {
                 get {
                     try {
@@ -694,7 +625,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S13 {
                 get {
                     try {
@@ -709,7 +639,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S14 {
                 get {
                     try {
@@ -724,7 +653,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S15 {
                 get {
                     try {
@@ -739,7 +667,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S16 {
                 get {
                     try {
@@ -754,182 +681,146 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableCompanyScore.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableCompanyScore.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsScoreIdNull() {
                 return this.IsNull(this.tableCompanyScore.ScoreIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetScoreIdNull() {
                 this[this.tableCompanyScore.ScoreIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS1Null() {
                 return this.IsNull(this.tableCompanyScore.S1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS1Null() {
                 this[this.tableCompanyScore.S1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS2Null() {
                 return this.IsNull(this.tableCompanyScore.S2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS2Null() {
                 this[this.tableCompanyScore.S2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS3Null() {
                 return this.IsNull(this.tableCompanyScore.S3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS3Null() {
                 this[this.tableCompanyScore.S3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS4Null() {
                 return this.IsNull(this.tableCompanyScore.S4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS4Null() {
                 this[this.tableCompanyScore.S4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS5Null() {
                 return this.IsNull(this.tableCompanyScore.S5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS5Null() {
                 this[this.tableCompanyScore.S5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS6Null() {
                 return this.IsNull(this.tableCompanyScore.S6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS6Null() {
                 this[this.tableCompanyScore.S6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS7Null() {
                 return this.IsNull(this.tableCompanyScore.S7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS7Null() {
                 this[this.tableCompanyScore.S7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS8Null() {
                 return this.IsNull(this.tableCompanyScore.S8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS8Null() {
                 this[this.tableCompanyScore.S8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS9Null() {
                 return this.IsNull(this.tableCompanyScore.S9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS9Null() {
                 this[this.tableCompanyScore.S9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS10Null() {
                 return this.IsNull(this.tableCompanyScore.S10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS10Null() {
                 this[this.tableCompanyScore.S10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS11Null() {
                 return this.IsNull(this.tableCompanyScore.S11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS11Null() {
                 this[this.tableCompanyScore.S11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS12Null() {
                 return this.IsNull(this.tableCompanyScore.S12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS12Null() {
                 this[this.tableCompanyScore.S12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS13Null() {
                 return this.IsNull(this.tableCompanyScore.S13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS13Null() {
                 this[this.tableCompanyScore.S13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS14Null() {
                 return this.IsNull(this.tableCompanyScore.S14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS14Null() {
                 this[this.tableCompanyScore.S14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS15Null() {
                 return this.IsNull(this.tableCompanyScore.S15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS15Null() {
                 this[this.tableCompanyScore.S15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS16Null() {
                 return this.IsNull(this.tableCompanyScore.S16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS16Null() {
                 this[this.tableCompanyScore.S16Column] = global::System.Convert.DBNull;
             }
@@ -944,20 +835,17 @@ namespace BrareVan.UserControls {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreRowChangeEvent(CompanyScoreRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyScoreRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -1007,7 +895,6 @@ namespace BrareVan.UserControls {
 
             private global::System.Data.DataColumn columnS16;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreDataTable() {
                 this.TableName = "ProjectScore";
                 this.BeginInit();
@@ -1015,7 +902,6 @@ namespace BrareVan.UserControls {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -1029,148 +915,126 @@ namespace BrareVan.UserControls {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProjectIdColumn {
                 get {
                     return this.columnProjectId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ScoreIdColumn {
                 get {
                     return this.columnScoreId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S1Column {
                 get {
                     return this.columnS1;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S2Column {
                 get {
                     return this.columnS2;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S3Column {
                 get {
                     return this.columnS3;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S4Column {
                 get {
                     return this.columnS4;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S5Column {
                 get {
                     return this.columnS5;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S6Column {
                 get {
                     return this.columnS6;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S7Column {
                 get {
                     return this.columnS7;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S8Column {
                 get {
                     return this.columnS8;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S9Column {
                 get {
                     return this.columnS9;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S10Column {
                 get {
                     return this.columnS10;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S11Column {
                 get {
                     return this.columnS11;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S12Column {
                 get {
                     return this.columnS12;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S13Column {
                 get {
                     return this.columnS13;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S14Column {
                 get {
                     return this.columnS14;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S15Column {
                 get {
                     return this.columnS15;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn S16Column {
                 get {
                     return this.columnS16;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow this[int index] {
                 get {
                     return ((ProjectScoreRow)(this.Rows[index]));
@@ -1181,12 +1045,10 @@ namespace BrareVan.UserControls {
 
             public event ProjectScoreRowChangeEventHandler ProjectScoreRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddProjectScoreRow(ProjectScoreRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow AddProjectScoreRow(int Id, int ProjectId, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
                 ProjectScoreRow rowProjectScoreRow = ((ProjectScoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -1214,25 +1076,21 @@ namespace BrareVan.UserControls {
                 return rowProjectScoreRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow FindById(int Id) {
                 return ((ProjectScoreRow)(this.Rows.Find(new object[] {
                             Id})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectScoreDataTable cln = ((ProjectScoreDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ProjectScoreDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnProjectId = base.Columns["ProjectId"];
@@ -1255,7 +1113,6 @@ namespace BrareVan.UserControls {
                 this.columnS16 = base.Columns["S16"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
@@ -1304,22 +1161,18 @@ namespace BrareVan.UserControls {
                 this.columnId.AutoIncrementStep = -1;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow NewProjectScoreRow() {
                 return ((ProjectScoreRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectScoreRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ProjectScoreRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ProjectScoreRowChanged != null)) {
@@ -1327,7 +1180,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ProjectScoreRowDeleted != null)) {
@@ -1335,7 +1187,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveProjectScoreRow(ProjectScoreRow row) {
                 this.Rows.Remove(row);
             }
@@ -1345,13 +1196,11 @@ namespace BrareVan.UserControls {
 
             private ProjectScoreDataTable tableProjectScore;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProjectScoreRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableProjectScore = ((ProjectScoreDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Id {
                 get {
                     return ((int)(this[this.tableProjectScore.IdColumn]));
@@ -1361,7 +1210,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ProjectId {
                 get {
                     try {
@@ -1376,7 +1224,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ScoreId {
                 get {
                     try {
@@ -1391,7 +1238,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S1 {
                 get {
                     try {
@@ -1406,7 +1252,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S2 {
                 get {
                     try {
@@ -1421,7 +1266,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S3 {
                 get {
                     try {
@@ -1436,7 +1280,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S4 {
                 get {
                     try {
@@ -1451,7 +1294,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S5 {
                 get {
                     try {
@@ -1466,7 +1308,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S6 {
                 get {
                     try {
@@ -1481,7 +1322,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S7 {
                 get {
                     try {
@@ -1496,7 +1336,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S8 {
                 get {
                     try {
@@ -1511,7 +1350,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S9 {
                 get {
                     try {
@@ -1526,7 +1364,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S10 {
                 get {
                     try {
@@ -1541,7 +1378,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S11 {
                 get {
                     try {
@@ -1556,7 +1392,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S12 {
                 get {
                     try {
@@ -1571,7 +1406,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S13 {
                 get {
                     try {
@@ -1586,7 +1420,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S14 {
                 get {
                     try {
@@ -1601,7 +1434,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S15 {
                 get {
                     try {
@@ -1616,7 +1448,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool S16 {
                 get {
                     try {
@@ -1631,182 +1462,146 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProjectIdNull() {
                 return this.IsNull(this.tableProjectScore.ProjectIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProjectIdNull() {
                 this[this.tableProjectScore.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsScoreIdNull() {
                 return this.IsNull(this.tableProjectScore.ScoreIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetScoreIdNull() {
                 this[this.tableProjectScore.ScoreIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS1Null() {
                 return this.IsNull(this.tableProjectScore.S1Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS1Null() {
                 this[this.tableProjectScore.S1Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS2Null() {
                 return this.IsNull(this.tableProjectScore.S2Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS2Null() {
                 this[this.tableProjectScore.S2Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS3Null() {
                 return this.IsNull(this.tableProjectScore.S3Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS3Null() {
                 this[this.tableProjectScore.S3Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS4Null() {
                 return this.IsNull(this.tableProjectScore.S4Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS4Null() {
                 this[this.tableProjectScore.S4Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS5Null() {
                 return this.IsNull(this.tableProjectScore.S5Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS5Null() {
                 this[this.tableProjectScore.S5Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS6Null() {
                 return this.IsNull(this.tableProjectScore.S6Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS6Null() {
                 this[this.tableProjectScore.S6Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS7Null() {
                 return this.IsNull(this.tableProjectScore.S7Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS7Null() {
                 this[this.tableProjectScore.S7Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS8Null() {
                 return this.IsNull(this.tableProjectScore.S8Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS8Null() {
                 this[this.tableProjectScore.S8Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS9Null() {
                 return this.IsNull(this.tableProjectScore.S9Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS9Null() {
                 this[this.tableProjectScore.S9Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS10Null() {
                 return this.IsNull(this.tableProjectScore.S10Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS10Null() {
                 this[this.tableProjectScore.S10Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS11Null() {
                 return this.IsNull(this.tableProjectScore.S11Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS11Null() {
                 this[this.tableProjectScore.S11Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS12Null() {
                 return this.IsNull(this.tableProjectScore.S12Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS12Null() {
                 this[this.tableProjectScore.S12Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS13Null() {
                 return this.IsNull(this.tableProjectScore.S13Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS13Null() {
                 this[this.tableProjectScore.S13Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS14Null() {
                 return this.IsNull(this.tableProjectScore.S14Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS14Null() {
                 this[this.tableProjectScore.S14Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS15Null() {
                 return this.IsNull(this.tableProjectScore.S15Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS15Null() {
                 this[this.tableProjectScore.S15Column] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsS16Null() {
                 return this.IsNull(this.tableProjectScore.S16Column);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetS16Null() {
                 this[this.tableProjectScore.S16Column] = global::System.Convert.DBNull;
             }
@@ -1821,20 +1616,17 @@ namespace BrareVan.UserControls {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRowChangeEvent(ProjectScoreRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProjectScoreRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -8,10 +8,7 @@
 namespace BrareVan.Utils {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("AlerterDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class AlerterDS : global::System.Data.DataSet {
 
         private ActivityDataTable tableActivity;
@@ -22,43 +19,30 @@ namespace BrareVan.Utils {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public AlerterDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityDataTable Activity {
             get {
                 return this.tableActivity;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public IgnoreListDataTable IgnoreList {
             get {
                 return this.tableIgnoreList;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityHeaderDataTable ActivityHeader {
             get {
                 return this.tableActivityHeader;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -68,7 +52,6 @@ namespace BrareVan.Utils {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             AlerterDS cln = ((AlerterDS)(base.Clone()));
             cln.InitVars();
@@ -76,7 +59,6 @@ namespace BrareVan.Utils {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableActivity = ((ActivityDataTable)(base.Tables["Activity"]));
             if ((this.tableActivity != null)) {
@@ -92,7 +74,6 @@ namespace BrareVan.Utils {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "AlerterDS";
             this.Prefix = "";
@@ -121,7 +102,6 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataColumn columnTypeId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityDataTable() {
                 this.TableName = "Activity";
                 this.BeginInit();
@@ -129,7 +109,6 @@ namespace BrareVan.Utils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -143,50 +122,42 @@ namespace BrareVan.Utils {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RemindOnStartColumn {
                 get {
                     return this.columnRemindOnStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RemindBeforeStartColumn {
                 get {
                     return this.columnRemindBeforeStart;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow this[int index] {
                 get {
                     return ((ActivityRow)(this.Rows[index]));
@@ -195,12 +166,10 @@ namespace BrareVan.Utils {
 
             public event ActivityRowChangeEventHandler ActivityRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityRow(ActivityRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow AddActivityRow(int ActivityId, global::System.DateTime StartTime, bool RemindOnStart, int RemindBeforeStart, int TypeId) {
                 ActivityRow rowActivityRow = ((ActivityRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -214,25 +183,21 @@ namespace BrareVan.Utils {
                 return rowActivityRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow FindByActivityId(int ActivityId) {
                 return ((ActivityRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityDataTable cln = ((ActivityDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnStartTime = base.Columns["StartTime"];
@@ -241,7 +206,6 @@ namespace BrareVan.Utils {
                 this.columnTypeId = base.Columns["TypeId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -258,22 +222,18 @@ namespace BrareVan.Utils {
                 this.columnActivityId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow NewActivityRow() {
                 return ((ActivityRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityRowChanged != null)) {
@@ -281,7 +241,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityRow(ActivityRow row) {
                 this.Rows.Remove(row);
             }
@@ -291,13 +250,11 @@ namespace BrareVan.Utils {
 
             private ActivityDataTable tableActivity;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivity = ((ActivityDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivity.ActivityIdColumn]));
@@ -307,7 +264,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -322,7 +278,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool RemindOnStart {
                 get {
                     try {
@@ -337,7 +292,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int RemindBeforeStart {
                 get {
                     try {
@@ -352,7 +306,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
                     try {
@@ -367,42 +320,34 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableActivity.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableActivity.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRemindOnStartNull() {
                 return this.IsNull(this.tableActivity.RemindOnStartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRemindOnStartNull() {
                 this[this.tableActivity.RemindOnStartColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRemindBeforeStartNull() {
                 return this.IsNull(this.tableActivity.RemindBeforeStartColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRemindBeforeStartNull() {
                 this[this.tableActivity.RemindBeforeStartColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeIdNull() {
                 return this.IsNull(this.tableActivity.TypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tableActivity.TypeIdColumn] = global::System.Convert.DBNull;
             }
@@ -417,20 +362,17 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRowChangeEvent(ActivityRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -444,7 +386,6 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataColumn columnActivityId;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListDataTable() {
                 this.TableName = "IgnoreList";
                 this.BeginInit();
@@ -452,7 +393,6 @@ namespace BrareVan.Utils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal IgnoreListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -466,22 +406,18 @@ namespace BrareVan.Utils {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListRow this[int index] {
                 get {
                     return ((IgnoreListRow)(this.Rows[index]));
@@ -490,12 +426,10 @@ namespace BrareVan.Utils {
 
             public event IgnoreListRowChangeEventHandler IgnoreListRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddIgnoreListRow(IgnoreListRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListRow AddIgnoreListRow(int ActivityId) {
                 IgnoreListRow rowIgnoreListRow = ((IgnoreListRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -505,30 +439,25 @@ namespace BrareVan.Utils {
                 return rowIgnoreListRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListRow FindByActivityId(int ActivityId) {
                 return ((IgnoreListRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 IgnoreListDataTable cln = ((IgnoreListDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new IgnoreListDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -537,22 +466,18 @@ namespace BrareVan.Utils {
                 this.columnActivityId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListRow NewIgnoreListRow() {
                 return ((IgnoreListRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new IgnoreListRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(IgnoreListRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.IgnoreListRowChanged != null)) {
@@ -560,7 +485,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveIgnoreListRow(IgnoreListRow row) {
                 this.Rows.Remove(row);
             }
@@ -570,13 +494,11 @@ namespace BrareVan.Utils {
 
             private IgnoreListDataTable tableIgnoreList;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal IgnoreListRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableIgnoreList = ((IgnoreListDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableIgnoreList.ActivityIdColumn]));
@@ -596,20 +518,17 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListRowChangeEvent(IgnoreListRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public IgnoreListRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -629,7 +548,6 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataColumn columnSubject;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderDataTable() {
                 this.TableName = "ActivityHeader";
                 this.BeginInit();
@@ -637,7 +555,6 @@ namespace BrareVan.Utils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityHeaderDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -651,43 +568,36 @@ namespace BrareVan.Utils {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityTypeColumn {
                 get {
                     return this.columnActivityType;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderRow this[int index] {
                 get {
                     return ((ActivityHeaderRow)(this.Rows[index]));
@@ -696,12 +606,10 @@ namespace BrareVan.Utils {
 
             public event ActivityHeaderRowChangeEventHandler ActivityHeaderRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityHeaderRow(ActivityHeaderRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderRow AddActivityHeaderRow(int ActivityId, string ActivityType, global::System.DateTime StartTime, string Subject) {
                 ActivityHeaderRow rowActivityHeaderRow = ((ActivityHeaderRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -714,25 +622,21 @@ namespace BrareVan.Utils {
                 return rowActivityHeaderRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderRow FindByActivityId(int ActivityId) {
                 return ((ActivityHeaderRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityHeaderDataTable cln = ((ActivityHeaderDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityHeaderDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnActivityType = base.Columns["ActivityType"];
@@ -740,7 +644,6 @@ namespace BrareVan.Utils {
                 this.columnSubject = base.Columns["Subject"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -755,22 +658,18 @@ namespace BrareVan.Utils {
                 this.columnActivityId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderRow NewActivityHeaderRow() {
                 return ((ActivityHeaderRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityHeaderRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityHeaderRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityHeaderRowChanged != null)) {
@@ -778,7 +677,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityHeaderRow(ActivityHeaderRow row) {
                 this.Rows.Remove(row);
             }
@@ -788,13 +686,11 @@ namespace BrareVan.Utils {
 
             private ActivityHeaderDataTable tableActivityHeader;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityHeaderRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityHeader = ((ActivityHeaderDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityHeader.ActivityIdColumn]));
@@ -804,7 +700,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ActivityType {
                 get {
                     try {
@@ -819,7 +714,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -834,7 +728,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Subject {
                 get {
                     try {
@@ -849,32 +742,26 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsActivityTypeNull() {
                 return this.IsNull(this.tableActivityHeader.ActivityTypeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActivityTypeNull() {
                 this[this.tableActivityHeader.ActivityTypeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableActivityHeader.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableActivityHeader.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubjectNull() {
                 return this.IsNull(this.tableActivityHeader.SubjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubjectNull() {
                 this[this.tableActivityHeader.SubjectColumn] = global::System.Convert.DBNull;
             }
@@ -889,20 +776,17 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderRowChangeEvent(ActivityHeaderRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityHeaderRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -8,10 +8,7 @@
 namespace BrareVan.Utils {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("FormLayoutDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class FormLayoutDS : global::System.Data.DataSet {
 
         private FormLayoutDataTable tableFormLayout;
@@ -22,43 +19,30 @@ namespace BrareVan.Utils {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FormLayoutDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public FormLayoutDataTable FormLayout {
             get {
                 return this.tableFormLayout;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CustomStringsDataTable CustomStrings {
             get {
                 return this.tableCustomStrings;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public MarkedStringsDataTable MarkedStrings {
             get {
                 return this.tableMarkedStrings;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -68,7 +52,6 @@ namespace BrareVan.Utils {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             FormLayoutDS cln = ((FormLayoutDS)(base.Clone()));
             cln.InitVars();
@@ -76,7 +59,6 @@ namespace BrareVan.Utils {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableFormLayout = ((FormLayoutDataTable)(base.Tables["FormLayout"]));
             if ((this.tableFormLayout != null)) {
@@ -92,7 +74,6 @@ namespace BrareVan.Utils {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "FormLayoutDS";
             this.Prefix = "";
@@ -115,7 +96,6 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataColumn columnData;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutDataTable() {
                 this.TableName = "FormLayout";
                 this.BeginInit();
@@ -123,7 +103,6 @@ namespace BrareVan.Utils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FormLayoutDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -137,29 +116,24 @@ namespace BrareVan.Utils {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FormNameColumn {
                 get {
                     return this.columnFormName;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DataColumn {
                 get {
                     return this.columnData;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutRow this[int index] {
                 get {
                     return ((FormLayoutRow)(this.Rows[index]));
@@ -168,12 +142,10 @@ namespace BrareVan.Utils {
 
             public event FormLayoutRowChangeEventHandler FormLayoutRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddFormLayoutRow(FormLayoutRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutRow AddFormLayoutRow(string FormName, string Data) {
                 FormLayoutRow rowFormLayoutRow = ((FormLayoutRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -184,31 +156,26 @@ namespace BrareVan.Utils {
                 return rowFormLayoutRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutRow FindByFormName(string FormName) {
                 return ((FormLayoutRow)(this.Rows.Find(new object[] {
                             FormName})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FormLayoutDataTable cln = ((FormLayoutDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FormLayoutDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFormName = base.Columns["FormName"];
                 this.columnData = base.Columns["Data"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnFormName = new global::System.Data.DataColumn("FormName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFormName);
@@ -219,22 +186,18 @@ namespace BrareVan.Utils {
                 this.columnFormName.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutRow NewFormLayoutRow() {
                 return ((FormLayoutRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FormLayoutRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FormLayoutRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.FormLayoutRowChanged != null)) {
@@ -242,7 +205,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveFormLayoutRow(FormLayoutRow row) {
                 this.Rows.Remove(row);
             }
@@ -252,13 +214,11 @@ namespace BrareVan.Utils {
 
             private FormLayoutDataTable tableFormLayout;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal FormLayoutRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableFormLayout = ((FormLayoutDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string FormName {
                 get {
                     return ((string)(this[this.tableFormLayout.FormNameColumn]));
@@ -268,7 +228,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Data {
                 get {
                     try {
@@ -283,12 +242,10 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDataNull() {
                 return this.IsNull(this.tableFormLayout.DataColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDataNull() {
                 this[this.tableFormLayout.DataColumn] = global::System.Convert.DBNull;
             }
@@ -303,20 +260,17 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutRowChangeEvent(FormLayoutRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormLayoutRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -332,7 +286,6 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataColumn columnCustom;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsDataTable() {
                 this.TableName = "CustomStrings";
                 this.BeginInit();
@@ -340,7 +293,6 @@ namespace BrareVan.Utils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CustomStringsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -354,29 +306,24 @@ namespace BrareVan.Utils {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DefaultColumn {
                 get {
                     return this.columnDefault;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CustomColumn {
                 get {
                     return this.columnCustom;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsRow this[int index] {
                 get {
                     return ((CustomStringsRow)(this.Rows[index]));
@@ -385,12 +332,10 @@ namespace BrareVan.Utils {
 
             public event CustomStringsRowChangeEventHandler CustomStringsRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCustomStringsRow(CustomStringsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsRow AddCustomStringsRow(string Default, string Custom) {
                 CustomStringsRow rowCustomStringsRow = ((CustomStringsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -401,31 +346,26 @@ namespace BrareVan.Utils {
                 return rowCustomStringsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsRow FindByDefault(string Default) {
                 return ((CustomStringsRow)(this.Rows.Find(new object[] {
                             Default})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CustomStringsDataTable cln = ((CustomStringsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CustomStringsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnDefault = base.Columns["Default"];
                 this.columnCustom = base.Columns["Custom"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnDefault = new global::System.Data.DataColumn("Default", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDefault);
@@ -436,22 +376,18 @@ namespace BrareVan.Utils {
                 this.columnDefault.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsRow NewCustomStringsRow() {
                 return ((CustomStringsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CustomStringsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CustomStringsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CustomStringsRowChanged != null)) {
@@ -459,7 +395,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCustomStringsRow(CustomStringsRow row) {
                 this.Rows.Remove(row);
             }
@@ -469,13 +404,11 @@ namespace BrareVan.Utils {
 
             private CustomStringsDataTable tableCustomStrings;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CustomStringsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCustomStrings = ((CustomStringsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Default {
                 get {
                     return ((string)(this[this.tableCustomStrings.DefaultColumn]));
@@ -485,7 +418,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Custom {
                 get {
                     try {
@@ -500,12 +432,10 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomNull() {
                 return this.IsNull(this.tableCustomStrings.CustomColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomNull() {
                 this[this.tableCustomStrings.CustomColumn] = global::System.Convert.DBNull;
             }
@@ -520,20 +450,17 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsRowChangeEvent(CustomStringsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CustomStringsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -547,7 +474,6 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataColumn columnCaption;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsDataTable() {
                 this.TableName = "MarkedStrings";
                 this.BeginInit();
@@ -555,7 +481,6 @@ namespace BrareVan.Utils {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal MarkedStringsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -569,22 +494,18 @@ namespace BrareVan.Utils {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CaptionColumn {
                 get {
                     return this.columnCaption;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsRow this[int index] {
                 get {
                     return ((MarkedStringsRow)(this.Rows[index]));
@@ -593,12 +514,10 @@ namespace BrareVan.Utils {
 
             public event MarkedStringsRowChangeEventHandler MarkedStringsRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddMarkedStringsRow(MarkedStringsRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsRow AddMarkedStringsRow(string Caption) {
                 MarkedStringsRow rowMarkedStringsRow = ((MarkedStringsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -608,30 +527,25 @@ namespace BrareVan.Utils {
                 return rowMarkedStringsRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsRow FindByCaption(string Caption) {
                 return ((MarkedStringsRow)(this.Rows.Find(new object[] {
                             Caption})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MarkedStringsDataTable cln = ((MarkedStringsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new MarkedStringsDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCaption = base.Columns["Caption"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCaption = new global::System.Data.DataColumn("Caption", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCaption);
@@ -640,22 +554,18 @@ namespace BrareVan.Utils {
                 this.columnCaption.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsRow NewMarkedStringsRow() {
                 return ((MarkedStringsRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MarkedStringsRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(MarkedStringsRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.MarkedStringsRowChanged != null)) {
@@ -663,7 +573,6 @@ namespace BrareVan.Utils {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveMarkedStringsRow(MarkedStringsRow row) {
                 this.Rows.Remove(row);
             }
@@ -673,13 +582,11 @@ namespace BrareVan.Utils {
 
             private MarkedStringsDataTable tableMarkedStrings;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal MarkedStringsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableMarkedStrings = ((MarkedStringsDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Caption {
                 get {
                     return ((string)(this[this.tableMarkedStrings.CaptionColumn]));
@@ -699,20 +606,17 @@ namespace BrareVan.Utils {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsRowChangeEvent(MarkedStringsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MarkedStringsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

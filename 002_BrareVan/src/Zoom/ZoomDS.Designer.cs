@@ -7,10 +7,7 @@
 namespace BrareVan.Zoom {
 
     [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.Xml.Serialization.XmlRootAttribute("ZoomDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ZoomDS : global::System.Data.DataSet {
 
         private CompanyInfoZoomDataTable tableCompanyInfoZoom;
@@ -21,43 +18,30 @@ namespace BrareVan.Zoom {
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ZoomDS() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CompanyInfoZoomDataTable CompanyInfoZoom {
             get {
                 return this.tableCompanyInfoZoom;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ActivityZoomDataTable ActivityZoom {
             get {
                 return this.tableActivityZoom;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ContactZoomDataTable ContactZoom {
             get {
                 return this.tableContactZoom;
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -67,7 +51,6 @@ namespace BrareVan.Zoom {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             ZoomDS cln = ((ZoomDS)(base.Clone()));
             cln.InitVars();
@@ -75,7 +58,6 @@ namespace BrareVan.Zoom {
             return cln;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableCompanyInfoZoom = ((CompanyInfoZoomDataTable)(base.Tables["CompanyInfoZoom"]));
             if ((this.tableCompanyInfoZoom != null)) {
@@ -91,7 +73,6 @@ namespace BrareVan.Zoom {
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "ZoomDS";
             this.Prefix = "";
@@ -117,7 +98,6 @@ namespace BrareVan.Zoom {
 
             private global::System.Data.DataColumn columnChangedBy;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomDataTable() {
                 this.TableName = "CompanyInfoZoom";
                 this.BeginInit();
@@ -125,7 +105,6 @@ namespace BrareVan.Zoom {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoZoomDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -139,43 +118,36 @@ namespace BrareVan.Zoom {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TextColumn {
                 get {
                     return this.columnText;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedOnColumn {
                 get {
                     return this.columnChangedOn;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangedByColumn {
                 get {
                     return this.columnChangedBy;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomRow this[int index] {
                 get {
                     return ((CompanyInfoZoomRow)(this.Rows[index]));
@@ -186,12 +158,10 @@ namespace BrareVan.Zoom {
 
             public event CompanyInfoZoomRowChangeEventHandler CompanyInfoZoomRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddCompanyInfoZoomRow(CompanyInfoZoomRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomRow AddCompanyInfoZoomRow(int CompanyId, string Text, global::System.DateTime ChangedOn, string ChangedBy) {
                 CompanyInfoZoomRow rowCompanyInfoZoomRow = ((CompanyInfoZoomRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -204,26 +174,22 @@ namespace BrareVan.Zoom {
                 return rowCompanyInfoZoomRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomRow FindByCompanyIdText(int CompanyId, string Text) {
                 return ((CompanyInfoZoomRow)(this.Rows.Find(new object[] {
                             CompanyId,
                             Text})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CompanyInfoZoomDataTable cln = ((CompanyInfoZoomDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CompanyInfoZoomDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnText = base.Columns["Text"];
@@ -231,7 +197,6 @@ namespace BrareVan.Zoom {
                 this.columnChangedBy = base.Columns["ChangedBy"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyId);
@@ -248,22 +213,18 @@ namespace BrareVan.Zoom {
                 this.columnText.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomRow NewCompanyInfoZoomRow() {
                 return ((CompanyInfoZoomRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyInfoZoomRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CompanyInfoZoomRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.CompanyInfoZoomRowChanged != null)) {
@@ -271,7 +232,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.CompanyInfoZoomRowDeleted != null)) {
@@ -279,7 +239,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCompanyInfoZoomRow(CompanyInfoZoomRow row) {
                 this.Rows.Remove(row);
             }
@@ -289,13 +248,11 @@ namespace BrareVan.Zoom {
 
             private CompanyInfoZoomDataTable tableCompanyInfoZoom;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CompanyInfoZoomRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableCompanyInfoZoom = ((CompanyInfoZoomDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableCompanyInfoZoom.CompanyIdColumn]));
@@ -305,7 +262,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text {
                 get {
                     return ((string)(this[this.tableCompanyInfoZoom.TextColumn]));
@@ -315,7 +271,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime ChangedOn {
                 get {
                     try {
@@ -330,7 +285,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangedBy {
                 get {
                     try {
@@ -345,22 +299,18 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedOnNull() {
                 return this.IsNull(this.tableCompanyInfoZoom.ChangedOnColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedOnNull() {
                 this[this.tableCompanyInfoZoom.ChangedOnColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChangedByNull() {
                 return this.IsNull(this.tableCompanyInfoZoom.ChangedByColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChangedByNull() {
                 this[this.tableCompanyInfoZoom.ChangedByColumn] = global::System.Convert.DBNull;
             }
@@ -375,20 +325,17 @@ namespace BrareVan.Zoom {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomRowChangeEvent(CompanyInfoZoomRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CompanyInfoZoomRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -414,7 +361,6 @@ namespace BrareVan.Zoom {
 
             private global::System.Data.DataColumn columnDone;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomDataTable() {
                 this.TableName = "ActivityZoom";
                 this.BeginInit();
@@ -422,7 +368,6 @@ namespace BrareVan.Zoom {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityZoomDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -436,64 +381,54 @@ namespace BrareVan.Zoom {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ActivityIdColumn {
                 get {
                     return this.columnActivityId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TypeIdColumn {
                 get {
                     return this.columnTypeId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StartTimeColumn {
                 get {
                     return this.columnStartTime;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubjectColumn {
                 get {
                     return this.columnSubject;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OwnerColumn {
                 get {
                     return this.columnOwner;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DoneColumn {
                 get {
                     return this.columnDone;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomRow this[int index] {
                 get {
                     return ((ActivityZoomRow)(this.Rows[index]));
@@ -504,12 +439,10 @@ namespace BrareVan.Zoom {
 
             public event ActivityZoomRowChangeEventHandler ActivityZoomRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddActivityZoomRow(ActivityZoomRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomRow AddActivityZoomRow(int ActivityId, int CompanyId, int TypeId, global::System.DateTime StartTime, string Subject, string Owner, bool Done) {
                 ActivityZoomRow rowActivityZoomRow = ((ActivityZoomRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -525,25 +458,21 @@ namespace BrareVan.Zoom {
                 return rowActivityZoomRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomRow FindByActivityId(int ActivityId) {
                 return ((ActivityZoomRow)(this.Rows.Find(new object[] {
                             ActivityId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ActivityZoomDataTable cln = ((ActivityZoomDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ActivityZoomDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnActivityId = base.Columns["ActivityId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -554,7 +483,6 @@ namespace BrareVan.Zoom {
                 this.columnDone = base.Columns["Done"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnActivityId = new global::System.Data.DataColumn("ActivityId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivityId);
@@ -576,22 +504,18 @@ namespace BrareVan.Zoom {
                 this.columnActivityId.Unique = true;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomRow NewActivityZoomRow() {
                 return ((ActivityZoomRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ActivityZoomRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ActivityZoomRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ActivityZoomRowChanged != null)) {
@@ -599,7 +523,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ActivityZoomRowDeleted != null)) {
@@ -607,7 +530,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveActivityZoomRow(ActivityZoomRow row) {
                 this.Rows.Remove(row);
             }
@@ -617,13 +539,11 @@ namespace BrareVan.Zoom {
 
             private ActivityZoomDataTable tableActivityZoom;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActivityZoomRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableActivityZoom = ((ActivityZoomDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ActivityId {
                 get {
                     return ((int)(this[this.tableActivityZoom.ActivityIdColumn]));
@@ -633,7 +553,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     try {
@@ -648,7 +567,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeId {
                 get {
                     try {
@@ -663,7 +581,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime StartTime {
                 get {
                     try {
@@ -678,7 +595,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Subject {
                 get {
                     try {
@@ -693,7 +609,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Owner {
                 get {
                     try {
@@ -708,7 +623,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Done {
                 get {
                     try {
@@ -723,62 +637,50 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompanyIdNull() {
                 return this.IsNull(this.tableActivityZoom.CompanyIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompanyIdNull() {
                 this[this.tableActivityZoom.CompanyIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeIdNull() {
                 return this.IsNull(this.tableActivityZoom.TypeIdColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeIdNull() {
                 this[this.tableActivityZoom.TypeIdColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartTimeNull() {
                 return this.IsNull(this.tableActivityZoom.StartTimeColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStartTimeNull() {
                 this[this.tableActivityZoom.StartTimeColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSubjectNull() {
                 return this.IsNull(this.tableActivityZoom.SubjectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSubjectNull() {
                 this[this.tableActivityZoom.SubjectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOwnerNull() {
                 return this.IsNull(this.tableActivityZoom.OwnerColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOwnerNull() {
                 this[this.tableActivityZoom.OwnerColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDoneNull() {
                 return this.IsNull(this.tableActivityZoom.DoneColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDoneNull() {
                 this[this.tableActivityZoom.DoneColumn] = global::System.Convert.DBNull;
             }
@@ -793,20 +695,17 @@ namespace BrareVan.Zoom {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomRowChangeEvent(ActivityZoomRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActivityZoomRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;
@@ -832,7 +731,6 @@ namespace BrareVan.Zoom {
 
             private global::System.Data.DataColumn columnMail;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomDataTable() {
                 this.TableName = "ContactZoom";
                 this.BeginInit();
@@ -840,7 +738,6 @@ namespace BrareVan.Zoom {
                 this.EndInit();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactZoomDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -854,64 +751,54 @@ namespace BrareVan.Zoom {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactIdColumn {
                 get {
                     return this.columnContactId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CompanyIdColumn {
                 get {
                     return this.columnCompanyId;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ContactColumn {
                 get {
                     return this.columnContact;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TitleColumn {
                 get {
                     return this.columnTitle;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneDirectColumn {
                 get {
                     return this.columnPhoneDirect;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PhoneMobileColumn {
                 get {
                     return this.columnPhoneMobile;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MailColumn {
                 get {
                     return this.columnMail;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomRow this[int index] {
                 get {
                     return ((ContactZoomRow)(this.Rows[index]));
@@ -922,12 +809,10 @@ namespace BrareVan.Zoom {
 
             public event ContactZoomRowChangeEventHandler ContactZoomRowDeleted;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddContactZoomRow(ContactZoomRow row) {
                 this.Rows.Add(row);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomRow AddContactZoomRow(int ContactId, int CompanyId, string Contact, string Title, string PhoneDirect, string PhoneMobile, string Mail) {
                 ContactZoomRow rowContactZoomRow = ((ContactZoomRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -943,26 +828,22 @@ namespace BrareVan.Zoom {
                 return rowContactZoomRow;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomRow FindByContactIdCompanyId(int ContactId, int CompanyId) {
                 return ((ContactZoomRow)(this.Rows.Find(new object[] {
                             ContactId,
                             CompanyId})));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ContactZoomDataTable cln = ((ContactZoomDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new ContactZoomDataTable();
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnContactId = base.Columns["ContactId"];
                 this.columnCompanyId = base.Columns["CompanyId"];
@@ -973,7 +854,6 @@ namespace BrareVan.Zoom {
                 this.columnMail = base.Columns["Mail"];
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactId = new global::System.Data.DataColumn("ContactId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnContactId);
@@ -996,22 +876,18 @@ namespace BrareVan.Zoom {
                 this.columnCompanyId.AllowDBNull = false;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomRow NewContactZoomRow() {
                 return ((ContactZoomRow)(this.NewRow()));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ContactZoomRow(builder);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactZoomRow);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.ContactZoomRowChanged != null)) {
@@ -1019,7 +895,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.ContactZoomRowDeleted != null)) {
@@ -1027,7 +902,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveContactZoomRow(ContactZoomRow row) {
                 this.Rows.Remove(row);
             }
@@ -1037,13 +911,11 @@ namespace BrareVan.Zoom {
 
             private ContactZoomDataTable tableContactZoom;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ContactZoomRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableContactZoom = ((ContactZoomDataTable)(this.Table));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ContactId {
                 get {
                     return ((int)(this[this.tableContactZoom.ContactIdColumn]));
@@ -1053,7 +925,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int CompanyId {
                 get {
                     return ((int)(this[this.tableContactZoom.CompanyIdColumn]));
@@ -1063,7 +934,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Contact {
                 get {
                     try {
@@ -1078,7 +948,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Title {
                 get {
                     try {
@@ -1093,7 +962,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneDirect {
                 get {
                     try {
@@ -1108,7 +976,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string PhoneMobile {
                 get {
                     try {
@@ -1123,7 +990,6 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Mail {
                 get {
                     try {
@@ -1138,52 +1004,42 @@ namespace BrareVan.Zoom {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsContactNull() {
                 return this.IsNull(this.tableContactZoom.ContactColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContactNull() {
                 this[this.tableContactZoom.ContactColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTitleNull() {
                 return this.IsNull(this.tableContactZoom.TitleColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTitleNull() {
                 this[this.tableContactZoom.TitleColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneDirectNull() {
                 return this.IsNull(this.tableContactZoom.PhoneDirectColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneDirectNull() {
                 this[this.tableContactZoom.PhoneDirectColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPhoneMobileNull() {
                 return this.IsNull(this.tableContactZoom.PhoneMobileColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPhoneMobileNull() {
                 this[this.tableContactZoom.PhoneMobileColumn] = global::System.Convert.DBNull;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMailNull() {
                 return this.IsNull(this.tableContactZoom.MailColumn);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMailNull() {
                 this[this.tableContactZoom.MailColumn] = global::System.Convert.DBNull;
             }
@@ -1198,20 +1054,17 @@ namespace BrareVan.Zoom {
 
             private global::System.Data.DataRowAction eventAction;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomRowChangeEvent(ContactZoomRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactZoomRow Row {
                 get {
                     return this.eventRow;
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

@@ -8,28 +8,21 @@ namespace BrareVan.dk.nnerhverv.service {
     // two result types it includes and the completed-event types of its asynchronous calls, in the
     // style wsdl.exe generates them.
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://com.stibo.net/nne/3.1/Types/NNE")]
     public class Subsidiary {
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://com.stibo.net/nne/3.1/Types/NNE")]
     public class Accountant {
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyCompletedEventHandler(object sender, fetchCompanyCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -47,12 +40,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyAccountantsCompletedEventHandler(object sender, fetchCompanyAccountantsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyAccountantsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -70,12 +60,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyAdditionalNamesCompletedEventHandler(object sender, fetchCompanyAdditionalNamesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyAdditionalNamesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -93,12 +80,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyAssociatesCompletedEventHandler(object sender, fetchCompanyAssociatesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyAssociatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -116,12 +100,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyBankConnectionsCompletedEventHandler(object sender, fetchCompanyBankConnectionsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyBankConnectionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -139,12 +120,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyCategoriesCompletedEventHandler(object sender, fetchCompanyCategoriesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyCategoriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -162,12 +140,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyCreditRatingCompletedEventHandler(object sender, fetchCompanyCreditRatingCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyCreditRatingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -185,12 +160,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyDecisionmakersCompletedEventHandler(object sender, fetchCompanyDecisionmakersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyDecisionmakersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -208,12 +180,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyFinanceCompletedEventHandler(object sender, fetchCompanyFinanceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyFinanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -231,12 +200,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyOwnershipCompletedEventHandler(object sender, fetchCompanyOwnershipCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyOwnershipCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -254,12 +220,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanySubsidiariesCompletedEventHandler(object sender, fetchCompanySubsidiariesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanySubsidiariesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -277,12 +240,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void fetchCompanyTradeCompletedEventHandler(object sender, fetchCompanyTradeCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class fetchCompanyTradeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -300,12 +260,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupAreaCodesCompletedEventHandler(object sender, lookupAreaCodesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupAreaCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -323,12 +280,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupCategoryCodesCompletedEventHandler(object sender, lookupCategoryCodesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupCategoryCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -346,12 +300,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupCompanyFormsCompletedEventHandler(object sender, lookupCompanyFormsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupCompanyFormsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -369,12 +320,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupCompanyStatusCompletedEventHandler(object sender, lookupCompanyStatusCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupCompanyStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -392,12 +340,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupCountyCodesCompletedEventHandler(object sender, lookupCountyCodesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupCountyCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -415,12 +360,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupCreditRatingsCompletedEventHandler(object sender, lookupCreditRatingsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupCreditRatingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -438,12 +380,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupDsSizeCodesCompletedEventHandler(object sender, lookupDsSizeCodesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupDsSizeCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -461,12 +400,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupFunctionAreasCompletedEventHandler(object sender, lookupFunctionAreasCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupFunctionAreasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -484,12 +420,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupMunicipalityCodesCompletedEventHandler(object sender, lookupMunicipalityCodesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupMunicipalityCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -507,12 +440,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupTradeCodesCompletedEventHandler(object sender, lookupTradeCodesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupTradeCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -530,12 +460,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void lookupTradeGroupsCompletedEventHandler(object sender, lookupTradeGroupsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class lookupTradeGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -553,12 +480,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void searchCompletedEventHandler(object sender, searchCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class searchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -576,12 +500,9 @@ namespace BrareVan.dk.nnerhverv.service {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     public delegate void searchTargetGroupCompletedEventHandler(object sender, searchTargetGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class searchTargetGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
