@@ -26,8 +26,6 @@ namespace BrareVan.Dialogs
 {
     public partial class dlgOrderConfig : DevExpress.XtraEditors.XtraForm
     {
-        int _OrderId;
-        private GridHitInfo downHitInfo = null;
 
         public dlgOrderConfig()
         {

@@ -371,9 +371,9 @@ namespace BrareVan.DialogsDS {
                     return ((ContactRow)(this.Rows[index]));
                 }
             }
-            public ContactRow AddContactRow(int ContactId, string FirstNames, string LastNames, string Mail, string PhoneMobile, string Title, string PhoneDirect) {
+            public ContactRow AddContactRow(int ContactId, string FirstNames, string LastNames, string Mail, string PhoneMobile, string Title, string PhoneDirect, string ContactName) {
                 ContactRow rowContactRow = ((ContactRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {ContactId, FirstNames, LastNames, Mail, PhoneMobile, Title, PhoneDirect};
+                object[] columnValuesArray = new object[] {ContactId, FirstNames, LastNames, Mail, PhoneMobile, Title, PhoneDirect, ContactName};
                 rowContactRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowContactRow);
                 return rowContactRow;
@@ -398,6 +398,7 @@ namespace BrareVan.DialogsDS {
                 base.Columns.Add(new global::System.Data.DataColumn("PhoneMobile", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("PhoneDirect", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ContactName", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.Columns["ContactId"]}, true));
             }
         }
@@ -432,9 +433,9 @@ namespace BrareVan.DialogsDS {
                     return ((Contact1Row)(this.Rows[index]));
                 }
             }
-            public Contact1Row AddContact1Row(int ContactId, string FirstNames, string LastNames, string Mail, string PhoneMobile, string Title, string PhoneDirect) {
+            public Contact1Row AddContact1Row(int ContactId, string FirstNames, string LastNames, string Mail, string PhoneMobile, string Title, string PhoneDirect, string ContactName) {
                 Contact1Row rowContact1Row = ((Contact1Row)(this.NewRow()));
-                object[] columnValuesArray = new object[] {ContactId, FirstNames, LastNames, Mail, PhoneMobile, Title, PhoneDirect};
+                object[] columnValuesArray = new object[] {ContactId, FirstNames, LastNames, Mail, PhoneMobile, Title, PhoneDirect, ContactName};
                 rowContact1Row.ItemArray = columnValuesArray;
                 this.Rows.Add(rowContact1Row);
                 return rowContact1Row;
@@ -459,6 +460,7 @@ namespace BrareVan.DialogsDS {
                 base.Columns.Add(new global::System.Data.DataColumn("PhoneMobile", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("PhoneDirect", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ContactName", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.Columns["ContactId"]}, true));
             }
         }
@@ -1728,9 +1730,9 @@ namespace BrareVan.DialogsDS {
                     return ((ProjectRow)(this.Rows[index]));
                 }
             }
-            public ProjectRow AddProjectRow(int ProjectId, string Name, string ProjectKey, decimal Weight, string WonLost, string Owner) {
+            public ProjectRow AddProjectRow(int ProjectId, string Name, string ProjectKey, decimal Weight, string WonLost, string Owner, string NameAndKey) {
                 ProjectRow rowProjectRow = ((ProjectRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {ProjectId, Name, ProjectKey, Weight, WonLost, Owner};
+                object[] columnValuesArray = new object[] {ProjectId, Name, ProjectKey, Weight, WonLost, Owner, NameAndKey};
                 rowProjectRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProjectRow);
                 return rowProjectRow;
@@ -1754,6 +1756,7 @@ namespace BrareVan.DialogsDS {
                 base.Columns.Add(new global::System.Data.DataColumn("Weight", typeof(decimal), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("WonLost", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("Owner", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NameAndKey", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.Columns["ProjectId"]}, true));
             }
         }

@@ -263,7 +263,7 @@ namespace BrareVan.DialogsDS.OrderConfigDSTableAdapters {
         }
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand("SELECT [c].[ContactId], [c].[FirstNames], [c].[LastNames], [c].[Mail], [c].[PhoneMobile], [o].[Title], [o].[PhoneDirect] FROM [caltato].[Contact] AS [c] LEFT OUTER JOIN [caltato].[Occupation] AS [o] ON ([o].[ContactId] = [c].[ContactId]) AND ([o].[CompanyId] = @CompanyId) WHERE ([c].[ContactId] = @ContactId)", this.Connection);
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand("SELECT [c].[ContactId], [c].[FirstNames], [c].[LastNames], [c].[Mail], [c].[PhoneMobile], [o].[Title], [o].[PhoneDirect], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(101)) AS [ContactName] FROM [caltato].[Contact] AS [c] LEFT OUTER JOIN [caltato].[Occupation] AS [o] ON ([o].[ContactId] = [c].[ContactId]) AND ([o].[CompanyId] = @CompanyId) WHERE ([c].[ContactId] = @ContactId)", this.Connection);
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int));
         }
@@ -329,7 +329,7 @@ namespace BrareVan.DialogsDS.OrderConfigDSTableAdapters {
         }
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand("SELECT [c].[ContactId], [c].[FirstNames], [c].[LastNames], [c].[Mail], [c].[PhoneMobile], [o].[Title], [o].[PhoneDirect] FROM [caltato].[Contact] AS [c] LEFT OUTER JOIN [caltato].[Occupation] AS [o] ON ([o].[ContactId] = [c].[ContactId]) AND ([o].[CompanyId] = @CompanyId) WHERE ([c].[ContactId] = @ContactId)", this.Connection);
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand("SELECT [c].[ContactId], [c].[FirstNames], [c].[LastNames], [c].[Mail], [c].[PhoneMobile], [o].[Title], [o].[PhoneDirect], CAST([c].[FirstNames] + ' ' + [c].[LastNames] AS NVARCHAR(101)) AS [ContactName] FROM [caltato].[Contact] AS [c] LEFT OUTER JOIN [caltato].[Occupation] AS [o] ON ([o].[ContactId] = [c].[ContactId]) AND ([o].[CompanyId] = @CompanyId) WHERE ([c].[ContactId] = @ContactId)", this.Connection);
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ContactId", global::System.Data.SqlDbType.Int));
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int));
         }
@@ -956,7 +956,7 @@ namespace BrareVan.DialogsDS.OrderConfigDSTableAdapters {
         }
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand("SELECT [ProjectId], [Name], [ProjectKey], [Weight], [WonLost], [Owner] FROM [caltato].[Project] WHERE ([ProjectId] = @ProjectId)", this.Connection);
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand("SELECT [ProjectId], [Name], [ProjectKey], [Weight], [WonLost], [Owner], CAST([Name] + ' (' + COALESCE([ProjectKey], '') + ')' AS NVARCHAR(255)) AS [NameAndKey] FROM [caltato].[Project] WHERE ([ProjectId] = @ProjectId)", this.Connection);
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int));
         }
         protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
