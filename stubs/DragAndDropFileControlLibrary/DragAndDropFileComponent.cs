@@ -21,7 +21,7 @@ namespace DragAndDropFileControlLibrary
         public string[] Filenames { get; private set; }
     }
 
-    public class DragAndDropFileComponent : Component
+    public class DragAndDropFileComponent : Component, ISupportInitialize
     {
         private Form hostingForm;
 
@@ -33,6 +33,10 @@ namespace DragAndDropFileControlLibrary
         {
             if (container != null) container.Add(this);
         }
+
+        /// <summary>The designer brackets the component's setup with these; nothing to defer.</summary>
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public event FileDroppedEventHandler FileDropped;
 
