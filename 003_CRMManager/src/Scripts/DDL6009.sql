@@ -57,5 +57,9 @@ AS
     ORDER BY [Rank] DESC
 GO
 
+-- the e-conomic contact an order is sent to (order configuration)
+ALTER TABLE [caltato].[Order] ADD [EconContact] INT NULL
+GO
+
 UPDATE [caltato].[DBVersion] SET [VersionNo] = 6009
 GO
