@@ -1,0 +1,92 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The GroupWise sync job: GWSync's own SyncNow against the GroupWise stand-in (stubs/GroupWise) on a free
+    // port, whose store holds one appointment, and the CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class GroupWiseSyncTests : IClassFixture<CrmDatabaseFixture>, IDisposable
+    {
+        readonly CrmDatabaseFixture db;
+        readonly string dir = Path.Combine(Path.GetTempPath(), "bvsync-gw-" + Guid.NewGuid().ToString("N"));
+        readonly Process server;
+        readonly int port;
+
+        public GroupWiseSyncTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            Directory.CreateDirectory(dir);
+            DateTime start = DateTime.Today.AddDays(1).AddHours(10);
+            File.WriteAllText(Path.Combine(dir, "store.xml"),
+                "<GroupWise xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'><Folder id='calendar' name='Calendar'/>" +
+                "<item xsi:type='gwt:Appointment' xmlns='http://schemas.novell.com/2005/01/GroupWise/types'><id>a1@gw</id><container>calendar</container>" +
+                "<subject>GroupWise review</subject><startDate>" + start.ToString("yyyy-MM-ddTHH:mm:ss") + "</startDate><endDate>" + start.AddHours(1).ToString("yyyy-MM-ddTHH:mm:ss") + "</endDate>" +
+                "<modified>" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "</modified></item></GroupWise>");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "CRM.sln"))) root = Path.GetDirectoryName(root);
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/GroupWise/bin/Debug/GroupWise.dll") + "\" --port " + port + " --data \"" + Path.Combine(dir, "store.xml") + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            server.StandardOutput.ReadLine(); // "listening on N"
+
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            FMain.gwpw = "secret";
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            settings.Reload();
+            settings["gwServer"] = "127.0.0.1";
+            settings["gwPort"] = port.ToString();
+            settings["gwUserId"] = "sa";
+            settings["gwFolderCalendar"] = "Calendar";
+            settings["gwFolderCalendarId"] = "calendar";
+        }
+
+        public void Dispose()
+        {
+            try { server.Kill(); } catch (InvalidOperationException) { }
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // An appointment in the GroupWise calendar becomes a CRM activity, and the appointment gets its CCRMID.
+        [Fact]
+        public void GroupWiseAppointmentArrivesAsActivity()
+        {
+            using (OfficeUtils.GWSync f = new OfficeUtils.GWSync())
+            {
+                f.Show();
+                f.SyncNow(true, "A");
+            }
+            object id = Scalar("SELECT [ActivityId] FROM [caltato].[Activity] WHERE [Subject] = @S", "@S", "GroupWise review");
+            Assert.NotNull(id);
+            string store = File.ReadAllText(Path.Combine(dir, "store.xml"));
+            Assert.Contains("<value>" + id + "</value>", store);
+        }
+    }
+}
