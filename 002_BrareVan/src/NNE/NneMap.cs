@@ -1,6 +1,8 @@
 namespace BrareVan.NNE
 {
     using DbDirect2;
+    using CompanyTableAdapters = DbDirect2.CompanyTableAdapters;
+    using ContactTableAdapters = DbDirect2.ContactTableAdapters;
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
