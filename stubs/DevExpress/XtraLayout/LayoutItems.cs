@@ -218,6 +218,14 @@ namespace DevExpress.XtraLayout
             Items.Add(item);
         }
 
+        /// <summary>Adds a new control item that takes the group's client area and returns it.</summary>
+        public LayoutControlItem AddItem()
+        {
+            LayoutControlItem item = new LayoutControlItem();
+            AddItem(item);
+            return item;
+        }
+
         public bool Contains(BaseLayoutItem item)
         {
             foreach (BaseLayoutItem child in Items)
