@@ -83,7 +83,7 @@ namespace BrareVan.Editors
 			(tabbedControlGroupPages as TabbedGroup).SelectedTabPage = (layoutControlGroupSearch as LayoutGroup);
 
 			// Title
-			MatchBuilderDSTableAdapters.HR_PositionTableAdapter positionTA = new MatchBuilderDSTableAdapters.HR_PositionTableAdapter();
+			EditorsDS.MatchBuilderDSTableAdapters.HR_PositionTableAdapter positionTA = new EditorsDS.MatchBuilderDSTableAdapters.HR_PositionTableAdapter();
 			MatchBuilderDS.HR_PositionDataTable positionDT = new MatchBuilderDS.HR_PositionDataTable();
 			positionTA.Fill(positionDT, _PositionId);
 			// If the position is not found, the name stays as it was, and the title shows
@@ -295,7 +295,7 @@ namespace BrareVan.Editors
 				if (checkEditRollUp2.Checked == true) v2 = ComposeTagsFromInfoTag(s2);
 				else v2 = new string[] { s2 };
 
-				using (MatchBuilderDSTableAdapters.ContactsTableAdapter contactsTableAdapter = new MatchBuilderDSTableAdapters.ContactsTableAdapter())
+				using (EditorsDS.MatchBuilderDSTableAdapters.ContactsTableAdapter contactsTableAdapter = new EditorsDS.MatchBuilderDSTableAdapters.ContactsTableAdapter())
 				{
 					contactsTableAdapter.ClearBeforeFill = true;
 					System.Data.SqlClient.SqlCommand[] com = contactsTableAdapter.SelectCommands;
