@@ -39,6 +39,13 @@ namespace DevExpress.XtraBars
             ItemLinks.Remove(link);
         }
 
+        /// <summary>Shows the menu at a point in screen coordinates, for the given bar manager.</summary>
+        public void ShowPopup(BarManager manager, Point point)
+        {
+            if (manager != null) Manager = manager;
+            ShowPopup(point);
+        }
+
         /// <summary>Shows the menu at a point in screen coordinates.</summary>
         public void ShowPopup(Point point)
         {
