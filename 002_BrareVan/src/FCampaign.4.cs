@@ -621,7 +621,7 @@ namespace BrareVan {
       try
       {
         int ActRid = (int)gvActivities.GetRowCellValue(gvActivities.FocusedRowHandle, colActivityId2);
-        Navigation.Navigate(Logic.General.Enums.WindowType.wtActivity, ActRid, NewTab);
+        Navigation.Navigate(WindowType.wtActivity, ActRid, NewTab);
       }
       catch(Exception ex)
       {

@@ -20,6 +20,7 @@ using BrareVan.EditorsDS;
 using ActiveDatabaseSoftware.ActiveQueryBuilder;
 using DevExpress.XtraVerticalGrid.Rows;
 using MultiLang;
+using FCampaignDSTableAdapters = BrareVan.EditorsDS.FCampaignDSTableAdapters;
 
 
 namespace BrareVan

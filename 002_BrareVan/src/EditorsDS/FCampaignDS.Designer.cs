@@ -1,5 +1,6 @@
 //------------------------------------------------------------------------------
-// Typed DataSet FCampaignDS in the style of the Visual Studio DataSet designer: the parts of the campaign merge and pool tables that FCampaignDS.cs does not hold.
+// Typed DataSet FCampaignDS in the style of the Visual Studio DataSet designer: the DataSet with its tables (the other tables
+// are in FCampaignDS.Tables.Designer.cs), the parts of the campaign merge and pool tables that FCampaignDS.cs does not hold.
 //------------------------------------------------------------------------------
 
 #pragma warning disable 1591
@@ -13,6 +14,26 @@ namespace BrareVan.EditorsDS {
         private CampaignMergeDataTable tableCampaignMerge;
 
         private PoolDataTable tablePool;
+
+        private CampaignDataTable tableCampaign;
+
+        private TargetsDataTable tableTargets;
+
+        private CampaignActionDefinitionDataTable tableCampaignActionDefinition;
+
+        private CampaignAnswersDataTable tableCampaignAnswers;
+
+        private CampaignMailTemplatesDataTable tableCampaignMailTemplates;
+
+        private CompanyDataTable tableCompany;
+
+        private PhonersDataTable tablePhoners;
+
+        private BookingsDataTable tableBookings;
+
+        private ProgressDataTable tableProgress;
+
+        private ActivitiesDataTable tableActivities;
 
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
 
@@ -31,6 +52,66 @@ namespace BrareVan.EditorsDS {
         public PoolDataTable Pool {
             get {
                 return this.tablePool;
+            }
+        }
+
+        public CampaignDataTable Campaign {
+            get {
+                return this.tableCampaign;
+            }
+        }
+
+        public TargetsDataTable Targets {
+            get {
+                return this.tableTargets;
+            }
+        }
+
+        public CampaignActionDefinitionDataTable CampaignActionDefinition {
+            get {
+                return this.tableCampaignActionDefinition;
+            }
+        }
+
+        public CampaignAnswersDataTable CampaignAnswers {
+            get {
+                return this.tableCampaignAnswers;
+            }
+        }
+
+        public CampaignMailTemplatesDataTable CampaignMailTemplates {
+            get {
+                return this.tableCampaignMailTemplates;
+            }
+        }
+
+        public CompanyDataTable Company {
+            get {
+                return this.tableCompany;
+            }
+        }
+
+        public PhonersDataTable Phoners {
+            get {
+                return this.tablePhoners;
+            }
+        }
+
+        public BookingsDataTable Bookings {
+            get {
+                return this.tableBookings;
+            }
+        }
+
+        public ProgressDataTable Progress {
+            get {
+                return this.tableProgress;
+            }
+        }
+
+        public ActivitiesDataTable Activities {
+            get {
+                return this.tableActivities;
             }
         }
 
@@ -59,6 +140,46 @@ namespace BrareVan.EditorsDS {
             if ((this.tablePool != null)) {
                 this.tablePool.InitVars();
             }
+            this.tableCampaign = ((CampaignDataTable)(base.Tables["Campaign"]));
+            if ((this.tableCampaign != null)) {
+                this.tableCampaign.InitVars();
+            }
+            this.tableTargets = ((TargetsDataTable)(base.Tables["Targets"]));
+            if ((this.tableTargets != null)) {
+                this.tableTargets.InitVars();
+            }
+            this.tableCampaignActionDefinition = ((CampaignActionDefinitionDataTable)(base.Tables["CampaignActionDefinition"]));
+            if ((this.tableCampaignActionDefinition != null)) {
+                this.tableCampaignActionDefinition.InitVars();
+            }
+            this.tableCampaignAnswers = ((CampaignAnswersDataTable)(base.Tables["CampaignAnswers"]));
+            if ((this.tableCampaignAnswers != null)) {
+                this.tableCampaignAnswers.InitVars();
+            }
+            this.tableCampaignMailTemplates = ((CampaignMailTemplatesDataTable)(base.Tables["CampaignMailTemplates"]));
+            if ((this.tableCampaignMailTemplates != null)) {
+                this.tableCampaignMailTemplates.InitVars();
+            }
+            this.tableCompany = ((CompanyDataTable)(base.Tables["Company"]));
+            if ((this.tableCompany != null)) {
+                this.tableCompany.InitVars();
+            }
+            this.tablePhoners = ((PhonersDataTable)(base.Tables["Phoners"]));
+            if ((this.tablePhoners != null)) {
+                this.tablePhoners.InitVars();
+            }
+            this.tableBookings = ((BookingsDataTable)(base.Tables["Bookings"]));
+            if ((this.tableBookings != null)) {
+                this.tableBookings.InitVars();
+            }
+            this.tableProgress = ((ProgressDataTable)(base.Tables["Progress"]));
+            if ((this.tableProgress != null)) {
+                this.tableProgress.InitVars();
+            }
+            this.tableActivities = ((ActivitiesDataTable)(base.Tables["Activities"]));
+            if ((this.tableActivities != null)) {
+                this.tableActivities.InitVars();
+            }
         }
 
         private void InitClass() {
@@ -70,6 +191,26 @@ namespace BrareVan.EditorsDS {
             base.Tables.Add(this.tableCampaignMerge);
             this.tablePool = new PoolDataTable();
             base.Tables.Add(this.tablePool);
+            this.tableCampaign = new CampaignDataTable();
+            base.Tables.Add(this.tableCampaign);
+            this.tableTargets = new TargetsDataTable();
+            base.Tables.Add(this.tableTargets);
+            this.tableCampaignActionDefinition = new CampaignActionDefinitionDataTable();
+            base.Tables.Add(this.tableCampaignActionDefinition);
+            this.tableCampaignAnswers = new CampaignAnswersDataTable();
+            base.Tables.Add(this.tableCampaignAnswers);
+            this.tableCampaignMailTemplates = new CampaignMailTemplatesDataTable();
+            base.Tables.Add(this.tableCampaignMailTemplates);
+            this.tableCompany = new CompanyDataTable();
+            base.Tables.Add(this.tableCompany);
+            this.tablePhoners = new PhonersDataTable();
+            base.Tables.Add(this.tablePhoners);
+            this.tableBookings = new BookingsDataTable();
+            base.Tables.Add(this.tableBookings);
+            this.tableProgress = new ProgressDataTable();
+            base.Tables.Add(this.tableProgress);
+            this.tableActivities = new ActivitiesDataTable();
+            base.Tables.Add(this.tableActivities);
         }
 
         [global::System.Serializable()]
