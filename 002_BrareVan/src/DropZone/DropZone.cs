@@ -8,11 +8,14 @@ namespace BrareVan.DropZone
     /// <summary>
     /// The drop zone of the main window's nav bar (group DropZone, shown when Settings.DropZone is
     /// on): files dropped on it are copied into the CRM's document folder, where the documents
-    /// frames pick them up; the zone tells how many it filed.
+    /// frames pick them up; the zone tells how many it filed. On an editor (PrepareDropZone) each
+    /// copy is also linked as a document of the editor's record.
     /// </summary>
     public class DropZone : XtraUserControl
     {
         private LabelControl labelControlDrop;
+        private string parentType = "";
+        private int parentId;
 
         public DropZone()
         {
@@ -56,6 +59,26 @@ namespace BrareVan.DropZone
         }
 
         /// <summary>
+        /// Makes the zone file its documents on the record an editor shows, under the kind code
+        /// the documents frame lists that record's documents by.
+        /// </summary>
+        public void PrepareDropZone(WindowType windowType, int id)
+        {
+            switch (windowType)
+            {
+                case WindowType.wtCompany: parentType = "Comp"; break;
+                case WindowType.wtContact: parentType = "Cont"; break;
+                case WindowType.wtProject: parentType = "Case"; break;
+                case WindowType.wtPosition: parentType = "Posi"; break;
+                case WindowType.wtOrder: parentType = "Offe"; break;
+                case WindowType.wtContract: parentType = "Jura"; break;
+                case WindowType.wtActivity: parentType = "Acti"; break;
+                default: parentType = ""; break;
+            }
+            parentId = id;
+        }
+
+        /// <summary>
         /// Copies the files into the document folder (a file already there is kept under a numbered
         /// name) and gives how many were copied.
         /// </summary>
@@ -71,6 +94,9 @@ namespace BrareVan.DropZone
                     for (int i = 1; File.Exists(target); i++)
                         target = Path.Combine(Defaults.DocumentFolder, Path.GetFileNameWithoutExtension(file) + "(" + i + ")" + Path.GetExtension(file));
                     File.Copy(file, target);
+                    if (parentType != "")
+                        MSOffice.AddDocumentLink(parentId, parentType, FMain.UserName, Path.GetExtension(target), Path.GetFileName(target),
+                            Path.GetFileNameWithoutExtension(file), "I", "", "", false, "", 0, 0, false);
                     n++;
                 }
                 catch (Exception ex)

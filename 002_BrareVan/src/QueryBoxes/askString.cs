@@ -118,5 +118,11 @@ namespace BrareVan.QueryBoxes
             get { return textEdit1.Text.Trim(); }
             set { textEdit1.Text = value; }
         }
+
+        /// <summary>Shows the typed text as password characters (e.g. a password asked for).</summary>
+        public void HideString()
+        {
+            textEdit1.Properties.PasswordChar = '*';
+        }
     }
 }

@@ -152,6 +152,7 @@ namespace DevExpress.XtraLayout
     public class BaseLayoutItemOptionsToolTip
     {
         public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 
     public class LayoutControlItem : BaseLayoutItem
