@@ -46,7 +46,8 @@ namespace BrareVan.Tests
             int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Contract Co', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
             Editors.FContract f = new Editors.FContract();
             f.Show();
-            int contract = f.NewContract(company);
+            int contract = (int)typeof(Editors.FContract).GetMethod("NewContract", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(int) }, null)
+                .Invoke(f, new object[] { company });
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Contract] WHERE [ContractId] = @C", "@C", contract)));
             MessageBoxes.Answer(DialogResult.OK, () =>
                 typeof(Editors.FContract).GetMethod("barButtonItemDelete_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
