@@ -25,8 +25,11 @@ namespace BrareVan.Tests
             FMain.UserName = "SA";
             FMain.pv = SqlStandIn.SaPassword;
             FMain.UseIntegratedSec = false;
-            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
-                .GetProperty("Default").GetValue(null, null)).Reload();
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            settings.Reload();
+            settings["KeyFieldChangeWarning"] = false; // the user's preference: no warning before changing key fields
+            FormLayout.LoadLayouts();
         }
 
         object Scalar(string sql, params object[] nameValues)
