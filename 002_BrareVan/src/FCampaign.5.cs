@@ -648,11 +648,12 @@ namespace BrareVan
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             this.emptySpaceItem2.Location = new Point(120, 334);
             this.emptySpaceItem2.Size = new Size(280, 26);
-            Grid(this.gridControl2, this.gridViewTradeCodes, this.nACEBindingSource, true);
+            Grid(this.gridControl2, this.gridViewTradeCodes, true);
             this.gridViewTradeCodes.OptionsBehavior.Editable = false;
             this.gridViewTradeCodes.Columns.AddRange(Cols(
                 this.colNaceCode, "Key", "Code", true,
                 this.colNaceText, "Text", "Trade", true));
+            this.gridControl2.DataSource = this.nACEBindingSource;
             this.layoutControlGroup2.Items.AddRange(new BaseLayoutItem[] {
                 Lay(this.layoutControl1, this.layoutControlItem3, this.comboBoxEditTargetKind, "Targets", 0, 0, 400, 26),
                 Lay(this.layoutControl1, this.layoutControlItem4, this.calcEditEmpFrom, "Employees from", 0, 26, 200, 26),
@@ -682,12 +683,12 @@ namespace BrareVan
             this.queryBuilder1.MetadataProvider = this.mssqlMetadataProvider1;
             this.queryBuilder1.SyntaxProvider = this.mssqlSyntaxProvider1;
             this.plainTextSQLBuilder1.QueryBuilder = this.queryBuilder1;
-            Grid(this.gridControlQuery, this.gridViewQuery, null, true);
+            Grid(this.gridControlQuery, this.gridViewQuery, true);
             this.gridViewQuery.MouseDown += new MouseEventHandler(this.gridViewQuery_MouseDown);
             // 
             // Targets
             // 
-            Grid(this.gridControlTargets, this.gridViewTargets, this.targetsBindingSource, true);
+            Grid(this.gridControlTargets, this.gridViewTargets, true);
             this.gridViewTargets.Columns.AddRange(Cols(
                 this.colCampaignId, "CampaignId", "Campaign", false,
                 this.colCompanyId, "CompanyId", "Company id", false,
@@ -724,6 +725,7 @@ namespace BrareVan
                 this.colMeetingContact, "MeetingContact", "Meeting contact id", false,
                 this.colMeetingCompanyName, "MeetingCompanyName", "Meeting company", true,
                 this.colMeetingContactName, "MeetingContactName", "Meeting contact", true));
+            this.gridControlTargets.DataSource = this.targetsBindingSource;
             foreach (GridColumn c in this.gridViewTargets.Columns)
                 c.OptionsColumn.ReadOnly = c != this.colActionOwner && c != this.colExcluded && c != this.colParticipating && c != this.colLeadRating && c != this.colComments;
             Lookup(this.repositoryItemLookUpEdit1, this.userSelectBindingSource, "FullName", "UserId");
@@ -740,7 +742,7 @@ namespace BrareVan
             // 
             // Answers (the campaign's answer definitions)
             // 
-            Grid(this.gridControlActionDef, this.gridViewActionDef, this.campaignActionDefinitionBindingSource, false);
+            Grid(this.gridControlActionDef, this.gridViewActionDef, false);
             this.gridViewActionDef.Columns.AddRange(Cols(
                 this.colActionId, "ActionId", "Id", false,
                 this.colCampaignId1, "CampaignId", "Campaign", false,
@@ -748,6 +750,7 @@ namespace BrareVan
                 this.colCaption, "Caption", "Caption", true,
                 this.colDescription, "Description", "Description", true,
                 this.colValueType, "ValueType", "Type", true));
+            this.gridControlActionDef.DataSource = this.campaignActionDefinitionBindingSource;
             Lookup(this.repositoryItemLookUpEdit3, this.datatypebindingSource, "Name", "TypeId");
             this.colValueType.ColumnEdit = this.repositoryItemLookUpEdit3;
             this.gridControlActionDef.RepositoryItems.Add(this.repositoryItemLookUpEdit3);
@@ -762,7 +765,7 @@ namespace BrareVan
             Page(this.xtraTabPageStatPivot, "Pivot", this.pivotGridControl1);
             Page(this.xtraTabPageStatGraph, "Graph", this.chartControl1);
             Page(this.xtraTabPageProgress, "Progress", this.chartControlProgress);
-            Grid(this.gridControlStatDetail, this.gridViewStatDetail, this.campaignAnswersBindingSource, true);
+            Grid(this.gridControlStatDetail, this.gridViewStatDetail, true);
             this.gridViewStatDetail.OptionsBehavior.Editable = false;
             this.gridViewStatDetail.Columns.AddRange(Cols(
                 this.colCompanyId1, "CompanyId", "Company id", false,
@@ -775,15 +778,16 @@ namespace BrareVan
                 this.colValue, "Value", "Answer", true,
                 this.colDate, "Date", "Date", true,
                 this.colComment, "Comment", "Comment", true));
+            this.gridControlStatDetail.DataSource = this.campaignAnswersBindingSource;
             this.gridViewStatDetail.MouseDown += new MouseEventHandler(this.gridViewStatDetail_MouseDown);
             this.pivotGridControl1.Dock = DockStyle.Fill;
-            this.pivotGridControl1.DataSource = this.campaignAnswersBindingSource;
             Pivot(this.fieldCaption, "Caption", "Question", DevExpress.XtraPivotGrid.PivotArea.RowArea);
             Pivot(this.fieldValue, "Value", "Answer", DevExpress.XtraPivotGrid.PivotArea.ColumnArea);
             Pivot(this.fieldName, "Name", "Companies", DevExpress.XtraPivotGrid.PivotArea.DataArea);
             Pivot(this.fieldDate, "Date", "Date", DevExpress.XtraPivotGrid.PivotArea.FilterArea);
             this.fieldName.SummaryType = DevExpress.Data.SummaryItemType.Count;
             this.pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.fieldCaption, this.fieldValue, this.fieldName, this.fieldDate });
+            this.pivotGridControl1.DataSource = this.campaignAnswersBindingSource;
             this.chartControl1.Dock = DockStyle.Fill;
             this.chartControlProgress.Dock = DockStyle.Fill;
             this.chartControlProgress.Series.Add(new DevExpress.XtraCharts.Series("Progress", DevExpress.XtraCharts.ViewType.Bar));
@@ -805,13 +809,14 @@ namespace BrareVan
             this.ucDocumentsVarious.Dock = DockStyle.Fill;
             this.standaloneBarDockControl1.Dock = DockStyle.Top;
             this.xtraTabPageDocsAuto.Controls.Add(this.standaloneBarDockControl1);
-            Grid(this.gridControl1, this.gvAutoDocs, this.campaignMailTemplatesBindingSource, false);
+            Grid(this.gridControl1, this.gvAutoDocs, false);
             this.gvAutoDocs.Columns.AddRange(Cols(
                 this.colCampaignId2, "CampaignId", "Campaign", false,
                 this.colTemplateId, "TemplateId", "Template", true,
                 this.colPath, "Path", "File", true,
                 this.colRelativePath, "RelativePath", "Relative path", true,
                 this.colDescription1, "Description", "Description", true));
+            this.gridControl1.DataSource = this.campaignMailTemplatesBindingSource;
             this.colTemplateId.OptionsColumn.ReadOnly = true;
             this.repositoryItemButtonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEdit1_ButtonClick);
             this.colPath.ColumnEdit = this.repositoryItemButtonEdit1;
@@ -819,7 +824,7 @@ namespace BrareVan
             // 
             // Bookings, phoners, activities
             // 
-            Grid(this.gridControl3, this.gvBookings, this.bookingsBindingSource, false);
+            Grid(this.gridControl3, this.gvBookings, false);
             this.gvBookings.OptionsBehavior.Editable = false;
             this.gvBookings.Columns.AddRange(Cols(
                 this.colActivityId1, "ActivityId", "Activity", false,
@@ -833,24 +838,26 @@ namespace BrareVan
                 this.colCreatedOn, "CreatedOn", "Booked", true,
                 this.colCreatorName, "CreatorName", "Booked by", true,
                 this.colPrice, "Value", "Price", true));
+            this.gridControl3.DataSource = this.bookingsBindingSource;
             this.repositoryItemImageComboBox2.SmallImages = this.imageActivityTypes;
             this.colTypeId.ColumnEdit = this.repositoryItemImageComboBox2;
             this.gridControl3.RepositoryItems.Add(this.repositoryItemImageComboBox2);
             this.gvBookings.DoubleClick += new System.EventHandler(this.gvBookings_DoubleClick);
             this.gvBookings.MouseMove += new MouseEventHandler(this.gvBookings_MouseMove);
-            Grid(this.gridControl4, this.gridViewPhoners, this.bindingSourcePhonerlist, false);
+            Grid(this.gridControl4, this.gridViewPhoners, false);
             this.gridViewPhoners.Columns.AddRange(Cols(
                 this.colInGroup, "InGroup", "Phoner", true,
                 this.colUserId, "UserId", "User", true,
                 this.colFirstNames, "FirstNames", "First names", true,
                 this.colLastNames, "LastNames", "Last names", true,
                 this.colEMail, "EMail", "E-mail", true));
+            this.gridControl4.DataSource = this.bindingSourcePhonerlist;
             foreach (GridColumn c in this.gridViewPhoners.Columns)
                 c.OptionsColumn.ReadOnly = c != this.colInGroup;
             this.repositoryItemCheckEdit1.EditValueChanged += new System.EventHandler(this.repositoryItemCheckEdit1_EditValueChanged);
             this.colInGroup.ColumnEdit = this.repositoryItemCheckEdit1;
             this.gridControl4.RepositoryItems.Add(this.repositoryItemCheckEdit1);
-            Grid(this.gridControl5, this.gvActivities, this.activitiesBindingSource, false);
+            Grid(this.gridControl5, this.gvActivities, false);
             this.gvActivities.OptionsBehavior.Editable = false;
             this.gvActivities.Columns.AddRange(Cols(
                 this.colActivityId2, "ActivityId", "Activity", false,
@@ -867,6 +874,7 @@ namespace BrareVan
                 this.colProjectName, "ProjectName", "Project", true,
                 this.colProjectKey, "ProjectKey", "Project key", false,
                 this.colOwner, "Owner", "Owner", true));
+            this.gridControl5.DataSource = this.activitiesBindingSource;
             this.repositoryItemImageComboBox3.SmallImages = this.imageActivityTypes;
             this.colTypeIcon.ColumnEdit = this.repositoryItemImageComboBox3;
             this.gridControl5.RepositoryItems.Add(this.repositoryItemImageComboBox3);
@@ -946,14 +954,13 @@ namespace BrareVan
             return item;
         }
 
-        private static void Grid(DevExpress.XtraGrid.GridControl grid, GridView view, object dataSource, bool multiSelect)
+        private static void Grid(DevExpress.XtraGrid.GridControl grid, GridView view, bool multiSelect)
         {
             grid.MainView = view;
             grid.ViewCollection.Add(view);
             view.GridControl = grid;
             view.OptionsSelection.MultiSelect = multiSelect;
             view.OptionsView.ShowGroupPanel = false;
-            grid.DataSource = dataSource;
         }
 
         /// <summary>Columns given as (column, field, caption, visible), the visible ones in that order.</summary>
