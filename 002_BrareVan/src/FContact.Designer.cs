@@ -278,6 +278,1004 @@ namespace BrareVan
         bool _DontLoadLayout;
         bool _NoWarn;
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// The contact's fields bound to FContactDS.Contact and its primary occupation to
+        /// FContactDS.Occupation in LayoutControlContact, the linked frames on LinkedTabs' pages, and
+        /// the Tools bar wired to the handlers it names.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.barLargeButtonSave = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.barLargeButtonNew = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.barLargeButtonRefresh = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.barLargeButtonNewDoc = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.barCheckItemAsApplicant = new DevExpress.XtraBars.BarCheckItem();
+            this.barLargeButtonItemDelete = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.LayoutControlContact = new DevExpress.XtraDataLayout.DataLayoutControl();
+            this.fContactDS = new BrareVan.EditorsDS.FContactDS();
+            this.contactBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.occupationBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.hRApplicantBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.hRFreeLancerBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.outlookSyncContactsBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.countryBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.contactTableAdapter = new BrareVan.EditorsDS.FContactDSTableAdapters.ContactTableAdapter();
+            this.occupationTableAdapter = new BrareVan.EditorsDS.FContactDSTableAdapters.OccupationTableAdapter();
+            this.hR_ApplicantTableAdapter = new BrareVan.EditorsDS.FContactDSTableAdapters.HR_ApplicantTableAdapter();
+            this.hR_FreeLancerTableAdapter = new BrareVan.EditorsDS.FContactDSTableAdapters.HR_FreeLancerTableAdapter();
+            this.outlookSyncContactsTableAdapter = new BrareVan.EditorsDS.FContactDSTableAdapters.OutlookSyncContactsTableAdapter();
+            this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit2 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit4 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lookUpEdit1 = new DevExpress.XtraEditors.LookUpEdit();
+            this.layoutControlItem35 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditPhoneMobile = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditPhoneHome = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForPhoneHome = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit10 = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForAddress1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit11 = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForAddress2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditHomeZip = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForZip = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditHomeCity = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForCity = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit14 = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForState = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lookUpEdit3 = new DevExpress.XtraEditors.LookUpEdit();
+            this.layoutControlItemCountry = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit16 = new DevExpress.XtraEditors.TextEdit();
+            this.ItemForPhoneCode = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dateEdit3 = new DevExpress.XtraEditors.DateEdit();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit5 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dateEdit1 = new DevExpress.XtraEditors.DateEdit();
+            this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit17 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dateEdit2 = new DevExpress.XtraEditors.DateEdit();
+            this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit18 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit30 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit24 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lookUpEdit2 = new DevExpress.XtraEditors.LookUpEdit();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit25 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditPhoneDirect = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditPhoneExt = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEditFaxDirect = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit29 = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucUserSelector1 = new BrareVan.ucUserSelector();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupOccupations = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucOccupations1 = new BrareVan.Frames.ucOccupations();
+            this.layoutControlItem34 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupActivities = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucActivities1 = new BrareVan.UserControls.ucActivities();
+            this.layoutControlItemActivities = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup11 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucText1 = new BrareVan.Frames.ucText();
+            this.layoutControlItemText = new DevExpress.XtraLayout.LayoutControlItem();
+            this.TabDocuments = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucDocuments1 = new BrareVan.Frames.ucDocuments();
+            this.layoutControlItemDocuments = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupTeam = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucTeam1 = new BrareVan.Frames.ucTeam();
+            this.layoutControlItemTeam = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupLinks = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucLinks1 = new BrareVan.Frames.ucLinks();
+            this.layoutControlItemLinks = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupApplicant = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucText2 = new BrareVan.Frames.ucText();
+            this.layoutControlItemCVText = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucText3 = new BrareVan.Frames.ucText();
+            this.layoutControlItemConfText = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucText4 = new BrareVan.Frames.ucText();
+            this.layoutControlItemNotes = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucHRProfile1 = new BrareVan.Frames.ucHRProfile();
+            this.layoutControlItemProfile = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroupConsultant = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucTextConsultantCVText = new BrareVan.Frames.ucText();
+            this.layoutControlItemConsultantCVTextItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucTextConsultantConfText = new BrareVan.Frames.ucText();
+            this.layoutControlItemConsultantConfTextItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucConsultantSchedule1 = new BrareVan.Frames.ucConsultantSchedule();
+            this.layoutControlItemFreeBusy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ucCVitems1 = new BrareVan.Frames.ucCVitems();
+            this.layoutControlItemCVitems = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.LinkedTabs = new DevExpress.XtraLayout.TabbedControlGroup();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlContact)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fContactDS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contactBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.occupationBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hRApplicantBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hRFreeLancerBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.outlookSyncContactsBindingSource)).BeginInit();
+            this.LayoutControlContact.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // barManager1
+            // 
+            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar1});
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barLargeButtonSave,
+            this.barLargeButtonNew,
+            this.barLargeButtonRefresh,
+            this.barLargeButtonNewDoc,
+            this.barCheckItemAsApplicant,
+            this.barLargeButtonItemDelete});
+            this.barManager1.MaxItemId = 6;
+            // 
+            // bar1
+            // 
+            this.bar1.BarName = "Tools";
+            this.bar1.DockCol = 0;
+            this.bar1.DockRow = 0;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonSave),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonNew),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonRefresh),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonNewDoc),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItemAsApplicant),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItemDelete)});
+            this.bar1.OptionsBar.UseWholeRow = true;
+            this.bar1.Text = "Tools";
+            // 
+            // barLargeButtonSave
+            // 
+            this.barLargeButtonSave.Caption = "Save";
+            this.barLargeButtonSave.Id = 0;
+            this.barLargeButtonSave.Name = "barLargeButtonSave";
+            this.barLargeButtonSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonSave_ItemClick);
+            // 
+            // barLargeButtonNew
+            // 
+            this.barLargeButtonNew.Caption = "New";
+            this.barLargeButtonNew.Id = 1;
+            this.barLargeButtonNew.Name = "barLargeButtonNew";
+            this.barLargeButtonNew.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonNew_ItemClick);
+            // 
+            // barLargeButtonRefresh
+            // 
+            this.barLargeButtonRefresh.Caption = "Refresh";
+            this.barLargeButtonRefresh.Id = 2;
+            this.barLargeButtonRefresh.Name = "barLargeButtonRefresh";
+            this.barLargeButtonRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonRefresh_ItemClick);
+            // 
+            // barLargeButtonNewDoc
+            // 
+            this.barLargeButtonNewDoc.Caption = "New document";
+            this.barLargeButtonNewDoc.Id = 3;
+            this.barLargeButtonNewDoc.Name = "barLargeButtonNewDoc";
+            this.barLargeButtonNewDoc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonNewDoc_ItemClick);
+            // 
+            // barCheckItemAsApplicant
+            // 
+            this.barCheckItemAsApplicant.Caption = "Applicant";
+            this.barCheckItemAsApplicant.Id = 4;
+            this.barCheckItemAsApplicant.Name = "barCheckItemAsApplicant";
+            this.barCheckItemAsApplicant.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItemAsApplicant_ItemClick);
+            // 
+            // barLargeButtonItemDelete
+            // 
+            this.barLargeButtonItemDelete.Caption = "Delete";
+            this.barLargeButtonItemDelete.Id = 5;
+            this.barLargeButtonItemDelete.Name = "barLargeButtonItemDelete";
+            this.barLargeButtonItemDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItemDelete_ItemClick);
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            // 
+            // fContactDS
+            // 
+            this.fContactDS.DataSetName = "FContactDS";
+            this.fContactDS.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // contactBindingSource
+            // 
+            this.contactBindingSource.DataMember = "Contact";
+            this.contactBindingSource.DataSource = this.fContactDS;
+            // 
+            // occupationBindingSource
+            // 
+            this.occupationBindingSource.DataMember = "Occupation";
+            this.occupationBindingSource.DataSource = this.fContactDS;
+            // 
+            // hRApplicantBindingSource
+            // 
+            this.hRApplicantBindingSource.DataMember = "HR_Applicant";
+            this.hRApplicantBindingSource.DataSource = this.fContactDS;
+            // 
+            // hRFreeLancerBindingSource
+            // 
+            this.hRFreeLancerBindingSource.DataMember = "HR_FreeLancer";
+            this.hRFreeLancerBindingSource.DataSource = this.fContactDS;
+            // 
+            // outlookSyncContactsBindingSource
+            // 
+            this.outlookSyncContactsBindingSource.DataMember = "OutlookSyncContacts";
+            this.outlookSyncContactsBindingSource.DataSource = this.fContactDS;
+            // 
+            // contactTableAdapter
+            // 
+            this.contactTableAdapter.ClearBeforeFill = true;
+            // 
+            // occupationTableAdapter
+            // 
+            this.occupationTableAdapter.ClearBeforeFill = true;
+            // 
+            // hR_ApplicantTableAdapter
+            // 
+            this.hR_ApplicantTableAdapter.ClearBeforeFill = true;
+            // 
+            // hR_FreeLancerTableAdapter
+            // 
+            this.hR_FreeLancerTableAdapter.ClearBeforeFill = true;
+            // 
+            // outlookSyncContactsTableAdapter
+            // 
+            this.outlookSyncContactsTableAdapter.ClearBeforeFill = true;
+            // 
+            // LayoutControlContact
+            // 
+            this.LayoutControlContact.Controls.Add(this.textEdit1);
+            this.LayoutControlContact.Controls.Add(this.textEdit2);
+            this.LayoutControlContact.Controls.Add(this.textEdit4);
+            this.LayoutControlContact.Controls.Add(this.lookUpEdit1);
+            this.LayoutControlContact.Controls.Add(this.textEdit3);
+            this.LayoutControlContact.Controls.Add(this.textEditPhoneMobile);
+            this.LayoutControlContact.Controls.Add(this.textEditPhoneHome);
+            this.LayoutControlContact.Controls.Add(this.textEdit10);
+            this.LayoutControlContact.Controls.Add(this.textEdit11);
+            this.LayoutControlContact.Controls.Add(this.textEditHomeZip);
+            this.LayoutControlContact.Controls.Add(this.textEditHomeCity);
+            this.LayoutControlContact.Controls.Add(this.textEdit14);
+            this.LayoutControlContact.Controls.Add(this.lookUpEdit3);
+            this.LayoutControlContact.Controls.Add(this.textEdit16);
+            this.LayoutControlContact.Controls.Add(this.dateEdit3);
+            this.LayoutControlContact.Controls.Add(this.textEdit5);
+            this.LayoutControlContact.Controls.Add(this.checkEdit1);
+            this.LayoutControlContact.Controls.Add(this.dateEdit1);
+            this.LayoutControlContact.Controls.Add(this.textEdit17);
+            this.LayoutControlContact.Controls.Add(this.dateEdit2);
+            this.LayoutControlContact.Controls.Add(this.textEdit18);
+            this.LayoutControlContact.Controls.Add(this.textEdit30);
+            this.LayoutControlContact.Controls.Add(this.textEdit24);
+            this.LayoutControlContact.Controls.Add(this.lookUpEdit2);
+            this.LayoutControlContact.Controls.Add(this.textEdit25);
+            this.LayoutControlContact.Controls.Add(this.textEditPhoneDirect);
+            this.LayoutControlContact.Controls.Add(this.textEditPhoneExt);
+            this.LayoutControlContact.Controls.Add(this.textEditFaxDirect);
+            this.LayoutControlContact.Controls.Add(this.textEdit29);
+            this.LayoutControlContact.Controls.Add(this.ucUserSelector1);
+            this.LayoutControlContact.Controls.Add(this.ucOccupations1);
+            this.LayoutControlContact.Controls.Add(this.ucActivities1);
+            this.LayoutControlContact.Controls.Add(this.ucText1);
+            this.LayoutControlContact.Controls.Add(this.ucDocuments1);
+            this.LayoutControlContact.Controls.Add(this.ucTeam1);
+            this.LayoutControlContact.Controls.Add(this.ucLinks1);
+            this.LayoutControlContact.Controls.Add(this.ucText2);
+            this.LayoutControlContact.Controls.Add(this.ucText3);
+            this.LayoutControlContact.Controls.Add(this.ucText4);
+            this.LayoutControlContact.Controls.Add(this.ucHRProfile1);
+            this.LayoutControlContact.Controls.Add(this.ucTextConsultantCVText);
+            this.LayoutControlContact.Controls.Add(this.ucTextConsultantConfText);
+            this.LayoutControlContact.Controls.Add(this.ucConsultantSchedule1);
+            this.LayoutControlContact.Controls.Add(this.ucCVitems1);
+            this.LayoutControlContact.DataSource = this.contactBindingSource;
+            this.LayoutControlContact.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.LayoutControlContact.Name = "LayoutControlContact";
+            this.LayoutControlContact.Root = this.layoutControlGroup1;
+            // 
+            // textEdit1
+            // 
+            this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "FirstNames", true));
+            this.textEdit1.Name = "textEdit1";
+            // 
+            // textEdit2
+            // 
+            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "LastNames", true));
+            this.textEdit2.Name = "textEdit2";
+            // 
+            // textEdit4
+            // 
+            this.textEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Salutation", true));
+            this.textEdit4.Name = "textEdit4";
+            // 
+            // lookUpEdit1
+            // 
+            this.lookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "TypeId", true));
+            this.lookUpEdit1.Name = "lookUpEdit1";
+            this.lookUpEdit1.Properties.DisplayMember = "Name";
+            this.lookUpEdit1.Properties.ValueMember = "TypeId";
+            this.lookUpEdit1.Properties.NullText = "";
+            // 
+            // textEdit3
+            // 
+            this.textEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Mail", true));
+            this.textEdit3.Name = "textEdit3";
+            // 
+            // textEditPhoneMobile
+            // 
+            this.textEditPhoneMobile.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "PhoneMobile", true));
+            this.textEditPhoneMobile.Name = "textEditPhoneMobile";
+            // 
+            // textEditPhoneHome
+            // 
+            this.textEditPhoneHome.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "PhoneHome", true));
+            this.textEditPhoneHome.Name = "textEditPhoneHome";
+            // 
+            // textEdit10
+            // 
+            this.textEdit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Address1", true));
+            this.textEdit10.Name = "textEdit10";
+            // 
+            // textEdit11
+            // 
+            this.textEdit11.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Address2", true));
+            this.textEdit11.Name = "textEdit11";
+            // 
+            // textEditHomeZip
+            // 
+            this.textEditHomeZip.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Zip", true));
+            this.textEditHomeZip.Name = "textEditHomeZip";
+            // 
+            // textEditHomeCity
+            // 
+            this.textEditHomeCity.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "City", true));
+            this.textEditHomeCity.Name = "textEditHomeCity";
+            // 
+            // textEdit14
+            // 
+            this.textEdit14.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "State", true));
+            this.textEdit14.Name = "textEdit14";
+            // 
+            // lookUpEdit3
+            // 
+            this.lookUpEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Country", true));
+            this.lookUpEdit3.Name = "lookUpEdit3";
+            this.lookUpEdit3.Properties.DisplayMember = "Name";
+            this.lookUpEdit3.Properties.ValueMember = "Country";
+            this.lookUpEdit3.Properties.NullText = "";
+            // 
+            // textEdit16
+            // 
+            this.textEdit16.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "PhoneCode", true));
+            this.textEdit16.Name = "textEdit16";
+            // 
+            // dateEdit3
+            // 
+            this.dateEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "DateOfBirth", true));
+            this.dateEdit3.Name = "dateEdit3";
+            // 
+            // textEdit5
+            // 
+            this.textEdit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "SSN", true));
+            this.textEdit5.Name = "textEdit5";
+            // 
+            // checkEdit1
+            // 
+            this.checkEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "NoMail", true));
+            this.checkEdit1.Name = "checkEdit1";
+            this.checkEdit1.Properties.Caption = "";
+            // 
+            // dateEdit1
+            // 
+            this.dateEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "CreatedOn", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.dateEdit1.Name = "dateEdit1";
+            this.dateEdit1.Properties.ReadOnly = true;
+            // 
+            // textEdit17
+            // 
+            this.textEdit17.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "CreatedBy", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.textEdit17.Name = "textEdit17";
+            this.textEdit17.Properties.ReadOnly = true;
+            // 
+            // dateEdit2
+            // 
+            this.dateEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "ChangedOn", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.dateEdit2.Name = "dateEdit2";
+            this.dateEdit2.Properties.ReadOnly = true;
+            // 
+            // textEdit18
+            // 
+            this.textEdit18.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "ChangedBy", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.textEdit18.Name = "textEdit18";
+            this.textEdit18.Properties.ReadOnly = true;
+            // 
+            // textEdit30
+            // 
+            this.textEdit30.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "CompanyName", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.textEdit30.Name = "textEdit30";
+            this.textEdit30.Properties.ReadOnly = true;
+            // 
+            // textEdit24
+            // 
+            this.textEdit24.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "Title", true));
+            this.textEdit24.Name = "textEdit24";
+            // 
+            // lookUpEdit2
+            // 
+            this.lookUpEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "FunctionId", true));
+            this.lookUpEdit2.Name = "lookUpEdit2";
+            this.lookUpEdit2.Properties.DisplayMember = "Name";
+            this.lookUpEdit2.Properties.ValueMember = "FunctionId";
+            this.lookUpEdit2.Properties.NullText = "";
+            // 
+            // textEdit25
+            // 
+            this.textEdit25.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "Department", true));
+            this.textEdit25.Name = "textEdit25";
+            // 
+            // textEditPhoneDirect
+            // 
+            this.textEditPhoneDirect.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "PhoneDirect", true));
+            this.textEditPhoneDirect.Name = "textEditPhoneDirect";
+            // 
+            // textEditPhoneExt
+            // 
+            this.textEditPhoneExt.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "PhoneExtension", true));
+            this.textEditPhoneExt.Name = "textEditPhoneExt";
+            // 
+            // textEditFaxDirect
+            // 
+            this.textEditFaxDirect.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "FaxDirect", true));
+            this.textEditFaxDirect.Name = "textEditFaxDirect";
+            // 
+            // textEdit29
+            // 
+            this.textEdit29.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.occupationBindingSource, "Mail", true));
+            this.textEdit29.Name = "textEdit29";
+            // 
+            // ucUserSelector1
+            // 
+            this.ucUserSelector1.lookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Owner", true));
+            this.ucUserSelector1.Name = "ucUserSelector1";
+            // 
+            // ucOccupations1
+            // 
+            this.ucOccupations1.Name = "ucOccupations1";
+            // 
+            // ucActivities1
+            // 
+            this.ucActivities1.Name = "ucActivities1";
+            // 
+            // ucText1
+            // 
+            this.ucText1.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Text", true));
+            this.ucText1.Name = "ucText1";
+            // 
+            // ucDocuments1
+            // 
+            this.ucDocuments1.Name = "ucDocuments1";
+            // 
+            // ucTeam1
+            // 
+            this.ucTeam1.Name = "ucTeam1";
+            // 
+            // ucLinks1
+            // 
+            this.ucLinks1.Name = "ucLinks1";
+            // 
+            // ucText2
+            // 
+            this.ucText2.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.hRApplicantBindingSource, "CvText", true));
+            this.ucText2.Name = "ucText2";
+            // 
+            // ucText3
+            // 
+            this.ucText3.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.hRApplicantBindingSource, "ConfText", true));
+            this.ucText3.Name = "ucText3";
+            // 
+            // ucText4
+            // 
+            this.ucText4.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.hRApplicantBindingSource, "NoteText", true));
+            this.ucText4.Name = "ucText4";
+            // 
+            // ucHRProfile1
+            // 
+            this.ucHRProfile1.Name = "ucHRProfile1";
+            // 
+            // ucTextConsultantCVText
+            // 
+            this.ucTextConsultantCVText.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.hRFreeLancerBindingSource, "CvText", true));
+            this.ucTextConsultantCVText.Name = "ucTextConsultantCVText";
+            // 
+            // ucTextConsultantConfText
+            // 
+            this.ucTextConsultantConfText.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.hRFreeLancerBindingSource, "ConfText", true));
+            this.ucTextConsultantConfText.Name = "ucTextConsultantConfText";
+            // 
+            // ucConsultantSchedule1
+            // 
+            this.ucConsultantSchedule1.Name = "ucConsultantSchedule1";
+            // 
+            // ucCVitems1
+            // 
+            this.ucCVitems1.Name = "ucCVitems1";
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroup2,
+            this.layoutControlGroup3,
+            this.LinkedTabs});
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Text = "Root";
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            // 
+            // layoutControlGroup2
+            // 
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem8,
+            this.layoutControlItem35,
+            this.layoutControlItem3,
+            this.layoutControlItem7,
+            this.ItemForPhoneHome,
+            this.ItemForAddress1,
+            this.ItemForAddress2,
+            this.ItemForZip,
+            this.ItemForCity,
+            this.ItemForState,
+            this.layoutControlItemCountry,
+            this.ItemForPhoneCode,
+            this.layoutControlItem9,
+            this.layoutControlItem11,
+            this.layoutControlItem12,
+            this.layoutControlItem21,
+            this.layoutControlItem23,
+            this.layoutControlItem22,
+            this.layoutControlItem24,
+            this.layoutControlItem10});
+            this.layoutControlGroup2.Name = "layoutControlGroup2";
+            this.layoutControlGroup2.Text = "Contact";
+            // 
+            // layoutControlGroup3
+            // 
+            this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem19,
+            this.layoutControlItem13,
+            this.layoutControlItem4,
+            this.layoutControlItem14,
+            this.layoutControlItem15,
+            this.layoutControlItem16,
+            this.layoutControlItem17,
+            this.layoutControlItem18});
+            this.layoutControlGroup3.Name = "layoutControlGroup3";
+            this.layoutControlGroup3.Text = "Occupation";
+            // 
+            // LinkedTabs
+            // 
+            this.LinkedTabs.Name = "LinkedTabs";
+            this.LinkedTabs.SelectedTabPage = this.layoutControlGroupOccupations;
+            this.LinkedTabs.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroupOccupations,
+            this.layoutControlGroupActivities,
+            this.layoutControlGroup11,
+            this.TabDocuments,
+            this.layoutControlGroupTeam,
+            this.layoutControlGroupLinks,
+            this.layoutControlGroupApplicant,
+            this.layoutControlGroupConsultant});
+            this.LinkedTabs.SelectedPageChanged += new DevExpress.XtraLayout.LayoutTabPageChangedEventHandler(this.LinkedTabs_SelectedPageChanged);
+            // 
+            // layoutControlGroupOccupations
+            // 
+            this.layoutControlGroupOccupations.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem34});
+            this.layoutControlGroupOccupations.Name = "layoutControlGroupOccupations";
+            this.layoutControlGroupOccupations.Text = "Occupations";
+            // 
+            // layoutControlGroupActivities
+            // 
+            this.layoutControlGroupActivities.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemActivities});
+            this.layoutControlGroupActivities.Name = "layoutControlGroupActivities";
+            this.layoutControlGroupActivities.Text = "Activities";
+            // 
+            // layoutControlGroup11
+            // 
+            this.layoutControlGroup11.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemText});
+            this.layoutControlGroup11.Name = "layoutControlGroup11";
+            this.layoutControlGroup11.Text = "Text";
+            // 
+            // TabDocuments
+            // 
+            this.TabDocuments.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemDocuments});
+            this.TabDocuments.Name = "TabDocuments";
+            this.TabDocuments.Text = "Documents";
+            // 
+            // layoutControlGroupTeam
+            // 
+            this.layoutControlGroupTeam.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemTeam});
+            this.layoutControlGroupTeam.Name = "layoutControlGroupTeam";
+            this.layoutControlGroupTeam.Text = "Team";
+            // 
+            // layoutControlGroupLinks
+            // 
+            this.layoutControlGroupLinks.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemLinks});
+            this.layoutControlGroupLinks.Name = "layoutControlGroupLinks";
+            this.layoutControlGroupLinks.Text = "Links";
+            // 
+            // layoutControlGroupApplicant
+            // 
+            this.layoutControlGroupApplicant.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemCVText,
+            this.layoutControlItemConfText,
+            this.layoutControlItemNotes,
+            this.layoutControlItemProfile});
+            this.layoutControlGroupApplicant.Name = "layoutControlGroupApplicant";
+            this.layoutControlGroupApplicant.Text = "Applicant";
+            // 
+            // layoutControlGroupConsultant
+            // 
+            this.layoutControlGroupConsultant.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemConsultantCVTextItem,
+            this.layoutControlItemConsultantConfTextItem,
+            this.layoutControlItemFreeBusy,
+            this.layoutControlItemCVitems});
+            this.layoutControlGroupConsultant.Name = "layoutControlGroupConsultant";
+            this.layoutControlGroupConsultant.Text = "Consultant";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.textEdit1;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Text = "First names";
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.textEdit2;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Text = "Last names";
+            // 
+            // layoutControlItem8
+            // 
+            this.layoutControlItem8.Control = this.textEdit4;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Text = "Salutation";
+            // 
+            // layoutControlItem35
+            // 
+            this.layoutControlItem35.Control = this.lookUpEdit1;
+            this.layoutControlItem35.Name = "layoutControlItem35";
+            this.layoutControlItem35.Text = "Type";
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this.textEdit3;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Text = "Mail";
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.textEditPhoneMobile;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Text = "Mobile";
+            // 
+            // ItemForPhoneHome
+            // 
+            this.ItemForPhoneHome.Control = this.textEditPhoneHome;
+            this.ItemForPhoneHome.Name = "ItemForPhoneHome";
+            this.ItemForPhoneHome.Text = "Phone home";
+            // 
+            // ItemForAddress1
+            // 
+            this.ItemForAddress1.Control = this.textEdit10;
+            this.ItemForAddress1.Name = "ItemForAddress1";
+            this.ItemForAddress1.Text = "Address";
+            // 
+            // ItemForAddress2
+            // 
+            this.ItemForAddress2.Control = this.textEdit11;
+            this.ItemForAddress2.Name = "ItemForAddress2";
+            this.ItemForAddress2.Text = "Address 2";
+            // 
+            // ItemForZip
+            // 
+            this.ItemForZip.Control = this.textEditHomeZip;
+            this.ItemForZip.Name = "ItemForZip";
+            this.ItemForZip.Text = "Zip";
+            // 
+            // ItemForCity
+            // 
+            this.ItemForCity.Control = this.textEditHomeCity;
+            this.ItemForCity.Name = "ItemForCity";
+            this.ItemForCity.Text = "City";
+            // 
+            // ItemForState
+            // 
+            this.ItemForState.Control = this.textEdit14;
+            this.ItemForState.Name = "ItemForState";
+            this.ItemForState.Text = "State";
+            // 
+            // layoutControlItemCountry
+            // 
+            this.layoutControlItemCountry.Control = this.lookUpEdit3;
+            this.layoutControlItemCountry.Name = "layoutControlItemCountry";
+            this.layoutControlItemCountry.Text = "Country";
+            // 
+            // ItemForPhoneCode
+            // 
+            this.ItemForPhoneCode.Control = this.textEdit16;
+            this.ItemForPhoneCode.Name = "ItemForPhoneCode";
+            this.ItemForPhoneCode.Text = "Phone code";
+            // 
+            // layoutControlItem9
+            // 
+            this.layoutControlItem9.Control = this.dateEdit3;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Text = "Date of birth";
+            // 
+            // layoutControlItem11
+            // 
+            this.layoutControlItem11.Control = this.textEdit5;
+            this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Text = "SSN";
+            // 
+            // layoutControlItem12
+            // 
+            this.layoutControlItem12.Control = this.checkEdit1;
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Text = "No mail";
+            // 
+            // layoutControlItem21
+            // 
+            this.layoutControlItem21.Control = this.dateEdit1;
+            this.layoutControlItem21.Name = "layoutControlItem21";
+            this.layoutControlItem21.Text = "Created on";
+            // 
+            // layoutControlItem23
+            // 
+            this.layoutControlItem23.Control = this.textEdit17;
+            this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.Text = "Created by";
+            // 
+            // layoutControlItem22
+            // 
+            this.layoutControlItem22.Control = this.dateEdit2;
+            this.layoutControlItem22.Name = "layoutControlItem22";
+            this.layoutControlItem22.Text = "Changed on";
+            // 
+            // layoutControlItem24
+            // 
+            this.layoutControlItem24.Control = this.textEdit18;
+            this.layoutControlItem24.Name = "layoutControlItem24";
+            this.layoutControlItem24.Text = "Changed by";
+            // 
+            // layoutControlItem19
+            // 
+            this.layoutControlItem19.Control = this.textEdit30;
+            this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Text = "Company";
+            // 
+            // layoutControlItem13
+            // 
+            this.layoutControlItem13.Control = this.textEdit24;
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Text = "Title";
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.Control = this.lookUpEdit2;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Text = "Function";
+            // 
+            // layoutControlItem14
+            // 
+            this.layoutControlItem14.Control = this.textEdit25;
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.Text = "Department";
+            // 
+            // layoutControlItem15
+            // 
+            this.layoutControlItem15.Control = this.textEditPhoneDirect;
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Text = "Phone direct";
+            // 
+            // layoutControlItem16
+            // 
+            this.layoutControlItem16.Control = this.textEditPhoneExt;
+            this.layoutControlItem16.Name = "layoutControlItem16";
+            this.layoutControlItem16.Text = "Extension";
+            // 
+            // layoutControlItem17
+            // 
+            this.layoutControlItem17.Control = this.textEditFaxDirect;
+            this.layoutControlItem17.Name = "layoutControlItem17";
+            this.layoutControlItem17.Text = "Fax direct";
+            // 
+            // layoutControlItem18
+            // 
+            this.layoutControlItem18.Control = this.textEdit29;
+            this.layoutControlItem18.Name = "layoutControlItem18";
+            this.layoutControlItem18.Text = "Mail at company";
+            // 
+            // layoutControlItem10
+            // 
+            this.layoutControlItem10.Control = this.ucUserSelector1;
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Text = "Owner";
+            // 
+            // layoutControlItem34
+            // 
+            this.layoutControlItem34.Control = this.ucOccupations1;
+            this.layoutControlItem34.Name = "layoutControlItem34";
+            this.layoutControlItem34.TextVisible = false;
+            // 
+            // layoutControlItemActivities
+            // 
+            this.layoutControlItemActivities.Control = this.ucActivities1;
+            this.layoutControlItemActivities.Name = "layoutControlItemActivities";
+            this.layoutControlItemActivities.TextVisible = false;
+            // 
+            // layoutControlItemText
+            // 
+            this.layoutControlItemText.Control = this.ucText1;
+            this.layoutControlItemText.Name = "layoutControlItemText";
+            this.layoutControlItemText.TextVisible = false;
+            // 
+            // layoutControlItemDocuments
+            // 
+            this.layoutControlItemDocuments.Control = this.ucDocuments1;
+            this.layoutControlItemDocuments.Name = "layoutControlItemDocuments";
+            this.layoutControlItemDocuments.TextVisible = false;
+            // 
+            // layoutControlItemTeam
+            // 
+            this.layoutControlItemTeam.Control = this.ucTeam1;
+            this.layoutControlItemTeam.Name = "layoutControlItemTeam";
+            this.layoutControlItemTeam.TextVisible = false;
+            // 
+            // layoutControlItemLinks
+            // 
+            this.layoutControlItemLinks.Control = this.ucLinks1;
+            this.layoutControlItemLinks.Name = "layoutControlItemLinks";
+            this.layoutControlItemLinks.TextVisible = false;
+            // 
+            // layoutControlItemCVText
+            // 
+            this.layoutControlItemCVText.Control = this.ucText2;
+            this.layoutControlItemCVText.Name = "layoutControlItemCVText";
+            this.layoutControlItemCVText.Text = "CV";
+            this.layoutControlItemCVText.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemConfText
+            // 
+            this.layoutControlItemConfText.Control = this.ucText3;
+            this.layoutControlItemConfText.Name = "layoutControlItemConfText";
+            this.layoutControlItemConfText.Text = "Confidential";
+            this.layoutControlItemConfText.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemNotes
+            // 
+            this.layoutControlItemNotes.Control = this.ucText4;
+            this.layoutControlItemNotes.Name = "layoutControlItemNotes";
+            this.layoutControlItemNotes.Text = "Notes";
+            this.layoutControlItemNotes.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemProfile
+            // 
+            this.layoutControlItemProfile.Control = this.ucHRProfile1;
+            this.layoutControlItemProfile.Name = "layoutControlItemProfile";
+            this.layoutControlItemProfile.Text = "Profile";
+            this.layoutControlItemProfile.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemConsultantCVTextItem
+            // 
+            this.layoutControlItemConsultantCVTextItem.Control = this.ucTextConsultantCVText;
+            this.layoutControlItemConsultantCVTextItem.Name = "layoutControlItemConsultantCVTextItem";
+            this.layoutControlItemConsultantCVTextItem.Text = "CV";
+            this.layoutControlItemConsultantCVTextItem.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemConsultantConfTextItem
+            // 
+            this.layoutControlItemConsultantConfTextItem.Control = this.ucTextConsultantConfText;
+            this.layoutControlItemConsultantConfTextItem.Name = "layoutControlItemConsultantConfTextItem";
+            this.layoutControlItemConsultantConfTextItem.Text = "Confidential";
+            this.layoutControlItemConsultantConfTextItem.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemFreeBusy
+            // 
+            this.layoutControlItemFreeBusy.Control = this.ucConsultantSchedule1;
+            this.layoutControlItemFreeBusy.Name = "layoutControlItemFreeBusy";
+            this.layoutControlItemFreeBusy.Text = "Schedule";
+            this.layoutControlItemFreeBusy.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // layoutControlItemCVitems
+            // 
+            this.layoutControlItemCVitems.Control = this.ucCVitems1;
+            this.layoutControlItemCVitems.Name = "layoutControlItemCVitems";
+            this.layoutControlItemCVitems.Text = "CV items";
+            this.layoutControlItemCVitems.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
+            // FContact
+            // 
+            this.ClientSize = new System.Drawing.Size(900, 640);
+            this.Controls.Add(this.LayoutControlContact);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "FContact";
+            this.Text = "Contact";
+            this.Load += new System.EventHandler(this.FContact_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FContact_FormClosing);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlContact)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fContactDS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contactBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.occupationBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hRApplicantBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hRFreeLancerBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.outlookSyncContactsBindingSource)).EndInit();
+            this.LayoutControlContact.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

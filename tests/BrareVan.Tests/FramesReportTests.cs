@@ -135,5 +135,22 @@ namespace BrareVan.Tests
                 Assert.Equal(2, Convert.ToInt32(rows.Rows[0]["Stage"]));
             }
         }
+
+        // The contact editor's schedule tab: the consultant's assignments with their project.
+        [Fact]
+        public void ConsultantScheduleListsTheAssignments()
+        {
+            int contact = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames]) VALUES (N'Kim', N'Vest'); SELECT SCOPE_IDENTITY()"));
+            int project = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Project] ([Name]) VALUES (N'Quay'); SELECT SCOPE_IDENTITY()"));
+            Scalar("INSERT INTO [caltato].[Activity] ([ContactId], [ProjectId], [TypeId], [Subject], [StartTime], [FinishTime]) VALUES (@C, @P, -1, N'Assignment', '2026-04-01', '2026-06-30')", "@C", contact, "@P", project);
+            Scalar("INSERT INTO [caltato].[Activity] ([ContactId], [TypeId], [Subject], [StartTime]) VALUES (@C, 1, N'Call', '2026-04-02')", "@C", contact);
+            using (Frames.ucConsultantSchedule f = new Frames.ucConsultantSchedule())
+            {
+                f.ShowScheduleByContact(contact);
+                DataTable rows = Rows(f);
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal("Quay", rows.Rows[0]["Project"]);
+            }
+        }
     }
 }

@@ -1,0 +1,114 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Reflection;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The contact editor's jobs (Navigation's OpenContact, ucPickContact's NewContact), against a
+    // CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class FContactTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public FContactTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        // Opening a contact as Navigation does shows its name and primary occupation; a typed
+        // change enables Save, and Save writes it back with the user as the changer.
+        [Fact]
+        public void OpenedContactShowsItsNameAndSaveWritesBack()
+        {
+            int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'Contact Works'); SELECT SCOPE_IDENTITY()"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = N'Anna', @LastNames = N'Berg', @CreatedBy = N'JD', @Owner = N'JD', @CompanyId = @C, @Country = N'DK'", "@C", company));
+            Scalar("UPDATE [caltato].[Occupation] SET [Title] = N'Buyer' WHERE [ContactId] = @P", "@P", contact);
+            using (FContact f = new FContact())
+            {
+                f.Show();
+                f.OpenContact(contact);
+                Assert.Equal("Anna Berg", f.Text);
+                Assert.Equal("Anna", Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit1").Text);
+                Assert.Equal("Buyer", Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit24").Text);
+                Assert.Equal("Contact Works", Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit30").Text);
+                DevExpress.XtraBars.BarLargeButtonItem save = Field<DevExpress.XtraBars.BarLargeButtonItem>(f, "barLargeButtonSave");
+                Assert.False(save.Enabled);
+
+                Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit2").MaskBox.Text = "Berg-Holm";
+                Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit24").MaskBox.Text = "Head of buying";
+                Assert.True(save.Enabled);
+                typeof(FContact).GetMethod("barLargeButtonSave_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                Assert.False(save.Enabled);
+                Assert.Equal("Anna Berg-Holm", f.Text);
+                f.Close();
+            }
+            Assert.Equal("Berg-Holm|SA", Scalar("SELECT [LastNames] + '|' + [ChangedBy] FROM [caltato].[Contact] WHERE [ContactId] = @P", "@P", contact));
+            Assert.Equal("Head of buying", Scalar("SELECT [Title] FROM [caltato].[Occupation] WHERE [ContactId] = @P", "@P", contact));
+        }
+
+        // ucPickContact's New: a contact is made at the company with its primary occupation, shown,
+        // and its id read from ContactId.
+        [Fact]
+        public void NewContactIsMadeAtTheCompany()
+        {
+            int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'New Contact Co'); SELECT SCOPE_IDENTITY()"));
+            System.Collections.Generic.List<string> shown = MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, () => {
+            using (FContact f = new FContact())
+            {
+                f.Show();
+                int id = f.NewContact(company, "Bo", "Lund", 0, "bo@example.com", "20 30 40 50");
+                Assert.True(id > 0);
+                Assert.Equal(id, f.ContactId);
+                Assert.Equal("Bo Lund", f.Text);
+                f.Close();
+            }});
+            Assert.Empty(shown);
+            Assert.Equal("Bo|bo@example.com|20304050|SA", Scalar("SELECT [FirstNames] + '|' + [Mail] + '|' + [PhoneMobile] + '|' + [Owner] FROM [caltato].[Contact] WHERE [ContactId] = (SELECT MAX([ContactId]) FROM [caltato].[Contact])"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Occupation] o JOIN [caltato].[Contact] c ON c.[ContactId] = o.[ContactId] WHERE o.[CompanyId] = @C AND c.[LastNames] = N'Lund' AND o.[IsPrimary] = 1", "@C", company)));
+        }
+
+        // A new applicant gets an applicant row, shows the applicant tab, and is an applicant for
+        // the documents frame.
+        [Fact]
+        public void NewApplicantIsAnApplicant()
+        {
+            using (FContact f = new FContact())
+            {
+                f.Show();
+                int id = f.NewApplicant(0, "Eva", "Dahl", 0, "", "");
+                Assert.True(f.IsApplicant());
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[HR_Applicant] WHERE [ContactId] = @P", "@P", id)));
+                Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Always, Field<DevExpress.XtraLayout.LayoutControlGroup>(f, "layoutControlGroupApplicant").Visibility);
+                f.Close();
+            }
+        }
+    }
+}
