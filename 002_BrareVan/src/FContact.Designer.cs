@@ -855,6 +855,7 @@ namespace BrareVan
             this.layoutControlGroup3,
             this.LinkedTabs});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(880, 590);
             this.layoutControlGroup1.Text = "Root";
             this.layoutControlGroup1.GroupBordersVisible = false;
             // 
@@ -884,6 +885,8 @@ namespace BrareVan
             this.layoutControlItem24,
             this.layoutControlItem10});
             this.layoutControlGroup2.Name = "layoutControlGroup2";
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup2.Size = new System.Drawing.Size(440, 330);
             this.layoutControlGroup2.Text = "Contact";
             // 
             // layoutControlGroup3
@@ -898,11 +901,15 @@ namespace BrareVan
             this.layoutControlItem17,
             this.layoutControlItem18});
             this.layoutControlGroup3.Name = "layoutControlGroup3";
+            this.layoutControlGroup3.Location = new System.Drawing.Point(440, 0);
+            this.layoutControlGroup3.Size = new System.Drawing.Size(440, 330);
             this.layoutControlGroup3.Text = "Occupation";
             // 
             // LinkedTabs
             // 
             this.LinkedTabs.Name = "LinkedTabs";
+            this.LinkedTabs.Location = new System.Drawing.Point(0, 330);
+            this.LinkedTabs.Size = new System.Drawing.Size(880, 260);
             this.LinkedTabs.SelectedTabPage = this.layoutControlGroupOccupations;
             this.LinkedTabs.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlGroupOccupations,
@@ -981,222 +988,326 @@ namespace BrareVan
             // 
             this.layoutControlItem1.Control = this.textEdit1;
             this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem1.Text = "First names";
             // 
             // layoutControlItem2
             // 
             this.layoutControlItem2.Control = this.textEdit2;
             this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Location = new System.Drawing.Point(205, 0);
+            this.layoutControlItem2.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem2.Text = "Last names";
             // 
             // layoutControlItem8
             // 
             this.layoutControlItem8.Control = this.textEdit4;
             this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItem8.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem8.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem8.Text = "Salutation";
             // 
             // layoutControlItem35
             // 
             this.layoutControlItem35.Control = this.lookUpEdit1;
             this.layoutControlItem35.Name = "layoutControlItem35";
+            this.layoutControlItem35.Location = new System.Drawing.Point(205, 26);
+            this.layoutControlItem35.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem35.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem35.Text = "Type";
             // 
             // layoutControlItem3
             // 
             this.layoutControlItem3.Control = this.textEdit3;
             this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 52);
+            this.layoutControlItem3.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem3.Text = "Mail";
             // 
             // layoutControlItem7
             // 
             this.layoutControlItem7.Control = this.textEditPhoneMobile;
             this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Location = new System.Drawing.Point(205, 52);
+            this.layoutControlItem7.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem7.Text = "Mobile";
             // 
             // ItemForPhoneHome
             // 
             this.ItemForPhoneHome.Control = this.textEditPhoneHome;
             this.ItemForPhoneHome.Name = "ItemForPhoneHome";
+            this.ItemForPhoneHome.Location = new System.Drawing.Point(0, 78);
+            this.ItemForPhoneHome.Size = new System.Drawing.Size(205, 26);
+            this.ItemForPhoneHome.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForPhoneHome.Text = "Phone home";
             // 
             // ItemForAddress1
             // 
             this.ItemForAddress1.Control = this.textEdit10;
             this.ItemForAddress1.Name = "ItemForAddress1";
+            this.ItemForAddress1.Location = new System.Drawing.Point(205, 78);
+            this.ItemForAddress1.Size = new System.Drawing.Size(205, 26);
+            this.ItemForAddress1.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForAddress1.Text = "Address";
             // 
             // ItemForAddress2
             // 
             this.ItemForAddress2.Control = this.textEdit11;
             this.ItemForAddress2.Name = "ItemForAddress2";
+            this.ItemForAddress2.Location = new System.Drawing.Point(0, 104);
+            this.ItemForAddress2.Size = new System.Drawing.Size(205, 26);
+            this.ItemForAddress2.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForAddress2.Text = "Address 2";
             // 
             // ItemForZip
             // 
             this.ItemForZip.Control = this.textEditHomeZip;
             this.ItemForZip.Name = "ItemForZip";
+            this.ItemForZip.Location = new System.Drawing.Point(205, 104);
+            this.ItemForZip.Size = new System.Drawing.Size(205, 26);
+            this.ItemForZip.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForZip.Text = "Zip";
             // 
             // ItemForCity
             // 
             this.ItemForCity.Control = this.textEditHomeCity;
             this.ItemForCity.Name = "ItemForCity";
+            this.ItemForCity.Location = new System.Drawing.Point(0, 130);
+            this.ItemForCity.Size = new System.Drawing.Size(205, 26);
+            this.ItemForCity.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForCity.Text = "City";
             // 
             // ItemForState
             // 
             this.ItemForState.Control = this.textEdit14;
             this.ItemForState.Name = "ItemForState";
+            this.ItemForState.Location = new System.Drawing.Point(205, 130);
+            this.ItemForState.Size = new System.Drawing.Size(205, 26);
+            this.ItemForState.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForState.Text = "State";
             // 
             // layoutControlItemCountry
             // 
             this.layoutControlItemCountry.Control = this.lookUpEdit3;
             this.layoutControlItemCountry.Name = "layoutControlItemCountry";
+            this.layoutControlItemCountry.Location = new System.Drawing.Point(0, 156);
+            this.layoutControlItemCountry.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItemCountry.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItemCountry.Text = "Country";
             // 
             // ItemForPhoneCode
             // 
             this.ItemForPhoneCode.Control = this.textEdit16;
             this.ItemForPhoneCode.Name = "ItemForPhoneCode";
+            this.ItemForPhoneCode.Location = new System.Drawing.Point(205, 156);
+            this.ItemForPhoneCode.Size = new System.Drawing.Size(205, 26);
+            this.ItemForPhoneCode.TextSize = new System.Drawing.Size(85, 13);
             this.ItemForPhoneCode.Text = "Phone code";
             // 
             // layoutControlItem9
             // 
             this.layoutControlItem9.Control = this.dateEdit3;
             this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Location = new System.Drawing.Point(0, 182);
+            this.layoutControlItem9.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem9.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem9.Text = "Date of birth";
             // 
             // layoutControlItem11
             // 
             this.layoutControlItem11.Control = this.textEdit5;
             this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Location = new System.Drawing.Point(205, 182);
+            this.layoutControlItem11.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem11.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem11.Text = "SSN";
             // 
             // layoutControlItem12
             // 
             this.layoutControlItem12.Control = this.checkEdit1;
             this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Location = new System.Drawing.Point(0, 208);
+            this.layoutControlItem12.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem12.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem12.Text = "No mail";
             // 
             // layoutControlItem21
             // 
             this.layoutControlItem21.Control = this.dateEdit1;
             this.layoutControlItem21.Name = "layoutControlItem21";
+            this.layoutControlItem21.Location = new System.Drawing.Point(205, 208);
+            this.layoutControlItem21.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem21.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem21.Text = "Created on";
             // 
             // layoutControlItem23
             // 
             this.layoutControlItem23.Control = this.textEdit17;
             this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.Location = new System.Drawing.Point(0, 234);
+            this.layoutControlItem23.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem23.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem23.Text = "Created by";
             // 
             // layoutControlItem22
             // 
             this.layoutControlItem22.Control = this.dateEdit2;
             this.layoutControlItem22.Name = "layoutControlItem22";
+            this.layoutControlItem22.Location = new System.Drawing.Point(205, 234);
+            this.layoutControlItem22.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem22.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem22.Text = "Changed on";
             // 
             // layoutControlItem24
             // 
             this.layoutControlItem24.Control = this.textEdit18;
             this.layoutControlItem24.Name = "layoutControlItem24";
+            this.layoutControlItem24.Location = new System.Drawing.Point(0, 260);
+            this.layoutControlItem24.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem24.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem24.Text = "Changed by";
             // 
             // layoutControlItem19
             // 
             this.layoutControlItem19.Control = this.textEdit30;
             this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem19.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem19.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem19.Text = "Company";
             // 
             // layoutControlItem13
             // 
             this.layoutControlItem13.Control = this.textEdit24;
             this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItem13.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem13.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem13.Text = "Title";
             // 
             // layoutControlItem4
             // 
             this.layoutControlItem4.Control = this.lookUpEdit2;
             this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 52);
+            this.layoutControlItem4.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem4.Text = "Function";
             // 
             // layoutControlItem14
             // 
             this.layoutControlItem14.Control = this.textEdit25;
             this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.Location = new System.Drawing.Point(0, 78);
+            this.layoutControlItem14.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem14.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem14.Text = "Department";
             // 
             // layoutControlItem15
             // 
             this.layoutControlItem15.Control = this.textEditPhoneDirect;
             this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Location = new System.Drawing.Point(0, 104);
+            this.layoutControlItem15.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem15.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem15.Text = "Phone direct";
             // 
             // layoutControlItem16
             // 
             this.layoutControlItem16.Control = this.textEditPhoneExt;
             this.layoutControlItem16.Name = "layoutControlItem16";
+            this.layoutControlItem16.Location = new System.Drawing.Point(0, 130);
+            this.layoutControlItem16.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem16.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem16.Text = "Extension";
             // 
             // layoutControlItem17
             // 
             this.layoutControlItem17.Control = this.textEditFaxDirect;
             this.layoutControlItem17.Name = "layoutControlItem17";
+            this.layoutControlItem17.Location = new System.Drawing.Point(0, 156);
+            this.layoutControlItem17.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem17.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem17.Text = "Fax direct";
             // 
             // layoutControlItem18
             // 
             this.layoutControlItem18.Control = this.textEdit29;
             this.layoutControlItem18.Name = "layoutControlItem18";
+            this.layoutControlItem18.Location = new System.Drawing.Point(0, 182);
+            this.layoutControlItem18.Size = new System.Drawing.Size(410, 26);
+            this.layoutControlItem18.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem18.Text = "Mail at company";
             // 
             // layoutControlItem10
             // 
             this.layoutControlItem10.Control = this.ucUserSelector1;
             this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Location = new System.Drawing.Point(205, 260);
+            this.layoutControlItem10.Size = new System.Drawing.Size(205, 26);
+            this.layoutControlItem10.TextSize = new System.Drawing.Size(85, 13);
             this.layoutControlItem10.Text = "Owner";
             // 
             // layoutControlItem34
             // 
             this.layoutControlItem34.Control = this.ucOccupations1;
             this.layoutControlItem34.Name = "layoutControlItem34";
+            this.layoutControlItem34.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem34.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItem34.TextVisible = false;
             // 
             // layoutControlItemActivities
             // 
             this.layoutControlItemActivities.Control = this.ucActivities1;
             this.layoutControlItemActivities.Name = "layoutControlItemActivities";
+            this.layoutControlItemActivities.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemActivities.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItemActivities.TextVisible = false;
             // 
             // layoutControlItemText
             // 
             this.layoutControlItemText.Control = this.ucText1;
             this.layoutControlItemText.Name = "layoutControlItemText";
+            this.layoutControlItemText.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemText.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItemText.TextVisible = false;
             // 
             // layoutControlItemDocuments
             // 
             this.layoutControlItemDocuments.Control = this.ucDocuments1;
             this.layoutControlItemDocuments.Name = "layoutControlItemDocuments";
+            this.layoutControlItemDocuments.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemDocuments.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItemDocuments.TextVisible = false;
             // 
             // layoutControlItemTeam
             // 
             this.layoutControlItemTeam.Control = this.ucTeam1;
             this.layoutControlItemTeam.Name = "layoutControlItemTeam";
+            this.layoutControlItemTeam.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemTeam.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItemTeam.TextVisible = false;
             // 
             // layoutControlItemLinks
             // 
             this.layoutControlItemLinks.Control = this.ucLinks1;
             this.layoutControlItemLinks.Name = "layoutControlItemLinks";
+            this.layoutControlItemLinks.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemLinks.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItemLinks.TextVisible = false;
             // 
             // layoutControlItemCVText
             // 
             this.layoutControlItemCVText.Control = this.ucText2;
             this.layoutControlItemCVText.Name = "layoutControlItemCVText";
+            this.layoutControlItemCVText.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemCVText.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemCVText.Text = "CV";
             this.layoutControlItemCVText.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1204,6 +1315,8 @@ namespace BrareVan
             // 
             this.layoutControlItemConfText.Control = this.ucText3;
             this.layoutControlItemConfText.Name = "layoutControlItemConfText";
+            this.layoutControlItemConfText.Location = new System.Drawing.Point(210, 0);
+            this.layoutControlItemConfText.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemConfText.Text = "Confidential";
             this.layoutControlItemConfText.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1211,6 +1324,8 @@ namespace BrareVan
             // 
             this.layoutControlItemNotes.Control = this.ucText4;
             this.layoutControlItemNotes.Name = "layoutControlItemNotes";
+            this.layoutControlItemNotes.Location = new System.Drawing.Point(420, 0);
+            this.layoutControlItemNotes.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemNotes.Text = "Notes";
             this.layoutControlItemNotes.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1218,6 +1333,8 @@ namespace BrareVan
             // 
             this.layoutControlItemProfile.Control = this.ucHRProfile1;
             this.layoutControlItemProfile.Name = "layoutControlItemProfile";
+            this.layoutControlItemProfile.Location = new System.Drawing.Point(630, 0);
+            this.layoutControlItemProfile.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemProfile.Text = "Profile";
             this.layoutControlItemProfile.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1225,6 +1342,8 @@ namespace BrareVan
             // 
             this.layoutControlItemConsultantCVTextItem.Control = this.ucTextConsultantCVText;
             this.layoutControlItemConsultantCVTextItem.Name = "layoutControlItemConsultantCVTextItem";
+            this.layoutControlItemConsultantCVTextItem.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemConsultantCVTextItem.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemConsultantCVTextItem.Text = "CV";
             this.layoutControlItemConsultantCVTextItem.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1232,6 +1351,8 @@ namespace BrareVan
             // 
             this.layoutControlItemConsultantConfTextItem.Control = this.ucTextConsultantConfText;
             this.layoutControlItemConsultantConfTextItem.Name = "layoutControlItemConsultantConfTextItem";
+            this.layoutControlItemConsultantConfTextItem.Location = new System.Drawing.Point(210, 0);
+            this.layoutControlItemConsultantConfTextItem.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemConsultantConfTextItem.Text = "Confidential";
             this.layoutControlItemConsultantConfTextItem.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1239,6 +1360,8 @@ namespace BrareVan
             // 
             this.layoutControlItemFreeBusy.Control = this.ucConsultantSchedule1;
             this.layoutControlItemFreeBusy.Name = "layoutControlItemFreeBusy";
+            this.layoutControlItemFreeBusy.Location = new System.Drawing.Point(420, 0);
+            this.layoutControlItemFreeBusy.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemFreeBusy.Text = "Schedule";
             this.layoutControlItemFreeBusy.TextLocation = DevExpress.Utils.Locations.Top;
             // 
@@ -1246,6 +1369,8 @@ namespace BrareVan
             // 
             this.layoutControlItemCVitems.Control = this.ucCVitems1;
             this.layoutControlItemCVitems.Name = "layoutControlItemCVitems";
+            this.layoutControlItemCVitems.Location = new System.Drawing.Point(630, 0);
+            this.layoutControlItemCVitems.Size = new System.Drawing.Size(210, 190);
             this.layoutControlItemCVitems.Text = "CV items";
             this.layoutControlItemCVitems.TextLocation = DevExpress.Utils.Locations.Top;
             // 
