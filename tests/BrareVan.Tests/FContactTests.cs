@@ -110,5 +110,29 @@ namespace BrareVan.Tests
                 f.Close();
             }
         }
+
+        // The consultant tab's CV items: the contact's CV is listed, and a double-click opens it
+        // in the CV editor as Navigation does.
+        [Fact]
+        public void CVItemOpensInTheCVEditor()
+        {
+            int contact = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames]) VALUES (N'Per', N'Mose'); SELECT SCOPE_IDENTITY()"));
+            Scalar("INSERT INTO [caltato].[HR_Applicant] ([ContactId], [CvText], [CreatedBy], [ChangedBy], [Owner]) VALUES (@C, N'Welder since 2001', N'SA', N'SA', N'SA')", "@C", contact);
+            using (Frames.ucCVitems f = new Frames.ucCVitems())
+            {
+                f.ShowCVitemsByContact(contact);
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(Frames.ucGridFrame).GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                typeof(Frames.ucCVitems).GetMethod("gridView1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { view, EventArgs.Empty });
+            }
+            Editors.FCVitem cv = null;
+            foreach (System.Windows.Forms.Form o in System.Windows.Forms.Application.OpenForms)
+                if (o is Editors.FCVitem) cv = (Editors.FCVitem)o;
+            Assert.NotNull(cv);
+            Assert.Equal(contact, cv._ContactId);
+            Assert.Equal("Welder since 2001", Field<DevExpress.XtraEditors.MemoEdit>(cv, "memoEditCv").Text);
+            cv.Close();
+        }
     }
 }
