@@ -789,6 +789,7 @@ namespace BrareVan
             this.pivotGridControl1.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] { this.fieldCaption, this.fieldValue, this.fieldName, this.fieldDate });
             this.pivotGridControl1.DataSource = this.campaignAnswersBindingSource;
             this.chartControl1.Dock = DockStyle.Fill;
+            this.chartControl1.DataSource = this.pivotGridControl1;
             this.chartControlProgress.Dock = DockStyle.Fill;
             this.chartControlProgress.Series.Add(new DevExpress.XtraCharts.Series("Progress", DevExpress.XtraCharts.ViewType.Bar));
             Print(this.printableComponentLinkStatDetail, this.gridControlStatDetail);
