@@ -100,6 +100,21 @@ namespace BrareVan
             base.Dispose(disposing);
         }
 
+        // A double-click opens the focused row's record; Shift opens it in a new window.
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+
+        {
+
+            object id = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, colCampaignId);
+
+            if (id is int)
+
+                Navigation.Navigate(WindowType.wtCampaign, (int)id, (Control.ModifierKeys & Keys.Shift) == Keys.Shift);
+
+        }
+
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -242,6 +257,7 @@ namespace BrareVan
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             //
             // colCampaignId
             //

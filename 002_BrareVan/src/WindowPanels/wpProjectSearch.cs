@@ -153,6 +153,21 @@ namespace BrareVan.WindowPanels
             base.Dispose(disposing);
         }
 
+        // A double-click opens the focused row's record; Shift opens it in a new window.
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+
+        {
+
+            object id = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, colProjectId);
+
+            if (id is int)
+
+                Navigation.Navigate(WindowType.wtProject, (int)id, (Control.ModifierKeys & Keys.Shift) == Keys.Shift);
+
+        }
+
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -317,6 +332,7 @@ namespace BrareVan.WindowPanels
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             //
             // colProjectId
             //
