@@ -334,6 +334,18 @@ namespace BrareVan
             activityTableAdapter.Update(fActivityDS.Activity);
         }
 
+        /// <summary>
+        /// Saves the activity, then merges its company, contact, project and position and the
+        /// activity itself into the document fields (the documents frame's new document).
+        /// </summary>
+        public void MergeDocumentFields()
+        {
+            SaveData();
+            if (fActivityDS.Activity.Count == 0) return;
+            BrareVan.EditorsDS.FActivityDS.ActivityRow r = fActivityDS.Activity[0];
+            BrareVan.Merge.MergeAll.Merge(r.IsCompanyIdNull() ? 0 : r.CompanyId, r.IsContactIdNull() ? 0 : r.ContactId, r.IsProjectIdNull() ? 0 : r.ProjectId, _ActivityId, 0, r.IsPositionIdNull() ? 0 : r.PositionId, 0, 0);
+        }
+
         private void simpleButtonSave_Click(object sender, EventArgs e)
         {
             SaveData();

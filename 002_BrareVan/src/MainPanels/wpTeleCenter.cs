@@ -25,5 +25,17 @@ namespace BrareVan.MainPanels
         {
             p.AddWithValue("@UserId", FMain.UserName);
         }
+
+        /// <summary>
+        /// Merges the focused call's company and contact into the document fields and returns its
+        /// campaign (the documents frame's new document from the tele centre).
+        /// </summary>
+        public int MergeDocumentFields()
+        {
+            System.Data.DataRow r = gridView1.GetFocusedDataRow();
+            if (r == null) return 0;
+            BrareVan.Merge.MergeAll.Merge(r.IsNull("CompanyId") ? 0 : Convert.ToInt32(r["CompanyId"]), r.IsNull("ContactId") ? 0 : Convert.ToInt32(r["ContactId"]), 0, 0, 0, 0, 0, 0);
+            return Convert.ToInt32(r["CampaignId"]);
+        }
     }
 }
