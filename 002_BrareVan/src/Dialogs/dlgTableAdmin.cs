@@ -111,6 +111,12 @@ namespace BrareVan.Dialogs
             }
         }
 
+        // The dialogs shown without a modal loop (look-alikes, documents, service monitor) close here too.
+        private void simpleButtonClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -140,6 +146,7 @@ namespace BrareVan.Dialogs
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
+            this.gridControl1.UseEmbeddedNavigator = true;
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsView.ColumnAutoWidth = false;
@@ -159,6 +166,7 @@ namespace BrareVan.Dialogs
             this.simpleButtonClose.Name = "simpleButtonClose";
             this.simpleButtonClose.Size = new System.Drawing.Size(75, 23);
             this.simpleButtonClose.Text = "Close";
+            this.simpleButtonClose.Click += new System.EventHandler(this.simpleButtonClose_Click);
             this.CancelButton = this.simpleButtonClose;
             this.ClientSize = new System.Drawing.Size(640, 435);
             this.Controls.Add(this.gridControl1);

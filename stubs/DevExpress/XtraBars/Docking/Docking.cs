@@ -117,7 +117,8 @@ namespace DevExpress.XtraBars.Docking
                 {
                     tabStrip = new Panel { Dock = DockStyle.Bottom, Height = 24 };
                     Controls.Add(tabStrip);
-                    tabStrip.BringToFront();
+                    // Docked before the panels it switches, so a filled panel ends above it.
+                    tabStrip.SendToBack();
                 }
                 tabStrip.Controls.Clear();
                 foreach (DockPanel child in children.Reverse())

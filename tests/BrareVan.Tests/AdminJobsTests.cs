@@ -1,0 +1,158 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraNavBar;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The main window's Administration group and Reporting tab as a user runs them: FMain's own
+    // handlers open the dialogs and panels over a CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class AdminJobsTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public AdminJobsTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null)
+                    return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Invoke(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        int NewCompany(string name, string city)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("INSERT INTO [caltato].[Company] ([Name], [City], [Owner]) VALUES (@N, @C, 'SA'); SELECT SCOPE_IDENTITY()", c))
+            {
+                cmd.Parameters.AddWithValue("@N", name);
+                cmd.Parameters.AddWithValue("@C", city);
+                c.Open();
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        int Count(string sql, int id)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                cmd.Parameters.AddWithValue("@Id", id);
+                c.Open();
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        // Administration/Lookalikes lists the companies that share a name, no others; its Close
+        // closes the window it opened without a modal loop.
+        [Fact]
+        public void LookalikesShowTheCompaniesSharingAName()
+        {
+            int a = NewCompany("Lookalike Hansen A/S", "Aarhus");
+            int b = NewCompany("Lookalike Hansen A/S", "Odense");
+            int single = NewCompany("Lookalike Unique ApS", "Vejle");
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "navBarItemLookalikes_LinkClicked", null, null);
+                Dialogs.dlgLookalikes f = OpenForm<Dialogs.dlgLookalikes>();
+                var ids = f.Table.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CompanyId"])).ToList();
+                Assert.Contains(a, ids);
+                Assert.Contains(b, ids);
+                Assert.DoesNotContain(single, ids);
+                Field<Button>(f, "simpleButtonClose").PerformClick();
+                Assert.True(f.IsDisposed);
+            }
+        }
+
+        // Administration/Delete management: the company focused in the grid is removed with the
+        // grid's navigator and leaves the table on Save.
+        [Fact]
+        public void DeleteManagementDeletesTheFocusedCompany()
+        {
+            int keep = NewCompany("Delete keeps me", "Kolding");
+            int drop = NewCompany("Delete me", "Horsens");
+            using (FMain main = new FMain())
+            {
+                MessageBoxes.AnswerDialog<Dialogs.dlgDeleteManagement>(f =>
+                {
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                    DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+                    for (int h = 0; h < view.DataRowCount; h++)
+                        if (Convert.ToInt32(view.GetRowCellValue(h, "CompanyId")) == drop)
+                            view.FocusedRowHandle = h;
+                    ToolStrip strip = grid.EmbeddedNavigator.Controls.OfType<ToolStrip>().Single();
+                    strip.Items.Cast<ToolStripItem>().Single(i => i.ToolTipText == "Remove").PerformClick();
+                    Field<Button>(f, "simpleButtonSave").PerformClick();
+                }, DialogResult.OK, () => Invoke(main, "navBarItemDeleteMgmt_LinkClicked", null, null));
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @Id", drop));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @Id", keep));
+        }
+
+        // Reporting: New View opens the query designer; the SQL typed on its SQL page is saved
+        // under a name and group, the view list shows it, and its link opens the view's rows.
+        [Fact]
+        public void NewViewIsSavedListedAndOpened()
+        {
+            NewCompany("Report view company", "Skive");
+            using (FMain main = new FMain())
+            {
+                if (FMain.Alerter == null)
+                    FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+                main.LoadViewList();
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>();
+                var tabs = Field<DevExpress.XtraTab.XtraTabControl>(qd, "xtraTabControl1");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(qd, "xtraTabPageSQL");
+                Field<Control>(qd, "memoEdit1").Text = "SELECT [Name], [City] FROM [caltato].[Company]";
+                MessageBoxes.AnswerDialog<Dialogs.dlgQuerySaveAs>(d =>
+                {
+                    d.textEditViewName.EditValue = "Companies and cities";
+                    d.comboBoxEditGroupName.EditValue = "Admin views";
+                    Field<Button>(d, "simpleButtonOK").PerformClick();
+                }, DialogResult.OK, () => Invoke(qd, "barLargeButtonItem2_ItemClick", null, null));
+                qd.Close();
+
+                NavBarControl list = Field<NavBarControl>(main, "navBarControlReporting");
+                NavBarGroup group = list.Groups["GroupAdmin views"];
+                NavBarItemLink link = group.ItemLinks.Cast<NavBarItemLink>().Single(l => l.Caption == "Companies and cities");
+                Invoke(main, "navBarControlReporting_LinkClicked", list, new NavBarLinkEventArgs(link));
+                wpView view = main.MdiChildren.OfType<wpView>().Single();
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(view, "gridControl1").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["Name"] == "Report view company" && (string)r["City"] == "Skive");
+                view.Close();
+            }
+        }
+    }
+}
