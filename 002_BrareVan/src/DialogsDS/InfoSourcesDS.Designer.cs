@@ -252,6 +252,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 
@@ -486,6 +489,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 
@@ -720,6 +726,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 
@@ -954,6 +963,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 
@@ -1188,6 +1200,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 
@@ -1422,6 +1437,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 
@@ -1656,6 +1674,9 @@ namespace BrareVan.DialogsDS {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
+                // A source added in the tree takes the next id after the highest one loaded.
+                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrementSeed = 1;
                 this.columnId.Unique = true;
             }
 

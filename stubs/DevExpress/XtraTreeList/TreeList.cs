@@ -132,6 +132,9 @@ namespace DevExpress.XtraTreeList
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // A binding source bound after the tree (its EndInit runs later) announces its rows' fields only now.
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                props = ListBindingHelper.GetListItemProperties(list);
             if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null
                 && e.PropertyDescriptor.Name != KeyFieldName && e.PropertyDescriptor.Name != ParentFieldName) { RefreshTexts(); return; }
             Rebuild();

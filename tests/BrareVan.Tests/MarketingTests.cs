@@ -1,0 +1,110 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The Marketing and Sales Management jobs of the navigator that other classes don't drive: the
+    // info tag sources, the info tag management, the C5 set-up and the overdue forecasts, against a
+    // CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class MarketingTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public MarketingTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+            // The navigator shows these jobs to marketing managers.
+            Rights.MarketingManagement = true;
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        // Runs the handler a click on the bar item runs.
+        static void Click(object form, string item)
+        {
+            form.GetType().GetMethod(item + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+        }
+
+        static int Row(GridView view, string text)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (Equals(view.GetRowCellValue(i, "Text"), text)) return i;
+            return -1;
+        }
+
+        // The info tag sources show the company tags as a tree; a child added under a tag and
+        // named is stored under it with the next free id.
+        [Fact]
+        public void InfoTagSourceAddedUnderItsParentIsSaved()
+        {
+            Scalar("INSERT INTO [caltato].[CompanyInfoSource] ([Id], [Parent], [Text]) VALUES (7, 0, N'Branch')");
+            using (Dialogs.dlgInfoEdit dlg = new Dialogs.dlgInfoEdit())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                TreeList tree = Field<TreeList>(dlg, "treeList1");
+                Assert.Equal("Branch", tree.Nodes[0].GetDisplayText(Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(dlg, "colText")));
+                tree.FocusedNode = tree.Nodes[0];
+                Click(dlg, "barLargeButtonItem2");
+                tree.FocusedNode.SetValue(Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(dlg, "colText"), "Building");
+                Click(dlg, "barLargeButtonItem5");
+            }
+            Assert.Equal(8, Convert.ToInt32(Scalar("SELECT [Id] FROM [caltato].[CompanyInfoSource] WHERE [Parent] = 7 AND [Text] = N'Building'")));
+        }
+
+        // Info tag management counts each company tag; deleting one, confirmed, removes it from
+        // every company.
+        [Fact]
+        public void CompanyTagIsCountedAndDeletedEverywhere()
+        {
+            foreach (string name in new[] { "Tag Co A", "Tag Co B" })
+            {
+                int c = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (@N); SELECT CAST(SCOPE_IDENTITY() AS INT)", "@N", name));
+                Scalar("INSERT INTO [caltato].[CompanyInfo] ([CompanyId], [Text]) VALUES (@C, N'Fair.2026')", "@C", c);
+            }
+            using (Dialogs.dlgInfoManagement dlg = new Dialogs.dlgInfoManagement())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                GridView view = Field<GridView>(dlg, "gridViewCompany");
+                int row = Row(view, "Fair.2026");
+                Assert.Equal(2, Convert.ToInt32(view.GetRowCellValue(row, "CountText")));
+                view.FocusedRowHandle = row;
+                var asked = MessageBoxes.Answer(DialogResult.OK, () => Click(dlg, "barButtonItem5"));
+                Assert.Single(asked);
+                Assert.Equal(-1, Row(view, "Fair.2026"));
+            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [Text] = N'Fair.2026'")));
+        }
+    }
+}
