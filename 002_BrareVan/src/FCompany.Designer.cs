@@ -1791,6 +1791,8 @@ namespace BrareVan
             this.layoutControlGroup2,
             this.layoutControlGroup4});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(900, 590);
             this.layoutControlGroup1.Text = "Root";
             this.layoutControlGroup1.GroupBordersVisible = false;
             // 
@@ -1802,6 +1804,8 @@ namespace BrareVan
             this.layoutControlGroup7,
             this.emptySpaceItem2});
             this.layoutControlGroup2.Name = "layoutControlGroup2";
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup2.Size = new System.Drawing.Size(900, 270);
             this.layoutControlGroup2.Text = "Company";
             this.layoutControlGroup2.GroupBordersVisible = false;
             // 
@@ -1820,6 +1824,8 @@ namespace BrareVan
             this.e,
             this.layoutControlItemDebtorGroup});
             this.layoutControlGroupAddress.Name = "layoutControlGroupAddress";
+            this.layoutControlGroupAddress.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroupAddress.Size = new System.Drawing.Size(330, 270);
             this.layoutControlGroupAddress.Text = "Address";
             // 
             // layoutControlGroupPhone
@@ -1833,6 +1839,8 @@ namespace BrareVan
             this.layoutControlItem38,
             this.layoutControlItem49});
             this.layoutControlGroupPhone.Name = "layoutControlGroupPhone";
+            this.layoutControlGroupPhone.Location = new System.Drawing.Point(330, 0);
+            this.layoutControlGroupPhone.Size = new System.Drawing.Size(280, 270);
             this.layoutControlGroupPhone.Text = "Phone";
             // 
             // layoutControlGroup7
@@ -1851,6 +1859,8 @@ namespace BrareVan
             this.layoutControlItem51,
             this.emptySpaceItem1});
             this.layoutControlGroup7.Name = "layoutControlGroup7";
+            this.layoutControlGroup7.Location = new System.Drawing.Point(610, 0);
+            this.layoutControlGroup7.Size = new System.Drawing.Size(290, 270);
             this.layoutControlGroup7.Text = "Relation";
             // 
             // layoutControlGroup4
@@ -1858,12 +1868,16 @@ namespace BrareVan
             this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.LinkedTabs});
             this.layoutControlGroup4.Name = "layoutControlGroup4";
+            this.layoutControlGroup4.Location = new System.Drawing.Point(0, 270);
+            this.layoutControlGroup4.Size = new System.Drawing.Size(900, 320);
             this.layoutControlGroup4.Text = "Linked";
             this.layoutControlGroup4.GroupBordersVisible = false;
             // 
             // LinkedTabs
             // 
             this.LinkedTabs.Name = "LinkedTabs";
+            this.LinkedTabs.Location = new System.Drawing.Point(0, 0);
+            this.LinkedTabs.Size = new System.Drawing.Size(900, 320);
             this.LinkedTabs.SelectedTabPage = this.TabContacts;
             this.LinkedTabs.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.TabContacts,
@@ -2050,72 +2064,96 @@ namespace BrareVan
             // 
             this.layoutControlItem1.Control = this.spinEdit1;
             this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 80);
+            this.layoutControlItem1.Size = new System.Drawing.Size(280, 20);
             this.layoutControlItem1.Text = "Employees";
             // 
             // layoutControlItem17
             // 
             this.layoutControlItem17.Control = this.textEdit1;
             this.layoutControlItem17.Name = "layoutControlItem17";
+            this.layoutControlItem17.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem17.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem17.Text = "Company";
             // 
             // layoutControlItem18
             // 
             this.layoutControlItem18.Control = this.textEdit2;
             this.layoutControlItem18.Name = "layoutControlItem18";
+            this.layoutControlItem18.Location = new System.Drawing.Point(0, 20);
+            this.layoutControlItem18.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem18.Text = "Address";
             // 
             // layoutControlItem19
             // 
             this.layoutControlItem19.Control = this.textEdit3;
             this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Location = new System.Drawing.Point(0, 40);
+            this.layoutControlItem19.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem19.Text = "Address 2";
             // 
             // layoutControlItem20
             // 
             this.layoutControlItem20.Control = this.textEdit4;
             this.layoutControlItem20.Name = "layoutControlItem20";
+            this.layoutControlItem20.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem20.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem20.Text = "Zip";
             // 
             // layoutControlItem22
             // 
             this.layoutControlItem22.Control = this.textEdit5;
             this.layoutControlItem22.Name = "layoutControlItem22";
+            this.layoutControlItem22.Location = new System.Drawing.Point(0, 80);
+            this.layoutControlItem22.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem22.Text = "City";
             // 
             // layoutControlItem23
             // 
             this.layoutControlItem23.Control = this.textEdit6;
             this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.Location = new System.Drawing.Point(0, 100);
+            this.layoutControlItem23.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem23.Text = "State";
             // 
             // layoutControlItem34
             // 
             this.layoutControlItem34.Control = this.textEdit8;
             this.layoutControlItem34.Name = "layoutControlItem34";
+            this.layoutControlItem34.Location = new System.Drawing.Point(0, 140);
+            this.layoutControlItem34.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem34.Text = "Visit address";
             // 
             // layoutControlItem35
             // 
             this.layoutControlItem35.Control = this.textEditPhone;
             this.layoutControlItem35.Name = "layoutControlItem35";
+            this.layoutControlItem35.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem35.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem35.Text = "Phone";
             // 
             // layoutControlItem36
             // 
             this.layoutControlItem36.Control = this.textEditFax;
             this.layoutControlItem36.Name = "layoutControlItem36";
+            this.layoutControlItem36.Location = new System.Drawing.Point(0, 40);
+            this.layoutControlItem36.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem36.Text = "Fax";
             // 
             // layoutControlItem37
             // 
             this.layoutControlItem37.Control = this.textEdit11;
             this.layoutControlItem37.Name = "layoutControlItem37";
+            this.layoutControlItem37.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem37.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem37.Text = "Mail";
             // 
             // layoutControlItem38
             // 
             this.layoutControlItem38.Control = this.textEdit13;
             this.layoutControlItem38.Name = "layoutControlItem38";
+            this.layoutControlItem38.Location = new System.Drawing.Point(0, 100);
+            this.layoutControlItem38.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem38.Text = "Department";
             // 
             // layoutControlItem39
@@ -2146,12 +2184,16 @@ namespace BrareVan
             // 
             this.layoutControlItem43.Control = this.spinEdit2;
             this.layoutControlItem43.Name = "layoutControlItem43";
+            this.layoutControlItem43.Location = new System.Drawing.Point(0, 100);
+            this.layoutControlItem43.Size = new System.Drawing.Size(280, 20);
             this.layoutControlItem43.Text = "Turnover";
             // 
             // layoutControlItem44
             // 
             this.layoutControlItem44.Control = this.textEdit18;
             this.layoutControlItem44.Name = "layoutControlItem44";
+            this.layoutControlItem44.Location = new System.Drawing.Point(0, 20);
+            this.layoutControlItem44.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem44.Text = "Phone code";
             // 
             // layoutControlItem45
@@ -2276,239 +2318,319 @@ namespace BrareVan
             // 
             this.layoutControlItem21.Control = this.ucUserSelector1;
             this.layoutControlItem21.Name = "layoutControlItem21";
+            this.layoutControlItem21.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem21.Size = new System.Drawing.Size(280, 20);
             this.layoutControlItem21.TextVisible = false;
             // 
             // layoutControlItem16
             // 
             this.layoutControlItem16.Control = this.ucPrioritySelector1;
             this.layoutControlItem16.Name = "layoutControlItem16";
+            this.layoutControlItem16.Location = new System.Drawing.Point(0, 40);
+            this.layoutControlItem16.Size = new System.Drawing.Size(280, 20);
             this.layoutControlItem16.TextVisible = false;
             // 
             // layoutControlItem26
             // 
             this.layoutControlItem26.Control = this.hyperLinkEdit1;
             this.layoutControlItem26.Name = "layoutControlItem26";
+            this.layoutControlItem26.Location = new System.Drawing.Point(0, 80);
+            this.layoutControlItem26.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem26.Text = "Web";
             // 
             // layoutControlItem13
             // 
             this.layoutControlItem13.Control = this.lookUpEdit2;
             this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Location = new System.Drawing.Point(0, 20);
+            this.layoutControlItem13.Size = new System.Drawing.Size(280, 20);
             this.layoutControlItem13.Text = "Potential";
             // 
             // layoutControlItem47
             // 
             this.layoutControlItem47.Control = this.lookUpEdit1;
             this.layoutControlItem47.Name = "layoutControlItem47";
+            this.layoutControlItem47.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem47.Size = new System.Drawing.Size(280, 20);
             this.layoutControlItem47.Text = "Relation";
             // 
             // layoutControlItemActivities
             // 
             this.layoutControlItemActivities.Control = this.ucActivities1;
             this.layoutControlItemActivities.Name = "layoutControlItemActivities";
+            this.layoutControlItemActivities.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemActivities.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemActivities.TextVisible = false;
             // 
             // layoutControlItemContacts
             // 
             this.layoutControlItemContacts.Control = this.ucContacts1;
             this.layoutControlItemContacts.Name = "layoutControlItemContacts";
+            this.layoutControlItemContacts.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemContacts.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemContacts.TextVisible = false;
             // 
             // layoutControlItemDocuments
             // 
             this.layoutControlItemDocuments.Control = this.ucDocuments1;
             this.layoutControlItemDocuments.Name = "layoutControlItemDocuments";
+            this.layoutControlItemDocuments.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemDocuments.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemDocuments.TextVisible = false;
             // 
             // layoutControlItemInfos
             // 
             this.layoutControlItemInfos.Control = this.ucInfos1;
             this.layoutControlItemInfos.Name = "layoutControlItemInfos";
+            this.layoutControlItemInfos.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemInfos.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemInfos.TextVisible = false;
             // 
             // layoutControlItemTeam
             // 
             this.layoutControlItemTeam.Control = this.ucTeam1;
             this.layoutControlItemTeam.Name = "layoutControlItemTeam";
+            this.layoutControlItemTeam.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemTeam.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemTeam.TextVisible = false;
             // 
             // layoutControlItemText
             // 
             this.layoutControlItemText.Control = this.ucText1;
             this.layoutControlItemText.Name = "layoutControlItemText";
+            this.layoutControlItemText.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemText.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemText.TextVisible = false;
             // 
             // layoutControlItem31
             // 
             this.layoutControlItem31.Control = this.createdByTextEdit;
             this.layoutControlItem31.Name = "layoutControlItem31";
+            this.layoutControlItem31.Location = new System.Drawing.Point(0, 200);
+            this.layoutControlItem31.Size = new System.Drawing.Size(140, 20);
             this.layoutControlItem31.Text = "Created by";
             // 
             // layoutControlItem50
             // 
             this.layoutControlItem50.Control = this.changedByTextEdit;
             this.layoutControlItem50.Name = "layoutControlItem50";
+            this.layoutControlItem50.Location = new System.Drawing.Point(0, 220);
+            this.layoutControlItem50.Size = new System.Drawing.Size(140, 20);
             this.layoutControlItem50.Text = "Changed by";
             // 
             // layoutControlItem51
             // 
             this.layoutControlItem51.Control = this.changedOnDateEdit;
             this.layoutControlItem51.Name = "layoutControlItem51";
+            this.layoutControlItem51.Location = new System.Drawing.Point(140, 220);
+            this.layoutControlItem51.Size = new System.Drawing.Size(140, 20);
             this.layoutControlItem51.Text = "Changed on";
             // 
             // layoutControlItem52
             // 
             this.layoutControlItem52.Control = this.createdOnDateEdit;
             this.layoutControlItem52.Name = "layoutControlItem52";
+            this.layoutControlItem52.Location = new System.Drawing.Point(140, 200);
+            this.layoutControlItem52.Size = new System.Drawing.Size(140, 20);
             this.layoutControlItem52.Text = "Created on";
             // 
             // layoutControlItem15
             // 
             this.layoutControlItem15.Control = this.ucScoreLine1;
             this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Location = new System.Drawing.Point(0, 120);
+            this.layoutControlItem15.Size = new System.Drawing.Size(280, 80);
             this.layoutControlItem15.TextVisible = false;
             // 
             // layoutControlItem27
             // 
             this.layoutControlItem27.Control = this.textEdit7;
             this.layoutControlItem27.Name = "layoutControlItem27";
+            this.layoutControlItem27.Location = new System.Drawing.Point(0, 160);
+            this.layoutControlItem27.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem27.Text = "VAT no";
             // 
             // layoutControlItem49
             // 
             this.layoutControlItem49.Control = this.textEdit16;
             this.layoutControlItem49.Name = "layoutControlItem49";
+            this.layoutControlItem49.Location = new System.Drawing.Point(0, 120);
+            this.layoutControlItem49.Size = new System.Drawing.Size(270, 20);
             this.layoutControlItem49.Text = "Bank account";
             // 
             // layoutControlItemProjects
             // 
             this.layoutControlItemProjects.Control = this.ucProjects1;
             this.layoutControlItemProjects.Name = "layoutControlItemProjects";
+            this.layoutControlItemProjects.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemProjects.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemProjects.TextVisible = false;
             // 
             // layoutControlItemTrade
             // 
             this.layoutControlItemTrade.Control = this.ucTrade1;
             this.layoutControlItemTrade.Name = "layoutControlItemTrade";
+            this.layoutControlItemTrade.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemTrade.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemTrade.TextVisible = false;
             // 
             // layoutControlItem53
             // 
             this.layoutControlItem53.Control = this.ucOrders1;
             this.layoutControlItem53.Name = "layoutControlItem53";
+            this.layoutControlItem53.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem53.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItem53.TextVisible = false;
             // 
             // e
             // 
             this.e.Control = this.buttonEditCustomerKey;
             this.e.Name = "e";
+            this.e.Location = new System.Drawing.Point(0, 180);
+            this.e.Size = new System.Drawing.Size(320, 20);
             this.e.Text = "Customer no";
             // 
             // layoutControlItemAssociates
             // 
             this.layoutControlItemAssociates.Control = this.ucOrganization1;
             this.layoutControlItemAssociates.Name = "layoutControlItemAssociates";
+            this.layoutControlItemAssociates.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemAssociates.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemAssociates.TextVisible = false;
             // 
             // layoutControlItem54
             // 
             this.layoutControlItem54.Control = this.ucLinks1;
             this.layoutControlItem54.Name = "layoutControlItem54";
+            this.layoutControlItem54.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem54.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItem54.TextVisible = false;
             // 
             // layoutControlItemCampaigns
             // 
             this.layoutControlItemCampaigns.Control = this.ucCampaigns1;
             this.layoutControlItemCampaigns.Name = "layoutControlItemCampaigns";
+            this.layoutControlItemCampaigns.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemCampaigns.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemCampaigns.TextVisible = false;
             // 
             // layoutControlItemOrganization
             // 
             this.layoutControlItemOrganization.Control = this.ucContactOrganization1;
             this.layoutControlItemOrganization.Name = "layoutControlItemOrganization";
+            this.layoutControlItemOrganization.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemOrganization.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemOrganization.TextVisible = false;
             // 
             // layoutControlItemPositions
             // 
             this.layoutControlItemPositions.Control = this.ucPositions1;
             this.layoutControlItemPositions.Name = "layoutControlItemPositions";
+            this.layoutControlItemPositions.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemPositions.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemPositions.TextVisible = false;
             // 
             // layoutControlItemContracts
             // 
             this.layoutControlItemContracts.Control = this.ucContracts1;
             this.layoutControlItemContracts.Name = "layoutControlItemContracts";
+            this.layoutControlItemContracts.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemContracts.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemContracts.TextVisible = false;
             // 
             // layoutControlItemComboActivities
             // 
             this.layoutControlItemComboActivities.Control = this.ucActivitiesCombo;
             this.layoutControlItemComboActivities.Name = "layoutControlItemComboActivities";
+            this.layoutControlItemComboActivities.Location = new System.Drawing.Point(425, 0);
+            this.layoutControlItemComboActivities.Size = new System.Drawing.Size(425, 250);
             this.layoutControlItemComboActivities.TextVisible = false;
             // 
             // layoutControlItemComboContacts
             // 
             this.layoutControlItemComboContacts.Control = this.ucContactsCombo;
             this.layoutControlItemComboContacts.Name = "layoutControlItemComboContacts";
+            this.layoutControlItemComboContacts.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemComboContacts.Size = new System.Drawing.Size(425, 250);
             this.layoutControlItemComboContacts.TextVisible = false;
             // 
             // layoutControlItemDebtorGroup
             // 
             this.layoutControlItemDebtorGroup.Control = this.textEditDebtorGroup;
             this.layoutControlItemDebtorGroup.Name = "layoutControlItemDebtorGroup";
+            this.layoutControlItemDebtorGroup.Location = new System.Drawing.Point(0, 200);
+            this.layoutControlItemDebtorGroup.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItemDebtorGroup.Text = "Debtor group";
             // 
             // layoutControlItem57
             // 
             this.layoutControlItem57.Control = this.textEdit10;
             this.layoutControlItem57.Name = "layoutControlItem57";
+            this.layoutControlItem57.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem57.Size = new System.Drawing.Size(300, 20);
             this.layoutControlItem57.Text = "textEdit10";
             // 
             // layoutControlItem48
             // 
             this.layoutControlItem48.Control = this.calcEdit3;
             this.layoutControlItem48.Name = "layoutControlItem48";
+            this.layoutControlItem48.Location = new System.Drawing.Point(0, 20);
+            this.layoutControlItem48.Size = new System.Drawing.Size(300, 20);
             this.layoutControlItem48.Text = "calcEdit3";
             // 
             // layoutControlItem55
             // 
             this.layoutControlItem55.Control = this.calcEdit2;
             this.layoutControlItem55.Name = "layoutControlItem55";
+            this.layoutControlItem55.Location = new System.Drawing.Point(0, 40);
+            this.layoutControlItem55.Size = new System.Drawing.Size(300, 20);
             this.layoutControlItem55.Text = "calcEdit2";
             // 
             // layoutControlItem56
             // 
             this.layoutControlItem56.Control = this.calcEdit1;
             this.layoutControlItem56.Name = "layoutControlItem56";
+            this.layoutControlItem56.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem56.Size = new System.Drawing.Size(300, 20);
             this.layoutControlItem56.Text = "calcEdit1";
             // 
             // layoutControlItemFaktanet
             // 
             this.layoutControlItemFaktanet.Control = this.ucFaktaNet1;
             this.layoutControlItemFaktanet.Name = "layoutControlItemFaktanet";
+            this.layoutControlItemFaktanet.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemFaktanet.Size = new System.Drawing.Size(850, 250);
             this.layoutControlItemFaktanet.TextVisible = false;
             // 
             // layoutControlItem58
             // 
             this.layoutControlItem58.Control = this.checkEdit1;
             this.layoutControlItem58.Name = "layoutControlItem58";
+            this.layoutControlItem58.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem58.Size = new System.Drawing.Size(850, 20);
             this.layoutControlItem58.Text = "checkEdit1";
             // 
             // layoutControlItemCMI
             // 
             this.layoutControlItemCMI.Control = this.webBrowserCMI;
             this.layoutControlItemCMI.Name = "layoutControlItemCMI";
+            this.layoutControlItemCMI.Location = new System.Drawing.Point(0, 20);
+            this.layoutControlItemCMI.Size = new System.Drawing.Size(850, 230);
             this.layoutControlItemCMI.TextVisible = false;
             // 
             // layoutControlItem8
             // 
             this.layoutControlItem8.Control = this.lookUpEdit3;
             this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.Location = new System.Drawing.Point(0, 120);
+            this.layoutControlItem8.Size = new System.Drawing.Size(320, 20);
             this.layoutControlItem8.Text = "Country";
             // 
             // emptySpaceItem1
             // 
             this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 240);
+            this.emptySpaceItem1.Size = new System.Drawing.Size(280, 0);
             // 
             // emptySpaceItem2
             // 

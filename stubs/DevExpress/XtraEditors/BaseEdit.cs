@@ -1,6 +1,6 @@
 // Part of a stand-in for the DevExpress WinForms suite: the base of every editor. An editor holds an
 // EditValue, shows it through a WinForms control inside it and raises EditValueChanging/EditValueChanged when
-// the value changes (by the user or by code). Its settings are its Properties (a RepositoryItem); the
+// the value changes (by the user or by code; a value a binding loads raises only EditValueChanged). Its settings are its Properties (a RepositoryItem); the
 // editor's events are the Properties' events, raised with the editor as sender.
 using System;
 using System.ComponentModel;
@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors
         object editValue, oldEditValue;
         string errorText = "";
         int initializing;
+        bool bindingPush;
 
         public BaseEdit()
         {
@@ -31,6 +32,8 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
             InnerControl = CreateInnerControl();
             SetStyle(ControlStyles.Selectable, true);
+            // A value a data binding brings from its source is loaded, not changed: it raises no EditValueChanging.
+            DataBindings.CollectionChanged += (s, e) => { var b = e.Element as Binding; if (e.Action == CollectionChangeAction.Add && b != null) b.Format += delegate { bindingPush = true; }; };
             if (InnerControl != null)
             {
                 InnerControl.Dock = DockStyle.Fill;
@@ -70,9 +73,11 @@ namespace DevExpress.XtraEditors
         protected bool SetEditValue(object value, bool byUser)
         {
             value = ConvertEditValue(value);
+            bool loaded = bindingPush && !byUser;
+            bindingPush = false;
             if (ValuesEqual(editValue, value)) { if (!byUser) UpdateDisplay(); return true; }
             var changing = new ChangingEventArgs(editValue, value);
-            properties.RaiseEditValueChanging(this, changing);
+            if (!loaded) properties.RaiseEditValueChanging(this, changing);
             if (changing.Cancel) { UpdateDisplay(); return false; }
             oldEditValue = editValue;
             editValue = ConvertEditValue(changing.NewValue);
@@ -95,8 +100,21 @@ namespace DevExpress.XtraEditors
             {
                 if (binding.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
                 try { binding.WriteValue(); }
-                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentException || e is OverflowException) { }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentException || e is OverflowException) { continue; }
+                RaiseSourceBindingComplete(binding, new BindingCompleteEventArgs(binding, BindingCompleteState.Success, BindingCompleteContext.DataSourceUpdate));
             }
+        }
+
+        static readonly System.Reflection.MethodInfo onSourceBindingComplete = typeof(BindingSource).GetMethod("OnBindingComplete",
+            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+
+        /// <summary>Tells the binding's BindingSource that the value went to the source, as the framework does on Windows
+        /// (Mono's BindingSource never raises BindingComplete; editors mark their record dirty from it).</summary>
+        static void RaiseSourceBindingComplete(Binding binding, BindingCompleteEventArgs e)
+        {
+            var source = binding.DataSource as BindingSource;
+            if (source != null && onSourceBindingComplete != null && Type.GetType("Mono.Runtime") != null)
+                onSourceBindingComplete.Invoke(source, new object[] { e });
         }
 
         static bool ValuesEqual(object a, object b)
