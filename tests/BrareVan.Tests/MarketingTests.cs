@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
@@ -105,6 +106,32 @@ namespace BrareVan.Tests
                 Assert.Equal(-1, Row(view, "Fair.2026"));
             }
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfo] WHERE [Text] = N'Fair.2026'")));
+        }
+        // The Forecast menu's overdue forecasts list the user's open order lines of past periods;
+        // moving a selected line puts it in the current period.
+        [Fact]
+        public void OverdueForecastIsListedAndMovedToThisPeriod()
+        {
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            Scalar("INSERT INTO [caltato].[Calendar] ([PeriodId], [StartTime], [FinishTime], [PeriodLabel]) VALUES (501, @S, @F, N'Last month')", "@S", month.AddMonths(-1), "@F", month);
+            Scalar("INSERT INTO [caltato].[Calendar] ([PeriodId], [StartTime], [FinishTime], [PeriodLabel]) VALUES (502, @S, @F, N'This month')", "@S", month, "@F", month.AddMonths(1));
+            Utilities.LoadLookups();
+            int order = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Order] ([Heading], [Owner]) VALUES (N'Late offer', 'SA'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            int line = Convert.ToInt32(Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Completed], [Lost]) VALUES (@O, 'SA', 501, 1000, 0, 0); SELECT CAST(SCOPE_IDENTITY() AS INT)", "@O", order));
+            using (FMain main = new FMain())
+            {
+                main.GetType().GetMethod("barButtonItemOverdueForecast_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                Dialogs.dlgOldForecasts dlg = Application.OpenForms.OfType<Dialogs.dlgOldForecasts>().Single();
+                GridView view = Field<GridView>(dlg, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("Late offer", view.GetRowCellValue(0, "Heading"));
+                view.FocusedRowHandle = 0;
+                view.SelectRow(0);
+                Click(dlg, "barButtonItem1");
+                Assert.Equal(0, view.RowCount);
+                dlg.Close();
+            }
+            Assert.Equal(502, Convert.ToInt32(Scalar("SELECT [PeriodId] FROM [caltato].[OrderDetail] WHERE [OrderDetail_Id] = @L", "@L", line)));
         }
     }
 }
