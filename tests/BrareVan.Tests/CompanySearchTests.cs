@@ -152,5 +152,71 @@ namespace BrareVan.Tests
             }
             finally { editor.Close(); }
         }
+
+        // The company editor's tabs show what is linked to the company: its contacts, its
+        // activities and its projects, each on its tab as the user selects it.
+        [Fact]
+        public void CompanyEditorTabsShowTheLinkedRecords()
+        {
+            int id = NewCompany("Linked Nielsen A/S");
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Karen', @LastNames = 'Linked', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DNK'", "@C", id));
+            int project = Convert.ToInt32(Scalar("EXEC [caltato].[spNewProjectOnCompany] @Name = 'Linked website', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C", "@C", id));
+            Scalar("EXEC [caltato].[spNewActivity] @CompanyId = @C, @ContactId = @K, @ProjectId = @P, @CampaignId = 0, @PositionId = 0, @TypeId = 1, @Subject = 'Linked kick-off', @StartTime = @S, @FinishTime = @S, @CreatedBy = 'SA', @Owner = 'SA'",
+                "@C", id, "@K", contact, "@P", project, "@S", DateTime.Today.AddHours(10));
+            FCompany editor = new FCompany();
+            editor.Show();
+            try
+            {
+                Invoke(editor, "OpenCompany", id);
+                var tabs = Field<DevExpress.XtraLayout.TabbedControlGroup>(editor, "LinkedTabs");
+                Func<string, string, object> first = (frame, column) =>
+                {
+                    GridView v = Field<GridView>(Field<Control>(editor, frame), "gridView1");
+                    return v.RowCount == 0 ? null : v.GetRowCellValue(0, v.Columns[column]);
+                };
+                Assert.Equal("Linked", first("ucContacts1", "LastNames"));
+                tabs.SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(editor, "TabActivities");
+                Assert.Equal("Linked kick-off", first("ucActivities1", "Subject"));
+                tabs.SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(editor, "TabProjects");
+                Assert.Equal("Linked website", first("ucProjects1", "Name"));
+            }
+            finally { editor.Close(); }
+        }
+
+        // Companies by Criteria: the criteria dialog builds the query from what the user fills in
+        // (here a zip range), and the criteria tab shows the companies that meet it.
+        [Fact]
+        public void CriteriaSearchFindsTheCompaniesInTheZipRange()
+        {
+            // The look-up rows the query joins: the "none" potential new companies get, and their country.
+            foreach (string sql in new[] { "INSERT INTO [caltato].[Potential] ([PotentialId], [Name], [Rank]) VALUES (0, 'None', 0)",
+                "INSERT INTO [caltato].[Country] ([Country], [Name], [Phone]) VALUES ('DNK', 'Denmark', '45')" })
+                try { Scalar(sql); } catch (SqlException) { }
+            int inside = NewCompany("Criteria Inside A/S");
+            int outside = NewCompany("Criteria Outside A/S");
+            Scalar("UPDATE [caltato].[Company] SET [Zip] = '7100' WHERE [CompanyId] = @C", "@C", inside);
+            Scalar("UPDATE [caltato].[Company] SET [Zip] = '9000' WHERE [CompanyId] = @C", "@C", outside);
+            // The dialog's Search as the main window's handler then runs it (the dialog's Load reads the
+            // trade codes beside the program, which the test runner is not).
+            using (FMain main = new FMain())
+            using (Dialogs.dlgCompanyQuery d = new Dialogs.dlgCompanyQuery())
+            {
+                Field<Control>(d, "textEditZipFrom").Text = "7000";
+                Field<Control>(d, "textEditZipTo").Text = "7999";
+                Invoke(d, "simpleButton1_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, d.DialogResult);
+                wpCompanySearch panel = new wpCompanySearch { MdiParent = main, SearchScope = SearchType.stCriteria };
+                panel.Show();
+                panel.StartSearchByCriteria(d.sSQL, d.sSQLTranslated);
+                try
+                {
+                    GridView view = View(panel);
+                    var ids = Enumerable.Range(0, view.RowCount).Select(i => Convert.ToInt32(view.GetRowCellValue(i, "CompanyId"))).ToList();
+                    Assert.Contains(inside, ids);
+                    Assert.DoesNotContain(outside, ids);
+                }
+                finally { panel.Close(); }
+            }
+        }
     }
 }
