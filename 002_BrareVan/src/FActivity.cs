@@ -332,6 +332,11 @@ namespace BrareVan
             r.ChangedOn = DateTime.Now;
             r.ChangedBy = FMain.UserName;
             activityTableAdapter.Update(fActivityDS.Activity);
+            // The open calendars, to-do lists and the company's editor show the saved activity.
+            DataRowView row = (DataRowView)activityBindingSource[0];
+            Navigation.MakeInvalid(WindowType.wtActivity, _ActivityId, row);
+            if (!r.IsCompanyIdNull() && r.CompanyId != 0)
+                Navigation.MakeTabInvalid(WindowType.wtActivity, _ActivityId, row, WindowType.wtCompany, r.CompanyId);
         }
 
         /// <summary>

@@ -89,6 +89,7 @@ namespace DevExpress.XtraEditors
         SplitPanelVisibility panelVisibility;
         SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
         int splitterPosition = -1;
+        bool clamped;
 
         public SplitContainerControl()
         {
@@ -151,7 +152,9 @@ namespace DevExpress.XtraEditors
             int total = Horizontal ? Width : Height;
             int distance = fixedPanel == SplitFixedPanel.Panel2 ? total - splitterPosition - SplitterWidth : splitterPosition;
             int max = total - Panel2MinSize - SplitterWidth;
-            if (max < Panel1MinSize) return;
+            if (max < Panel1MinSize) { clamped = true; return; }
+            // Set while the control is still too small for the position; a later resize applies it.
+            clamped = distance > max;
             distance = Math.Max(Panel1MinSize, Math.Min(max, distance));
             try { SplitterDistance = distance; } catch (InvalidOperationException) { } catch (ArgumentOutOfRangeException) { }
         }
@@ -159,7 +162,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
-            if (!IsHandleCreated) ApplySplitterPosition();
+            if (!IsHandleCreated || clamped) ApplySplitterPosition();
         }
 
         protected override void OnHandleCreated(EventArgs e)

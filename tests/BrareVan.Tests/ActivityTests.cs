@@ -1,0 +1,161 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraScheduler;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The activity jobs of the main window: the to-do list, the calendar's new activity and the
+    // activity editor it opens, against a CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class ActivityTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public ActivityTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+            db.Execute("DELETE FROM [caltato].[Activity]");
+            FMain.CloseReason = "";
+            FMain.CloseErrorMessage = "";
+            // The program's entry class, which hands FMain the command-line arguments.
+            PropertyInfo app = typeof(FMain).Assembly.GetType("BrareVan.CashSingle").GetProperty("Application");
+            if (app.GetValue(null, null) == null)
+                app.SetValue(null, Activator.CreateInstance(app.PropertyType), null);
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        int NewActivity(string subject, string owner, DateTime start, bool done)
+        {
+            return Convert.ToInt32(Scalar("INSERT INTO [caltato].[Activity] (TypeId, StartTime, FinishTime, Subject, Owner, CreatedBy, Done) VALUES (1, @s, @f, @t, @o, @o, @d); SELECT SCOPE_IDENTITY()",
+                "@s", start, "@f", start.AddHours(1), "@t", subject, "@o", owner, "@d", done));
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Invoke(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        static FActivity OpenEditor()
+        {
+            return Application.OpenForms.OfType<FActivity>().Single();
+        }
+
+        // The to-do list holds the user's open activities, not done ones nor another user's; Mark
+        // Complete, once confirmed, sets the selected activity done and takes it off the list.
+        [Fact]
+        public void ToDoListsOpenActivitiesAndMarksThemComplete()
+        {
+            int mine = NewActivity("Call Hansen", "SA", DateTime.Today.AddHours(9), false);
+            NewActivity("Old visit", "SA", DateTime.Today.AddDays(-2), true);
+            NewActivity("Someone else's call", "OTHER", DateTime.Today.AddHours(9), false);
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "OpenToDo");
+                WindowPanels.wpToDo todo = Field<WindowPanels.wpToDo>(main, "FormToDo");
+                var rows = Field<MainPanelsDS.ToDoDS>(todo, "toDoDS").vToDo;
+                // The main window is not shown here, so its panel is loaded by its Refresh button.
+                Invoke(todo, "barLargeButtonItem1_ItemClick", null, null);
+                Assert.Equal(new[] { "Call Hansen" }, rows.Select(r => r.Subject).ToArray());
+
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(todo, "gvToDo");
+                view.FocusedRowHandle = view.GetRowHandle(0);
+                view.SelectRow(view.FocusedRowHandle);
+                var shown = MessageBoxes.Answer(DialogResult.OK, () => Invoke(todo, "barButtonItemMarkComplete_ItemClick", null, null));
+                Assert.Single(shown);
+                Assert.True(Convert.ToBoolean(Scalar("SELECT [Done] FROM [caltato].[Activity] WHERE [ActivityId] = @Id", "@Id", mine)));
+                Assert.Empty(rows);
+                todo.Close();
+            }
+        }
+
+        // The calendar's New activity opens the editor on a new meeting of the user at the selected
+        // time; the subject typed and saved is stored, and the calendar shows it at once.
+        [Fact]
+        public void CalendarNewActivityIsSavedAndShown()
+        {
+            using (FMain main = new FMain())
+            {
+                // The main window as the user sees it after the logon (the licence is refused).
+                MessageBoxes.Answer(DialogResult.OK, () =>
+                    MessageBoxes.AnswerDialog<dlgLogon>(dlg =>
+                    {
+                        Field<Control>(dlg, "textEditServer").Text = "127.0.0.1," + db.Server.Port;
+                        Field<Control>(dlg, "textEditDatabase").Text = "CCRMDB";
+                        Field<Control>(dlg, "textEditUserId").Text = "sa";
+                        Field<Control>(dlg, "textEditPassword").Text = SqlStandIn.SaPassword;
+                        Field<Button>(dlg, "simpleButtonOK").PerformClick();
+                    }, DialogResult.OK, main.Show));
+                Invoke(main, "OpenCalendar");
+                wpCalendar cal = Field<wpCalendar>(main, "FormCalendar");
+                Application.DoEvents();
+                DateTime start = DateTime.Today.AddHours(13);
+                cal.schedulerControl1.ActiveView.SetSelection(new TimeInterval(start, start.AddHours(1)), new Resource("SA", ""));
+                Invoke(cal, "barLargeButtonItem11_ItemClick_1", null, null);
+                FActivity f = OpenEditor();
+                Field<DevExpress.XtraEditors.TextEdit>(f, "textEditSubject").Text = "Lunch with Jens";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonSaveClose").PerformClick();
+
+                Assert.Equal("SA|2|" + start.ToString("yyyy-MM-dd HH:mm"), Scalar("SELECT [Owner] + '|' + CAST([TypeId] AS NVARCHAR(5)) FROM [caltato].[Activity] WHERE [Subject] = 'Lunch with Jens'") + "|" +
+                    ((DateTime)Scalar("SELECT [StartTime] FROM [caltato].[Activity] WHERE [Subject] = 'Lunch with Jens'")).ToString("yyyy-MM-dd HH:mm"));
+                Assert.Contains(Field<MainPanelsDS.Calendar>(cal, "calendar").ActivitySelf, a => a.Subject == "Lunch with Jens");
+                Assert.Empty(Application.OpenForms.OfType<FActivity>());
+                cal.Close();
+            }
+        }
+
+        // The editor opened from the to-do list shows the activity; closing it with a change asks
+        // to save, and Yes stores the change. An activity deleted meanwhile is told and not opened.
+        [Fact]
+        public void EditorAsksToSaveChangesAndTellsOfADeletedActivity()
+        {
+            int id = NewActivity("Visit at Hansen", "SA", DateTime.Today.AddDays(1).AddHours(10), false);
+            // As Navigation opens an activity in a new window.
+            FActivity f = new FActivity();
+            f.Show();
+            f.OpenActivity(id);
+            var subject = Field<DevExpress.XtraEditors.TextEdit>(f, "textEditSubject");
+            Assert.Equal("Visit at Hansen", subject.Text);
+            subject.Text = "Visit at Hansen, moved";
+            var asked = MessageBoxes.Answer(DialogResult.Yes, f.Close);
+            Assert.Single(asked);
+            Assert.Equal("Visit at Hansen, moved", Scalar("SELECT [Subject] FROM [caltato].[Activity] WHERE [ActivityId] = @Id", "@Id", id));
+
+            db.Execute("DELETE FROM [caltato].[Activity]");
+            FActivity gone = new FActivity();
+            gone.Show();
+            var told = MessageBoxes.Answer(DialogResult.OK, () => gone.OpenActivity(id));
+            Assert.Single(told);
+            Assert.True(gone.IsDisposed);
+        }
+    }
+}
