@@ -53,7 +53,10 @@ namespace BrareVan.Tests
         // Runs the handler a click on the bar item runs.
         static void Click(object form, string item)
         {
-            form.GetType().GetMethod(item + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            Type t = form.GetType();
+            while (t.GetMethod(item + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly) == null)
+                t = t.BaseType;
+            t.GetMethod(item + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Invoke(form, new object[] { null, null });
         }
 
         static int Row(GridView view, string text)
@@ -132,6 +135,43 @@ namespace BrareVan.Tests
                 dlg.Close();
             }
             Assert.Equal(502, Convert.ToInt32(Scalar("SELECT [PeriodId] FROM [caltato].[OrderDetail] WHERE [OrderDetail_Id] = @L", "@L", line)));
+        }
+        // The C5 set-up's files are stored as the system's C5 default, folder first.
+        [Fact]
+        public void C5SetupIsSavedAsTheSystemDefault()
+        {
+            using (Dialogs.dlgFinC5Admin dlg = new Dialogs.dlgFinC5Admin())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                string[] values = { "/srv/c5", "inv.csv", "lines.csv", "prod.csv", "prices.csv" };
+                for (int i = 0; i < values.Length; i++)
+                    Field<Control>(dlg, "buttonEdit" + (i + 1)).Text = values[i];
+                dlg.GetType().GetMethod("simpleButtonSaveDefaults_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Equal("/srv/c5;inv.csv;lines.csv;prod.csv;prices.csv", Scalar("SELECT [Val] FROM [caltato].[Defaults] WHERE [UserId] = 'SYSTEM' AND [Param] = 'C5'"));
+            Assert.Equal("/srv/c5", Defaults.C5Folder);
+        }
+        // A budget line appended with the grid's navigator and filled in is stored on Save.
+        [Fact]
+        public void BudgetLineAppendedInTheGridIsSaved()
+        {
+            FMain.YearStartPeriod = 0;
+            using (MainPanels.FBudgetEdit form = new MainPanels.FBudgetEdit())
+            {
+                form.Show();
+                Application.DoEvents();
+                DevExpress.XtraGrid.GridControl grid = (DevExpress.XtraGrid.GridControl)form.Controls.Find("gridControl1", true)[0];
+                ToolStrip navigator = grid.EmbeddedNavigator.Controls.OfType<ToolStrip>().Single();
+                navigator.Items.OfType<ToolStripButton>().Single(b => b.Text == "+").PerformClick();
+                GridView view = (GridView)grid.MainView;
+                view.SetRowCellValue(view.FocusedRowHandle, "Owner", "SA");
+                view.SetRowCellValue(view.FocusedRowHandle, "PeriodId", 7);
+                view.SetRowCellValue(view.FocusedRowHandle, "Account", "4000");
+                view.SetRowCellValue(view.FocusedRowHandle, "Amount", 2500);
+                Click(form, "barButtonItemSave");
+            }
+            Assert.Equal(2500, Convert.ToInt32(Scalar("SELECT [Amount] FROM [caltato].[Budget] WHERE [Owner] = 'SA' AND [PeriodId] = 7 AND [Account] = N'4000'")));
         }
     }
 }

@@ -13,6 +13,8 @@ namespace BrareVan.MainPanels
         public FBudgetEdit()
         {
             bar1.Visible = true;
+            // The grid's navigator appends the new budget lines that Save then stores.
+            gridControl1.UseEmbeddedNavigator = true;
             Text = "Budget";
         }
 
