@@ -160,6 +160,7 @@ namespace BrareVan
         {
             string exe = System.Reflection.Assembly.GetEntryAssembly().Location;
             string link = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "ChannelCRM.url");
+            Directory.CreateDirectory(Path.GetDirectoryName(link));
             File.WriteAllText(link, "[InternetShortcut]\r\nURL=" + new Uri(exe).AbsoluteUri + "\r\nIconIndex=0\r\nIconFile=" + exe + "\r\n");
         }
 

@@ -154,5 +154,82 @@ namespace BrareVan.Tests
                 view.Close();
             }
         }
+        // Reporting/Reports: the browser lists the saved views by group; a double-click on one
+        // opens its rows in the main window.
+        [Fact]
+        public void ReportBrowserOpensTheChosenView()
+        {
+            NewCompany("Browser company", "Ribe");
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [IconIndex], [SQLText], [GridSettings], [GridMode], [Personal], [ReqSecLevel], [CreatedBy]) VALUES (@N, 'Browser group', 0, @S, '', 0, 0, 0, 'SA')", c))
+            {
+                cmd.Parameters.AddWithValue("@N", "Browser view");
+                cmd.Parameters.AddWithValue("@S", "SELECT [Name] FROM [caltato].[Company] WHERE [City] = 'Ribe'");
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            using (FMain main = new FMain())
+            {
+                main.LoadViewList();
+                Invoke(main, "simpleButtonReports_Click", null, EventArgs.Empty);
+                Dialogs.ReportBrowser browser = OpenForm<Dialogs.ReportBrowser>();
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(browser, "gridViewReports");
+                for (int h = 0; h < view.DataRowCount; h++)
+                    if ((string)view.GetRowCellValue(h, "ViewName") == "Browser view")
+                        view.FocusedRowHandle = h;
+                Assert.Equal("Browser group", view.GetFocusedRowCellValue(Field<DevExpress.XtraGrid.Columns.GridColumn>(browser, "colViewGroup")));
+                Invoke(browser, "gridViewReports_DoubleClick", view, EventArgs.Empty);
+                wpView opened = main.MdiChildren.OfType<wpView>().Single();
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(opened, "gridControl1").DataSource;
+                Assert.Equal("Browser company", rows.Rows.Cast<DataRow>().Single()["Name"]);
+                browser.Close();
+                opened.Close();
+            }
+        }
+
+        // Edit/Settings: OK keeps what the user changed in the program's settings; the rows of a
+        // search are one of them.
+        [Fact]
+        public void SettingsOkKeepsTheChangedValues()
+        {
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            object before = settings["QueryTopCount"];
+            try
+            {
+                using (FMain main = new FMain())
+                {
+                    MessageBoxes.AnswerDialog<Dialogs.dlgSettings>(d =>
+                    {
+                        Field<DevExpress.XtraEditors.SpinEdit>(d, "spinEditSearchCount").Value = 750;
+                        Field<Button>(d, "simpleButton2").PerformClick();
+                    }, DialogResult.OK, () => Invoke(main, "barButtonItem12_ItemClick", null, null));
+                }
+                Assert.Equal(750, settings["QueryTopCount"]);
+            }
+            finally
+            {
+                settings["QueryTopCount"] = before;
+            }
+        }
+
+        // Edit/Copy and Paste reach the text box that has the focus inside an editor's control.
+        [Fact]
+        public void CopyAndPasteReachTheFocusedTextBox()
+        {
+            using (Form f = new Form())
+            {
+                DevExpress.XtraEditors.TextEdit from = new DevExpress.XtraEditors.TextEdit { Text = "Hansen A/S" };
+                TextBox to = new TextBox();
+                f.Controls.Add(from);
+                f.Controls.Add(to);
+                f.Show();
+                TextBoxBase box = from.Controls.OfType<TextBoxBase>().Single();
+                box.SelectAll();
+                FMain.Copy(from);
+                FMain.Paste(to);
+                Assert.Equal("Hansen A/S", to.Text);
+            }
+        }
     }
 }
