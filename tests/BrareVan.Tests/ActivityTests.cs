@@ -65,6 +65,20 @@ namespace BrareVan.Tests
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
+        // The main window as the user sees it after the logon (the licence is refused).
+        void LogOn(FMain main)
+        {
+            MessageBoxes.Answer(DialogResult.OK, () =>
+                MessageBoxes.AnswerDialog<dlgLogon>(dlg =>
+                {
+                    Field<Control>(dlg, "textEditServer").Text = "127.0.0.1," + db.Server.Port;
+                    Field<Control>(dlg, "textEditDatabase").Text = "CCRMDB";
+                    Field<Control>(dlg, "textEditUserId").Text = "sa";
+                    Field<Control>(dlg, "textEditPassword").Text = SqlStandIn.SaPassword;
+                    Field<Button>(dlg, "simpleButtonOK").PerformClick();
+                }, DialogResult.OK, main.Show));
+        }
+
         static FActivity OpenEditor()
         {
             return Application.OpenForms.OfType<FActivity>().Single();
@@ -105,16 +119,7 @@ namespace BrareVan.Tests
         {
             using (FMain main = new FMain())
             {
-                // The main window as the user sees it after the logon (the licence is refused).
-                MessageBoxes.Answer(DialogResult.OK, () =>
-                    MessageBoxes.AnswerDialog<dlgLogon>(dlg =>
-                    {
-                        Field<Control>(dlg, "textEditServer").Text = "127.0.0.1," + db.Server.Port;
-                        Field<Control>(dlg, "textEditDatabase").Text = "CCRMDB";
-                        Field<Control>(dlg, "textEditUserId").Text = "sa";
-                        Field<Control>(dlg, "textEditPassword").Text = SqlStandIn.SaPassword;
-                        Field<Button>(dlg, "simpleButtonOK").PerformClick();
-                    }, DialogResult.OK, main.Show));
+                LogOn(main);
                 Invoke(main, "OpenCalendar");
                 wpCalendar cal = Field<wpCalendar>(main, "FormCalendar");
                 Application.DoEvents();
@@ -156,6 +161,40 @@ namespace BrareVan.Tests
             var told = MessageBoxes.Answer(DialogResult.OK, () => gone.OpenActivity(id));
             Assert.Single(told);
             Assert.True(gone.IsDisposed);
+        }
+    
+        // My Forecast opens on the user's business year: this month's open order line is the
+        // period's forecast (half of it weighted), the budget bars read the user's budget, and
+        // another user's line is left out.
+        [Fact]
+        public void MyForecastShowsTheUsersYear()
+        {
+            db.Execute("DELETE FROM [caltato].[Calendar]");
+            int year = DateTime.Today.Year;
+            for (int m = 1; m <= 12; m++)
+                Scalar("INSERT INTO [caltato].[Calendar] ([PeriodId], [StartTime], [FinishTime], [PeriodLabel], [YearLabel], [Quarter], [IsYearStart]) VALUES (@p, @s, @f, @l, @y, @q, @ys)",
+                    "@p", 7000 + m, "@s", new DateTime(year, m, 1), "@f", new DateTime(year, m, 1).AddMonths(1), "@l", "P" + m, "@y", year.ToString(), "@q", (m - 1) / 3 + 1, "@ys", m == 1);
+            int period = 7000 + DateTime.Today.Month;
+            int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name], [Owner]) VALUES ('Forecast Co', 'SA'); SELECT SCOPE_IDENTITY()"));
+            int order = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Order] ([CompanyId], [Owner], [Heading]) VALUES (@c, 'SA', 'Roof offer'); SELECT SCOPE_IDENTITY()", "@c", company));
+            Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (@o, 'SA', @p, 2000, 0.5, 0, 0)", "@o", order, "@p", period);
+            Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (@o, 'OTHER', @p, 999, 1, 0, 0)", "@o", order, "@p", period);
+            Scalar("INSERT INTO [caltato].[Budget] ([Owner], [PeriodId], [Account], [Amount]) VALUES ('SA', @p, 'A', 1500)", "@p", period);
+            FMain.YearStartPeriod = 0;
+            using (FMain main = new FMain())
+            {
+                LogOn(main);
+                Invoke(main, "navBarItemForecast_LinkClicked", null, null);
+                var panel = Field<MainPanels.wpMyForecast>(main, "FormMyForecast");
+                var ds = Field<MainPanelsDS.wpMyForecastDS>(panel, "wpMyForecastDS");
+                var forecast = ds.Forecast.Single(r => r.PeriodId == period);
+                Assert.Equal(2000m, forecast.SumForecast);
+                Assert.Equal(1000m, forecast.SumForecastWeighted);
+                var chart = Field<DevExpress.XtraCharts.ChartControl>(panel, "chartControl1");
+                var budget = ((BindingSource)chart.Series["Budget"].DataSource).Cast<System.Data.DataRowView>().Single(r => (int)r["PeriodId"] == period);
+                Assert.Equal(1500m, budget["SumBudget"]);
+                panel.Close();
+            }
         }
     }
 }

@@ -766,6 +766,9 @@ namespace BrareVan.MainPanels
             NewSeries("Forecast", "SumForecast", DevExpress.XtraCharts.ViewType.Bar, true),
             NewSeries("BudgetAcc", "AccBudget", DevExpress.XtraCharts.ViewType.Line, false),
             NewSeries("ForecastAcc", "AccForecast", DevExpress.XtraCharts.ViewType.Line, false)});
+            // The budget bars and line come from the Budget table.
+            this.chartControl1.Series["Budget"].DataSource = this.budgetBindingSource;
+            this.chartControl1.Series["BudgetAcc"].DataSource = this.budgetBindingSource;
             this.chartControl1.ObjectSelected += new DevExpress.XtraCharts.HotTrackEventHandler(this.chartControl1_ObjectSelected);
             this.chartControl1.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.chartControl1_ObjectHotTracked);
             this.gridControl1.DataSource = this.orderBindingSource;

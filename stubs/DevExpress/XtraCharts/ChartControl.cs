@@ -71,7 +71,8 @@ namespace DevExpress.XtraCharts
         /// <summary>A series' points: read from the data source when it has data members, else its own.</summary>
         List<SeriesPoint> PointsOf(Series series)
         {
-            IList list = List;
+            // A series with its own data source reads its points from it.
+            IList list = series.DataSource != null ? ListBindingHelper.GetList(series.DataSource) as IList : List;
             string valueMember = series.ValueDataMembers.Count > 0 ? series.ValueDataMembers[0] : null;
             if (list == null || string.IsNullOrEmpty(series.ArgumentDataMember) || string.IsNullOrEmpty(valueMember)) return new List<SeriesPoint>(series.Points);
             List<SeriesPoint> points = new List<SeriesPoint>();

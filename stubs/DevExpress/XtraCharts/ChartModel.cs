@@ -87,6 +87,7 @@ namespace DevExpress.XtraCharts
         public string LegendText { get; set; }
         public bool Visible { get; set; } = true;
         public string ArgumentDataMember { get; set; }
+        public object DataSource { get; set; }
         public ValueDataMemberCollection ValueDataMembers { get; private set; }
         public DataFilterCollection DataFilters { get; private set; }
         public SeriesPointCollection Points { get; private set; }
