@@ -173,5 +173,34 @@ namespace BrareVan.Tests
             }
             Assert.Equal(2500, Convert.ToInt32(Scalar("SELECT [Amount] FROM [caltato].[Budget] WHERE [Owner] = 'SA' AND [PeriodId] = 7 AND [Account] = N'4000'")));
         }
+        // The campaign editor's "Create calls" makes a call for each selected target that has an
+        // action owner and is not yet assigned, and marks the target assigned to that call;
+        // targets without an owner get none.
+        [Fact]
+        public void CallsAreCreatedForTargetsWithAnActionOwner()
+        {
+            int campaign = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCampaign] @Name = N'Call round', @CreatedBy = N'SA'"));
+            int owned = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'Owned Co'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            int other = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'Unowned Co'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            int contact = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames]) VALUES (N'Ole', N'Owned'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            Scalar("INSERT INTO [caltato].[CampaignTarget] ([CampaignId], [CompanyId], [ContactId], [ActionOwner], [Assigned]) VALUES (@C, @O, @P, 'SA', 0)", "@C", campaign, "@O", owned, "@P", contact);
+            Scalar("INSERT INTO [caltato].[CampaignTarget] ([CampaignId], [CompanyId], [ContactId], [Assigned]) VALUES (@C, @O, 0, 0)", "@C", campaign, "@O", other);
+            using (FCampaign f = new FCampaign())
+            {
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+                f.Show();
+                typeof(FCampaign).GetMethod("OpenCampaign", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { campaign });
+                Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageTargets");
+                Application.DoEvents();
+                Assert.Equal(2, Field<GridView>(f, "gridViewTargets").RowCount);
+                Click(f, "barButtonItem4"); // Select all
+                MessageBoxes.AnswerDialog<Dialogs.dlgCampaignCreateCalls>(dlg => { }, DialogResult.OK, () => Click(f, "barButtonItemCreateCalls"));
+                MessageBoxes.Answer(DialogResult.No, () => f.Close());
+            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Activity] WHERE [CampaignId] = @C", "@C", campaign)));
+            Assert.Equal(Convert.ToInt32(Scalar("SELECT [ActivityId] FROM [caltato].[Activity] WHERE [CampaignId] = @C AND [CompanyId] = @O AND [ContactId] = @P AND [Owner] = 'SA'", "@C", campaign, "@O", owned, "@P", contact)),
+                Convert.ToInt32(Scalar("SELECT [ActivityId] FROM [caltato].[CampaignTarget] WHERE [CampaignId] = @C AND [CompanyId] = @O AND [Assigned] = 1", "@C", campaign, "@O", owned)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = @C AND [CompanyId] = @O AND [Assigned] = 1", "@C", campaign, "@O", other)));
+        }
     }
 }
