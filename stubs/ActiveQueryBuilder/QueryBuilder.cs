@@ -107,8 +107,14 @@ namespace ActiveDatabaseSoftware.ActiveQueryBuilder
         public ImageList ImageList { get; set; }
         public string ProceduresNodeText { get; set; }
         public bool ShowUserProcedures { get; set; } = true;
-        /// <summary>Base tables are listed only when set; views always are.</summary>
-        public bool ShowUserTables { get; set; } = true;
+        bool showUserTables = true;
+        internal event EventHandler Changed;
+        /// <summary>Base tables are listed only when set; views always are. A change shows in the loaded tree.</summary>
+        public bool ShowUserTables
+        {
+            get { return showUserTables; }
+            set { showUserTables = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
         public string SynonymsNodeText { get; set; }
         public int TablesNodeImageIndex { get; set; }
         public string TablesNodeText { get; set; } = "Tables";
@@ -138,6 +144,7 @@ namespace ActiveDatabaseSoftware.ActiveQueryBuilder
             tree.Dock = DockStyle.Left;
             tree.Width = MetadataTreeOptions.TreeWidth;
             tree.NodeMouseDoubleClick += (s, e) => AddObject(e.Node.Tag as string);
+            MetadataTreeOptions.Changed += (s, e) => { if (tree.Nodes.Count > 0) RefreshMetadata(); };
             text.Multiline = true;
             text.ScrollBars = ScrollBars.Both;
             text.Dock = DockStyle.Fill;

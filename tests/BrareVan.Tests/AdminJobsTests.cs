@@ -231,5 +231,93 @@ namespace BrareVan.Tests
                 Assert.Equal("Hansen A/S", to.Text);
             }
         }
+        // Reporting: a view's "Delete View" (right-click on its link) removes it from the
+        // database and from the list.
+        [Fact]
+        public void DeletedViewLeavesTheList()
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [IconIndex], [SQLText], [GridSettings], [GridMode], [Personal], [ReqSecLevel], [CreatedBy]) VALUES (@N, 'Old views', 0, 'SELECT [Name] FROM [caltato].[Company]', '', 0, 0, 0, 'SA')", c))
+            {
+                cmd.Parameters.AddWithValue("@N", "View to delete");
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            using (FMain main = new FMain())
+            {
+                main.LoadViewList();
+                NavBarControl list = Field<NavBarControl>(main, "navBarControlReporting");
+                Assert.Contains(list.Groups["GroupOld views"].ItemLinks.Cast<NavBarItemLink>(), l => l.Caption == "View to delete");
+                typeof(FMain).GetField("ReportToDelete", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, "View to delete");
+                Invoke(main, "barButtonItemDeleteView_ItemClick", null, null);
+                Assert.DoesNotContain(list.Groups["GroupOld views"].ItemLinks.Cast<NavBarItemLink>(), l => l.Caption == "View to delete");
+            }
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM [caltato].[ViewGlobal] WHERE [ViewName] = 'View to delete'", c))
+            {
+                c.Open();
+                Assert.Equal(0, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        // The report designer's Templates menu puts a template's query into the design; Export XML
+        // writes the design to a file and Import XML in another designer reads the query back.
+        [Fact]
+        public void TemplateExportedAndImportedIntoAnotherDesign()
+        {
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "view-" + Guid.NewGuid().ToString("N") + ".xml");
+            string template;
+            using (FMain main = new FMain())
+            {
+                main.LoadViewList();
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>();
+                Invoke(qd, "barButtonItem3_ItemClick", null, null);
+                template = Field<ActiveDatabaseSoftware.ActiveQueryBuilder.QueryBuilder>(qd, "queryBuilder1").SQL;
+                Assert.Contains("[caltato].[Company]", template);
+                AnswerFileDialog(file, "Save", () => Invoke(qd, "barLargeButtonItemExportXML_ItemClick", null, null));
+                qd.Close();
+
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                Dialogs.dlgQueryDesigner other = OpenForm<Dialogs.dlgQueryDesigner>();
+                AnswerFileDialog(file, "Open", () => Invoke(other, "barLargeButtonItemImportXML_ItemClick", null, null));
+                Assert.Equal(template, Field<ActiveDatabaseSoftware.ActiveQueryBuilder.QueryBuilder>(other, "queryBuilder1").SQL);
+                other.Close();
+            }
+            System.IO.File.Delete(file);
+        }
+
+        // Answers the file dialog the job opens with the given file name and button.
+        static void AnswerFileDialog(string file, string button, Action job)
+        {
+            using (Timer t = new Timer { Interval = 100 })
+            {
+                bool done = false;
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (!done && f.Visible && f.GetType().Name == "DialogForm")
+                        {
+                            done = true;
+                            Descendants(f).First(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                            Descendants(f).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+                        }
+                };
+                t.Start();
+                job();
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Descendants(child))
+                    yield return d;
+            }
+        }
     }
 }
