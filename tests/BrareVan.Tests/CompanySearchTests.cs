@@ -154,7 +154,7 @@ namespace BrareVan.Tests
         }
 
         // The company editor's tabs show what is linked to the company: its contacts, its
-        // activities and its projects, each on its tab as the user selects it.
+        // activities, its projects and its orders, each on its tab as the user selects it.
         [Fact]
         public void CompanyEditorTabsShowTheLinkedRecords()
         {
@@ -163,6 +163,8 @@ namespace BrareVan.Tests
             int project = Convert.ToInt32(Scalar("EXEC [caltato].[spNewProjectOnCompany] @Name = 'Linked website', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C", "@C", id));
             Scalar("EXEC [caltato].[spNewActivity] @CompanyId = @C, @ContactId = @K, @ProjectId = @P, @CampaignId = 0, @PositionId = 0, @TypeId = 1, @Subject = 'Linked kick-off', @StartTime = @S, @FinishTime = @S, @CreatedBy = 'SA', @Owner = 'SA'",
                 "@C", id, "@K", contact, "@P", project, "@S", DateTime.Today.AddHours(10));
+            Scalar("EXEC [caltato].[spNewOrder] @CompanyId = @C, @ContactId = @K, @ProjectId = @P, @PeriodId = 0, @CampaignId = 0, @CreatedOn = @S, @CreatedBy = 'SA', @Heading = 'Linked offer'",
+                "@C", id, "@K", contact, "@P", project, "@S", DateTime.Today);
             FCompany editor = new FCompany();
             editor.Show();
             try
@@ -179,6 +181,8 @@ namespace BrareVan.Tests
                 Assert.Equal("Linked kick-off", first("ucActivities1", "Subject"));
                 tabs.SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(editor, "TabProjects");
                 Assert.Equal("Linked website", first("ucProjects1", "Name"));
+                tabs.SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(editor, "layoutControlGroupOrders");
+                Assert.Equal("Linked offer", first("ucOrders1", "Heading"));
             }
             finally { editor.Close(); }
         }
@@ -217,6 +221,66 @@ namespace BrareVan.Tests
                 }
                 finally { panel.Close(); }
             }
+        }
+
+        // The row of the view whose field holds the value (-1 if none).
+        static int RowOf(GridView view, string field, object value)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (Equals(view.GetRowCellValue(i, field), value)) return i;
+            return -1;
+        }
+
+        // The quick search box: Enter with three letters or more opens the quick search on what
+        // was typed; a double-click on the company found opens it and closes the quick search.
+        [Fact]
+        public void QuickSearchOpensTheCompanyFound()
+        {
+            int id = NewCompany("Quicksilver Hansen A/S");
+            using (FMain main = new FMain())
+            using (DevExpress.XtraEditors.TextEdit box = new DevExpress.XtraEditors.TextEdit { Text = "Quicksilver" })
+            {
+                Invoke(main, "repositoryItemTextEdit1_KeyDown", box, new KeyEventArgs(Keys.Enter));
+                Dialogs.dlgQuickSearch quick = Open<Dialogs.dlgQuickSearch>();
+                GridView view = Field<GridView>(quick, "gvSearch");
+                int row = RowOf(view, "ID", id);
+                Assert.True(row >= 0);
+                view.FocusedRowHandle = row;
+                Invoke(quick, "gvSearch_DoubleClick", view, EventArgs.Empty);
+                FCompany editor = Open<FCompany>();
+                try
+                {
+                    Assert.Equal(id, editor.CompanyId);
+                    Assert.True(quick.IsDisposed);
+                }
+                finally { editor.Close(); }
+            }
+        }
+
+        // Full Text Search: the words typed find the company whose text holds them (on the text
+        // tabs page), and a double-click on the hit opens the company.
+        [Fact]
+        public void FullTextSearchFindsTheCompanyText()
+        {
+            int id = NewCompany("Fulltext Madsen ApS");
+            Scalar("UPDATE [caltato].[Company] SET [Text] = 'They plan quartzite terraces' WHERE [CompanyId] = @C", "@C", id);
+            FullText.FullTextMain search = new FullText.FullTextMain();
+            search.Show();
+            try
+            {
+                Field<BarEditItem>(search, "barEditItemSearch").EditValue = "quartzite";
+                Invoke(search, "PerformQuery");
+                GridView tabs = Field<GridView>(search, "gridViewTabs");
+                int row = RowOf(tabs, "ParentId", id);
+                Assert.True(row >= 0);
+                Assert.Equal("Comp", tabs.GetRowCellValue(row, "ParentType"));
+                tabs.FocusedRowHandle = row;
+                Invoke(search, "gridViewTabs_DoubleClick", tabs, EventArgs.Empty);
+                FCompany editor = Open<FCompany>();
+                Assert.Equal(id, editor.CompanyId);
+                editor.Close();
+            }
+            finally { search.Close(); }
         }
     }
 }

@@ -227,8 +227,10 @@ namespace DevExpress.XtraLayout
             return item;
         }
 
+        /// <summary>Whether the item is the group itself or lies in it (at any depth).</summary>
         public bool Contains(BaseLayoutItem item)
         {
+            if (item == this) return true;
             foreach (BaseLayoutItem child in Items)
             {
                 if (child == item) return true;
