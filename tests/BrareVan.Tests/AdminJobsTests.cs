@@ -289,6 +289,48 @@ namespace BrareVan.Tests
             System.IO.File.Delete(file);
         }
 
+        // Window/Close All Editors closes the editor windows, not the other windows.
+        [Fact]
+        public void CloseAllEditorsClosesTheEditorWindows()
+        {
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (Form first = new Form())
+            using (FMain main = new FMain())
+            {
+                // The main window is the program's first open form.
+                first.Show();
+                Invoke(main, "barButtonItemNewContract_ItemClick", null, null);
+                Invoke(main, "simpleButtonReports_Click", null, EventArgs.Empty);
+                Form editor = OpenForm<Editors.FContract>();
+                Dialogs.ReportBrowser browser = OpenForm<Dialogs.ReportBrowser>();
+                MessageBoxes.Answer(DialogResult.No, () => Invoke(main, "barButtonItem36_ItemClick", null, null));
+                Assert.True(editor.IsDisposed);
+                Assert.False(browser.IsDisposed);
+                browser.Close();
+            }
+        }
+
+        // Administration/Import data: a file that can't be read is reported to the user and
+        // imports nothing; the log stays empty.
+        [Fact]
+        public void ImportOfAMissingFileIsReported()
+        {
+            string log = null;
+            using (FMain main = new FMain())
+            {
+                var shown = MessageBoxes.Answer(DialogResult.OK, () =>
+                    MessageBoxes.AnswerDialog<Editors.FImport>(f =>
+                    {
+                        Field<Control>(f, "buttonEditFile").Text = "/no/such/folder/companies.csv";
+                        Field<Button>(f, "simpleButtonImport").PerformClick();
+                        log = Field<Control>(f, "memoEditLog").Text;
+                    }, DialogResult.OK, () => Invoke(main, "navBarItemImportData_LinkClicked", null, null)));
+                Assert.Single(shown);
+            }
+            Assert.Equal("", log);
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {
