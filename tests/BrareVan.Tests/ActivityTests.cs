@@ -196,5 +196,64 @@ namespace BrareVan.Tests
                 panel.Close();
             }
         }
+    
+        // The calendar's Print shows the preview of the work week it shows, with the user's
+        // activity of that week (the preview's export writes what it shows).
+        [Fact]
+        public void CalendarPrintPreviewShowsTheWeek()
+        {
+            using (FMain main = new FMain())
+            {
+                LogOn(main);
+                Invoke(main, "OpenCalendar");
+                wpCalendar cal = Field<wpCalendar>(main, "FormCalendar");
+                NewActivity("Visit at Hansen", "SA", cal.schedulerControl1.Start.AddDays(1).AddHours(10), false);
+                NewActivity("Someone else's call", "OTHER", cal.schedulerControl1.Start.AddDays(1).AddHours(9), false);
+                Invoke(cal, "barLargeButtonItem3_ItemClick", null, null);
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "preview-" + Guid.NewGuid().ToString("N") + ".txt");
+                MessageBoxes.AnswerDialog<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>(preview =>
+                {
+                    var export = preview.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single();
+                    SaveAs(file, () => export.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Text").PerformClick());
+                }, DialogResult.Cancel, () => Invoke(cal, "barSubItem1_ItemClick", null, null));
+                string text = System.IO.File.ReadAllText(file);
+                System.IO.File.Delete(file);
+                Assert.Contains("Visit at Hansen", text);
+                Assert.DoesNotContain("Someone else's call", text);
+                cal.Close();
+            }
+        }
+
+        // Answers the save-file dialog the job opens with the given file name.
+        static void SaveAs(string file, Action job)
+        {
+            using (Timer t = new Timer { Interval = 100 })
+            {
+                bool done = false;
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (!done && f.Visible && f.GetType().Name == "DialogForm")
+                        {
+                            done = true;
+                            Control name = Descendants(f).First(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
+                            name.Text = file;
+                            Descendants(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                        }
+                };
+                t.Start();
+                job();
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Descendants(child))
+                    yield return d;
+            }
+        }
     }
 }

@@ -259,6 +259,8 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool onStatusBar)
         {
             ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            // A click on the item itself is its ItemClick too, besides opening its links.
+            view.Click += (s, e) => OnLinkClick(link);
             view.DropDownOpening += (s, e) =>
             {
                 GetItemData?.Invoke(this, EventArgs.Empty);
