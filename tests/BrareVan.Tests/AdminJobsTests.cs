@@ -331,6 +331,72 @@ namespace BrareVan.Tests
             Assert.Equal("", log);
         }
 
+        // File/Tools/Rich Text Editor: a text saved to a file is read back by Open in another
+        // editor.
+        [Fact]
+        public void RichTextSavedAndOpenedAgain()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "note-" + Guid.NewGuid().ToString("N") + ".rtf");
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "barButtonItem41_ItemClick", null, null);
+                Editors.FRichEdit first = OpenForm<Editors.FRichEdit>();
+                Field<RichTextBox>(first, "richTextBox1").Text = "Meeting notes for Hansen A/S";
+                AnswerFileDialog(file, "Save", () => Invoke(first, "toolStripMenuItemSave_Click", null, EventArgs.Empty));
+                first.Close();
+
+                Invoke(main, "barButtonItem41_ItemClick", null, null);
+                Editors.FRichEdit second = OpenForm<Editors.FRichEdit>();
+                AnswerFileDialog(file, "Open", () => Invoke(second, "toolStripMenuItemOpen_Click", null, EventArgs.Empty));
+                Assert.Equal("Meeting notes for Hansen A/S", Field<RichTextBox>(second, "richTextBox1").Text.TrimEnd());
+                second.Close();
+            }
+            System.IO.File.Delete(file);
+        }
+
+        // Administration/Service monitor, Bulk copy and Import holidays need outside services this
+        // installation has not: each tells the user so and offers nothing to save.
+        [Fact]
+        public void JobsWithoutTheirServiceSaySo()
+        {
+            using (FMain main = new FMain())
+            {
+                foreach (string link in new[] { "navBarItemBulkCopy_LinkClicked", "navBarItemAdminImportHolidays_LinkClicked" })
+                {
+                    string note = null;
+                    bool canSave = true;
+                    MessageBoxes.AnswerDialog<Dialogs.dlgTableAdmin>(f =>
+                    {
+                        note = Field<Control>(f, "labelControlNote").Text;
+                        canSave = Field<Button>(f, "simpleButtonSave").Enabled;
+                    }, DialogResult.OK, () => Invoke(main, link, null, null));
+                    Assert.Contains("available here", note);
+                    Assert.False(canSave);
+                }
+                Invoke(main, "navBarItemServiceMonitor_LinkClicked", null, null);
+                Dialogs.dlgServiceMonitor monitor = OpenForm<Dialogs.dlgServiceMonitor>();
+                Assert.Contains("not installed here", Field<Control>(monitor, "labelControlNote").Text);
+                Field<Button>(monitor, "simpleButtonClose").PerformClick();
+                Assert.True(monitor.IsDisposed);
+            }
+        }
+
+        // Administration/Registration shows the installation's registration read only: keys come
+        // from the licence service only.
+        [Fact]
+        public void RegistrationIsShownReadOnly()
+        {
+            using (FMain main = new FMain())
+            {
+                MessageBoxes.AnswerDialog<Dialogs.dlgRegistration>(f =>
+                {
+                    Assert.Equal(1, f.Table.Rows.Count);
+                    Assert.False(Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").OptionsBehavior.Editable);
+                    Assert.False(Field<Button>(f, "simpleButtonSave").Enabled);
+                }, DialogResult.OK, () => Invoke(main, "navBarItemRegistration_LinkClicked", null, null));
+            }
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {
