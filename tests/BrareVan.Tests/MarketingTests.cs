@@ -77,13 +77,14 @@ namespace BrareVan.Tests
                 dlg.Show();
                 Application.DoEvents();
                 TreeList tree = Field<TreeList>(dlg, "treeList1");
-                Assert.Equal("Branch", tree.Nodes[0].GetDisplayText(Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(dlg, "colText")));
-                tree.FocusedNode = tree.Nodes[0];
+                tree.FocusedNode = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>()
+                    .Single(n => n.GetDisplayText(Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(dlg, "colText")) == "Branch");
                 Click(dlg, "barLargeButtonItem2");
                 tree.FocusedNode.SetValue(Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(dlg, "colText"), "Building");
                 Click(dlg, "barLargeButtonItem5");
             }
-            Assert.Equal(8, Convert.ToInt32(Scalar("SELECT [Id] FROM [caltato].[CompanyInfoSource] WHERE [Parent] = 7 AND [Text] = N'Building'")));
+            Assert.Equal(Convert.ToInt32(Scalar("SELECT MAX([Id]) FROM [caltato].[CompanyInfoSource]")),
+                Convert.ToInt32(Scalar("SELECT [Id] FROM [caltato].[CompanyInfoSource] WHERE [Parent] = 7 AND [Text] = N'Building'")));
         }
 
         // Info tag management counts each company tag; deleting one, confirmed, removes it from
@@ -201,6 +202,28 @@ namespace BrareVan.Tests
             Assert.Equal(Convert.ToInt32(Scalar("SELECT [ActivityId] FROM [caltato].[Activity] WHERE [CampaignId] = @C AND [CompanyId] = @O AND [ContactId] = @P AND [Owner] = 'SA'", "@C", campaign, "@O", owned, "@P", contact)),
                 Convert.ToInt32(Scalar("SELECT [ActivityId] FROM [caltato].[CampaignTarget] WHERE [CampaignId] = @C AND [CompanyId] = @O AND [Assigned] = 1", "@C", campaign, "@O", owned)));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = @C AND [CompanyId] = @O AND [Assigned] = 1", "@C", campaign, "@O", other)));
+        }
+        // A tag source with children is not deleted (the user is told); a leaf is, and closing
+        // the dialog stores that.
+        [Fact]
+        public void InfoTagSourceWithChildrenIsKeptAndALeafIsDeletedOnClose()
+        {
+            Scalar("INSERT INTO [caltato].[CompanyInfoSource] ([Id], [Parent], [Text]) VALUES (20, 0, N'Region')");
+            Scalar("INSERT INTO [caltato].[CompanyInfoSource] ([Id], [Parent], [Text]) VALUES (21, 20, N'North')");
+            using (Dialogs.dlgInfoEdit dlg = new Dialogs.dlgInfoEdit())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                TreeList tree = Field<TreeList>(dlg, "treeList1");
+                DevExpress.XtraTreeList.Nodes.TreeListNode region = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => Equals(n.GetValue("Text"), "Region"));
+                tree.FocusedNode = region;
+                Assert.Single(MessageBoxes.Answer(DialogResult.OK, () => Click(dlg, "barLargeButtonItem6")));
+                tree.FocusedNode = region.Nodes[0];
+                Click(dlg, "barLargeButtonItem6");
+                dlg.Close();
+            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfoSource] WHERE [Id] IN (20, 21)")));
+            Assert.Equal("Region", Scalar("SELECT [Text] FROM [caltato].[CompanyInfoSource] WHERE [Id] = 20"));
         }
     }
 }
