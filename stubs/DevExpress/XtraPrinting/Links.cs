@@ -83,7 +83,26 @@ namespace DevExpress.XtraPrinting
             {
                 Bitmap bmp = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(bmp, new Rectangle(Point.Empty, control.Size));
+                if (Type.GetType("Mono.Runtime") != null) DrawChildren(control, bmp, Point.Empty);
                 graph.Document.Add(new ImageBlock(bmp));
+            }
+        }
+
+        /// <summary>Mono's DrawToBitmap paints the control alone: its visible children are painted over it at their places.</summary>
+        static void DrawChildren(Control parent, Bitmap bmp, Point origin)
+        {
+            for (int i = parent.Controls.Count - 1; i >= 0; i--)
+            {
+                Control child = parent.Controls[i];
+                if (!child.Visible || child.Width <= 0 || child.Height <= 0) continue;
+                Point at = new Point(origin.X + child.Left, origin.Y + child.Top);
+                using (Bitmap part = new Bitmap(child.Width, child.Height))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    child.DrawToBitmap(part, new Rectangle(Point.Empty, child.Size));
+                    g.DrawImage(part, at);
+                }
+                DrawChildren(child, bmp, at);
             }
         }
     }

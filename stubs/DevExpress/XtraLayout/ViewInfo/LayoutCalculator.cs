@@ -203,15 +203,18 @@ namespace DevExpress.XtraLayout.ViewInfo
             int headerTop = bounds.Top + 2;
             int headerHeight = Math.Max(18, scale.Apply(content).Top - headerTop - 4);
             int x = bounds.Left + 2;
+            var pages = tabs.TabPages.Cast<LayoutGroup>().Where(p => p.Visibility != Utils.LayoutVisibility.Never && p.Visibility != Utils.LayoutVisibility.OnlyInCustomization).ToList();
+            var widths = new List<int>();
             using (Font font = new Font(lc.Font, FontStyle.Bold))
+                foreach (LayoutGroup page in pages)
+                    widths.Add(TextRenderer.MeasureText(page.Text ?? "", font).Width + 16);
+            // Headers wider than the group share its width (their captions are cut short), so every page stays reachable.
+            int room = bounds.Width - 4 - 2 * widths.Count, total = widths.Sum();
+            for (int i = 0; i < pages.Count; i++)
             {
-                foreach (LayoutGroup page in tabs.TabPages)
-                {
-                    if (page.Visibility == Utils.LayoutVisibility.Never || page.Visibility == Utils.LayoutVisibility.OnlyInCustomization) continue;
-                    int width = TextRenderer.MeasureText(page.Text ?? "", font).Width + 16;
-                    lc.placed.Add(new Placed { Item = page, Tabs = tabs, Page = page, TabHeader = new Rectangle(x, headerTop, width, headerHeight) });
-                    x += width + 2;
-                }
+                int width = total > room && room > 0 ? Math.Max(8, widths[i] * room / total) : widths[i];
+                lc.placed.Add(new Placed { Item = pages[i], Tabs = tabs, Page = pages[i], TabHeader = new Rectangle(x, headerTop, width, headerHeight) });
+                x += width + 2;
             }
             if (selected != null)
                 PlaceGroup(lc, selected, new Rectangle(content.X + selected.Location.X, content.Y + selected.Location.Y,
