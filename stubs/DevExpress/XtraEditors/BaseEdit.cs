@@ -4,6 +4,8 @@
 // editor's events are the Properties' events, raised with the editor as sender.
 using System;
 using System.ComponentModel;
+using System.Data;
+using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -40,6 +42,40 @@ namespace DevExpress.XtraEditors
                 Controls.Add(InnerControl);
                 HookInner(InnerControl);
             }
+            if (Type.GetType("Mono.Runtime") != null)
+                DataBindings.CollectionChanged += (s, e) => { var b = e.Element as Binding; if (b != null && e.Action == CollectionChangeAction.Add) { b.Parse -= BindingParse; b.Parse += BindingParse; b.Format -= BindingFormat; b.Format += BindingFormat; } };
+        }
+
+        DataTable completeTable;
+        DataColumnChangeEventHandler completeHandler;
+        bool formatting, modifiedSinceFormat;
+
+        void BindingFormat(object sender, ConvertEventArgs e) { formatting = true; modifiedSinceFormat = false; }
+
+        /// <summary>Mono's Binding raises no BindingComplete, which the editors' forms rely on to see a value the user
+        /// gave (a record made dirty, a picked company shown): once a value the editor got since the binding last
+        /// showed its row's value (by the user or by code) reaches the row, the binding's manager (and so its
+        /// BindingSource) raises BindingComplete(DataSourceUpdate, Success). Mono also writes unchanged values back
+        /// when the editor validates; those raise nothing.</summary>
+        void BindingParse(object sender, ConvertEventArgs e)
+        {
+            var b = (Binding)sender;
+            if (completeTable != null) completeTable.ColumnChanged -= completeHandler;
+            completeTable = null;
+            DataRowView view = b.BindingManagerBase != null && b.BindingManagerBase.Position >= 0 ? b.BindingManagerBase.Current as DataRowView : null;
+            string column = b.BindingMemberInfo.BindingField;
+            if (!modifiedSinceFormat || view == null || !view.Row.Table.Columns.Contains(column) || Convert.ToString(e.Value) == Convert.ToString(view.Row[column])) return;
+            modifiedSinceFormat = false;
+            completeTable = view.Row.Table;
+            completeHandler = (s, ce) =>
+            {
+                if (ce.Row != view.Row || ce.Column.ColumnName != column) return;
+                completeTable.ColumnChanged -= completeHandler;
+                completeTable = null;
+                typeof(BindingManagerBase).GetMethod("OnBindingComplete", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Invoke(b.BindingManagerBase, new object[] { new BindingCompleteEventArgs(b, BindingCompleteState.Success, BindingCompleteContext.DataSourceUpdate) });
+            };
+            completeTable.ColumnChanged += completeHandler;
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
@@ -72,10 +108,13 @@ namespace DevExpress.XtraEditors
         /// <summary>Sets the value: raises EditValueChanging (which may cancel it) and EditValueChanged.</summary>
         protected bool SetEditValue(object value, bool byUser)
         {
+            bool fromBinding = formatting;
+            formatting = false;
             value = ConvertEditValue(value);
             bool loaded = bindingPush && !byUser;
             bindingPush = false;
             if (ValuesEqual(editValue, value)) { if (!byUser) UpdateDisplay(); return true; }
+            if (!fromBinding) modifiedSinceFormat = true;
             var changing = new ChangingEventArgs(editValue, value);
             if (!loaded) properties.RaiseEditValueChanging(this, changing);
             if (changing.Cancel) { UpdateDisplay(); return false; }

@@ -1,0 +1,95 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using Tests.Shared;
+using Xunit;
+
+namespace BrareVan.Tests
+{
+    // The project, contract and order editors and the main window's history and groups panels as
+    // a user drives them, against a CRM database made by the shipped scripts.
+    [Collection("BrareVan session")]
+    public class RecordEditorTests : IClassFixture<CrmDatabaseFixture>
+    {
+        readonly CrmDatabaseFixture db;
+
+        public RecordEditorTests(CrmDatabaseFixture db)
+        {
+            this.db = db;
+            FMain.ServerAndInstance = "127.0.0.1," + db.Server.Port;
+            FMain.AttachAs = "CCRMDB";
+            FMain.UserName = "SA";
+            FMain.pv = SqlStandIn.SaPassword;
+            FMain.UseIntegratedSec = false;
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+            // What the main window loads after the logon and the editors rely on.
+            Utilities.LoadLookups();
+            FormLayout.LoadLayouts();
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Invoke(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        // The company picker of an editor: the user types a find text and picks the first row.
+        static void Pick(UserControls.ucPickCompany picker, string find)
+        {
+            picker.StartPopup();
+            Field<DevExpress.XtraEditors.TextEdit>(picker, "textEditFind").Text = find;
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1").FocusedRowHandle = 0;
+            picker.PickFocused();
+        }
+
+        // File > New > Project: a new project opens; the typed name and the picked customer make
+        // it changed (Save enabled), the customer's name shows, and Save writes both.
+        [Fact]
+        public void NewProjectTakesNameAndCustomerAndSaves()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Roofing Customer A/S"));
+            using (FProject f = new FProject())
+            {
+                f.Show();
+                int id = Convert.ToInt32(typeof(FProject).GetMethod("NewProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { "", 0 }));
+                DevExpress.XtraBars.BarLargeButtonItem save = Field<DevExpress.XtraBars.BarLargeButtonItem>(f, "barLargeButtonSave");
+                Assert.False(save.Enabled);
+
+                Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit1").MaskBox.Text = "Warehouse roof";
+                Assert.True(save.Enabled);
+                UserControls.ucPickCompany picker = Field<UserControls.ucPickCompany>(f, "ucPickCompany1");
+                Pick(picker, "Roofing Customer");
+                Assert.Equal("Roofing Customer A/S", Field<EditorsDS.FProjectDS>(f, "fProjectDS").Company[0]["Name"]);
+
+                Invoke(f, "barLargeButtonSave_ItemClick", null, null);
+                Assert.False(save.Enabled);
+                MessageBoxes.Answer(DialogResult.No, f.Close);
+                Assert.Equal("Warehouse roof|" + company, Scalar("SELECT [Name] + '|' + CAST([CompanyId] AS NVARCHAR(10)) FROM [caltato].[Project] WHERE [ProjectId] = @P", "@P", id));
+            }
+        }
+    }
+}
