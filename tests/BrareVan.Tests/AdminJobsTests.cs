@@ -397,6 +397,39 @@ namespace BrareVan.Tests
             }
         }
 
+        // The report designer's Change Style/Pivot shows the query's columns as pivot fields
+        // before the View page was ever shown, and Save As keeps the style with the view.
+        [Fact]
+        public void PivotStyleShownAndSavedWithTheView()
+        {
+            NewCompany("Pivot company", "Aabenraa");
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            {
+                main.LoadViewList();
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>();
+                Field<Control>(qd, "memoEdit1").Text = "SELECT [Name], [City] FROM [caltato].[Company]";
+                Invoke(qd, "barLargeButtonItemPivot_ItemClick", null, null);
+                var pivot = Field<DevExpress.XtraPivotGrid.PivotGridControl>(qd, "pivotGridControl1");
+                Assert.Equal(2, pivot.Fields.Count);
+                MessageBoxes.AnswerDialog<Dialogs.dlgQuerySaveAs>(d =>
+                {
+                    d.textEditViewName.EditValue = "Companies pivot";
+                    d.comboBoxEditGroupName.EditValue = "Admin views";
+                    Field<Button>(d, "simpleButtonOK").PerformClick();
+                }, DialogResult.OK, () => Invoke(qd, "barLargeButtonItem2_ItemClick", null, null));
+                qd.Close();
+            }
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("SELECT [GridMode] FROM [caltato].[ViewGlobal] WHERE [ViewName] = 'Companies pivot'", c))
+            {
+                c.Open();
+                Assert.Equal(3, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {

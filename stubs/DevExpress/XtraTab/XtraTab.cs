@@ -145,6 +145,8 @@ namespace DevExpress.XtraTab
                 if (!TabPages.Contains(value)) { pendingSelection = value; return; }
                 if (!value.PageVisible) return;
                 base.SelectedTab = value;
+                // A tab control not yet shown raises no SelectedIndexChanged.
+                if (base.SelectedTab == value) ChangeSelection(value);
             }
         }
 
