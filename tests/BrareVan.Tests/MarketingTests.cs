@@ -225,5 +225,35 @@ namespace BrareVan.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfoSource] WHERE [Id] IN (20, 21)")));
             Assert.Equal("Region", Scalar("SELECT [Text] FROM [caltato].[CompanyInfoSource] WHERE [Id] = 20"));
         }
+        // Word mail merge exports the selected targets for Word; a contact who wants no mail is
+        // left out, and the user is told.
+        [Fact]
+        public void WordMergeExportsTheSelectedTargetsButNotThoseWithoutMail()
+        {
+            int campaign = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCampaign] @Name = N'Letters', @CreatedBy = N'SA'"));
+            int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'Letter Co'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            foreach (var p in new[] { Tuple.Create("Wants", 0), Tuple.Create("Refuses", 1) })
+            {
+                int contact = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [NoMail]) VALUES (N'Mail', @L, @N); SELECT CAST(SCOPE_IDENTITY() AS INT)", "@L", p.Item1, "@N", p.Item2));
+                Scalar("INSERT INTO [caltato].[Occupation] ([ContactId], [CompanyId], [IsPrimary]) VALUES (@P, @C, 1)", "@P", contact, "@C", company);
+                Scalar("INSERT INTO [caltato].[CampaignTarget] ([CampaignId], [CompanyId], [ContactId]) VALUES (@C, @O, @P)", "@C", campaign, "@O", company, "@P", contact);
+            }
+            string file = MSOffice.GetMailMergeFileName();
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            using (FCampaign f = new FCampaign())
+            {
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+                f.Show();
+                typeof(FCampaign).GetMethod("OpenCampaign", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { campaign });
+                Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageTargets");
+                Application.DoEvents();
+                Click(f, "barButtonItem4"); // Select all
+                Assert.Equal(new[] { "Ad protection" }, MessageBoxes.Answer(DialogResult.OK, () => Click(f, "barButtonItemWordMailMerge")));
+                MessageBoxes.Answer(DialogResult.No, () => f.Close());
+            }
+            string merged = System.IO.File.ReadAllText(file);
+            Assert.Contains("Wants", merged);
+            Assert.DoesNotContain("Refuses", merged);
+        }
     }
 }
