@@ -282,5 +282,52 @@ namespace BrareVan.Tests
             }
             finally { search.Close(); }
         }
+
+        // Delete in the company editor, confirmed with Yes, removes the company and the contact that
+        // worked only there; No keeps both.
+        [Fact]
+        public void DeleteRemovesTheCompanyAndItsOwnContact()
+        {
+            int id = NewCompany("Deleted Holm ApS");
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Ole', @LastNames = 'Holm', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DNK'", "@C", id));
+            FCompany editor = new FCompany();
+            editor.Show();
+            try
+            {
+                Invoke(editor, "OpenCompany", id);
+                var asked = MessageBoxes.Answer(DialogResult.No, () => Invoke(editor, "barLargeButtonItemDelete_ItemClick", null, null));
+                Assert.Single(asked);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @C", "@C", id)));
+                MessageBoxes.Answer(DialogResult.Yes, () => Invoke(editor, "barLargeButtonItemDelete_ItemClick", null, null));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @C", "@C", id)));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Contact] WHERE [ContactId] = @K", "@K", contact)));
+            }
+            finally { if (!editor.IsDisposed) editor.Close(); }
+        }
+
+        // Merge in the company editor: with one company open it asks for two; with the duplicate
+        // open beside it, OK in the merge dialog moves the duplicate's contacts to the company and
+        // deletes the duplicate.
+        [Fact]
+        public void MergeMovesTheOtherOpenCompanyIntoThisOne()
+        {
+            int id = NewCompany("Merged Kent A/S");
+            int duplicate = NewCompany("Merged Kent (copy)");
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = 'Kim', @LastNames = 'Kent', @CreatedBy = 'SA', @Owner = 'SA', @CompanyId = @C, @Country = 'DNK'", "@C", duplicate));
+            FCompany editor = new FCompany(), other = new FCompany();
+            editor.Show();
+            try
+            {
+                Invoke(editor, "OpenCompany", id);
+                Assert.Single(MessageBoxes.Answer(DialogResult.OK, () => Invoke(editor, "barLargeButtonItemMerge_ItemClick", null, null)));
+                other.Show();
+                Invoke(other, "OpenCompany", duplicate);
+                MessageBoxes.AnswerDialog<Dialogs.dlgMergeCompany>(d => Invoke(d, "simpleButtonOK_Click", null, EventArgs.Empty), DialogResult.OK,
+                    () => Invoke(editor, "barLargeButtonItemMerge_ItemClick", null, null));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = @C", "@C", duplicate)));
+                Assert.Equal(id, Convert.ToInt32(Scalar("SELECT [CompanyId] FROM [caltato].[Occupation] WHERE [ContactId] = @K", "@K", contact)));
+            }
+            finally { editor.Close(); if (!other.IsDisposed) other.Close(); }
+        }
     }
 }
