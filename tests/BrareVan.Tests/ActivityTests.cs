@@ -85,29 +85,39 @@ namespace BrareVan.Tests
         }
 
         // The to-do list holds the user's open activities, not done ones nor another user's; Mark
-        // Complete, once confirmed, sets the selected activity done and takes it off the list.
+        // Complete, once confirmed, sets the selected activity done and takes it off the list, and
+        // so does an activity set done in the editor opened from the list.
         [Fact]
-        public void ToDoListsOpenActivitiesAndMarksThemComplete()
+        public void ToDoListsOpenActivitiesAndTakesDoneOnesOff()
         {
-            int mine = NewActivity("Call Hansen", "SA", DateTime.Today.AddHours(9), false);
+            int first = NewActivity("Call Hansen", "SA", DateTime.Today.AddHours(9), false);
+            int second = NewActivity("Visit Hansen", "SA", DateTime.Today.AddHours(11), false);
             NewActivity("Old visit", "SA", DateTime.Today.AddDays(-2), true);
             NewActivity("Someone else's call", "OTHER", DateTime.Today.AddHours(9), false);
             using (FMain main = new FMain())
             {
+                LogOn(main);
                 Invoke(main, "OpenToDo");
                 WindowPanels.wpToDo todo = Field<WindowPanels.wpToDo>(main, "FormToDo");
                 var rows = Field<MainPanelsDS.ToDoDS>(todo, "toDoDS").vToDo;
-                // The main window is not shown here, so its panel is loaded by its Refresh button.
-                Invoke(todo, "barLargeButtonItem1_ItemClick", null, null);
-                Assert.Equal(new[] { "Call Hansen" }, rows.Select(r => r.Subject).ToArray());
+                Assert.Equal(new[] { "Call Hansen", "Visit Hansen" }, rows.Select(r => r.Subject).ToArray());
 
                 var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(todo, "gvToDo");
                 view.FocusedRowHandle = view.GetRowHandle(0);
                 view.SelectRow(view.FocusedRowHandle);
                 var shown = MessageBoxes.Answer(DialogResult.OK, () => Invoke(todo, "barButtonItemMarkComplete_ItemClick", null, null));
                 Assert.Single(shown);
-                Assert.True(Convert.ToBoolean(Scalar("SELECT [Done] FROM [caltato].[Activity] WHERE [ActivityId] = @Id", "@Id", mine)));
-                Assert.Empty(rows);
+                Assert.True(Convert.ToBoolean(Scalar("SELECT [Done] FROM [caltato].[Activity] WHERE [ActivityId] = @Id", "@Id", first)));
+                Assert.Equal(new[] { second }, rows.Select(r => r.ActivityId).ToArray());
+
+                // As the list's double-click on the subject opens it.
+                FActivity f = new FActivity();
+                f.Show();
+                f.OpenActivity(second);
+                Field<DevExpress.XtraEditors.CheckEdit>(f, "checkEditDone").Checked = true;
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonSaveClose").PerformClick();
+                Assert.True(Convert.ToBoolean(Scalar("SELECT [Done] FROM [caltato].[Activity] WHERE [ActivityId] = @Id", "@Id", second)));
+                Assert.Empty(rows.Where(r => r.RowState != System.Data.DataRowState.Deleted));
                 todo.Close();
             }
         }

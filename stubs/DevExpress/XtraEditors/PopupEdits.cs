@@ -493,8 +493,9 @@ namespace DevExpress.XtraEditors
             var list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
             var values = new List<string>(Convert.ToString(EditValue ?? "").Split(Properties.SeparatorChar));
             for (int i = 0; i < values.Count; i++) values[i] = values[i].Trim();
+            // With no value yet the items show as they were added (checked or not).
             foreach (CheckedListBoxItem item in Properties.Items)
-                list.Items.Add(item, values.Contains(Convert.ToString(item.Value)));
+                list.Items.Add(item, EditValue == null ? item.CheckState == CheckState.Checked : values.Contains(Convert.ToString(item.Value)));
             list.Height = Math.Max(1, Math.Min(list.Items.Count, 10)) * list.ItemHeight + 4;
             return list;
         }
