@@ -91,5 +91,29 @@ namespace BrareVan.Tests
                 Assert.Equal("Warehouse roof|" + company, Scalar("SELECT [Name] + '|' + CAST([CompanyId] AS NVARCHAR(10)) FROM [caltato].[Project] WHERE [ProjectId] = @P", "@P", id));
             }
         }
+
+        // The order dialog as Navigation opens it from the order search: an order made by
+        // spNewOrder (no e-conomic contact yet) shows its heading, customer and contact; a typed
+        // heading is saved by Save.
+        [Fact]
+        public void OrderOpensFromTheSearchAndSavesItsHeading()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Order Customer A/S"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = N'Ole', @LastNames = N'Buy', @CreatedBy = N'SA', @Owner = N'SA', @CompanyId = @C, @Country = N'DK'", "@C", company));
+            int order = Convert.ToInt32(Scalar("EXEC [caltato].[spNewOrder] @CompanyId = @C, @ContactId = @P, @ProjectId = 0, @PeriodId = 0, @CampaignId = 0, @CreatedOn = @D, @CreatedBy = 'SA', @Heading = @H",
+                "@C", company, "@P", contact, "@D", DateTime.Today, "@H", "Roof plates"));
+            using (Dialogs.dlgOrderConfig d = new Dialogs.dlgOrderConfig())
+            {
+                d.EditOrder(order);
+                d.Show();
+                DevExpress.XtraEditors.TextEdit heading = Field<DevExpress.XtraEditors.TextEdit>(d, "textEdit3");
+                Assert.Equal("Roof plates", heading.Text);
+                Assert.Equal("Order Customer A/S", Field<DialogsDS.OrderConfigDS>(d, "orderConfigDS").Company[0]["Name"]);
+                heading.MaskBox.Text = "Roof plates, 2 pallets";
+                Invoke(d, "barLargeButtonItemSave_ItemClick", null, null);
+                MessageBoxes.Answer(DialogResult.No, d.Close);
+            }
+            Assert.Equal("Roof plates, 2 pallets|SA", Scalar("SELECT [Heading] + '|' + [ChangedBy] FROM [caltato].[Order] WHERE [OrderId] = @O", "@O", order));
+        }
     }
 }

@@ -58,7 +58,7 @@ AS
 GO
 
 -- the e-conomic contact an order is sent to (order configuration)
-ALTER TABLE [caltato].[Order] ADD [EconContact] INT NULL
+ALTER TABLE [caltato].[Order] ADD [EconContact] INT NULL CONSTRAINT [DF_Order_EconContact] DEFAULT 0 WITH VALUES
 GO
 
 UPDATE [caltato].[DBVersion] SET [VersionNo] = 6009
