@@ -430,6 +430,44 @@ namespace BrareVan.Tests
             }
         }
 
+        // The report designer's "SQL only" check turns the visual query page off; the SQL typed on
+        // the SQL page is then what Save As stores.
+        [Fact]
+        public void SqlOnlyDesignSavesTheTypedSql()
+        {
+            const string sql = "SELECT [Name] FROM [caltato].[Company] WHERE [City] = 'Tarm'";
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            {
+                main.LoadViewList();
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>();
+                var advanced = Field<DevExpress.XtraBars.BarEditItem>(qd, "barEditItemAdvanced");
+                var views = (System.Collections.Generic.List<ToolStripItem>)typeof(DevExpress.XtraBars.BarItemLink)
+                    .GetField("Views", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(advanced.Links[0]);
+                Control check = ((ToolStripControlHost)views[0]).Control.Controls.OfType<CheckBox>().Single();
+                // The user clicks the check box in the designer's bar.
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(check, new object[] { EventArgs.Empty });
+                Assert.False(Field<DevExpress.XtraTab.XtraTabPage>(qd, "xtraTabPageQuery").PageEnabled);
+                Field<DevExpress.XtraTab.XtraTabControl>(qd, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(qd, "xtraTabPageSQL");
+                Field<Control>(qd, "memoEdit1").Text = sql;
+                MessageBoxes.AnswerDialog<Dialogs.dlgQuerySaveAs>(d =>
+                {
+                    d.textEditViewName.EditValue = "SQL only view";
+                    d.comboBoxEditGroupName.EditValue = "Admin views";
+                    Field<Button>(d, "simpleButtonOK").PerformClick();
+                }, DialogResult.OK, () => Invoke(qd, "barLargeButtonItem2_ItemClick", null, null));
+                qd.Close();
+            }
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("SELECT [SQLText] FROM [caltato].[ViewGlobal] WHERE [ViewName] = 'SQL only view'", c))
+            {
+                c.Open();
+                Assert.Equal(sql, cmd.ExecuteScalar());
+            }
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {

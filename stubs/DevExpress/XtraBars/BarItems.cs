@@ -309,12 +309,13 @@ namespace DevExpress.XtraBars
                     {
                         var host = view as ToolStripControlHost;
                         var editor = host == null ? null : host.Control as BaseEdit;
-                        if (editor != null && !Equals(editor.EditValue, value)) editor.EditValue = value;
+                        if (editor != null && !Equals(editor.EditValue, value)) { pushing = true; try { editor.EditValue = value; } finally { pushing = false; } }
                     }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
+        bool pushing;
         public event EventHandler EditValueChanged;
         public event ItemCancelEventHandler ShowingEditor;
 
@@ -324,6 +325,9 @@ namespace DevExpress.XtraBars
             BaseEdit editor = edit.CreateEditor();
             editor.EditValue = editValue;
             editor.EditValueChanged += (s, e) => { EditValue = editor.EditValue; };
+            // A value the user changes makes its link the active one, also where the editor got no
+            // focus first (a check box in a bar's overflow menu).
+            edit.EditValueChanging += (s, e) => { if (s == editor && !pushing && Manager != null) Manager.ActiveEditItemLink = link as BarEditItemLink; };
             bool editing = false;
             editor.Enter += (s, e) =>
             {
