@@ -186,7 +186,7 @@ namespace BrareVan.Tests
                     "@p", 7000 + m, "@s", new DateTime(year, m, 1), "@f", new DateTime(year, m, 1).AddMonths(1), "@l", "P" + m, "@y", year.ToString(), "@q", (m - 1) / 3 + 1, "@ys", m == 1);
             int period = 7000 + DateTime.Today.Month;
             int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name], [Owner]) VALUES ('Forecast Co', 'SA'); SELECT SCOPE_IDENTITY()"));
-            int order = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Order] ([CompanyId], [Owner], [Heading]) VALUES (@c, 'SA', 'Roof offer'); SELECT SCOPE_IDENTITY()", "@c", company));
+            int order = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Order] ([CompanyId], [ContactId], [ProjectId], [EconContact], [Owner], [Heading]) VALUES (@c, 0, 0, 0, 'SA', 'Roof offer'); SELECT SCOPE_IDENTITY()", "@c", company));
             Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (@o, 'SA', @p, 2000, 0.5, 0, 0)", "@o", order, "@p", period);
             Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [PeriodId], [Value], [Weight], [Completed], [Lost]) VALUES (@o, 'OTHER', @p, 999, 1, 0, 0)", "@o", order, "@p", period);
             Scalar("INSERT INTO [caltato].[Budget] ([Owner], [PeriodId], [Account], [Amount]) VALUES ('SA', @p, 'A', 1500)", "@p", period);
@@ -203,6 +203,21 @@ namespace BrareVan.Tests
                 var chart = Field<DevExpress.XtraCharts.ChartControl>(panel, "chartControl1");
                 var budget = ((BindingSource)chart.Series["Budget"].DataSource).Cast<System.Data.DataRowView>().Single(r => (int)r["PeriodId"] == period);
                 Assert.Equal(1500m, budget["SumBudget"]);
+
+                // A click on the period's bar lists its orders; a double-click on an order's
+                // heading opens the order.
+                var bar = chart.Series["Forecast"];
+                var hit = (DevExpress.XtraCharts.ChartHitInfo)Activator.CreateInstance(typeof(DevExpress.XtraCharts.ChartHitInfo), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                    new object[] { bar, new DevExpress.XtraCharts.SeriesPoint(forecast.StartTime, 2000) }, null);
+                Invoke(panel, "chartControl1_ObjectSelected", chart, new DevExpress.XtraCharts.HotTrackEventArgs(bar, hit));
+                Assert.Equal(new[] { order }, ds.Order.Select(r => r.OrderId).ToArray());
+                var orders = Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gridView1");
+                orders.FocusedRowHandle = 0;
+                orders.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(panel, "colHeading");
+                int opened = 0;
+                MessageBoxes.AnswerDialog<Dialogs.dlgOrderConfig>(d => opened = Field<int>(d, "_OrderId"), DialogResult.Cancel,
+                    () => Invoke(panel, "gridView1_DoubleClick", orders, EventArgs.Empty));
+                Assert.Equal(order, opened);
                 panel.Close();
             }
         }

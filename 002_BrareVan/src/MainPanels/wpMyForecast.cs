@@ -844,7 +844,7 @@ namespace BrareVan.MainPanels
             NewSeries("Products", "SumValue", DevExpress.XtraCharts.ViewType.Bar, true)});
             this.chartControl3.Click += new System.EventHandler(this.chartControl3_Click);
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colOrderId1,
+            this.colOrderId,
             this.colCompanyId,
             this.colProjectId,
             this.colContactId,
@@ -939,7 +939,7 @@ namespace BrareVan.MainPanels
             this.colCampaignId.FieldName = "CampaignId";
             this.colCampaignId.Name = "colCampaignId";
             this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colOrderId,
+            this.colOrderId1,
             this.colOrderDetail_Id,
             this.colProductName,
             this.colAccount,
