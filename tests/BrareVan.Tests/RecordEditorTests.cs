@@ -115,5 +115,31 @@ namespace BrareVan.Tests
             }
             Assert.Equal("Roof plates, 2 pallets|SA", Scalar("SELECT [Heading] + '|' + [ChangedBy] FROM [caltato].[Order] WHERE [OrderId] = @O", "@O", order));
         }
+
+        // File > New > Contract: the user names the contract, picks the customer and then the
+        // customer's contact as signer (the contact picker lists the customer's contacts); the
+        // signer's name shows and Save writes all three.
+        [Fact]
+        public void NewContractTakesCustomerAndSignerAndSaves()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Contract Customer A/S"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = N'Siv', @LastNames = N'Signer', @CreatedBy = N'SA', @Owner = N'SA', @CompanyId = @C, @Country = N'DK'", "@C", company));
+            Editors.FContract f = new Editors.FContract();
+            f.Show();
+            int id = (int)typeof(Editors.FContract).GetMethod("NewContract", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(int) }, null).Invoke(f, new object[] { 0 });
+            Field<DevExpress.XtraEditors.TextEdit>(f, "NameTextEdit").MaskBox.Text = "Service agreement";
+            Pick(Field<UserControls.ucPickCompany>(f, "ucPickCompany1"), "Contract Customer");
+            UserControls.ucPickContact signer = Field<UserControls.ucPickContact>(f, "ucPickContact1");
+            signer.StartPopup();
+            DevExpress.XtraGrid.Views.Grid.GridView atCompany = Field<DevExpress.XtraGrid.Views.Grid.GridView>(signer, "gvAtCompany");
+            Assert.Equal(1, atCompany.RowCount);
+            atCompany.FocusedRowHandle = 0;
+            Invoke(signer, "gvAtCompany_DoubleClick", atCompany, EventArgs.Empty);
+            Assert.Equal("Siv Signer", signer.popupContainerEdit1.Text);
+            Assert.True(Field<DevExpress.XtraBars.BarLargeButtonItem>(f, "barLargeButtonItemSave").Enabled);
+            Invoke(f, "barLargeButtonItemSave_ItemClick", null, null);
+            MessageBoxes.Answer(DialogResult.No, f.Close);
+            Assert.Equal("Service agreement|" + company + "|" + contact, Scalar("SELECT [Name] + '|' + CAST([CompanyId] AS NVARCHAR(10)) + '|' + CAST([SignerCustomer] AS NVARCHAR(10)) FROM [caltato].[Contract] WHERE [ContractId] = @C", "@C", id));
+        }
     }
 }
