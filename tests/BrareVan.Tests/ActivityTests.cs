@@ -51,8 +51,8 @@ namespace BrareVan.Tests
 
         int NewActivity(string subject, string owner, DateTime start, bool done)
         {
-            return Convert.ToInt32(Scalar("INSERT INTO [caltato].[Activity] (TypeId, StartTime, FinishTime, Subject, Owner, CreatedBy, Done) VALUES (1, @s, @f, @t, @o, @o, @d); SELECT SCOPE_IDENTITY()",
-                "@s", start, "@f", start.AddHours(1), "@t", subject, "@o", owner, "@d", done));
+            return Convert.ToInt32(Scalar("INSERT INTO [caltato].[Activity] (TypeId, StartTime, FinishTime, Subject, Text, Owner, CreatedBy, Done) VALUES (1, @s, @f, @t, @x, @o, @o, @d); SELECT SCOPE_IDENTITY()",
+                "@s", start, "@f", start.AddHours(1), "@t", subject, "@x", "Notes on " + subject, "@o", owner, "@d", done));
         }
 
         static T Field<T>(object o, string name)
@@ -101,6 +101,10 @@ namespace BrareVan.Tests
                 WindowPanels.wpToDo todo = Field<WindowPanels.wpToDo>(main, "FormToDo");
                 var rows = Field<MainPanelsDS.ToDoDS>(todo, "toDoDS").vToDo;
                 Assert.Equal(new[] { "Call Hansen", "Visit Hansen" }, rows.Select(r => r.Subject).ToArray());
+                // Show Text reads each activity's text for the rows' preview.
+                Assert.True(rows[0].IsTextNull());
+                Field<BarCheckItem>(todo, "barCheckItemShowText").Checked = true;
+                Assert.Equal("Notes on Call Hansen", rows[0].Text);
 
                 var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(todo, "gvToDo");
                 view.FocusedRowHandle = view.GetRowHandle(0);
