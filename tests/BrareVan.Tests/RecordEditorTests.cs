@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Tests.Shared;
@@ -8,8 +9,8 @@ using Xunit;
 
 namespace BrareVan.Tests
 {
-    // The project, contract and order editors and the main window's history and groups panels as
-    // a user drives them, against a CRM database made by the shipped scripts.
+    // The project, contract and order editors, the main window's History and Groups panels and its
+    // Go menu as a user drives them, against a CRM database made by the shipped scripts.
     [Collection("BrareVan session")]
     public class RecordEditorTests : IClassFixture<CrmDatabaseFixture>
     {
@@ -140,6 +141,84 @@ namespace BrareVan.Tests
             Invoke(f, "barLargeButtonItemSave_ItemClick", null, null);
             MessageBoxes.Answer(DialogResult.No, f.Close);
             Assert.Equal("Service agreement|" + company + "|" + contact, Scalar("SELECT [Name] + '|' + CAST([CompanyId] AS NVARCHAR(10)) + '|' + CAST([SignerCustomer] AS NVARCHAR(10)) FROM [caltato].[Contract] WHERE [ContractId] = @C", "@C", id));
+        }
+
+        // The main window's History panel: a contact editor that closes puts the contact in the
+        // history, the panel lists it, a double-click opens it again in the contact editor, and
+        // the history kept at the end of the session is the one the next logon loads.
+        [Fact]
+        public void HistoryListsAClosedContactAndReopensIt()
+        {
+            int contact = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames]) VALUES (N'Hilde', N'History'); SELECT SCOPE_IDENTITY()"));
+            HistoryData.HistoryDataset.HistoryTable.Clear();
+            using (FContact c = new FContact())
+            {
+                c.Show();
+                c.OpenContact(contact);
+                c.Close();
+            }
+            using (FMain main = new FMain())
+            {
+                // As the logon hands the panel the session's history.
+                Field<BindingSource>(main, "historyBindingSource").DataSource = HistoryData.HistoryDataset;
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(main, "gvHistory");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("Hilde History", view.GetRowCellValue(0, "Text"));
+                view.FocusedRowHandle = 0;
+                Invoke(main, "gvHistory_DoubleClick", view, EventArgs.Empty);
+            }
+            FContact opened = Application.OpenForms.OfType<FContact>().Single();
+            Assert.Equal(contact, opened.ContactId);
+            opened.Close();
+
+            HistoryData.SaveHistory();
+            HistoryData.HistoryDataset.HistoryTable.Clear();
+            HistoryData.LoadHistory();
+            Assert.NotNull(HistoryData.HistoryDataset.HistoryTable.FindByWindowKindWindowId((int)WindowType.wtContact, contact));
+        }
+
+        // The main window's Groups panel: choosing a user group ticks its members in the user list
+        // and makes them the user's group (FMain.UserGroup), remembered for the next session.
+        [Fact]
+        public void ChosenGroupTicksItsMembers()
+        {
+            Scalar("DELETE FROM [caltato].[UserGroups]; DELETE FROM [caltato].[User] WHERE [UserId] IN (N'JD', N'MK')");
+            foreach (string[] u in new[] { new[] { "JD", "John", "Doe" }, new[] { "MK", "Mia", "Krog" } })
+                Scalar("INSERT INTO [caltato].[User] ([UserId], [FirstNames], [LastNames], [IsActive], [IsVisible]) VALUES (@U, @F, @L, 1, 1)", "@U", u[0], "@F", u[1], "@L", u[2]);
+            foreach (string u in new[] { "SA", "JD" })
+                Scalar("INSERT INTO [caltato].[UserGroups] ([GroupId], [UserId]) VALUES (N'Sales', @U)", "@U", u);
+            Utilities.LoadLookups();
+            using (FMain main = new FMain())
+            {
+                // As the logon fills the panel.
+                Field<BindingSource>(main, "userSelectBindingSource").DataSource = FMain.UserLookup;
+                DevExpress.XtraEditors.ComboBoxEdit groups = Field<DevExpress.XtraEditors.ComboBoxEdit>(main, "comboBoxEditSelectGroup");
+                foreach (var row in FMain.UserGroupLookup)
+                    groups.Properties.Items.Add(row.GroupId);
+                Field<DevExpress.XtraGrid.GridControl>(main, "gridControlGroup").ForceInitialize();
+
+                groups.SelectedItem = "Sales";
+                Assert.Equal(new[] { "JD", "SA" }, FMain.UserGroup.Select(r => r.UserId).OrderBy(u => u).ToArray());
+                Assert.False(FMain.UserLookup.Single(r => r.UserId == "MK").InGroup);
+                Assert.Equal("Sales", ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                    .GetProperty("Default").GetValue(null, null))["UserGroupName"]);
+            }
+        }
+
+        // The Go menu: a group's item brings the navigator to the front with that group expanded;
+        // Reporting brings the reporting panel to the front.
+        [Fact]
+        public void GoMenuShowsTheChosenGroupOrReporting()
+        {
+            using (FMain main = new FMain())
+            {
+                DevExpress.XtraBars.Docking.DockPanel navigators = Field<DevExpress.XtraBars.Docking.DockPanel>(main, "panelContainerNavigators");
+                Invoke(main, "barButtonItem31_ItemClick", null, null);
+                Assert.Same(Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dockPanelReporting"), navigators.ActiveChild);
+                Invoke(main, "barButtonItem24_ItemClick", null, null);
+                Assert.Same(Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dockPanelNavigator"), navigators.ActiveChild);
+                Assert.True(Field<DevExpress.XtraNavBar.NavBarGroup>(main, "navBarGroupMarketing").Expanded);
+            }
         }
     }
 }
