@@ -324,7 +324,8 @@ namespace DevExpress.XtraBars
             if (edit == null) return base.CreateView(link, inMenu, onStatusBar);
             BaseEdit editor = edit.CreateEditor();
             editor.EditValue = editValue;
-            editor.EditValueChanged += (s, e) => { EditValue = editor.EditValue; };
+            // The repository item's event fires for every editor made from it: only this one's change is this view's.
+            editor.EditValueChanged += (s, e) => { if (s == editor) EditValue = editor.EditValue; };
             // A value the user changes makes its link the active one, also where the editor got no
             // focus first (a check box in a bar's overflow menu).
             edit.EditValueChanging += (s, e) => { if (s == editor && !pushing && Manager != null) Manager.ActiveEditItemLink = link as BarEditItemLink; };
