@@ -220,5 +220,27 @@ namespace BrareVan.Tests
                 Assert.True(Field<DevExpress.XtraNavBar.NavBarGroup>(main, "navBarGroupMarketing").Expanded);
             }
         }
+
+        // A project's Orders tab lists its orders; a double-click opens the order in the order
+        // dialog.
+        [Fact]
+        public void ProjectsOrderOpensFromItsOrdersTab()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Project Orders A/S"));
+            int project = Convert.ToInt32(Scalar("EXEC [caltato].[spNewProject] @CompanyId = @C, @Name = @N, @CreatedBy = 'SA', @Owner = 'SA'", "@C", company, "@N", "Hall"));
+            int order = Convert.ToInt32(Scalar("EXEC [caltato].[spNewOrder] @CompanyId = @C, @ContactId = 0, @ProjectId = @P, @PeriodId = 0, @CampaignId = 0, @CreatedOn = @D, @CreatedBy = 'SA', @Heading = @H",
+                "@C", company, "@P", project, "@D", DateTime.Today, "@H", "Hall doors"));
+            using (Frames.ucOrders orders = new Frames.ucOrders())
+            {
+                orders.ShowOrdersByProject(project, company);
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(orders, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                string shown = null;
+                MessageBoxes.AnswerDialog<Dialogs.dlgOrderConfig>(d => shown = Field<DevExpress.XtraEditors.TextEdit>(d, "textEdit3").Text, DialogResult.Cancel,
+                    () => Invoke(orders, "gridView1_DoubleClick", view, EventArgs.Empty));
+                Assert.Equal("Hall doors", shown);
+            }
+        }
     }
 }

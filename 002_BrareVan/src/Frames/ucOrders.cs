@@ -14,6 +14,7 @@ namespace BrareVan.Frames
         {
             this.Name = "ucOrders";
             HiddenColumns = new string[] { "OrderId" };
+            gridView1.DoubleClick += new EventHandler(gridView1_DoubleClick);
         }
 
         public int CompanyId { get; set; }
@@ -30,6 +31,16 @@ namespace BrareVan.Frames
             this.CompanyId = Company;
             ParentId = ProjectId;
             Show("SELECT [OrderId], [OrderKey], [Heading], [StatusString], [Owner], [CreatedOn] FROM [caltato].[Order] WHERE ([ProjectId] = @Id) ORDER BY [CreatedOn] DESC", null, "@Id", ProjectId);
+        }
+
+        /// <summary>
+        /// A double-click opens the order in the order dialog.
+        /// </summary>
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            DataRow r = gridView1.GetFocusedDataRow();
+            if (r != null)
+                Navigation.Navigate(WindowType.wtOrder, Convert.ToInt32(r["OrderId"]), false);
         }
     }
 }
