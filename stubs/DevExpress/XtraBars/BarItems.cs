@@ -259,10 +259,11 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool onStatusBar)
         {
             ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
-            // A click on the item itself is its ItemClick too, besides opening its links.
-            view.Click += (s, e) => OnLinkClick(link);
+            // A click on the item itself is its ItemClick too, before its links open.
+            if (inMenu) view.Click += (s, e) => OnLinkClick(link);
             view.DropDownOpening += (s, e) =>
             {
+                if (!inMenu) OnLinkClick(link);
                 GetItemData?.Invoke(this, EventArgs.Empty);
                 Popup?.Invoke(this, EventArgs.Empty);
                 FillDropDown(view);
