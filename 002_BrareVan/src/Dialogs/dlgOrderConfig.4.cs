@@ -394,21 +394,21 @@ namespace BrareVan.Dialogs
             // 
             // barLargeButtonItem2
             // 
-            this.barLargeButtonItem2.Caption = "Won";
+            this.barLargeButtonItem2.Caption = "New document";
             this.barLargeButtonItem2.Id = 3;
             this.barLargeButtonItem2.Name = "barLargeButtonItem2";
             this.barLargeButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem2_ItemClick);
             // 
             // barLargeButtonItem3
             // 
-            this.barLargeButtonItem3.Caption = "Lost";
+            this.barLargeButtonItem3.Caption = "Period back";
             this.barLargeButtonItem3.Id = 4;
             this.barLargeButtonItem3.Name = "barLargeButtonItem3";
             this.barLargeButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem3_ItemClick);
             // 
             // barLargeButtonItem4
             // 
-            this.barLargeButtonItem4.Caption = "Copy order";
+            this.barLargeButtonItem4.Caption = "Period forward";
             this.barLargeButtonItem4.Id = 5;
             this.barLargeButtonItem4.Name = "barLargeButtonItem4";
             this.barLargeButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem4_ItemClick);
