@@ -326,7 +326,15 @@ namespace DevExpress.XtraBars
             BaseEdit editor = edit.CreateEditor();
             editor.EditValue = editValue;
             // The repository item's event fires for every editor made from it: only this one's change is this view's.
-            editor.EditValueChanged += (s, e) => { if (s == editor) EditValue = editor.EditValue; };
+            // Text typed into it reaches the item when entered (Enter, or leaving the editor), not at each key.
+            bool typed = false;
+            if (editor is TextEdit)
+            {
+                editor.KeyPress += (s, e) => typed = true;
+                editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && typed) { typed = false; EditValue = editor.EditValue; } };
+                editor.Leave += (s, e) => { if (typed && !editor.ContainsFocus) { typed = false; EditValue = editor.EditValue; } };
+            }
+            editor.EditValueChanged += (s, e) => { if (s == editor && !typed) EditValue = editor.EditValue; };
             // A value the user changes makes its link the active one, also where the editor got no
             // focus first (a check box in a bar's overflow menu).
             edit.EditValueChanging += (s, e) => { if (s == editor && !pushing && Manager != null) Manager.ActiveEditItemLink = link as BarEditItemLink; };
