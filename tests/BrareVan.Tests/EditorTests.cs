@@ -221,13 +221,14 @@ namespace BrareVan.Tests
                 Assert.Equal(project, f.ProjectId);
             }
         }
-            // The info frame of the company editor: Add picks a tag from the company tags, the editor
+            // The info frame of the company editor: Add picks a tag (stored as its path from the top
+        // tag) from the company tags, the editor
         // is told of the change, and SaveData writes the company's tag; Delete and SaveData remove it.
         [Fact]
         public void InfoFrameAddsAndRemovesACompanyTag()
         {
             int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Tagged A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
-            Scalar("INSERT INTO [caltato].[CompanyInfoSource] ([Id], [Parent], [Text]) VALUES (901, 0, 'Frame tag')");
+            Scalar("INSERT INTO [caltato].[CompanyInfoSource] ([Id], [Parent], [Text]) VALUES (900, 0, 'Frame'), (901, 900, 'tag')");
             using (Form host = new Form())
             using (Frames.ucInfos frame = new Frames.ucInfos())
             {
@@ -237,13 +238,13 @@ namespace BrareVan.Tests
                 frame.ShowInfosByCompany(company, (source, changed) => told = changed);
                 MessageBoxes.AnswerDialog<QueryBoxes.askCompanyInfo>(box =>
                 {
-                    Field<DevExpress.XtraEditors.TextEdit>(typeof(QueryBoxes.askListBase), box, "textEditFind").Text = "Frame";
+                    Field<DevExpress.XtraEditors.TextEdit>(typeof(QueryBoxes.askListBase), box, "textEditFind").Text = "tag";
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(QueryBoxes.askListBase), box, "gridView1").FocusedRowHandle = 0;
                     Field<DevExpress.XtraEditors.SimpleButton>(typeof(QueryBoxes.askListBase), box, "simpleButtonOK").PerformClick();
                 }, DialogResult.OK, () => Invoke(frame, "toolStripMenuItemAdd_Click"));
                 Assert.True(told);
                 frame.SaveData();
-                Assert.Equal("Frame tag", Scalar("SELECT [Text] FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", company));
+                Assert.Equal("Frame.tag", Scalar("SELECT [Text] FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", company));
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(typeof(Frames.ucGridFrame), frame, "gridView1").FocusedRowHandle = 0;
                 Invoke(frame, "toolStripMenuItemDelete_Click");
                 frame.SaveData();

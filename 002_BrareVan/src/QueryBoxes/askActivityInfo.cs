@@ -17,7 +17,7 @@ namespace BrareVan.QueryBoxes
 
         protected override string ListQuery
         {
-            get { return "SELECT DISTINCT [Text] FROM [caltato].[ActivityInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+            get { return TagPathQuery("[caltato].[ActivityInfoSource]"); }
         }
 
         protected override void TakeRow(DataRow row)

@@ -17,7 +17,7 @@ namespace BrareVan.QueryBoxes
 
         protected override string ListQuery
         {
-            get { return "SELECT DISTINCT [Text] FROM [caltato].[HR_ApplicantInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+            get { return TagPathQuery("[caltato].[HR_ApplicantInfoSource]"); }
         }
 
         protected override void TakeRow(DataRow row)

@@ -17,7 +17,7 @@ namespace BrareVan.QueryBoxes
 
         protected override string ListQuery
         {
-            get { return "SELECT DISTINCT [Text] FROM [caltato].[CompanyInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+            get { return TagPathQuery("[caltato].[CompanyInfoSource]"); }
         }
 
         protected override void TakeRow(DataRow row)

@@ -17,7 +17,7 @@ namespace BrareVan.QueryBoxes
 
         protected override string ListQuery
         {
-            get { return "SELECT DISTINCT [Text] FROM [caltato].[HR_PersonInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+            get { return TagPathQuery("[caltato].[HR_PersonInfoSource]"); }
         }
 
         protected override void TakeRow(DataRow row)

@@ -155,6 +155,17 @@ namespace BrareVan.QueryBoxes
         protected virtual string ListQuery { get { return ""; } }
 
         /// <summary>
+        /// The info tags of an info source table as the records store them: the full path from the
+        /// top tag down, the parts joined by ".", e.g. "Branch.IT".
+        /// </summary>
+        protected static string TagPathQuery(string table)
+        {
+            return "WITH P (Id, [Path]) AS (SELECT Id, CAST([Text] AS NVARCHAR(400)) FROM " + table
+                + " WHERE ISNULL(Parent, 0) NOT IN (SELECT Id FROM " + table + ") UNION ALL SELECT s.Id, CAST(P.[Path] + '.' + s.[Text] AS NVARCHAR(400)) FROM "
+                + table + " s JOIN P ON s.Parent = P.Id) SELECT DISTINCT [Path] AS [Text] FROM P WHERE ([Path] LIKE @Find OR [Path] LIKE '%.' + @Find) ORDER BY [Text]";
+        }
+
+        /// <summary>
         /// Columns read by the box but not shown.
         /// </summary>
         protected virtual string[] HiddenColumns { get { return new string[0]; } }

@@ -17,7 +17,7 @@ namespace BrareVan.QueryBoxes
 
         protected override string ListQuery
         {
-            get { return "SELECT DISTINCT [Text] FROM [caltato].[ProjectInfoSource] WHERE ([Text] LIKE @Find) ORDER BY [Text]"; }
+            get { return TagPathQuery("[caltato].[ProjectInfoSource]"); }
         }
 
         protected override void TakeRow(DataRow row)
