@@ -242,5 +242,26 @@ namespace BrareVan.Tests
                 Assert.Equal("Hall doors", shown);
             }
         }
+
+        // A company's Activities tab lists its activities; a double-click opens the activity in the
+        // activity editor.
+        [Fact]
+        public void CompanysActivityOpensFromItsActivitiesTab()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Activity Tab A/S"));
+            Scalar("INSERT INTO [caltato].[Activity] ([CompanyId], [TypeId], [StartTime], [FinishTime], [Subject], [Owner], [CreatedBy], [Done]) VALUES (@C, 1, @S, @S, @T, 'SA', 'SA', 0)",
+                "@C", company, "@S", DateTime.Today.AddHours(9), "@T", "Site visit");
+            using (UserControls.ucActivities activities = new UserControls.ucActivities())
+            {
+                activities.ShowActivitiesByCompany(company);
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(activities, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                typeof(Frames.ucGridFrame).GetMethod("gridView1_DoubleClickOpen", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(activities, new object[] { view, EventArgs.Empty });
+                FActivity editor = Application.OpenForms.OfType<FActivity>().Single();
+                Assert.Equal("Site visit", Field<DevExpress.XtraEditors.TextEdit>(editor, "textEditSubject").Text);
+                MessageBoxes.Answer(DialogResult.No, editor.Close);
+            }
+        }
     }
 }

@@ -14,6 +14,7 @@ namespace BrareVan.Frames
         {
             this.Name = "ucCampaigns";
             HiddenColumns = new string[] { "CampaignId" };
+            OpenOnDoubleClick(WindowType.wtCampaign, "CampaignId");
         }
 
         public void ShowCampaignsByCompany(int CompanyId)

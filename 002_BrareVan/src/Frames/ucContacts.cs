@@ -14,6 +14,7 @@ namespace BrareVan.Frames
         {
             this.Name = "ucContacts";
             HiddenColumns = new string[] { "ContactId" };
+            OpenOnDoubleClick(WindowType.wtContact, "ContactId");
         }
 
         public void FillData(int CompanyId)

@@ -14,6 +14,7 @@ namespace BrareVan.Frames
         {
             this.Name = "ucContracts";
             HiddenColumns = new string[] { "ContractId" };
+            OpenOnDoubleClick(WindowType.wtContract, "ContractId");
         }
 
         public void ShowContractsByCompany(int CompanyId, FrameUpdateHandler update)

@@ -152,6 +152,24 @@ namespace BrareVan.Frames
             PrepareColumns();
         }
 
+        private WindowType openType;
+        private string openIdColumn;
+
+        /// <summary>A double-click on a row opens its record (the id in idColumn) through Navigation.</summary>
+        protected void OpenOnDoubleClick(WindowType w, string idColumn)
+        {
+            openType = w;
+            openIdColumn = idColumn;
+            gridView1.DoubleClick += new EventHandler(gridView1_DoubleClickOpen);
+        }
+
+        private void gridView1_DoubleClickOpen(object sender, EventArgs e)
+        {
+            DataRow r = gridView1.GetFocusedDataRow();
+            if (r != null && !r.IsNull(openIdColumn))
+                Navigation.Navigate(openType, Convert.ToInt32(r[openIdColumn]), (Control.ModifierKeys & Keys.Shift) == Keys.Shift);
+        }
+
         /// <summary>Editors or lookups of the frame's own columns, after they are made.</summary>
         protected virtual void PrepareColumns() { }
 

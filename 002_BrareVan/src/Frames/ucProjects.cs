@@ -14,6 +14,7 @@ namespace BrareVan.Frames
         {
             this.Name = "ucProjects";
             HiddenColumns = new string[] { "ProjectId" };
+            OpenOnDoubleClick(WindowType.wtProject, "ProjectId");
         }
 
         public void ShowProjectsByCompany(int CompanyId)

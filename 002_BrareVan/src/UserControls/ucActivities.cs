@@ -14,6 +14,7 @@ namespace BrareVan.UserControls
         {
             this.Name = "ucActivities";
             HiddenColumns = new string[] { "ActivityId" };
+            OpenOnDoubleClick(WindowType.wtActivity, "ActivityId");
         }
 
         public int CampaignId { get; set; }
