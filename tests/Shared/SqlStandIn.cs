@@ -88,6 +88,9 @@ namespace Tests.Shared
         {
             try { if (!process.HasExited) { process.Kill(); process.WaitForExit(5000); } } catch (InvalidOperationException) { }
             process.Dispose();
+            // Pooled connections to this server are dead now; a later stand-in may get the same port,
+            // and a pooled connection would then fail on its first read.
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
             try { Directory.Delete(DataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
     }
