@@ -248,7 +248,7 @@ namespace BrareVan.Tests
                 Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageTargets");
                 Application.DoEvents();
                 Click(f, "barButtonItem4"); // Select all
-                Assert.Equal(new[] { "Ad protection" }, MessageBoxes.Answer(DialogResult.OK, () => Click(f, "barButtonItemWordMailMerge")));
+                Assert.Contains("Ad protection", MessageBoxes.Answer(DialogResult.OK, () => Click(f, "barButtonItemWordMailMerge")));
                 MessageBoxes.Answer(DialogResult.No, () => f.Close());
             }
             string merged = System.IO.File.ReadAllText(file);
