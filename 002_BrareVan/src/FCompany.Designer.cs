@@ -671,10 +671,7 @@ namespace BrareVan
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItemGoogle),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonDelete),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonNewDoc),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonNewDoc)});
             // 
             // barLargeButtonItem2
             // 
