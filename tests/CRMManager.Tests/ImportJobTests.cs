@@ -102,6 +102,50 @@ namespace CRMManager.Tests
             }
         }
 
+        // Rows that give only their ids, names and links (every optional column left empty) come
+        // across as the filled ones do.
+        [Fact]
+        public void RowsWithEmptyOptionalColumnsAreCarriedAcross()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s, "INSERT INTO [caltato].[COMPANY] ([COMPANY ID], [NAME]) VALUES (3, 'Bare Co')",
+                    "INSERT INTO [caltato].[CONTACT] ([CONTACT ID], [NAME], [COMPANY ID]) VALUES (12, 'Bare, Bo', 3)",
+                    "INSERT INTO [caltato].[CASE] ([CASE ID], [NAME], [COMPANY ID]) VALUES (101, 'Bare case', 3)",
+                    "INSERT INTO [caltato].[ACTIVITY] ([ACTIVITY ID], [CASE ID], [COMPANY ID], [CONTACT ID], [TEXT]) VALUES (1001, 101, 3, 12, 'Bare call')",
+                    "INSERT INTO [caltato].[CAMPAIGN] ([CAMPAIGN ID], [NAME]) VALUES (6, 'Bare mailing')",
+                    "INSERT INTO [caltato].[EXPOSURE] ([CAMPAIGN ID], [CONTACT ID], [COMPANY ID]) VALUES (6, 12, 3)");
+                using (FormImport f = Migrate(s))
+                {
+                    Assert.True(f.ExCount == 0, ((DevExpress.XtraEditors.MemoEdit)Field(f, "memoEdit1")).Text);
+                    Assert.Equal("Bare Co", Scalar(s, "SELECT [Name] FROM [caltato].[Company] WHERE [CompanyId] = 3"));
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT COUNT(*) FROM [caltato].[Occupation] WHERE [ContactId] = 12 AND [CompanyId] = 3")));
+                    Assert.Equal(3, Convert.ToInt32(Scalar(s, "SELECT [CompanyId] FROM [caltato].[Project] WHERE [ProjectId] = 101")));
+                    Assert.Equal(12, Convert.ToInt32(Scalar(s, "SELECT [ContactId] FROM [caltato].[Activity] WHERE [ActivityId] = 1001")));
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = 6 AND [ContactId] = 12")));
+                }
+            }
+        }
+
+        // A second run into the same database ends normally (the rows already there are refused
+        // and counted).
+        [Fact]
+        public void SecondRunEndsNormally()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s, "INSERT INTO [caltato].[POOLS] ([POOL ID], [DESCRIPTION]) VALUES ('NORTH', 'Northern region')");
+                Migrate(s).Dispose();
+                using (FormImport f = Migrate(s))
+                {
+                    DevExpress.XtraEditors.CheckedListBoxControl steps = (DevExpress.XtraEditors.CheckedListBoxControl)Field(f, "cList");
+                    Assert.StartsWith("Exceptions caught: ", steps.Items[steps.Items.Count - 1].ToString());
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT COUNT(*) FROM [caltato].[Pool] WHERE [PoolId] = 'NORTH'")));
+                    Assert.Equal(1, Convert.ToInt32(Scalar(s, "SELECT COUNT(*) FROM [caltato].[Company] WHERE [CompanyId] = 1")));
+                }
+            }
+        }
+
         // The menu's "copy the links" job carries the old links over as they are.
         [Fact]
         public void CopyLinksCarriesTheOldLinks()

@@ -97,7 +97,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CampaignActionDefinition] ([CampaignId], [ActionIndex], [Caption], [Description], [ValueType]) VALUES (@CampaignId, @ActionIndex, @Caption, @Description, @ValueType)";
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CampaignActionDefinition] ([CampaignId], [ActionIndex], [Caption], [Description], [ValueType]) SELECT @CampaignId, @ActionIndex, @Caption, @Description, @ValueType WHERE NOT EXISTS (SELECT 1 FROM [caltato].[CampaignActionDefinition] WHERE [CampaignId] = @CampaignId AND [ActionIndex] = @ActionIndex)";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CampaignId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CampaignId", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@ActionIndex", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "ActionIndex", DataRowVersion.Current, false, null, "", "", ""));

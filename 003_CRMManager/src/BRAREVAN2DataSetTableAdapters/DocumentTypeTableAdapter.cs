@@ -92,7 +92,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[DocumentType] ([Name]) VALUES (@Name)";
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[DocumentType] ([Name]) SELECT @Name WHERE NOT EXISTS (SELECT 1 FROM [caltato].[DocumentType] WHERE [Name] = @Name)";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Name", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Name", DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -96,7 +96,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[HR_PositionInfo] ([PositionId], [Text], [ChangedOn], [ChangedBy], [Value]) VALUES (@PositionId, @Text, @ChangedOn, @ChangedBy, @Value)";
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[HR_PositionInfo] ([PositionId], [Text], [ChangedOn], [ChangedBy], [Value]) SELECT @PositionId, @Text, @ChangedOn, @ChangedBy, @Value WHERE NOT EXISTS (SELECT 1 FROM [caltato].[HR_PositionInfo] WHERE [PositionId] = @PositionId AND [Text] = @Text)";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PositionId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "PositionId", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Text", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Text", DataRowVersion.Current, false, null, "", "", ""));

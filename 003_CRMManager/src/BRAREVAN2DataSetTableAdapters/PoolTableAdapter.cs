@@ -93,7 +93,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[Pool] ([PoolId], [Description]) VALUES (@PoolId, @Description)";
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[Pool] ([PoolId], [Description]) SELECT @PoolId, @Description WHERE NOT EXISTS (SELECT 1 FROM [caltato].[Pool] WHERE [PoolId] = @PoolId)";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PoolId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PoolId", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@Description", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "Description", DataRowVersion.Current, false, null, "", "", ""));

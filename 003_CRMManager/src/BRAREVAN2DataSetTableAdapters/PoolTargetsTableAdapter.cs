@@ -97,7 +97,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[PoolTargets] ([PoolId], [CompanyId], [LastCall], [SignedOut], [SignedOutCampaign], [Rating]) VALUES (@PoolId, @CompanyId, @LastCall, @SignedOut, @SignedOutCampaign, @Rating)";
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[PoolTargets] ([PoolId], [CompanyId], [LastCall], [SignedOut], [SignedOutCampaign], [Rating]) SELECT @PoolId, @CompanyId, @LastCall, @SignedOut, @SignedOutCampaign, @Rating WHERE NOT EXISTS (SELECT 1 FROM [caltato].[PoolTargets] WHERE [PoolId] = @PoolId AND [CompanyId] = @CompanyId)";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@PoolId", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "PoolId", DataRowVersion.Current, false, null, "", "", ""));
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@CompanyId", SqlDbType.Int, 0, ParameterDirection.Input, 0, 0, "CompanyId", DataRowVersion.Current, false, null, "", "", ""));

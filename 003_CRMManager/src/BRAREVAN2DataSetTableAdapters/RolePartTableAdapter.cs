@@ -92,7 +92,7 @@ namespace CRMManager.BRAREVAN2DataSetTableAdapters
             _adapter.TableMappings.Add(tableMapping);
             _adapter.InsertCommand = new SqlCommand();
             _adapter.InsertCommand.Connection = Connection;
-            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[RolePart] ([RolePart]) VALUES (@RolePart)";
+            _adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[RolePart] ([RolePart]) SELECT @RolePart WHERE NOT EXISTS (SELECT 1 FROM [caltato].[RolePart] WHERE [RolePart] = @RolePart)";
             _adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             _adapter.InsertCommand.Parameters.Add(new SqlParameter("@RolePart", SqlDbType.NVarChar, 0, ParameterDirection.Input, 0, 0, "RolePart", DataRowVersion.Current, false, null, "", "", ""));
         }
