@@ -4539,6 +4539,7 @@ namespace CRMManager {
                 base.Columns.Add(this.columnPhoto);
                 this.columnT_ID = new global::System.Data.DataColumn("T_ID", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnT_ID);
+                this.columnCountry.AllowDBNull = false;
             }
 
             public ContactImportRow NewContactImportRow() {

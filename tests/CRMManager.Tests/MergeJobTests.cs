@@ -22,7 +22,8 @@ namespace CRMManager.Tests
         }
 
         // CCRMDB already holds one company; OTHER holds a company with a contact, a project, a
-        // campaign, an activity and an info tag, all made by the database's own procedures.
+        // campaign, an activity and an info tag, all made by the database's own procedures, and a
+        // second contact given no country.
         static void Databases(SqlStandIn s, bool userInTarget)
         {
             s.CreateCrmDatabase("CCRMDB");
@@ -33,6 +34,8 @@ namespace CRMManager.Tests
             Scalar(s, "OTHER", user);
             int co = Convert.ToInt32(Scalar(s, "OTHER", "EXEC caltato.spNewCompany 'Baltic Foods', 'KB', 'KB', 'DNK'"));
             int ct = Convert.ToInt32(Scalar(s, "OTHER", "EXEC caltato.spNewContactOnCompany 'Eva', 'Olsen', 'KB', 'KB', " + co + ", 'DNK'"));
+            int bo = Convert.ToInt32(Scalar(s, "OTHER", "INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [CreatedBy], [Owner]) VALUES ('Bo', 'Nocountry', 'KB', 'KB'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            Scalar(s, "OTHER", "INSERT INTO [caltato].[Occupation] ([ContactId], [CompanyId], [IsPrimary]) VALUES (" + bo + ", " + co + ", 1)");
             int pr = Convert.ToInt32(Scalar(s, "OTHER", "EXEC caltato.spNewProjectOnCompany 'Cold store', 'KB', 'KB', " + co));
             Scalar(s, "OTHER", "EXEC caltato.spNewCampaign 'Spring', 'KB'");
             Scalar(s, "OTHER", "EXEC caltato.spNewActivity " + co + ", " + ct + ", " + pr + ", 0, 0, 1, 'Call Eva', '2020-01-01 10:00', '2020-01-01 11:00', 'KB', 'KB'");
@@ -67,6 +70,8 @@ namespace CRMManager.Tests
                 Assert.NotEqual(1, company);
                 int contact = Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT [ContactId] FROM [caltato].[Contact] WHERE [LastNames] = 'Olsen'"));
                 Assert.Equal(1, Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT COUNT(*) FROM [caltato].[Occupation] WHERE [ContactId] = " + contact + " AND [CompanyId] = " + company)));
+                int bo = Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT [ContactId] FROM [caltato].[Contact] WHERE [LastNames] = 'Nocountry'"));
+                Assert.Equal(1, Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT COUNT(*) FROM [caltato].[Occupation] WHERE [ContactId] = " + bo + " AND [CompanyId] = " + company)));
                 int project = Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT [ProjectId] FROM [caltato].[Project] WHERE [Name] = 'Cold store' AND [CompanyId] = " + company));
                 Assert.Equal(1, Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT COUNT(*) FROM [caltato].[Activity] WHERE [Subject] = 'Call Eva' AND [ProjectId] = " + project + " AND [ContactId] = " + contact)));
                 Assert.Equal(1, Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT COUNT(*) FROM [caltato].[Campaign] WHERE [Name] = 'Spring'")));

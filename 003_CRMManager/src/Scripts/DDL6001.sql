@@ -414,7 +414,7 @@ CREATE TABLE [caltato].[Contact] (
     [Zip] NVARCHAR(20) NULL,
     [City] NVARCHAR(50) NULL,
     [State] NVARCHAR(50) NULL,
-    [Country] NVARCHAR(50) NULL,
+    [Country] NVARCHAR(50) NOT NULL CONSTRAINT [DF_Contact_Country] DEFAULT '',
     [PhoneCode] NVARCHAR(10) NULL,
     [ImportKey] NVARCHAR(50) NULL,
     [SSN] NVARCHAR(20) NULL,
