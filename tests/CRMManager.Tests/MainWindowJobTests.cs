@@ -142,6 +142,17 @@ namespace CRMManager.Tests
             Assert.True(new FileInfo(file).Length > 0);
         }
 
+        // The backup file picker shows its "..." button (it showed a drop-down arrow).
+        [Fact]
+        public void BackupFilePickerShowsItsEllipsisButton()
+        {
+            using (fBackup fb = new fBackup())
+            {
+                fb.Show();
+                Assert.Equal("...", Field<DevExpress.XtraEditors.ButtonEdit>(fb, "buttonEditFile").Properties.Buttons[0].DisplayText);
+            }
+        }
+
         [Fact]
         public void NewDatabaseWizardCreatesACrmDatabaseAndSelectsIt()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
@@ -116,6 +117,56 @@ namespace CRMManager.Tests
             }
             LogOnAs("KIM", "Pw#2");
             Assert.Throws<SqlException>(() => LogOnAs("KIM", "Pw#1"));
+        }
+
+        static IEnumerable<Control> Inner(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in Inner(child)) yield return grandchild;
+            }
+        }
+
+        // A user added with the grid's navigator and typed in lower case is stored as its column
+        // editor asks (upper case), so the login made for it is found and logs on.
+        [Fact]
+        public void AUserTypedInTheGridIsStoredUpperCaseAndItsLoginLogsOn()
+        {
+            using (fUserMgmt f = new fUserMgmt())
+            {
+                f.Show();
+                var grid = Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+                Inner(grid.EmbeddedNavigator).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.ToolTipText == "Append").PerformClick();
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                view.FocusedColumn = view.Columns["UserId"];
+                view.ShowEditor();
+                TextBox box = (TextBox)Inner(grid).OfType<DataGridView>().Single().EditingControl;
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (char ch in "ole")
+                    wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102 /* WM_CHAR */, (IntPtr)ch, IntPtr.Zero) });
+                view.CloseEditor();
+                Invoke(f, "barLargeButtonItem1_ItemClick", f, null);
+                Assert.Equal("OLE", Scalar("CCRMDB", "SELECT [UserId] FROM [caltato].[User] WHERE [UserId] = 'ole'"));
+
+                MessageBoxes.AnswerDialog<fCreateLogin>(d => { d.textEdit3.Text = "Ole#1"; d.textEdit4.Text = "Ole#1"; },
+                    DialogResult.OK, () => Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonCreateLogin").PerformClick());
+                Assert.Equal("OLE", Field<DevExpress.XtraEditors.TextEdit>(f, "textEditLogin").Text);
+            }
+            LogOnAs("OLE", "Ole#1");
+        }
+
+        // The login dialog shows each role choice whole ("CRM administrator" was cut to "CRM").
+        [Fact]
+        public void TheLoginDialogShowsTheRoleChoicesWhole()
+        {
+            using (fCreateLogin d = new fCreateLogin())
+            {
+                d.Show();
+                Application.DoEvents();
+                foreach (RadioButton choice in Inner(d.radioGroup1).OfType<RadioButton>())
+                    Assert.True(choice.Width >= choice.PreferredSize.Width && choice.Parent.ClientRectangle.Contains(choice.Bounds), choice.Text + " is cut: " + choice.Bounds);
+            }
         }
 
         void LogOnAs(string login, string password)

@@ -19,7 +19,8 @@ namespace DevExpress.XtraEditors
 
         protected override IEnumerable<Control> CreateButtonControls(EditorButton button)
         {
-            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.SpinUp && button.Kind != ButtonPredefines.SpinDown)
+            // A button of the default kind (Ellipsis) is the editor's spin button.
+            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.Ellipsis && button.Kind != ButtonPredefines.SpinUp && button.Kind != ButtonPredefines.SpinDown)
             {
                 foreach (Control c in base.CreateButtonControls(button)) yield return c;
                 yield break;
@@ -233,7 +234,7 @@ namespace DevExpress.XtraEditors
             foreach (Control c in panel.Controls) c.Dispose();
             panel.Controls.Clear();
             int count = Properties.Items.Count;
-            int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, count);
+            int columns = Properties.Columns > 0 ? Properties.Columns : AutoColumns();
             int rows = Math.Max(1, (count + columns - 1) / columns);
             panel.ColumnStyles.Clear(); panel.RowStyles.Clear();
             panel.ColumnCount = columns; panel.RowCount = rows;
@@ -253,6 +254,22 @@ namespace DevExpress.XtraEditors
             }
             panel.ResumeLayout();
             base.OnPropertiesChanged();
+        }
+
+        /// <summary>Columns 0: the items side by side, in fewer columns when their texts don't fit the editor's width.</summary>
+        int AutoColumns()
+        {
+            int widest = 0;
+            foreach (RadioGroupItem item in Properties.Items) widest = Math.Max(widest, TextRenderer.MeasureText(item.Description ?? "", Font).Width + 24);
+            int columns = Math.Max(1, Properties.Items.Count);
+            while (columns > 1 && (ClientSize.Width - 4) / columns < widest) columns--;
+            return columns;
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (Properties.Columns <= 0 && Properties.Items.Count > 0 && ((TableLayoutPanel)InnerControl).ColumnCount != AutoColumns()) OnPropertiesChanged();
         }
 
         protected override void UpdateDisplay(bool byUser)
