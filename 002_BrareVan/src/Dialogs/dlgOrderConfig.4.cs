@@ -239,6 +239,10 @@ namespace BrareVan.Dialogs
             this.layoutControlItemFinanceContact = new DevExpress.XtraLayout.LayoutControlItem();
             this.Contact1bindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.contact1TableAdapter = new BrareVan.DialogsDS.OrderConfigDSTableAdapters.Contact1TableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.gcPriceBook)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvPriceBook)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcOrderLines)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOrderLines)).BeginInit();
             this.SuspendLayout();
             // 
             // orderConfigDS and its binding sources
@@ -580,10 +584,10 @@ namespace BrareVan.Dialogs
             this.repositoryItemCheckEdit2.CheckedChanged += new System.EventHandler(this.repositoryItemCheckEdit2_CheckedChanged);
             this.repositoryItemCheckEdit2.EditValueChanged += new System.EventHandler(this.repositoryItemCheckEdit2_EditValueChanged);
             this.repositoryItemLookUpEdit1.DataSource = this.calendarBindingSource;
-            this.repositoryItemLookUpEdit1.DisplayMember = "Name";
+            this.repositoryItemLookUpEdit1.DisplayMember = "PeriodLabel";
             this.repositoryItemLookUpEdit1.ValueMember = "PeriodId";
             this.repositoryItemLookUpEditOwner.DataSource = this.userSelectbindingSource2;
-            this.repositoryItemLookUpEditOwner.DisplayMember = "Name";
+            this.repositoryItemLookUpEditOwner.DisplayMember = "FullName";
             this.repositoryItemLookUpEditOwner.ValueMember = "UserId";
             this.repositoryItemLookUpEdit2.DataSource = this.accountBindingSource;
             this.repositoryItemLookUpEdit2.DisplayMember = "Description";
@@ -1062,7 +1066,7 @@ namespace BrareVan.Dialogs
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Lost", 2, -1)});
             this.imageComboBoxEdit1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.imageComboBoxEdit1_EditValueChanging);
             this.lookUpEdit1.Properties.DataSource = this.calendarBindingSource;
-            this.lookUpEdit1.Properties.DisplayMember = "Name";
+            this.lookUpEdit1.Properties.DisplayMember = "PeriodLabel";
             this.lookUpEdit1.Properties.ValueMember = "PeriodId";
             this.ucPickCompany1.Name = "ucPickCompany1";
             this.ucPickContact1.Name = "ucPickContact1";
@@ -1076,13 +1080,13 @@ namespace BrareVan.Dialogs
             this.layoutControlGroupGeneral, this.layoutControlGroup3, this.layoutControlGroupTerms, this.layoutControlGroupComments, this.layoutControlGroupDates, this.layoutControlGroup2});
             this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup1.Name = "layoutControlGroup1";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(1000, 300);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(1000, 460);
             this.layoutControlGroup1.TextVisible = false;
             this.layoutControlGroupGeneral.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItemStatus, this.layoutControlItem1, this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem6, this.layoutControlItem30, this.layoutControlItem13, this.emptySpaceItem1});
             this.layoutControlGroupGeneral.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroupGeneral.Name = "layoutControlGroupGeneral";
-            this.layoutControlGroupGeneral.Size = new System.Drawing.Size(330, 200);
+            this.layoutControlGroupGeneral.Size = new System.Drawing.Size(330, 270);
             this.layoutControlGroupGeneral.Text = "General";
             this.layoutControlItemStatus.Control = this.imageComboBoxEdit1;
             this.layoutControlItemStatus.Location = new System.Drawing.Point(0, 0);
@@ -1128,40 +1132,40 @@ namespace BrareVan.Dialogs
             this.layoutControlItemScore, this.layoutControlItemFinanceContact, this.layoutControlItem28, this.layoutControlItem31, this.layoutControlItem32, this.layoutControlItem33, this.layoutControlItem18, this.emptySpaceItem2});
             this.layoutControlGroup3.Location = new System.Drawing.Point(330, 0);
             this.layoutControlGroup3.Name = "layoutControlGroup3";
-            this.layoutControlGroup3.Size = new System.Drawing.Size(340, 200);
+            this.layoutControlGroup3.Size = new System.Drawing.Size(340, 270);
             this.layoutControlGroup3.Text = "Customer";
             this.layoutControlItemScore.Control = this.ucScore1;
             this.layoutControlItemScore.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItemScore.Name = "layoutControlItemScore";
-            this.layoutControlItemScore.Size = new System.Drawing.Size(330, 26);
+            this.layoutControlItemScore.Size = new System.Drawing.Size(330, 84);
             this.layoutControlItemScore.Text = "Score";
             this.layoutControlItemFinanceContact.Control = this.ucPickContact2;
-            this.layoutControlItemFinanceContact.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItemFinanceContact.Location = new System.Drawing.Point(0, 84);
             this.layoutControlItemFinanceContact.Name = "layoutControlItemFinanceContact";
             this.layoutControlItemFinanceContact.Size = new System.Drawing.Size(330, 26);
             this.layoutControlItemFinanceContact.Text = "Finance contact";
             this.layoutControlItem28.Control = this.ucPickCompany1;
-            this.layoutControlItem28.Location = new System.Drawing.Point(0, 52);
+            this.layoutControlItem28.Location = new System.Drawing.Point(0, 110);
             this.layoutControlItem28.Name = "layoutControlItem28";
             this.layoutControlItem28.Size = new System.Drawing.Size(330, 26);
             this.layoutControlItem28.Text = "Company";
             this.layoutControlItem31.Control = this.ucPickContact1;
-            this.layoutControlItem31.Location = new System.Drawing.Point(0, 78);
+            this.layoutControlItem31.Location = new System.Drawing.Point(0, 136);
             this.layoutControlItem31.Name = "layoutControlItem31";
             this.layoutControlItem31.Size = new System.Drawing.Size(330, 26);
             this.layoutControlItem31.Text = "Contact";
             this.layoutControlItem32.Control = this.ucPickProject1;
-            this.layoutControlItem32.Location = new System.Drawing.Point(0, 104);
+            this.layoutControlItem32.Location = new System.Drawing.Point(0, 162);
             this.layoutControlItem32.Name = "layoutControlItem32";
             this.layoutControlItem32.Size = new System.Drawing.Size(330, 26);
             this.layoutControlItem32.Text = "Project";
             this.layoutControlItem33.Control = this.ucUserSelector1;
-            this.layoutControlItem33.Location = new System.Drawing.Point(0, 130);
+            this.layoutControlItem33.Location = new System.Drawing.Point(0, 188);
             this.layoutControlItem33.Name = "layoutControlItem33";
             this.layoutControlItem33.Size = new System.Drawing.Size(330, 26);
             this.layoutControlItem33.Text = "Owner";
             this.layoutControlItem18.Control = this.pictureEdit1;
-            this.layoutControlItem18.Location = new System.Drawing.Point(0, 156);
+            this.layoutControlItem18.Location = new System.Drawing.Point(0, 214);
             this.layoutControlItem18.Name = "layoutControlItem18";
             this.layoutControlItem18.Size = new System.Drawing.Size(330, 26);
             this.layoutControlItem18.Text = "";
@@ -1169,7 +1173,7 @@ namespace BrareVan.Dialogs
             this.layoutControlItem7, this.layoutControlItem8, this.layoutControlItem9, this.layoutControlItem20, this.layoutControlItem5, this.layoutControlItem11, this.layoutControlItem12, this.emptySpaceItem3});
             this.layoutControlGroupTerms.Location = new System.Drawing.Point(670, 0);
             this.layoutControlGroupTerms.Name = "layoutControlGroupTerms";
-            this.layoutControlGroupTerms.Size = new System.Drawing.Size(330, 200);
+            this.layoutControlGroupTerms.Size = new System.Drawing.Size(330, 270);
             this.layoutControlGroupTerms.Text = "Terms";
             this.layoutControlItem7.Control = this.lookUpEdit3;
             this.layoutControlItem7.Location = new System.Drawing.Point(0, 0);
@@ -1208,25 +1212,25 @@ namespace BrareVan.Dialogs
             this.layoutControlItem12.Text = "Payment term id";
             this.layoutControlGroupComments.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem14, this.layoutControlItem16});
-            this.layoutControlGroupComments.Location = new System.Drawing.Point(0, 200);
+            this.layoutControlGroupComments.Location = new System.Drawing.Point(0, 270);
             this.layoutControlGroupComments.Name = "layoutControlGroupComments";
-            this.layoutControlGroupComments.Size = new System.Drawing.Size(500, 100);
+            this.layoutControlGroupComments.Size = new System.Drawing.Size(500, 190);
             this.layoutControlGroupComments.Text = "Comments";
             this.layoutControlItem14.Control = this.memoEdit1;
             this.layoutControlItem14.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem14.Name = "layoutControlItem14";
-            this.layoutControlItem14.Size = new System.Drawing.Size(240, 60);
+            this.layoutControlItem14.Size = new System.Drawing.Size(240, 156);
             this.layoutControlItem14.Text = "Comments";
             this.layoutControlItem16.Control = this.memoEdit2;
             this.layoutControlItem16.Location = new System.Drawing.Point(240, 0);
             this.layoutControlItem16.Name = "layoutControlItem16";
-            this.layoutControlItem16.Size = new System.Drawing.Size(240, 60);
+            this.layoutControlItem16.Size = new System.Drawing.Size(240, 156);
             this.layoutControlItem16.Text = "Internal comments";
             this.layoutControlGroupDates.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem17, this.layoutControlItem19, this.layoutControlItem21, this.layoutControlItem22, this.layoutControlItem23, this.layoutControlItem24, this.layoutControlItem25, this.layoutControlItem26, this.layoutControlItem27, this.layoutControlItem29, this.layoutControlItem15});
-            this.layoutControlGroupDates.Location = new System.Drawing.Point(500, 200);
+            this.layoutControlGroupDates.Location = new System.Drawing.Point(500, 270);
             this.layoutControlGroupDates.Name = "layoutControlGroupDates";
-            this.layoutControlGroupDates.Size = new System.Drawing.Size(500, 100);
+            this.layoutControlGroupDates.Size = new System.Drawing.Size(500, 190);
             this.layoutControlGroupDates.Text = "Dates";
             this.layoutControlItem17.Control = this.dateEdit3;
             this.layoutControlItem17.Location = new System.Drawing.Point(0, 0);
@@ -1283,12 +1287,16 @@ namespace BrareVan.Dialogs
             this.layoutControlItem15.Name = "layoutControlItem15";
             this.layoutControlItem15.Size = new System.Drawing.Size(240, 26);
             this.layoutControlItem15.Text = "Changed by";
-            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 300);
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 460);
             this.layoutControlGroup2.Name = "layoutControlGroup2";
             this.layoutControlGroup2.TextVisible = false;
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 208);
             this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(320, 32);
             this.emptySpaceItem2.Name = "emptySpaceItem2";
+            this.emptySpaceItem3.Location = new System.Drawing.Point(0, 182);
             this.emptySpaceItem3.Name = "emptySpaceItem3";
+            this.emptySpaceItem3.Size = new System.Drawing.Size(320, 58);
             // 
             // splitContainerControl1: the order header above, its lines, price book and documents below
             // 
@@ -1297,8 +1305,8 @@ namespace BrareVan.Dialogs
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Controls.Add(this.LayoutControlOrderConfig);
             this.splitContainerControl1.Panel2.Controls.Add(this.xtraTabControl1);
-            this.splitContainerControl1.Size = new System.Drawing.Size(1000, 640);
-            this.splitContainerControl1.SplitterPosition = 330;
+            this.splitContainerControl1.Size = new System.Drawing.Size(1000, 800);
+            this.splitContainerControl1.SplitterPosition = 460;
             // 
             // xtraTabControl1
             // 
@@ -1325,7 +1333,7 @@ namespace BrareVan.Dialogs
             // 
             // dlgOrderConfig
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1000, 860);
             this.Controls.Add(this.popupContainerControlComment);
             this.Controls.Add(this.splitContainerControl1);
             this.Controls.Add(this.barDockControlLeft);
@@ -1339,6 +1347,10 @@ namespace BrareVan.Dialogs
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgOrderConfig_FormClosing);
             this.Load += new System.EventHandler(this.dlgOrderConfig_Load);
             this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.dlgOrderConfig_HelpRequested);
+            ((System.ComponentModel.ISupportInitialize)(this.gcPriceBook)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvPriceBook)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcOrderLines)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOrderLines)).EndInit();
             this.ResumeLayout(false);
         }
     }
