@@ -243,6 +243,33 @@ namespace BrareVan.Tests
             }
         }
 
+        // A project's Orders tab, New order: an order for the project and its company in this
+        // period is made and opens in the order dialog, which shows the period; the tab lists it.
+        [Fact]
+        public void ProjectsOrdersTabMakesANewOrderInThisPeriod()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "New Order A/S"));
+            int project = Convert.ToInt32(Scalar("EXEC [caltato].[spNewProject] @CompanyId = @C, @Name = @N, @CreatedBy = 'SA', @Owner = 'SA'", "@C", company, "@N", "Shed"));
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            Scalar("INSERT INTO [caltato].[Calendar] ([PeriodId], [StartTime], [FinishTime], [PeriodLabel]) VALUES (88801, @S, @F, N'This month')", "@S", month, "@F", month.AddMonths(1));
+            Utilities.LoadLookups();
+            int period = Utilities.GetPeriodIdFromDate(DateTime.Today);
+            using (Frames.ucOrders orders = new Frames.ucOrders())
+            {
+                orders.ShowOrdersByProject(project, company);
+                int opened = 0;
+                string shownPeriod = null;
+                MessageBoxes.AnswerDialog<Dialogs.dlgOrderConfig>(d =>
+                {
+                    opened = Field<int>(d, "_OrderId");
+                    shownPeriod = Field<DevExpress.XtraEditors.LookUpEdit>(d, "lookUpEdit1").Text;
+                }, DialogResult.Cancel, () => Field<DevExpress.XtraGrid.GridControl>(orders, "gridControl1").ContextMenuStrip.Items[0].PerformClick());
+                Assert.Equal(FMain.CalendarLookup.FindByPeriodId(period).PeriodLabel, shownPeriod);
+                Assert.Equal(company + "|" + project + "|" + period, Scalar("SELECT CAST([CompanyId] AS NVARCHAR(10)) + '|' + CAST([ProjectId] AS NVARCHAR(10)) + '|' + CAST([PeriodId] AS NVARCHAR(10)) FROM [caltato].[Order] WHERE [OrderId] = @O", "@O", opened));
+                Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(orders, "gridView1").RowCount);
+            }
+        }
+
         // A company's Activities tab lists its activities; a double-click opens the activity in the
         // activity editor.
         [Fact]
