@@ -270,6 +270,24 @@ namespace BrareVan.Tests
             }
         }
 
+        // The order dialog's Delete, OK: the order and its lines are deleted and the dialog closes.
+        [Fact]
+        public void DeletedOrderIsGoneAndItsDialogCloses()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Deleted Order A/S"));
+            int order = Convert.ToInt32(Scalar("EXEC [caltato].[spNewOrder] @CompanyId = @C, @ContactId = 0, @ProjectId = 0, @PeriodId = 0, @CampaignId = 0, @CreatedOn = @D, @CreatedBy = 'SA', @Heading = @H",
+                "@C", company, "@D", DateTime.Today, "@H", "Cancelled doors"));
+            Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [ProductName], [Value], [Weight], [Completed], [Lost]) VALUES (@O, 'SA', N'Door', 100, 0.5, 0, 0)", "@O", order);
+            using (Dialogs.dlgOrderConfig d = new Dialogs.dlgOrderConfig())
+            {
+                d.EditOrder(order);
+                d.Show();
+                MessageBoxes.Answer(DialogResult.OK, () => Invoke(d, "barLargeButtonItemDelete_ItemClick", null, null));
+                Assert.True(d.IsDisposed);
+            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT (SELECT COUNT(*) FROM [caltato].[Order] WHERE [OrderId] = @O) + (SELECT COUNT(*) FROM [caltato].[OrderDetail] WHERE [OrderId] = @O)", "@O", order)));
+        }
+
         // A company's Activities tab lists its activities; a double-click opens the activity in the
         // activity editor.
         [Fact]

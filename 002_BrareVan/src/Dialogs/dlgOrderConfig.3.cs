@@ -375,6 +375,7 @@ namespace BrareVan.Dialogs {
                 }
                 orderDetailTableAdapter.Update(orderConfigDS.OrderDetail);
                 orderTableAdapter.Delete(_OrderId);
+                orderConfigDS.Order.Clear();
                 HistoryData.RemoveFromHistory(WindowType.wtOrder, _OrderId);
                 _OrderId = -1;
                 this.Close();
