@@ -255,5 +255,26 @@ namespace BrareVan.Tests
             Assert.Contains("Wants", merged);
             Assert.DoesNotContain("Refuses", merged);
         }
+
+        // A new top tag is named in the tree's editor, opened by F2 as in the real tree, and a child
+        // named under it; Save stores both, the child under the tag.
+        [Fact]
+        public void TagNamedInTheTreeIsSavedWithItsChild()
+        {
+            using (Dialogs.dlgInfoEdit dlg = new Dialogs.dlgInfoEdit())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                TreeView view = Field<TreeList>(dlg, "treeList1").Controls.OfType<TreeView>().Single();
+                Click(dlg, "barLargeButtonItem1");
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new KeyEventArgs(Keys.F2) });
+                view.Controls.OfType<TextBox>().Single(b => b.Visible).Text = "Trade";
+                Click(dlg, "barLargeButtonItem2");
+                view.Controls.OfType<TextBox>().Single(b => b.Visible).Text = "Retail";
+                Click(dlg, "barLargeButtonItem5");
+            }
+            Assert.Equal(Convert.ToInt32(Scalar("SELECT [Id] FROM [caltato].[CompanyInfoSource] WHERE [Text] = N'Trade' AND ISNULL([Parent], 0) = 0")),
+                Convert.ToInt32(Scalar("SELECT [Parent] FROM [caltato].[CompanyInfoSource] WHERE [Text] = N'Retail'")));
+        }
     }
 }

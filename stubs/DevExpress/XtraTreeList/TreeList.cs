@@ -1,6 +1,7 @@
 // Part of a stand-in for the DevExpress WinForms suite: the tree list, shown by a WinForms TreeView. Bound, it
 // builds its nodes from the rows of its DataSource (KeyFieldName/ParentFieldName); each node shows its visible
-// columns' texts, can be checked, focused, edited (the first visible column) and appended or deleted.
+// columns' texts, can be checked, focused, edited (the first visible column: ShowEditor, F2 or a click on the
+// focused node) and appended or deleted.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -64,6 +65,8 @@ namespace DevExpress.XtraTreeList
         PropertyDescriptorCollection props = new PropertyDescriptorCollection(null);
         CurrencyManager currency;
         bool building, initializing;
+        readonly Timer editTimer;
+        TreeNode editNode;
 
         public TreeList()
         {
@@ -80,7 +83,19 @@ namespace DevExpress.XtraTreeList
             view.MouseDown += delegate (object s, MouseEventArgs e) { OnMouseDown(e); };
             view.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
             view.MouseMove += delegate (object s, MouseEventArgs e) { OnMouseMove(e); };
-            view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+            view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); if (e.KeyCode == Keys.F2 && !e.Handled) ShowEditor(); };
+            // A click on the node already focused opens its editor once no second click makes it a double-click
+            // (the view raises NodeMouseClick before it focuses a clicked node).
+            editTimer = new Timer { Interval = SystemInformation.DoubleClickTime };
+            editTimer.Tick += delegate { editTimer.Stop(); if (view.SelectedNode == editNode) ShowEditor(); };
+            view.NodeMouseClick += delegate (object s, TreeNodeMouseClickEventArgs e)
+            {
+                editTimer.Stop();
+                if (e.Button != MouseButtons.Left || e.Node != view.SelectedNode || e.X < e.Node.Bounds.Left) return;
+                editNode = e.Node;
+                editTimer.Start();
+            };
+            view.NodeMouseDoubleClick += delegate { editTimer.Stop(); };
             view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
             Controls.Add(view);
             Size = new Size(200, 200);
@@ -310,6 +325,8 @@ namespace DevExpress.XtraTreeList
             view.Focus();
             view.SelectedNode.Text = Convert.ToString(((TreeListNode)view.SelectedNode.Tag).GetValue(EditColumn));
             view.SelectedNode.BeginEdit();
+            RepositoryItemTextEdit edit = EditColumn.ColumnEdit as RepositoryItemTextEdit;
+            if (edit != null && edit.MaxLength > 0) foreach (Control box in view.Controls) if (box is TextBox) ((TextBox)box).MaxLength = edit.MaxLength;
         }
 
         TreeListColumn EditColumn
