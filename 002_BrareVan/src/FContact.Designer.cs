@@ -382,6 +382,9 @@ namespace BrareVan
             this.layoutControlGroup11 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.ucText1 = new BrareVan.Frames.ucText();
             this.layoutControlItemText = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ucInfos1 = new BrareVan.Frames.ucInfos();
+            this.layoutControlItemInfos = new DevExpress.XtraLayout.LayoutControlItem();
             this.TabDocuments = new DevExpress.XtraLayout.LayoutControlGroup();
             this.ucDocuments1 = new BrareVan.Frames.ucDocuments();
             this.layoutControlItemDocuments = new DevExpress.XtraLayout.LayoutControlItem();
@@ -605,6 +608,7 @@ namespace BrareVan
             this.LayoutControlContact.Controls.Add(this.ucOccupations1);
             this.LayoutControlContact.Controls.Add(this.ucActivities1);
             this.LayoutControlContact.Controls.Add(this.ucText1);
+            this.LayoutControlContact.Controls.Add(this.ucInfos1);
             this.LayoutControlContact.Controls.Add(this.ucDocuments1);
             this.LayoutControlContact.Controls.Add(this.ucTeam1);
             this.LayoutControlContact.Controls.Add(this.ucLinks1);
@@ -799,6 +803,10 @@ namespace BrareVan
             this.ucText1.memoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.contactBindingSource, "Text", true));
             this.ucText1.Name = "ucText1";
             // 
+            // ucInfos1
+            // 
+            this.ucInfos1.Name = "ucInfos1";
+            // 
             // ucDocuments1
             // 
             this.ucDocuments1.Name = "ucDocuments1";
@@ -915,6 +923,7 @@ namespace BrareVan
             this.layoutControlGroupOccupations,
             this.layoutControlGroupActivities,
             this.layoutControlGroup11,
+            this.layoutControlGroup7,
             this.TabDocuments,
             this.layoutControlGroupTeam,
             this.layoutControlGroupLinks,
@@ -942,6 +951,13 @@ namespace BrareVan
             this.layoutControlItemText});
             this.layoutControlGroup11.Name = "layoutControlGroup11";
             this.layoutControlGroup11.Text = "Text";
+            // 
+            // layoutControlGroup7
+            // 
+            this.layoutControlGroup7.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItemInfos});
+            this.layoutControlGroup7.Name = "layoutControlGroup7";
+            this.layoutControlGroup7.Text = "Info";
             // 
             // TabDocuments
             // 
@@ -1277,6 +1293,14 @@ namespace BrareVan
             this.layoutControlItemText.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItemText.Size = new System.Drawing.Size(840, 190);
             this.layoutControlItemText.TextVisible = false;
+            // 
+            // layoutControlItemInfos
+            // 
+            this.layoutControlItemInfos.Control = this.ucInfos1;
+            this.layoutControlItemInfos.Name = "layoutControlItemInfos";
+            this.layoutControlItemInfos.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItemInfos.Size = new System.Drawing.Size(840, 190);
+            this.layoutControlItemInfos.TextVisible = false;
             // 
             // layoutControlItemDocuments
             // 

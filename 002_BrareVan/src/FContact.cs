@@ -14,7 +14,7 @@ namespace BrareVan
     /// <summary>
     /// The contact editor: a person's own fields, the primary occupation (title, direct phone,
     /// function at the company), and on the linked tabs the occupations, activities, text,
-    /// documents, team and links; an applicant (HR_Applicant row) also shows the CV, confidential
+    /// info tags, documents, team and links; an applicant (HR_Applicant row) also shows the CV, confidential
     /// and note texts and the profile, a consultant (HR_FreeLancer row) the CV texts, the schedule
     /// and the CV items.
     /// </summary>
@@ -223,6 +223,7 @@ namespace BrareVan
 
             ucOccupations1.SaveData();
             ucTeam1.SaveData();
+            ucInfos1.SaveData();
             ucLinks1.SaveData();
             ucDocuments1.SaveData();
 
@@ -291,6 +292,9 @@ namespace BrareVan
 
                 if (LinkedTabs.SelectedTabPage.Contains(layoutControlItemDocuments))
                     ucDocuments1.ShowDocumentsByContact(_ContactId, new FrameUpdateHandler(FrameUpdate), new UpdateCVText(CVTextUpdate));
+
+                if (LinkedTabs.SelectedTabPage.Contains(layoutControlItemInfos))
+                    ucInfos1.ShowInfosByContact(_ContactId, fContactDS.Occupation.Rows.Count > 0 ? fContactDS.Occupation[0].CompanyId : 0, new FrameUpdateHandler(FrameUpdate));
 
                 if (LinkedTabs.SelectedTabPage.Contains(layoutControlItemTeam))
                     ucTeam1.ShowTeamByContact(_ContactId, new FrameUpdateHandler(FrameUpdate));

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using Tests.Shared;
 using Xunit;
@@ -133,6 +134,44 @@ namespace BrareVan.Tests
             Assert.Equal(contact, cv._ContactId);
             Assert.Equal("Welder since 2001", Field<DevExpress.XtraEditors.MemoEdit>(cv, "memoEditCv").Text);
             cv.Close();
+        }
+
+        // The contact editor's Info tab: Add picks a contact tag, Save keeps it with the contact and
+        // the company of the primary occupation, and the contact search by info finds the contact,
+        // showing the contact's mail (the occupation has none).
+        [Fact]
+        public void ContactTaggedInItsInfoTabIsFoundByInfo()
+        {
+            int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'Tag Works'); SELECT SCOPE_IDENTITY()"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = N'Tove', @LastNames = N'Tag', @CreatedBy = N'SA', @Owner = N'SA', @CompanyId = @C, @Country = N'DK'", "@C", company));
+            Scalar("UPDATE [caltato].[Contact] SET [Mail] = N'tove@tag.example' WHERE [ContactId] = @P", "@P", contact);
+            Scalar("INSERT INTO [caltato].[ContactInfoSource] ([Id], [Parent], [Text]) VALUES (950, 0, N'Skill'), (951, 950, N'Welding')");
+            using (FContact f = new FContact())
+            {
+                f.Show();
+                f.OpenContact(contact);
+                Field<DevExpress.XtraLayout.TabbedControlGroup>(f, "LinkedTabs").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(f, "layoutControlGroup7");
+                Frames.ucInfos infos = Field<Frames.ucInfos>(f, "ucInfos1");
+                Type box = typeof(QueryBoxes.askListBase);
+                MessageBoxes.AnswerDialog<QueryBoxes.askContactInfo>(b =>
+                {
+                    ((DevExpress.XtraEditors.TextEdit)box.GetField("textEditFind", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b)).Text = "Welding";
+                    ((DevExpress.XtraEditors.SimpleButton)box.GetField("simpleButtonOK", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b)).PerformClick();
+                }, System.Windows.Forms.DialogResult.OK, () => typeof(Frames.ucGridFrame).GetMethod("toolStripMenuItemAdd_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(infos, new object[] { null, EventArgs.Empty }));
+                typeof(FContact).GetMethod("barLargeButtonSave_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                f.Close();
+            }
+            Assert.Equal(company, Convert.ToInt32(Scalar("SELECT [CompanyId] FROM [caltato].[ContactInfo] WHERE [ContactId] = @P AND [Text] = N'Skill.Welding'", "@P", contact)));
+            using (var panel = new WindowPanels.wpContactSearch())
+            {
+                panel.SearchScope = SearchType.stInfo;
+                panel.Show();
+                ((DevExpress.XtraBars.BarEditItem)typeof(WindowPanels.wpContactSearch).GetField("barEditItemInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel)).EditValue = "Skill.Welding";
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)panel.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(contact, view.GetRowCellValue(0, view.Columns["ContactId"]));
+                Assert.Equal("tove@tag.example", view.GetRowCellValue(0, view.Columns["Mail"]));
+            }
         }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace BrareVan.Frames
 {
     /// <summary>
-    /// The record's info tags (company, project or position); Add picks a tag, SaveData writes them.
+    /// The record's info tags (company, contact, project or position); Add picks a tag, SaveData writes them.
     /// </summary>
     public class ucInfos : BrareVan.Frames.ucGridFrame
     {
@@ -17,32 +17,44 @@ namespace BrareVan.Frames
         }
 
         private string Kind = "";
+        private int CompanyId;
 
-        private void ShowInfos(string kind, string table, string parentColumn, int id, FrameUpdateHandler update)
+        /// <summary>keys: the record's key columns, the parent's id column first.</summary>
+        private void ShowInfos(string kind, string table, int id, FrameUpdateHandler update, params string[] keys)
         {
             Kind = kind;
             SaveTable = table;
-            ParentColumn = parentColumn;
-            KeyColumns = new string[] { parentColumn, "Text" };
-            SaveColumns = new string[] { parentColumn, "Text", "ChangedBy" };
-            HiddenColumns = new string[] { parentColumn };
+            ParentColumn = keys[0];
+            KeyColumns = new List<string>(keys) { "Text" }.ToArray();
+            SaveColumns = new List<string>(keys) { "Text", "ChangedBy" }.ToArray();
+            HiddenColumns = keys;
             ParentId = id;
-            Show("SELECT [" + parentColumn + "], [Text], [ChangedBy], [ChangedOn] FROM [caltato].[" + table + "] WHERE ([" + parentColumn + "] = @Id) ORDER BY [Text]", update, "@Id", id);
+            Show("SELECT [" + string.Join("], [", keys) + "], [Text], [ChangedBy], [ChangedOn] FROM [caltato].[" + table + "] WHERE ([" + keys[0] + "] = @Id) ORDER BY [Text]", update, "@Id", id);
         }
 
         public void ShowInfosByCompany(int CompanyId, FrameUpdateHandler update)
         {
-            ShowInfos("Company", "CompanyInfo", "CompanyId", CompanyId, update);
+            ShowInfos("Company", "CompanyInfo", CompanyId, update, "CompanyId");
+        }
+
+        /// <summary>
+        /// The contact's tags; a tag added here is kept with the company given (the contact's
+        /// primary occupation's, 0 without one), as InfoAddUpdate.AddContactInfo keys it.
+        /// </summary>
+        public void ShowInfosByContact(int ContactId, int CompanyId, FrameUpdateHandler update)
+        {
+            this.CompanyId = CompanyId;
+            ShowInfos("Contact", "ContactInfo", ContactId, update, "ContactId", "CompanyId");
         }
 
         public void ShowInfosByProject(int ProjectId, FrameUpdateHandler update)
         {
-            ShowInfos("Project", "ProjectInfo", "ProjectId", ProjectId, update);
+            ShowInfos("Project", "ProjectInfo", ProjectId, update, "ProjectId");
         }
 
         public void ShowInfosByPosition(int PositionId, FrameUpdateHandler update)
         {
-            ShowInfos("Position", "HR_PositionInfo", "PositionId", PositionId, update);
+            ShowInfos("Position", "HR_PositionInfo", PositionId, update, "PositionId");
         }
 
         /// <summary>
@@ -52,6 +64,7 @@ namespace BrareVan.Frames
         {
             DevExpress.XtraEditors.XtraForm box = null;
             if (Kind == "Company") box = new QueryBoxes.askCompanyInfo();
+            if (Kind == "Contact") box = new QueryBoxes.askContactInfo();
             if (Kind == "Project") box = new QueryBoxes.askProjectInfo();
             if (Kind == "Position") box = new QueryBoxes.askApplicantInfo();
             if (box == null) return;
@@ -63,6 +76,7 @@ namespace BrareVan.Frames
                 Dictionary<string, object> v = new Dictionary<string, object>();
                 v["Text"] = text;
                 v["ChangedBy"] = FMain.UserName;
+                if (Kind == "Contact") v["CompanyId"] = CompanyId;
                 AddRow(v);
             }
         }
