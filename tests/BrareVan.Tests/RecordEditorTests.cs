@@ -308,5 +308,20 @@ namespace BrareVan.Tests
                 MessageBoxes.Answer(DialogResult.No, editor.Close);
             }
         }
+
+        // A company's Contacts tab shows each contact's mail when the occupation has none of its own.
+        [Fact]
+        public void CompanysContactsTabShowsTheContactsMail()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Mail Tab A/S"));
+            int contact = Convert.ToInt32(Scalar("EXEC [caltato].[spNewContactOnCompany] @FirstNames = N'Mia', @LastNames = N'Mail', @CreatedBy = N'SA', @Owner = N'SA', @CompanyId = @C, @Country = N'DK'", "@C", company));
+            Scalar("UPDATE [caltato].[Contact] SET [Mail] = N'mia@mail.example' WHERE [ContactId] = @P", "@P", contact);
+            using (Frames.ucContacts contacts = new Frames.ucContacts())
+            {
+                contacts.FillData(company);
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(contacts, "gridView1");
+                Assert.Equal("mia@mail.example", view.GetRowCellValue(0, view.Columns["Mail"]));
+            }
+        }
     }
 }

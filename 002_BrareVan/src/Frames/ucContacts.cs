@@ -20,7 +20,7 @@ namespace BrareVan.Frames
         public void FillData(int CompanyId)
         {
             ParentId = CompanyId;
-            Show("SELECT [c].[ContactId], [c].[FirstNames], [c].[LastNames], [o].[Title], [o].[PhoneDirect], [c].[PhoneMobile], COALESCE([o].[Mail], [c].[Mail]) AS [Mail] FROM [caltato].[Occupation] AS [o] INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [o].[ContactId] WHERE ([o].[CompanyId] = @Id) ORDER BY [c].[LastNames], [c].[FirstNames]", null, "@Id", CompanyId);
+            Show("SELECT [c].[ContactId], [c].[FirstNames], [c].[LastNames], [o].[Title], [o].[PhoneDirect], [c].[PhoneMobile], COALESCE(NULLIF([o].[Mail], ''), [c].[Mail]) AS [Mail] FROM [caltato].[Occupation] AS [o] INNER JOIN [caltato].[Contact] AS [c] ON [c].[ContactId] = [o].[ContactId] WHERE ([o].[CompanyId] = @Id) ORDER BY [c].[LastNames], [c].[FirstNames]", null, "@Id", CompanyId);
         }
     }
 }
