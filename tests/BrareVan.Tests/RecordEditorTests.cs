@@ -309,6 +309,26 @@ namespace BrareVan.Tests
             }
         }
 
+        // A company's Positions tab lists its positions; a double-click opens the position in the
+        // position editor.
+        [Fact]
+        public void CompanysPositionOpensFromItsPositionsTab()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Position Tab A/S"));
+            Scalar("INSERT INTO [caltato].[HR_Position] ([Name], [CompanyId], [Owner], [Closed]) VALUES (@T, @C, 'SA', 0)", "@T", "Purchaser", "@C", company);
+            using (Frames.ucPositions positions = new Frames.ucPositions())
+            {
+                positions.ShowPositionsByCompany(company, null);
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(positions, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                typeof(Frames.ucGridFrame).GetMethod("gridView1_DoubleClickOpen", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(positions, new object[] { view, EventArgs.Empty });
+                FPosition editor = Application.OpenForms.OfType<FPosition>().Single();
+                Assert.Equal("Purchaser", Field<DevExpress.XtraEditors.TextEdit>(editor, "NameTextEdit").Text);
+                MessageBoxes.Answer(DialogResult.No, editor.Close);
+            }
+        }
+
         // A company's Contacts tab shows each contact's mail when the occupation has none of its own.
         [Fact]
         public void CompanysContactsTabShowsTheContactsMail()

@@ -14,6 +14,7 @@ namespace BrareVan.Frames
         {
             this.Name = "ucPositions";
             HiddenColumns = new string[] { "PositionId" };
+            OpenOnDoubleClick(WindowType.wtPosition, "PositionId");
         }
 
         public void ShowPositionsByCompany(int CompanyId, FrameUpdateHandler update)
