@@ -1,6 +1,9 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
@@ -101,6 +104,86 @@ namespace BrareVan.Tests
                 Assert.Equal("Buyer", ds.Links[0]["RelationName"]);
                 Assert.Equal("SA", ds.Links[0]["CreatedBy"]);
             }
+        }
+
+        // Setup system, as an administrator sets the document folder there; the next logon reads it.
+        string SetDocumentFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bvdocs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            using (MainPanels.wpSetup setup = new MainPanels.wpSetup())
+            {
+                setup.RefreshData();
+                DataTable rows = (DataTable)typeof(MainPanels.wpGridPanel).GetField("table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup);
+                rows.Select("[Param] = 'DocumentFolder'")[0]["Val"] = folder;
+                setup.SaveData();
+            }
+            Defaults.ReadDefaults();
+            return folder;
+        }
+
+        // The new-document box as a user fills it: a title, Word (chosen when the box opens), and OK.
+        static void CreateWord(Dialogs.dlgCreateDoc box, string title)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(box, "textEditDescription").Text = title;
+            Assert.Equal("Word", Field<DevExpress.XtraEditors.ImageListBoxControl>(box, "AppSelect").SelectedValue);
+            Field<Control>(box, "layoutControl1").Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+        }
+
+        // The document's file name in the folder, after it is listed in All documents.
+        string Filed(int parentId, string parentType, string title)
+        {
+            using (MainPanels.wpAllDocs all = new MainPanels.wpAllDocs())
+            {
+                all.RefreshData();
+                DataTable rows = (DataTable)typeof(MainPanels.wpGridPanel).GetField("table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(all);
+                Assert.Single(rows.Select("[Title] = '" + title + "' AND [ParentType] = '" + parentType + "'"));
+            }
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("SELECT [FileName] FROM [caltato].[Document] WHERE [ParentId] = @P AND [ParentType] = @T AND [Title] = @N", c))
+            {
+                cmd.Parameters.AddWithValue("@P", parentId);
+                cmd.Parameters.AddWithValue("@T", parentType);
+                cmd.Parameters.AddWithValue("@N", title);
+                c.Open();
+                return (string)cmd.ExecuteScalar();
+            }
+        }
+
+        // A documents tab's New document (the company's and the order's), with the document folder set
+        // in Setup: the Word file is made in the folder and listed in the tab and in All documents. The
+        // tab is hosted alone: the editors first merge their fields, which the mail merge test covers.
+        static void NewWordDocument(Action<Frames.ucDocuments> show, string title)
+        {
+            using (Form host = new Form())
+            using (Frames.ucDocuments frame = new Frames.ucDocuments())
+            {
+                host.Controls.Add(frame);
+                host.Show();
+                show(frame);
+                MessageBoxes.AnswerDialog<Dialogs.dlgCreateDoc>(box => CreateWord(box, title), DialogResult.OK, () => frame.NewDoc("", false));
+                show(frame);
+                Assert.Equal(1, frame.GetDocumentCount());
+            }
+        }
+
+        [Fact]
+        public void NewWordDocumentFromACompanyIsMadeAndListed()
+        {
+            string folder = SetDocumentFolder();
+            int company = Scalar("EXEC [caltato].[spNewCompany] @Name = 'Word Letters A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'");
+            NewWordDocument(frame => frame.ShowDocumentsByCompany(company, (source, changed) => { }), "Offer letter");
+            Assert.True(File.Exists(Path.Combine(folder, Filed(company, "Comp", "Offer letter"))));
+        }
+
+        [Fact]
+        public void NewWordDocumentFromAnOrderIsMadeAndListed()
+        {
+            string folder = SetDocumentFolder();
+            int company = Scalar("EXEC [caltato].[spNewCompany] @Name = 'Word Orders A/S', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'");
+            int order = Scalar("EXEC [caltato].[spNewOrder] @CompanyId = " + company + ", @ContactId = 0, @ProjectId = 0, @PeriodId = 0, @CampaignId = 0, @CreatedOn = '2026-12-01', @CreatedBy = 'SA', @Heading = 'Spare parts'");
+            NewWordDocument(frame => frame.ShowDocumentsByOrder(order, (source, changed) => { }), "Order confirmation");
+            Assert.True(File.Exists(Path.Combine(folder, Filed(order, "Offe", "Order confirmation"))));
         }
     }
 }

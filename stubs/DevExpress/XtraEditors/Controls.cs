@@ -220,6 +220,8 @@ namespace DevExpress.XtraEditors
             list.IntegralHeight = false;
             Controls.Add(list);
             list.SelectedIndexChanged += delegate { OnSelectedIndexChanged(EventArgs.Empty); };
+            // Mono's list scrolls past an item selected while it has no height (a layout control sizes it later).
+            list.SizeChanged += delegate { if (list.SelectedIndex >= 0 && list.SelectedIndex < list.TopIndex) list.TopIndex = list.SelectedIndex; };
             list.DoubleClick += (s, e) => OnDoubleClick(e);
             list.Click += (s, e) => OnClick(e);
             list.MouseDown += (s, e) => OnMouseDown(e);
