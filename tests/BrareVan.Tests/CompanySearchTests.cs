@@ -135,6 +135,37 @@ namespace BrareVan.Tests
             finally { editor.Close(); }
         }
 
+        // The company editor's score line: the row the navigator's + adds and the point the user ticks
+        // are saved for the company when the user leaves the line, and My Company Scores lists it.
+        [Fact]
+        public void CompanyScoreIsKeptAndListed()
+        {
+            int id = NewCompany("Scored Hansen A/S");
+            FCompany editor = new FCompany();
+            editor.Show();
+            try
+            {
+                Invoke(editor, "OpenCompany", id);
+                UserControls.ucScore score = Field<UserControls.ucScore>(editor, "ucScoreLine1");
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(score, "gridControl1");
+                Invoke(score, "gridControl1_EmbeddedNavigator_ButtonClick", grid.EmbeddedNavigator,
+                    new DevExpress.XtraEditors.NavigatorButtonClickEventArgs(grid.EmbeddedNavigator.Buttons.Append));
+                GridView view = Field<GridView>(score, "gridView1");
+                grid.Focus();
+                view.SetRowCellValue(view.FocusedRowHandle, "S2", true);
+                Field<Control>(editor, "textEdit2").Focus();
+                Assert.Equal(true, Scalar("SELECT [S2] FROM [caltato].[CompanyScore] WHERE [CompanyId] = @C AND [ScoreId] = 'DEF'", "@C", id));
+            }
+            finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
+            using (MainPanels.wpCompanyScores panel = new MainPanels.wpCompanyScores())
+            {
+                panel.Show();
+                GridView list = View(panel);
+                int row = Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt32(list.GetRowCellValue(i, "CompanyId")) == id);
+                Assert.Equal(1, Convert.ToInt32(list.GetRowCellValue(row, "Score")));
+            }
+        }
+
         // Changing the company name asks first when the user wants the warning; Cancel keeps the name.
         [Fact]
         public void ChangingTheNameAsksFirstAndCancelKeepsIt()

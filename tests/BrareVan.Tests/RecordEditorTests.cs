@@ -221,6 +221,55 @@ namespace BrareVan.Tests
             }
         }
 
+        // The order dialog's score line, the score of the order's project: the point the user ticks is
+        // saved for the project when the user leaves the line, the order's line takes the score's weight
+        // (30 of at most 60 points) and My Project Scores lists the project with its score.
+        [Fact]
+        public void OrdersProjectScoreIsKeptAndWeighsItsLines()
+        {
+            string columns = "[Id], [ValueMin], [ValueMax], [Text]", values = "N'DEF', 0, 60, N''";
+            for (int i = 1; i <= 16; i++)
+            {
+                columns += ", [Header" + i + "], [Label" + i + "], [Value" + i + "], [ValueNon" + i + "]";
+                values += i == 1 ? ", N'Budget', N'Budget known', 30, 0" : ", N' ', N'', 0, 0";
+            }
+            Scalar("INSERT INTO [caltato].[ProjectScoreDef] (" + columns + ") VALUES (" + values + ")");
+            Utilities.LoadLookups();
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Scored Order A/S"));
+            int project = Convert.ToInt32(Scalar("EXEC [caltato].[spNewProject] @CompanyId = @C, @Name = @N, @CreatedBy = 'SA', @Owner = 'SA'", "@C", company, "@N", "Scored hall"));
+            int order = Convert.ToInt32(Scalar("EXEC [caltato].[spNewOrder] @CompanyId = @C, @ContactId = 0, @ProjectId = @P, @PeriodId = 0, @CampaignId = 0, @CreatedOn = @D, @CreatedBy = 'SA', @Heading = @H",
+                "@C", company, "@P", project, "@D", DateTime.Today, "@H", "Hall roof"));
+            Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [Value], [Weight], [Completed], [Lost], [Frozen]) VALUES (@O, 'SA', 1000, 0.1, 0, 0, 0)", "@O", order);
+            try
+            {
+                using (Dialogs.dlgOrderConfig d = new Dialogs.dlgOrderConfig())
+                {
+                    d.EditOrder(order);
+                    d.Show();
+                    UserControls.ucScore score = Field<UserControls.ucScore>(d, "ucScore1");
+                    DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(score, "gridView1");
+                    Field<Control>(score, "gridControl1").Focus();
+                    view.SetRowCellValue(view.FocusedRowHandle, "S1", true);
+                    Field<Control>(d, "textEdit3").Focus();
+                    Assert.Equal(0.5, Convert.ToDouble(Field<DialogsDS.OrderConfigDS>(d, "orderConfigDS").OrderDetail.Rows[0]["Weight"]));
+                    MessageBoxes.Answer(DialogResult.No, d.Close);
+                }
+                Assert.Equal(true, Scalar("SELECT [S1] FROM [caltato].[ProjectScore] WHERE [ProjectId] = @P AND [ScoreId] = 'DEF'", "@P", project));
+                using (MainPanels.wpProjectScores panel = new MainPanels.wpProjectScores())
+                {
+                    panel.Show();
+                    DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gridView1");
+                    int row = Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt32(list.GetRowCellValue(i, "ProjectId")) == project);
+                    Assert.Equal(30, Convert.ToInt32(list.GetRowCellValue(row, "Score")));
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM [caltato].[ProjectScoreDef]");
+                Utilities.LoadLookups();
+            }
+        }
+
         // A project's Orders tab lists its orders; a double-click opens the order in the order
         // dialog.
         [Fact]

@@ -1,5 +1,6 @@
 //------------------------------------------------------------------------------
 // Typed DataSet ScoreDS in the style of the Visual Studio DataSet designer: the tables and columns the score control use.
+// Id is the owner's id (the row's CompanyId or ProjectId in the database); Id and ScoreId are the row's key.
 //------------------------------------------------------------------------------
 
 #pragma warning disable 1591
@@ -78,8 +79,6 @@ namespace BrareVan.UserControls {
 
             private global::System.Data.DataColumn columnId;
 
-            private global::System.Data.DataColumn columnCompanyId;
-
             private global::System.Data.DataColumn columnScoreId;
 
             private global::System.Data.DataColumn columnS1;
@@ -137,12 +136,6 @@ namespace BrareVan.UserControls {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
-                }
-            }
-
-            public global::System.Data.DataColumn CompanyIdColumn {
-                get {
-                    return this.columnCompanyId;
                 }
             }
 
@@ -268,11 +261,10 @@ namespace BrareVan.UserControls {
                 this.Rows.Add(row);
             }
 
-            public CompanyScoreRow AddCompanyScoreRow(int Id, int CompanyId, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
+            public CompanyScoreRow AddCompanyScoreRow(int Id, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
                 CompanyScoreRow rowCompanyScoreRow = ((CompanyScoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        CompanyId,
                         ScoreId,
                         S1,
                         S2,
@@ -295,9 +287,10 @@ namespace BrareVan.UserControls {
                 return rowCompanyScoreRow;
             }
 
-            public CompanyScoreRow FindById(int Id) {
+            public CompanyScoreRow FindByIdScoreId(int Id, string ScoreId) {
                 return ((CompanyScoreRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            Id,
+                            ScoreId})));
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -312,7 +305,6 @@ namespace BrareVan.UserControls {
 
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnCompanyId = base.Columns["CompanyId"];
                 this.columnScoreId = base.Columns["ScoreId"];
                 this.columnS1 = base.Columns["S1"];
                 this.columnS2 = base.Columns["S2"];
@@ -335,8 +327,6 @@ namespace BrareVan.UserControls {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnCompanyId = new global::System.Data.DataColumn("CompanyId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCompanyId);
                 this.columnScoreId = new global::System.Data.DataColumn("ScoreId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnScoreId);
                 this.columnS1 = new global::System.Data.DataColumn("S1", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -372,12 +362,26 @@ namespace BrareVan.UserControls {
                 this.columnS16 = new global::System.Data.DataColumn("S16", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS16);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
+                                this.columnId,
+                                this.columnScoreId}, true));
                 this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
+                this.columnScoreId.AllowDBNull = false;
+                this.columnS1.DefaultValue = ((bool)(false));
+                this.columnS2.DefaultValue = ((bool)(false));
+                this.columnS3.DefaultValue = ((bool)(false));
+                this.columnS4.DefaultValue = ((bool)(false));
+                this.columnS5.DefaultValue = ((bool)(false));
+                this.columnS6.DefaultValue = ((bool)(false));
+                this.columnS7.DefaultValue = ((bool)(false));
+                this.columnS8.DefaultValue = ((bool)(false));
+                this.columnS9.DefaultValue = ((bool)(false));
+                this.columnS10.DefaultValue = ((bool)(false));
+                this.columnS11.DefaultValue = ((bool)(false));
+                this.columnS12.DefaultValue = ((bool)(false));
+                this.columnS13.DefaultValue = ((bool)(false));
+                this.columnS14.DefaultValue = ((bool)(false));
+                this.columnS15.DefaultValue = ((bool)(false));
+                this.columnS16.DefaultValue = ((bool)(false));
             }
 
             public CompanyScoreRow NewCompanyScoreRow() {
@@ -426,20 +430,6 @@ namespace BrareVan.UserControls {
                 }
                 set {
                     this[this.tableCompanyScore.IdColumn] = value;
-                }
-            }
-
-            public int CompanyId {
-                get {
-                    try {
-                        return ((int)(this[this.tableCompanyScore.CompanyIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CompanyId\' in table \'CompanyScore\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableCompanyScore.CompanyIdColumn] = value;
                 }
             }
 
@@ -681,14 +671,6 @@ namespace BrareVan.UserControls {
                 }
             }
 
-            public bool IsCompanyIdNull() {
-                return this.IsNull(this.tableCompanyScore.CompanyIdColumn);
-            }
-
-            public void SetCompanyIdNull() {
-                this[this.tableCompanyScore.CompanyIdColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsScoreIdNull() {
                 return this.IsNull(this.tableCompanyScore.ScoreIdColumn);
             }
@@ -859,8 +841,6 @@ namespace BrareVan.UserControls {
 
             private global::System.Data.DataColumn columnId;
 
-            private global::System.Data.DataColumn columnProjectId;
-
             private global::System.Data.DataColumn columnScoreId;
 
             private global::System.Data.DataColumn columnS1;
@@ -918,12 +898,6 @@ namespace BrareVan.UserControls {
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
-                }
-            }
-
-            public global::System.Data.DataColumn ProjectIdColumn {
-                get {
-                    return this.columnProjectId;
                 }
             }
 
@@ -1049,11 +1023,10 @@ namespace BrareVan.UserControls {
                 this.Rows.Add(row);
             }
 
-            public ProjectScoreRow AddProjectScoreRow(int Id, int ProjectId, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
+            public ProjectScoreRow AddProjectScoreRow(int Id, string ScoreId, bool S1, bool S2, bool S3, bool S4, bool S5, bool S6, bool S7, bool S8, bool S9, bool S10, bool S11, bool S12, bool S13, bool S14, bool S15, bool S16) {
                 ProjectScoreRow rowProjectScoreRow = ((ProjectScoreRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Id,
-                        ProjectId,
                         ScoreId,
                         S1,
                         S2,
@@ -1076,9 +1049,10 @@ namespace BrareVan.UserControls {
                 return rowProjectScoreRow;
             }
 
-            public ProjectScoreRow FindById(int Id) {
+            public ProjectScoreRow FindByIdScoreId(int Id, string ScoreId) {
                 return ((ProjectScoreRow)(this.Rows.Find(new object[] {
-                            Id})));
+                            Id,
+                            ScoreId})));
             }
 
             public override global::System.Data.DataTable Clone() {
@@ -1093,7 +1067,6 @@ namespace BrareVan.UserControls {
 
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
-                this.columnProjectId = base.Columns["ProjectId"];
                 this.columnScoreId = base.Columns["ScoreId"];
                 this.columnS1 = base.Columns["S1"];
                 this.columnS2 = base.Columns["S2"];
@@ -1116,8 +1089,6 @@ namespace BrareVan.UserControls {
             private void InitClass() {
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
-                this.columnProjectId = new global::System.Data.DataColumn("ProjectId", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProjectId);
                 this.columnScoreId = new global::System.Data.DataColumn("ScoreId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnScoreId);
                 this.columnS1 = new global::System.Data.DataColumn("S1", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -1153,12 +1124,26 @@ namespace BrareVan.UserControls {
                 this.columnS16 = new global::System.Data.DataColumn("S16", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS16);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
+                                this.columnId,
+                                this.columnScoreId}, true));
                 this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
-                this.columnId.AutoIncrement = true;
-                this.columnId.AutoIncrementSeed = -1;
-                this.columnId.AutoIncrementStep = -1;
+                this.columnScoreId.AllowDBNull = false;
+                this.columnS1.DefaultValue = ((bool)(false));
+                this.columnS2.DefaultValue = ((bool)(false));
+                this.columnS3.DefaultValue = ((bool)(false));
+                this.columnS4.DefaultValue = ((bool)(false));
+                this.columnS5.DefaultValue = ((bool)(false));
+                this.columnS6.DefaultValue = ((bool)(false));
+                this.columnS7.DefaultValue = ((bool)(false));
+                this.columnS8.DefaultValue = ((bool)(false));
+                this.columnS9.DefaultValue = ((bool)(false));
+                this.columnS10.DefaultValue = ((bool)(false));
+                this.columnS11.DefaultValue = ((bool)(false));
+                this.columnS12.DefaultValue = ((bool)(false));
+                this.columnS13.DefaultValue = ((bool)(false));
+                this.columnS14.DefaultValue = ((bool)(false));
+                this.columnS15.DefaultValue = ((bool)(false));
+                this.columnS16.DefaultValue = ((bool)(false));
             }
 
             public ProjectScoreRow NewProjectScoreRow() {
@@ -1207,20 +1192,6 @@ namespace BrareVan.UserControls {
                 }
                 set {
                     this[this.tableProjectScore.IdColumn] = value;
-                }
-            }
-
-            public int ProjectId {
-                get {
-                    try {
-                        return ((int)(this[this.tableProjectScore.ProjectIdColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectId\' in table \'ProjectScore\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableProjectScore.ProjectIdColumn] = value;
                 }
             }
 
@@ -1460,14 +1431,6 @@ namespace BrareVan.UserControls {
                 set {
                     this[this.tableProjectScore.S16Column] = value;
                 }
-            }
-
-            public bool IsProjectIdNull() {
-                return this.IsNull(this.tableProjectScore.ProjectIdColumn);
-            }
-
-            public void SetProjectIdNull() {
-                this[this.tableProjectScore.ProjectIdColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsScoreIdNull() {

@@ -84,8 +84,7 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "CompanyScore";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("CompanyId", "CompanyId");
+            tableMapping.ColumnMappings.Add("CompanyId", "Id");
             tableMapping.ColumnMappings.Add("ScoreId", "ScoreId");
             tableMapping.ColumnMappings.Add("S1", "S1");
             tableMapping.ColumnMappings.Add("S2", "S2");
@@ -106,14 +105,15 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [caltato].[CompanyScore] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [caltato].[CompanyScore] WHERE ([CompanyId] = @Original_Id AND [ScoreId] = @Original_ScoreId)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CompanyScore] ([CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16]) VALUES (@CompanyId, @ScoreId, @S1, @S2, @S3, @S4, @S5, @S6, @S7, @S8, @S9, @S10, @S11, @S12, @S13, @S14, @S15, @S16);\r\nSELECT [Id], [CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[CompanyScore] WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[CompanyScore] ([CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16]) VALUES (@CompanyId, @ScoreId, @S1, @S2, @S3, @S4, @S5, @S6, @S7, @S8, @S9, @S10, @S11, @S12, @S13, @S14, @S15, @S16);\r\nSELECT [CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[CompanyScore] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompanyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S1", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S1", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S2", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -133,9 +133,9 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S16", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S16", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [caltato].[CompanyScore] SET [CompanyId] = @CompanyId, [ScoreId] = @ScoreId, [S1] = @S1, [S2] = @S2, [S3] = @S3, [S4] = @S4, [S5] = @S5, [S6] = @S6, [S7] = @S7, [S8] = @S8, [S9] = @S9, [S10] = @S10, [S11] = @S11, [S12] = @S12, [S13] = @S13, [S14] = @S14, [S15] = @S15, [S16] = @S16 WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[CompanyScore] WHERE ([Id] = @Id)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [caltato].[CompanyScore] SET [CompanyId] = @CompanyId, [ScoreId] = @ScoreId, [S1] = @S1, [S2] = @S2, [S3] = @S3, [S4] = @S4, [S5] = @S5, [S6] = @S6, [S7] = @S7, [S8] = @S8, [S9] = @S9, [S10] = @S10, [S11] = @S11, [S12] = @S12, [S13] = @S13, [S14] = @S14, [S15] = @S15, [S16] = @S16 WHERE ([CompanyId] = @Original_Id AND [ScoreId] = @Original_ScoreId);\r\nSELECT [CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[CompanyScore] WHERE ([CompanyId] = @CompanyId AND [ScoreId] = @ScoreId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompanyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S1", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S1", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S2", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -154,14 +154,14 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S15", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S15", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S16", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S16", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
 
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[CompanyScore] WHERE ([CompanyId] = @CompanyId)";
+            this._commandCollection[0].CommandText = "SELECT [CompanyId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[CompanyScore] WHERE ([CompanyId] = @CompanyId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@CompanyId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CompanyId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
@@ -268,8 +268,7 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "ProjectScore";
-            tableMapping.ColumnMappings.Add("Id", "Id");
-            tableMapping.ColumnMappings.Add("ProjectId", "ProjectId");
+            tableMapping.ColumnMappings.Add("ProjectId", "Id");
             tableMapping.ColumnMappings.Add("ScoreId", "ScoreId");
             tableMapping.ColumnMappings.Add("S1", "S1");
             tableMapping.ColumnMappings.Add("S2", "S2");
@@ -290,14 +289,15 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [caltato].[ProjectScore] WHERE ([Id] = @Original_Id)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [caltato].[ProjectScore] WHERE ([ProjectId] = @Original_Id AND [ScoreId] = @Original_ScoreId)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[ProjectScore] ([ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16]) VALUES (@ProjectId, @ScoreId, @S1, @S2, @S3, @S4, @S5, @S6, @S7, @S8, @S9, @S10, @S11, @S12, @S13, @S14, @S15, @S16);\r\nSELECT [Id], [ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[ProjectScore] WHERE ([Id] = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [caltato].[ProjectScore] ([ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16]) VALUES (@ProjectId, @ScoreId, @S1, @S2, @S3, @S4, @S5, @S6, @S7, @S8, @S9, @S10, @S11, @S12, @S13, @S14, @S15, @S16);\r\nSELECT [ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[ProjectScore] WHERE ([Id] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S1", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S1", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S2", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -317,9 +317,12 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S16", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S16", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [caltato].[ProjectScore] SET [ProjectId] = @ProjectId, [ScoreId] = @ScoreId, [S1] = @S1, [S2] = @S2, [S3] = @S3, [S4] = @S4, [S5] = @S5, [S6] = @S6, [S7] = @S7, [S8] = @S8, [S9] = @S9, [S10] = @S10, [S11] = @S11, [S12] = @S12, [S13] = @S13, [S14] = @S14, [S15] = @S15, [S16] = @S16 WHERE ([Id] = @Original_Id);\r\nSELECT [Id], [ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[ProjectScore] WHERE ([Id] = @Id)";
+            // A changed score gives the lines of the project's orders (those not frozen) the score's weight, as
+            // ucScore.GetScoreWeight counts it: the ticked criteria's values, capped at ValueMax, over ValueMax of
+            // the first project score definition.
+            this._adapter.UpdateCommand.CommandText = "UPDATE [caltato].[ProjectScore] SET [ProjectId] = @ProjectId, [ScoreId] = @ScoreId, [S1] = @S1, [S2] = @S2, [S3] = @S3, [S4] = @S4, [S5] = @S5, [S6] = @S6, [S7] = @S7, [S8] = @S8, [S9] = @S9, [S10] = @S10, [S11] = @S11, [S12] = @S12, [S13] = @S13, [S14] = @S14, [S15] = @S15, [S16] = @S16 WHERE ([ProjectId] = @Original_Id AND [ScoreId] = @Original_ScoreId);\r\nDECLARE @Weight FLOAT;\r\nSELECT @Weight = (CASE WHEN @S1 = 1 THEN ISNULL([Value1], 0) ELSE 0 END + CASE WHEN @S2 = 1 THEN ISNULL([Value2], 0) ELSE 0 END + CASE WHEN @S3 = 1 THEN ISNULL([Value3], 0) ELSE 0 END + CASE WHEN @S4 = 1 THEN ISNULL([Value4], 0) ELSE 0 END + CASE WHEN @S5 = 1 THEN ISNULL([Value5], 0) ELSE 0 END + CASE WHEN @S6 = 1 THEN ISNULL([Value6], 0) ELSE 0 END + CASE WHEN @S7 = 1 THEN ISNULL([Value7], 0) ELSE 0 END + CASE WHEN @S8 = 1 THEN ISNULL([Value8], 0) ELSE 0 END + CASE WHEN @S9 = 1 THEN ISNULL([Value9], 0) ELSE 0 END + CASE WHEN @S10 = 1 THEN ISNULL([Value10], 0) ELSE 0 END + CASE WHEN @S11 = 1 THEN ISNULL([Value11], 0) ELSE 0 END + CASE WHEN @S12 = 1 THEN ISNULL([Value12], 0) ELSE 0 END + CASE WHEN @S13 = 1 THEN ISNULL([Value13], 0) ELSE 0 END + CASE WHEN @S14 = 1 THEN ISNULL([Value14], 0) ELSE 0 END + CASE WHEN @S15 = 1 THEN ISNULL([Value15], 0) ELSE 0 END + CASE WHEN @S16 = 1 THEN ISNULL([Value16], 0) ELSE 0 END) / [ValueMax] FROM [caltato].[ProjectScoreDef] WHERE [Id] = (SELECT MIN([Id]) FROM [caltato].[ProjectScoreDef]) AND [ValueMax] > 0;\r\nIF @Weight > 1 SET @Weight = 1;\r\nUPDATE [caltato].[OrderDetail] SET [Weight] = @Weight WHERE @Weight IS NOT NULL AND ISNULL([Frozen], 0) = 0 AND [OrderId] IN (SELECT [OrderId] FROM [caltato].[Order] WHERE [ProjectId] = @ProjectId);\r\nSELECT [ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[ProjectScore] WHERE ([ProjectId] = @ProjectId AND [ScoreId] = @ScoreId)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S1", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S1", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S2", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S2", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
@@ -338,14 +341,14 @@ namespace BrareVan.UserControls.ScoreDSTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S15", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S15", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@S16", global::System.Data.SqlDbType.Bit, 0, global::System.Data.ParameterDirection.Input, 0, 0, "S16", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_ScoreId", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ScoreId", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
         }
 
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [Id], [ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[ProjectScore] WHERE ([ProjectId] = @ProjectId)";
+            this._commandCollection[0].CommandText = "SELECT [ProjectId], [ScoreId], [S1], [S2], [S3], [S4], [S5], [S6], [S7], [S8], [S9], [S10], [S11], [S12], [S13], [S14], [S15], [S16] FROM [caltato].[ProjectScore] WHERE ([ProjectId] = @ProjectId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ProjectId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ProjectId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

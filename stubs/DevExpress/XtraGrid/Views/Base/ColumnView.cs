@@ -489,7 +489,7 @@ namespace DevExpress.XtraGrid.Views.Base
             OnDataSettingsChanged();
         }
 
-        bool CanLeaveFocusedRow()
+        internal bool CanLeaveFocusedRow()
         {
             if (!rowModified || !IsDataRow(focusedRowHandle)) return true;
             return CommitRow(focusedRowHandle, false);
