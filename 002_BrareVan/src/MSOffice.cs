@@ -75,8 +75,19 @@ namespace BrareVan
             string inOutbound, string filepath, string mailId, DateTime createdOn, bool secureFolder, string documentType, int projectId, int companyId, bool attachment)
         {
             using (SqlConnection cn = Defaults.Connection())
-            using (SqlCommand cmd = new SqlCommand("INSERT INTO [caltato].[Document] ([CreatedOn], [CreatedBy], [ParentId], [ParentType], [DocType], [FileName], [Title], [Filepath], [MailId], [Document_Type], [InOutbound], [ProjectId], [CompanyId], [SecureFolder], [Attachment]) " +
-                "VALUES (@CreatedOn, @CreatedBy, @ParentId, @ParentType, @DocType, @FileName, @Title, @Filepath, @MailId, @Document_Type, @InOutbound, @ProjectId, @CompanyId, @SecureFolder, @Attachment)", cn))
+            // The parent's name (ParentName) is the record's name as its type says: "Case" and "Proj" a project,
+            // "Offe" an order, "Jura" a contract, "Camp", "Merg" and "Other" a campaign.
+            using (SqlCommand cmd = new SqlCommand("INSERT INTO [caltato].[Document] ([CreatedOn], [CreatedBy], [ParentId], [ParentType], [ParentName], [DocType], [FileName], [Title], [Filepath], [MailId], [Document_Type], [InOutbound], [ProjectId], [CompanyId], [SecureFolder], [Attachment]) " +
+                "VALUES (@CreatedOn, @CreatedBy, @ParentId, @ParentType, CASE " +
+                "WHEN @ParentType = 'Comp' THEN (SELECT [Name] FROM [caltato].[Company] WHERE [CompanyId] = @ParentId) " +
+                "WHEN @ParentType = 'Cont' THEN (SELECT [FirstNames] + ' ' + [LastNames] FROM [caltato].[Contact] WHERE [ContactId] = @ParentId) " +
+                "WHEN @ParentType IN ('Case', 'Proj') THEN (SELECT [Name] FROM [caltato].[Project] WHERE [ProjectId] = @ParentId) " +
+                "WHEN @ParentType = 'Acti' THEN (SELECT [Subject] FROM [caltato].[Activity] WHERE [ActivityId] = @ParentId) " +
+                "WHEN @ParentType = 'Offe' THEN (SELECT [Heading] FROM [caltato].[Order] WHERE [OrderId] = @ParentId) " +
+                "WHEN @ParentType = 'Jura' THEN (SELECT [Name] FROM [caltato].[Contract] WHERE [ContractId] = @ParentId) " +
+                "WHEN @ParentType = 'Posi' THEN (SELECT [Name] FROM [caltato].[HR_Position] WHERE [PositionId] = @ParentId) " +
+                "WHEN @ParentType IN ('Camp', 'Merg', 'Other') THEN (SELECT [Name] FROM [caltato].[Campaign] WHERE [CampaignId] = @ParentId) END, " +
+                "@DocType, @FileName, @Title, @Filepath, @MailId, @Document_Type, @InOutbound, @ProjectId, @CompanyId, @SecureFolder, @Attachment)", cn))
             {
                 cmd.Parameters.AddWithValue("@CreatedOn", createdOn);
                 cmd.Parameters.AddWithValue("@CreatedBy", userId);

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BrareVan.MainPanels;
 using DevExpress.XtraGrid;
@@ -68,6 +71,17 @@ namespace BrareVan.Tests
             return rows.Find(r => Equals(Convert.ToString(r[field]), Convert.ToString(value)));
         }
 
+        // Shows the panel and double-clicks the row whose field holds the value.
+        static void DoubleClickRow(wpGridPanel panel, string field, int value)
+        {
+            panel.Show();
+            GridView view = (GridView)typeof(wpGridPanel).GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+            for (int i = 0; i < view.RowCount; i++)
+                if (Convert.ToInt32(view.GetRowCellValue(i, field)) == value) view.FocusedRowHandle = i;
+            Assert.Equal(value, Convert.ToInt32(view.GetFocusedRowCellValue(field)));
+            typeof(wpGridPanel).GetMethod("gridView1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { view, EventArgs.Empty });
+        }
+
         // The forecast analysis sums the open order lines by owner, period and account; a lost line is left out.
         [Fact]
         public void ForecastAnalysisSumsOpenOrderLines()
@@ -109,6 +123,77 @@ namespace BrareVan.Tests
             db.Execute("INSERT INTO [caltato].[Document] ([CreatedOn], [CreatedBy], [ParentType], [ParentName], [Title], [FileName]) VALUES (GETDATE(), N'SA', N'Company', N'Docs Co', N'Offer letter', N'offer.docx')");
             using (var panel = new wpAllDocs())
                 Assert.Equal("offer.docx", Find(Shown(panel), "Title", "Offer letter")["FileName"]);
+        }
+
+        // TeleCenter: a double-click on a call opens its target's company in the company editor.
+        [Fact]
+        public void TeleCenterOpensTheTargetsCompany()
+        {
+            FormLayout.LoadLayouts();
+            int company = NewCompany("Tele Opened", "SA");
+            int campaign = Scalar("INSERT INTO [caltato].[Campaign] ([Name], [IsActive], [Done]) VALUES (N'Tele open campaign', 1, 0); SELECT SCOPE_IDENTITY()");
+            db.Execute("INSERT INTO [caltato].[CampaignTarget] ([CampaignId], [ContactId], [CompanyId], [ActionOwner], [Excluded]) VALUES (" + campaign + ", 0, " + company + ", N'SA', 0)");
+            using (var panel = new wpTeleCenter())
+            {
+                DoubleClickRow(panel, "CompanyId", company);
+                FCompany editor = Application.OpenForms.OfType<FCompany>().Single();
+                try { Assert.Equal("Tele Opened", ((EditorsDS.FCompanyDS)typeof(FCompany).GetField("fCompanyDS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor)).Company[0]["Name"]); }
+                finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
+            }
+        }
+
+        // All documents: a file filed on a company in its Documents tab is listed with the company's
+        // name as its parent; a double-click opens the file (here the system's file opener, a script
+        // put first on the PATH, is handed the file's path).
+        [Fact]
+        public void AllDocsNamesTheParentAndOpensTheDocument()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bvalldocs" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "explorer.exe"), "#!/bin/sh\necho \"$1\" > \"" + folder + "/opened.txt\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(folder, "explorer.exe") + "\"").WaitForExit();
+            string source = Path.Combine(folder, "Roof offer.txt");
+            File.WriteAllText(source, "the offer");
+            Defaults.DocumentFolder = Path.Combine(folder, "docs");
+            Directory.CreateDirectory(Defaults.DocumentFolder);
+            int company = NewCompany("Docs Parent Co", "SA");
+            using (var documents = new Frames.ucDocuments())
+            {
+                documents.ShowDocumentsByCompany(company, null);
+                typeof(Frames.ucDocuments).GetMethod("JournalizeFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(documents, new object[] { source, false });
+            }
+            int document = Scalar("SELECT [DocumentId] FROM [caltato].[Document] WHERE [ParentId] = " + company + " AND [ParentType] = 'Comp'");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                using (var panel = new wpAllDocs())
+                {
+                    Assert.Equal("Docs Parent Co", Find(Shown(panel), "DocumentId", document)["ParentName"]);
+                    DoubleClickRow(panel, "DocumentId", document);
+                }
+                string opened = Path.Combine(folder, "opened.txt");
+                for (int i = 0; i < 100 && (!File.Exists(opened) || new FileInfo(opened).Length == 0); i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(Path.Combine(Defaults.DocumentFolder, "Roof offer.txt"), File.ReadAllText(opened).Trim());
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+
+        // Contracts: a double-click on a contract opens it in the contract editor.
+        [Fact]
+        public void AllContractsOpensTheContract()
+        {
+            Utilities.LoadLookups();
+            int company = NewCompany("Opened Contract Co", "SA");
+            int contract = Scalar("EXEC [caltato].[spNewContract] @Name = N'Cleaning contract', @Text = N'', @CompanyId = " + company + ", @SignerCustomer = 0, @ProjectId = 0, @ConsultantId = 0, " +
+                "@StartTime = NULL, @FinishTime = NULL, @RenewalDate = NULL, @CreatedBy = N'SA', @ChangedBy = N'SA', @Owner = N'SA'");
+            using (var panel = new wpAllContracts())
+            {
+                DoubleClickRow(panel, "ContractId", contract);
+                Editors.FContract editor = Application.OpenForms.OfType<Editors.FContract>().Single();
+                try { Assert.Equal("Cleaning contract", ((Control)typeof(Editors.FContract).GetField("NameTextEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor)).Text); }
+                finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
+            }
         }
 
         // Activity levels count each user's recent activities by type, and how many are done.

@@ -17,5 +17,10 @@ namespace BrareVan.MainPanels
                     "ORDER BY co.[Name], k.[Name]";
             }
         }
+
+        protected override void OpenRow(System.Data.DataRow row, bool newWindow)
+        {
+            Navigation.Navigate(WindowType.wtContract, Convert.ToInt32(row["ContractId"]), newWindow);
+        }
     }
 }

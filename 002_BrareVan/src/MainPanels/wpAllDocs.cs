@@ -16,5 +16,10 @@ namespace BrareVan.MainPanels
                     "FROM [caltato].[Document] ORDER BY [CreatedOn] DESC";
             }
         }
+
+        protected override void OpenRow(System.Data.DataRow row, bool newWindow)
+        {
+            Navigation.OpenDocument(Convert.ToInt32(row["DocumentId"]));
+        }
     }
 }

@@ -36,6 +36,11 @@ namespace BrareVan.MainPanels
         {
         }
 
+        /// <summary>Opens the record of a row the user double-clicked (newWindow: Shift was held); panels of records give it.</summary>
+        protected virtual void OpenRow(DataRow row, bool newWindow)
+        {
+        }
+
         protected static SqlConnection NewConnection()
         {
             return new SqlConnection(BrareVan.Properties.Settings.Default.BRAREVAN2ConnectionString);
@@ -79,6 +84,12 @@ namespace BrareVan.MainPanels
             barButtonItemSave.Visibility = Editable ? BarItemVisibility.Always : BarItemVisibility.Never;
             gridView1.OptionsBehavior.Editable = Editable;
             RefreshData();
+        }
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            DataRow row = gridView1.GetFocusedDataRow();
+            if (row != null) OpenRow(row, (Control.ModifierKeys & Keys.Shift) == Keys.Shift);
         }
 
         private void barButtonItemRefresh_ItemClick(object sender, ItemClickEventArgs e)
@@ -223,6 +234,7 @@ namespace BrareVan.MainPanels
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             //
             // wpGridPanel
             //

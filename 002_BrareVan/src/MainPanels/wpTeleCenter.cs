@@ -26,6 +26,12 @@ namespace BrareVan.MainPanels
             p.AddWithValue("@UserId", FMain.UserName);
         }
 
+        /// <summary>A call opens its target's company.</summary>
+        protected override void OpenRow(System.Data.DataRow row, bool newWindow)
+        {
+            if (!row.IsNull("CompanyId")) Navigation.Navigate(WindowType.wtCompany, Convert.ToInt32(row["CompanyId"]), newWindow);
+        }
+
         /// <summary>
         /// Merges the focused call's company and contact into the document fields and returns its
         /// campaign (the documents frame's new document from the tele centre).
