@@ -216,6 +216,18 @@ namespace BrareVan.Tests
                 Invoke(panel, "chartControl1_ObjectSelected", chart, new DevExpress.XtraCharts.HotTrackEventArgs(bar, hit));
                 Assert.Equal(new[] { order }, ds.Order.Select(r => r.OrderId).ToArray());
                 var orders = Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gridView1");
+
+                // The order's lines show in the tab "Order lines", each column under its own
+                // caption; the tool bar's check boxes say what they include.
+                orders.SetMasterRowExpanded(0, true);
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                Assert.Equal("Order lines", all(Field<Control>(panel, "gridControl1")).OfType<TabControl>().Single().TabPages[0].Text);
+                var captions = Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gridView2").VisibleColumns.Select(c => c.GetTextCaption()).ToList();
+                Assert.Equal(captions.Count, captions.Distinct().Count());
+                var boxes = all(main).Concat(all(panel)).OfType<DevExpress.XtraEditors.CheckEdit>().Select(c => c.Text).ToList();
+                Assert.Subset(new System.Collections.Generic.HashSet<string>(boxes), new System.Collections.Generic.HashSet<string> { "Include organization", "Next year", "Next 3 months", "Include orders" });
+                orders.SetMasterRowExpanded(0, false);
                 orders.FocusedRowHandle = 0;
                 orders.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(panel, "colHeading");
                 int opened = 0;

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -126,6 +127,16 @@ namespace BrareVan.Tests
             {
                 main.GetType().GetMethod("barButtonItemOverdueForecast_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
                 Dialogs.dlgOldForecasts dlg = Application.OpenForms.OfType<Dialogs.dlgOldForecasts>().Single();
+                // The list fills the window, OK and Refresh are below it, inside the window.
+                Rectangle window = dlg.RectangleToScreen(dlg.ClientRectangle);
+                Rectangle grid = Field<Control>(dlg, "gridControl1").RectangleToScreen(Field<Control>(dlg, "gridControl1").ClientRectangle);
+                Assert.True(grid.Width > window.Width * 9 / 10 && grid.Height > window.Height * 3 / 4, grid + " in " + window);
+                foreach (string name in new[] { "simpleButton1", "simpleButtonRefresh" })
+                {
+                    Control button = Field<Control>(dlg, name);
+                    Rectangle bounds = button.RectangleToScreen(button.ClientRectangle);
+                    Assert.True(button.Visible && window.Contains(bounds) && bounds.Top >= grid.Bottom, name + " " + bounds + " in " + window);
+                }
                 GridView view = Field<GridView>(dlg, "gridView1");
                 Assert.Equal(1, view.RowCount);
                 Assert.Equal("Late offer", view.GetRowCellValue(0, "Heading"));

@@ -614,24 +614,28 @@ namespace BrareVan.MainPanels
             this.barEditItemIncludeOrg.EditValue = false;
             this.barEditItemIncludeOrg.Id = 2;
             this.barEditItemIncludeOrg.Name = "barEditItemIncludeOrg";
+            this.barEditItemIncludeOrg.Width = 215;
             this.barEditItemIncludeOrg.EditValueChanged += new System.EventHandler(this.barEditItemIncludeOrg_EditValueChanged);
             this.barEditItemNextYear.Caption = "Next year";
             this.barEditItemNextYear.Edit = this.repositoryItemCheckEdit3;
             this.barEditItemNextYear.EditValue = false;
             this.barEditItemNextYear.Id = 3;
             this.barEditItemNextYear.Name = "barEditItemNextYear";
+            this.barEditItemNextYear.Width = 115;
             this.barEditItemNextYear.EditValueChanged += new System.EventHandler(this.barEditItemNextYear_EditValueChanged);
             this.barEditItem3months.Caption = "Next 3 months";
             this.barEditItem3months.Edit = this.repositoryItemCheckEdit6;
             this.barEditItem3months.EditValue = false;
             this.barEditItem3months.Id = 4;
             this.barEditItem3months.Name = "barEditItem3months";
+            this.barEditItem3months.Width = 150;
             this.barEditItem3months.EditValueChanged += new System.EventHandler(this.barEditItem3months_EditValueChanged);
             this.barEditItemIncludeOrders.Caption = "Include orders";
             this.barEditItemIncludeOrders.Edit = this.repositoryItemCheckEditIncludeOrders;
             this.barEditItemIncludeOrders.EditValue = true;
             this.barEditItemIncludeOrders.Id = 5;
             this.barEditItemIncludeOrders.Name = "barEditItemIncludeOrders";
+            this.barEditItemIncludeOrders.Width = 160;
             this.barEditItemIncludeOrders.EditValueChanged += new System.EventHandler(this.barEditItemIncludeOrders_EditValueChanged);
             this.barLargeButtonItemAccumulated.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
             this.barLargeButtonItemAccumulated.Caption = "Accumulated";
@@ -676,11 +680,15 @@ namespace BrareVan.MainPanels
             this.repositoryItemPopupContainerEdit1.QueryDisplayText += new DevExpress.XtraEditors.Controls.QueryDisplayTextEventHandler(this.repositoryItemPopupContainerEdit1_QueryDisplayText);
             // The check items' own EditValueChanged handlers post the editor of the item's second link
             // (Links[1]); the bar item's EditValueChanged already runs on each toggle, so they stay unwired.
+            this.repositoryItemCheckEdit2.Caption = "Include organization";
             this.repositoryItemCheckEdit2.Name = "repositoryItemCheckEdit2";
+            this.repositoryItemCheckEdit3.Caption = "Next year";
             this.repositoryItemCheckEdit3.Name = "repositoryItemCheckEdit3";
             this.repositoryItemCheckEdit3.CheckedChanged += new System.EventHandler(this.repositoryItemCheckEdit3_CheckedChanged);
             this.repositoryItemCheckEdit5.Name = "repositoryItemCheckEdit5";
+            this.repositoryItemCheckEdit6.Caption = "Next 3 months";
             this.repositoryItemCheckEdit6.Name = "repositoryItemCheckEdit6";
+            this.repositoryItemCheckEditIncludeOrders.Caption = "Include orders";
             this.repositoryItemCheckEditIncludeOrders.Name = "repositoryItemCheckEditIncludeOrders";
             this.repositoryItemImageComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -787,6 +795,7 @@ namespace BrareVan.MainPanels
             this.gridView1.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridView1_ShowGridMenu);
             this.gridView2.GridControl = this.gridControl1;
             this.gridView2.Name = "gridView2";
+            this.gridView2.ViewCaption = "Order lines";
             this.gridView2.OptionsBehavior.Editable = false;
             this.gridView2.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridView2_ShowGridMenu);
             //
@@ -1005,20 +1014,20 @@ namespace BrareVan.MainPanels
             this.colValue11.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colValue11.Visible = true;
             this.colValue11.VisibleIndex = 7;
-            this.colValue2.Caption = "Value";
-            this.colValue2.FieldName = "Value";
+            this.colValue2.Caption = "Value 2";
+            this.colValue2.FieldName = "Value2";
             this.colValue2.Name = "colValue2";
             this.colValue2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colValue2.Visible = true;
             this.colValue2.VisibleIndex = 8;
-            this.colValue3.Caption = "Value";
-            this.colValue3.FieldName = "Value";
+            this.colValue3.Caption = "Value 3";
+            this.colValue3.FieldName = "Value3";
             this.colValue3.Name = "colValue3";
             this.colValue3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colValue3.Visible = true;
             this.colValue3.VisibleIndex = 9;
-            this.colValue4.Caption = "Value";
-            this.colValue4.FieldName = "Value";
+            this.colValue4.Caption = "Value 4";
+            this.colValue4.FieldName = "Value4";
             this.colValue4.Name = "colValue4";
             this.colValue4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colValue4.Visible = true;

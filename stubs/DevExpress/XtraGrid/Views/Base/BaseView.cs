@@ -16,6 +16,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public BorderStyles BorderStyle { get; set; }
+        /// <summary>The caption of a detail view's tab (the relation's name when empty).</summary>
+        public string ViewCaption { get; set; } = "";
 
         /// <summary>The grid that shows this view. Setting it registers the view with the grid.</summary>
         public GridControl GridControl

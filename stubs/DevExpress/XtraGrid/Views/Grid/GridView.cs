@@ -249,7 +249,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.SourceRowHandle = rowHandle;
                 view.SetChildSource(relations[i].GetValue(row));
                 detailViews.Add(view);
-                pages.Add(new KeyValuePair<string, BaseView>(relations[i].DisplayName, view));
+                pages.Add(new KeyValuePair<string, BaseView>(string.IsNullOrEmpty(view.ViewCaption) ? relations[i].DisplayName : view.ViewCaption, view));
             }
             if (Grid != null) Grid.Host.ShowDetails(pages);
             foreach (BaseView view in detailViews) GridControl.RaiseViewRegistered(view);
