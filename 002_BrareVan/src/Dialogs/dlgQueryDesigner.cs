@@ -1797,20 +1797,22 @@ namespace BrareVan.Dialogs {
                 current["SQLText"] = this.queryBuilder1.SQL;
                 this.GridSettings = this.GetSaveLayoutData();
                 current["GridSettings"] = GridSettings;
-                // The exported row always carries these fixed values. An import therefore arrives
-                // as a personal view named New view in the Imported group, with level and icon 0.
-                // The values are written into the bound row itself before WriteXml.
-                current["ViewName"] = "New view";
-                current["ViewGroup"] = "Imported";
-                current["ReqSecLevel"] = 0;
-                current["IconIndex"] = 0;
-                current["GridMode"] = GridStyle;
-                current["Personal"] = true;
-                current["CreatedBy"] = BrareVan.FMain.UserName;
                 this.bindingSource1.EndEdit();
+                // The exported copy always carries these fixed values, the open view keeps its own.
+                // An import therefore arrives as a personal view named New view in the Imported
+                // group, with level and icon 0.
+                BrareVan.DialogsDS.QueryDesignerDS export = (BrareVan.DialogsDS.QueryDesignerDS)queryDesignerDS1.Copy();
+                System.Data.DataRow row = export.ViewGlobal.Rows[queryDesignerDS1.ViewGlobal.Rows.IndexOf(current.Row)];
+                row["ViewName"] = "New view";
+                row["ViewGroup"] = "Imported";
+                row["ReqSecLevel"] = 0;
+                row["IconIndex"] = 0;
+                row["GridMode"] = GridStyle;
+                row["Personal"] = true;
+                row["CreatedBy"] = BrareVan.FMain.UserName;
                 // Writes every row in ViewGlobal as data without an inline schema. Reading it back
                 // relies on the schema of the typed table.
-                queryDesignerDS1.ViewGlobal.WriteXml(SaveDlg.FileName);
+                export.ViewGlobal.WriteXml(SaveDlg.FileName);
             }
         }
         
