@@ -1965,7 +1965,18 @@ namespace BrareVan {
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemBulkCopy),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemAdminImportHolidays),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemRegistration),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSetup)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSetup),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemUserManagement),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemUserGroupManagement),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemLookupManagement),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSetupSanity),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemDefaultSettings),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSeqNumbers),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemCustomStrings),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemCalendarEdit),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemAdmActivityCategory),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemAdmCompanyScores),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemAdmProjectScores)});
             this.navBarGroupAdministration.Name = "navBarGroupAdministration";
             // 
             // navBarItemImportData

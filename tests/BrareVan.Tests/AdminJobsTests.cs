@@ -260,8 +260,10 @@ namespace BrareVan.Tests
             }
         }
 
-        // The report designer's Templates menu puts a template's query into the design; Export XML
-        // writes the design to a file and Import XML in another designer reads the query back.
+        // The report designer's Templates menu puts a template's query into the design; the view
+        // saved as "All companies" in "Sales" and exported to a file keeps its name and group when
+        // saved again, and Import XML in another designer reads the query back and saves it as a
+        // new view.
         [Fact]
         public void TemplateExportedAndImportedIntoAnotherDesign()
         {
@@ -277,16 +279,38 @@ namespace BrareVan.Tests
                 Invoke(qd, "barButtonItem3_ItemClick", null, null);
                 template = Field<ActiveDatabaseSoftware.ActiveQueryBuilder.QueryBuilder>(qd, "queryBuilder1").SQL;
                 Assert.Contains("[caltato].[Company]", template);
+                SaveViewAs(qd, "All companies", "Sales");
                 AnswerFileDialog(file, "Save", () => Invoke(qd, "barLargeButtonItemExportXML_ItemClick", null, null));
+                Invoke(qd, "barLargeButtonItem1_ItemClick", null, null);
                 qd.Close();
 
                 Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
                 Dialogs.dlgQueryDesigner other = OpenForm<Dialogs.dlgQueryDesigner>();
                 AnswerFileDialog(file, "Open", () => Invoke(other, "barLargeButtonItemImportXML_ItemClick", null, null));
                 Assert.Equal(template, Field<ActiveDatabaseSoftware.ActiveQueryBuilder.QueryBuilder>(other, "queryBuilder1").SQL);
+                SaveViewAs(other, "Customers imported", "Imported");
                 other.Close();
             }
             System.IO.File.Delete(file);
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT [ViewName], [ViewGroup], [SQLText] FROM [caltato].[ViewGlobal] WHERE [ViewName] IN ('All companies', 'New view', 'Customers imported') ORDER BY [ViewName]", c))
+            {
+                DataTable views = new DataTable();
+                da.Fill(views);
+                Assert.Equal(new[] { "All companies/Sales", "Customers imported/Imported" }, views.Rows.Cast<DataRow>().Select(r => r["ViewName"] + "/" + r["ViewGroup"]));
+                Assert.Equal(template, views.Rows[1]["SQLText"]);
+            }
+        }
+
+        // Saves the designer's view through Save (as Save As for a view without a name yet).
+        static void SaveViewAs(Dialogs.dlgQueryDesigner qd, string name, string group)
+        {
+            MessageBoxes.AnswerDialog<Dialogs.dlgQuerySaveAs>(d =>
+            {
+                d.textEditViewName.EditValue = name;
+                d.comboBoxEditGroupName.EditValue = group;
+                Field<Button>(d, "simpleButtonOK").PerformClick();
+            }, DialogResult.OK, () => Invoke(qd, "barLargeButtonItem1_ItemClick", null, null));
         }
 
         // Window/Close All Editors closes the editor windows, not the other windows.
@@ -381,20 +405,265 @@ namespace BrareVan.Tests
             }
         }
 
-        // Administration/Registration shows the installation's registration read only: keys come
-        // from the licence service only.
+        // Administration/Registration: a key typed in is saved, and the next logon's licence check
+        // hands it to the licence library, which refuses it.
         [Fact]
-        public void RegistrationIsShownReadOnly()
+        public void RegistrationKeySavedAndRefusedAtLogon()
+        {
+            string before = FMain.CloseErrorMessage;
+            try
+            {
+                using (FMain main = new FMain())
+                {
+                    MessageBoxes.AnswerDialog<Dialogs.dlgRegistration>(f =>
+                    {
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SetRowCellValue(0, "CashRegKey", "ABCD-1234-EFGH");
+                        Field<Button>(f, "simpleButtonSave").PerformClick();
+                    }, DialogResult.OK, () => Invoke(main, "navBarItemRegistration_LinkClicked", null, null));
+                }
+                Utilities.LoadLookups();
+                Assert.Equal("ABCD-1234-EFGH", FMain.RegistrationLookup[0].CashRegKey);
+                Assert.False(Utilities.CheckLicense());
+                Assert.Equal("The licence key for ChannelCRM is not valid.", FMain.CloseErrorMessage);
+            }
+            finally
+            {
+                FMain.CloseErrorMessage = before;
+            }
+        }
+
+        // Opens an Administration item's table dialog, lets the job change its rows and saves them.
+        void SaveInDialog<T>(string link, Action<T, DataTable> edit) where T : Dialogs.dlgTableAdmin
         {
             using (FMain main = new FMain())
             {
-                MessageBoxes.AnswerDialog<Dialogs.dlgRegistration>(f =>
+                MessageBoxes.AnswerDialog<T>(f =>
                 {
-                    Assert.Equal(1, f.Table.Rows.Count);
-                    Assert.False(Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").OptionsBehavior.Editable);
-                    Assert.False(Field<Button>(f, "simpleButtonSave").Enabled);
-                }, DialogResult.OK, () => Invoke(main, "navBarItemRegistration_LinkClicked", null, null));
+                    edit(f, f.Table);
+                    Field<Button>(f, "simpleButtonSave").PerformClick();
+                }, DialogResult.OK, () => Invoke(main, link, null, null));
             }
+        }
+
+        // Administration/User Management: a user added and then changed is listed by the program's
+        // user look-up with the changed values.
+        [Fact]
+        public void UserAddedAndChangedIsListed()
+        {
+            SaveInDialog<Dialogs.dlgUserManagement>("navBarItemUserManagement_LinkClicked", (f, t) =>
+            {
+                DataRow r = t.NewRow();
+                r["UserId"] = "JDOE";
+                r["FirstNames"] = "John";
+                r["LastNames"] = "Doe";
+                r["IsActive"] = true;
+                t.Rows.Add(r);
+                Field<Button>(f, "simpleButtonSave").PerformClick();
+                r["EMail"] = "jdoe@example.com";
+                r["SecLevel"] = 5;
+            });
+            Lookups.UserSelectRow user = FMain.UserLookup.Single(u => u.UserId == "JDOE");
+            Assert.Equal("John Doe", user.FullName);
+            Assert.Equal("jdoe@example.com", user.EMail);
+            Assert.Equal(5, user.SecLevel);
+            Assert.False(user.OwnerRightCompany);
+        }
+
+        // Administration/User Groups: a user put in a new group makes the group one the main
+        // window's Groups panel offers.
+        [Fact]
+        public void UserGroupAddedIsOffered()
+        {
+            SaveInDialog<Dialogs.dlgUserGroups>("navBarItemUserGroupManagement_LinkClicked", (f, t) => t.Rows.Add("Key accounts", "SA"));
+            Assert.Contains(FMain.UserGroupLookup, g => g.GroupId == "Key accounts");
+            DbDirect2.UserGroup.UserGroupsDataTable members = new DbDirect2.UserGroup.UserGroupsDataTable();
+            new DbDirect2.UserGroupTableAdapters.UserGroupsTableAdapter().FillByGroup(members, "Key accounts");
+            Assert.NotNull(members.Rows.Find("SA"));
+        }
+
+        // Administration/Lookup Management: a primary relation appended in its grid, its id typed
+        // in the Id column shown, is saved and read into the program's look-up when the dialog closes.
+        [Fact]
+        public void PrimaryRelationAddedReachesTheLookup()
+        {
+            using (FMain main = new FMain())
+            {
+                MessageBoxes.AnswerDialog<Dialogs.dlgLookupManagement>(f =>
+                {
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                    ToolStrip strip = Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1").EmbeddedNavigator.Controls.OfType<ToolStrip>().Single();
+                    strip.Items.Cast<ToolStripItem>().Single(i => i.ToolTipText == "Append").PerformClick();
+                    view.SetFocusedRowCellValue(view.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.FieldName == "PrimRelationId"), 7);
+                    view.SetFocusedRowCellValue("Name", "Partner");
+                    Invoke(f, "barLargeButtonItem1_ItemClick", null, null);
+                }, DialogResult.OK, () => Invoke(main, "navBarItemLookupManagement_LinkClicked", null, null));
+            }
+            Assert.Equal("Partner", FMain.PrimRelationLookup.Single(r => r.PrimRelationId == 7).Name);
+        }
+
+        // Administration/Sanity Setup lists its findings from the program's settings and look-ups;
+        // a double-click on the calendar finding opens the business calendar.
+        [Fact]
+        public void SanityListsFindingsAndOpensTheCalendar()
+        {
+            Utilities.LoadLookups();
+            bool calendarOpened = false;
+            using (FMain main = new FMain())
+            {
+                MessageBoxes.AnswerDialog<Dialogs.dlgSanitySetup>(f =>
+                {
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvSanity");
+                    var texts = Enumerable.Range(0, view.DataRowCount).Select(h => (string)view.GetRowCellValue(h, "Text")).ToList();
+                    Assert.Contains("The number of users marked as active is " + FMain.UserLookup.Count, texts);
+                    for (int h = 0; h < view.DataRowCount; h++)
+                        if ((string)view.GetRowCellValue(h, "Area") == "Calendar")
+                            view.FocusedRowHandle = h;
+                    MessageBoxes.AnswerDialog<Dialogs.dlgBusinessCalendar>(c => calendarOpened = true, DialogResult.OK,
+                        () => Invoke(f, "gvSanity_DoubleClick", view, EventArgs.Empty));
+                }, DialogResult.OK, () => Invoke(main, "navBarItemSetupSanity_LinkClicked", null, null));
+            }
+            Assert.True(calendarOpened);
+        }
+
+        // Administration/Default Settings: a changed default is in force when the next logon reads
+        // the defaults.
+        [Fact]
+        public void DefaultChangedIsReadAtTheNextLogon()
+        {
+            string before = Defaults.DocumentFolder;
+            try
+            {
+                SaveInDialog<Dialogs.dlgDefaultSettings>("navBarItemDefaultSettings_LinkClicked", (f, t) =>
+                    t.Select("[Param] = 'DocumentFolder'").Single()["Val"] = "/srv/crm/documents");
+                Defaults.ReadDefaults();
+                Assert.Equal("/srv/crm/documents", Defaults.DocumentFolder);
+            }
+            finally
+            {
+                Defaults.DocumentFolder = before;
+            }
+        }
+
+        // Administration/Sequence Numbers: the customer key mask set there numbers the keys the
+        // company editor makes after the next logon.
+        [Fact]
+        public void CustomerKeyMaskNumbersTheKeys()
+        {
+            string before = Defaults.CustomerKeyMask;
+            try
+            {
+                SaveInDialog<Dialogs.dlgSequenceManagement>("navBarItemSeqNumbers_LinkClicked", (f, t) =>
+                {
+                    Assert.Equal(2, t.Rows.Count);
+                    t.Select("[Param] = 'CustomerKeyMask'").Single()["Val"] = "K-0000";
+                });
+                Defaults.ReadDefaults();
+                Assert.Equal("K-0042", Utilities.GetCustomerKey(42));
+            }
+            finally
+            {
+                Defaults.CustomerKeyMask = before;
+            }
+        }
+
+        // Administration/Custom Strings: a renamed label is kept and read back with the layouts.
+        [Fact]
+        public void CustomStringSavedAndReadBack()
+        {
+            SaveInDialog<Dialogs.dlgCustomStrings>("navBarItemCustomStrings_LinkClicked", (f, t) =>
+            {
+                DataRow r = t.Select("[Default] = 'Project'").SingleOrDefault();
+                if (r == null) t.Rows.Add("Project", "Assignment"); else r["Custom"] = "Assignment";
+            });
+            FormLayout.dtCustString = null;
+            FormLayout.LoadLayouts();
+            Assert.Equal("Assignment", FormLayout.GetCustomLabel("Project"));
+        }
+
+        // Administration/Business Calendar: a period added is numbered after the last one and
+        // found by the program's period look-up.
+        [Fact]
+        public void CalendarPeriodAddedIsFound()
+        {
+            int id = 0;
+            SaveInDialog<Dialogs.dlgBusinessCalendar>("navBarItemCalendarEdit_LinkClicked", (f, t) =>
+            {
+                DataRow r = t.NewRow();
+                r["StartTime"] = new DateTime(2031, 3, 1);
+                r["FinishTime"] = new DateTime(2031, 3, 31, 23, 59, 59);
+                r["MonthLabel"] = "March";
+                r["YearLabel"] = "2031";
+                t.Rows.Add(r);
+                id = Convert.ToInt32(r["PeriodId"]);
+            });
+            Assert.Equal("March", FMain.CalendarLookup.FindByPeriodId(id).MonthLabel);
+            Assert.Equal(id, Utilities.GetPeriodIdFromDate(new DateTime(2031, 3, 15)));
+        }
+
+        // Administration/Activity Categories: a category added is numbered after the last one and
+        // read into the program's category look-up.
+        [Fact]
+        public void ActivityCategoryAddedReachesTheLookup()
+        {
+            int id = 0;
+            SaveInDialog<Dialogs.dlgCategoryEdit>("navBarItemAdmActivityCategory_LinkClicked", (f, t) =>
+            {
+                DataRow r = t.NewRow();
+                r["Category"] = "Follow-up";
+                t.Rows.Add(r);
+                id = Convert.ToInt32(r["CategoryId"]);
+            });
+            Assert.True(id > 0);
+            Assert.Equal("Follow-up", FMain.ActivityCategoryDef.Single(c => c.CategoryId == id).Category);
+        }
+
+        // Administration/Company Score Setup: the default definition's label and header saved there
+        // are the ones the score grids read when the dialog closes.
+        [Fact]
+        public void CompanyScoreDefinitionSavedAndRead()
+        {
+            bool admin = Rights.Administrator;
+            try
+            {
+                using (FMain main = new FMain())
+                {
+                    Rights.Administrator = true;
+                    MessageBoxes.AnswerDialog<Dialogs.dlgCompanyScore>(f =>
+                    {
+                        var grid = Field<DevExpress.XtraVerticalGrid.VGridControl>(f, "vGridControl1");
+                        Assert.Equal("DEF", grid.GetCellValue(Field<DevExpress.XtraVerticalGrid.Rows.EditorRow>(f, "rowId"), 0));
+                        grid.SetCellValue(Field<DevExpress.XtraVerticalGrid.Rows.EditorRow>(f, "rowLabel1"), 0, "Budget known");
+                        grid.SetCellValue(Field<DevExpress.XtraVerticalGrid.Rows.EditorRow>(f, "rowHeader1"), 0, "B");
+                        Invoke(f, "barLargeButtonItem1_ItemClick", null, null);
+                    }, DialogResult.OK, () => Invoke(main, "navBarItemAdmCompanyScores_LinkClicked", null, null));
+                }
+            }
+            finally
+            {
+                Rights.Administrator = admin;
+            }
+            Assert.Equal("Budget known", FMain.CompanyScoreDef[0].Label1);
+            Assert.Equal("B", FMain.CompanyScoreDef[0].Header1);
+        }
+
+        // Administration/Project Score Setup: a definition added there is the one the project
+        // score grids read.
+        [Fact]
+        public void ProjectScoreDefinitionAddedIsRead()
+        {
+            SaveInDialog<Dialogs.dlgProjectScore>("navBarItemAdmProjectScores_LinkClicked", (f, t) =>
+            {
+                DataRow r = t.NewRow();
+                r["Id"] = "DEF";
+                r["Label1"] = "Decision maker met";
+                r["Header1"] = "D";
+                r["Value1"] = 20;
+                t.Rows.Add(r);
+            });
+            Lookups.ProjectScoreDefRow def = FMain.ProjectScoreDef.Single(d => d.Id == "DEF");
+            Assert.Equal("D", def.Header1);
+            Assert.Equal(20, def.Value1);
+            Assert.Equal("", def.Header2);
         }
 
         // The report designer's Change Style/Pivot shows the query's columns as pivot fields

@@ -37,21 +37,6 @@ namespace BrareVan.Tests
             }
         }
 
-        // A category added in the grid is numbered after the last one and reaches the table on Save.
-        [Fact]
-        public void CategoryAddedReachesTheTable()
-        {
-            using (Dialogs.dlgCategoryEdit f = new Dialogs.dlgCategoryEdit())
-            {
-                DataRow r = f.Table.NewRow();
-                r["Category"] = "Admin test category";
-                f.Table.Rows.Add(r);
-                f.Save();
-                Assert.True(Convert.ToInt32(r["CategoryId"]) > 0);
-                Assert.Equal(r["CategoryId"].ToString(), Scalar("SELECT [CategoryId] FROM [caltato].[ActivityCategorySource] WHERE [Category] = @C", "@C", "Admin test category").ToString());
-            }
-        }
-
         // A changed default is written to its row (found by its original key); a deleted one goes.
         [Fact]
         public void DefaultSettingChangedAndDeleted()
@@ -75,20 +60,6 @@ namespace BrareVan.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Defaults] WHERE [Param] = 'AdminTestB'")));
         }
 
-        // A renamed label is kept with the layouts and read back by the next load.
-        [Fact]
-        public void CustomStringSavedWithTheLayouts()
-        {
-            using (Dialogs.dlgCustomStrings f = new Dialogs.dlgCustomStrings())
-            {
-                FormLayout.ChangeOrMakeCustomLabel("Company", "Customer");
-                f.Save();
-            }
-            FormLayout.dtCustString = null;
-            FormLayout.LoadLayouts();
-            Assert.Equal("Customer", FormLayout.GetCustomLabel("Company"));
-        }
-
         // Documents are found by their identity key: a corrected title is written to its row, a
         // deleted document's row goes.
         [Fact]
@@ -107,19 +78,6 @@ namespace BrareVan.Tests
             }
             Assert.Equal("Offer", Scalar("SELECT [Title] FROM [caltato].[Document] WHERE [DocumentId] = @Id", "@Id", keep));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Document] WHERE [DocumentId] = @Id", "@Id", drop)));
-        }
-
-        // The sequence numbers are the SYSTEM defaults whose names start with "Seq", no others.
-        [Fact]
-        public void SequenceNumbersAreTheSeqDefaults()
-        {
-            Scalar("INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val]) VALUES ('SYSTEM', 'SeqOrder', '1000')");
-            Scalar("INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val]) VALUES ('SA', 'SeqMine', '5')");
-            using (Dialogs.dlgSequenceManagement f = new Dialogs.dlgSequenceManagement())
-            {
-                Assert.Equal(1, f.Table.Rows.Count);
-                Assert.Equal("1000", f.Table.Rows[0]["Val"]);
-            }
         }
     }
 }

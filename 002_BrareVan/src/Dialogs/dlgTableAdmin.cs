@@ -66,6 +66,11 @@ namespace BrareVan.Dialogs
             }
             Table = new DataTable(table);
             adapter.Fill(Table);
+            // New rows start as the schema's defaults do (empty text, 0, false): the program's
+            // typed rows read these columns as values, so a null would stop the screens that show them.
+            foreach (DataColumn c in Table.Columns)
+                if (!keys.Contains(c.ColumnName) && (c.DataType == typeof(string) || c.DataType.IsPrimitive || c.DataType == typeof(decimal)))
+                    c.DefaultValue = c.DataType == typeof(string) ? (object)"" : Convert.ChangeType(0, c.DataType);
             Table.TableNewRow += Table_TableNewRow;
             gridControl1.DataSource = Table;
         }
@@ -89,13 +94,16 @@ namespace BrareVan.Dialogs
             e.Row[keyToNumber] = max + 1;
         }
 
-        /// <summary>Writes the grid's changes to the table.</summary>
+        /// <summary>Writes the grid's changes to the table; the program's lookups are read again, so they are in force at once.</summary>
         public virtual void Save()
         {
             gridView1.PostEditor();
             gridView1.UpdateCurrentRow();
             if (adapter != null)
+            {
                 adapter.Update(Table);
+                Utilities.LoadLookups();
+            }
         }
 
         private void simpleButtonSave_Click(object sender, EventArgs e)

@@ -1968,6 +1968,13 @@ VALUES (N'', N'', N'', N'', N'', N'', N'', 0, N'', 0, N'',
     0, N'', 0, N'', 0, N'', N'', N'', N'')
 GO
 
+-- the default company score definition 'DEF', which the score set-up edits and never deletes
+INSERT INTO [caltato].[CompanyScoreDef] ([Id], [Label1], [Label2], [Label3], [Label4], [Label5], [Label6], [Label7], [Label8], [Label9], [Label10], [Label11], [Label12], [Label13], [Label14], [Label15], [Label16],
+    [Header1], [Header2], [Header3], [Header4], [Header5], [Header6], [Header7], [Header8], [Header9], [Header10], [Header11], [Header12], [Header13], [Header14], [Header15], [Header16])
+VALUES (N'DEF', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'',
+    N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'')
+GO
+
 INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val], [Central]) VALUES (N'SYSTEM', N'AppTitle', N'CRM', 1)
 INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val], [Central]) VALUES (N'SYSTEM', N'CompanyName', N'', 1)
 INSERT INTO [caltato].[Defaults] ([UserId], [Param], [Val], [Central]) VALUES (N'SYSTEM', N'DefaultCountry', N'DNK', 1)

@@ -85,7 +85,13 @@ namespace DevExpress.XtraVerticalGrid
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged) grid.Invalidate();
-            else RefreshLayout();
+            else
+            {
+                // A binding source bound while its form initialised gets its item properties only now.
+                if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                    props = ListBindingHelper.GetListItemProperties(list);
+                RefreshLayout();
+            }
         }
 
         void OnPositionChanged(object sender, EventArgs e) { if (!syncing && currency != null) FocusedRecord = currency.Position; }
