@@ -23,11 +23,10 @@ namespace BrareVan.Tests
         }
 
         // An activity of the user that starts now and reminds on start is shown once with its
-        // type, time and subject; an activity of another user is not.
+        // type (the name a new database gives type 1), time and subject; an activity of another user is not.
         [Fact]
         public void ReminderIsShownForTheUsersActivity()
         {
-            db.Execute("INSERT INTO [caltato].[ActivityType] ([TypeId], [Name]) VALUES (1, 'Phone call')");
             string start = DateTime.Now.AddMinutes(-1).ToString("yyyy-MM-dd HH:mm:ss");
             db.Execute("INSERT INTO [caltato].[Activity] ([TypeId], [Subject], [StartTime], [FinishTime], [Owner], [Done], [RemindOnStart], [RemindBeforeStart]) VALUES (1, 'Call Fabrikam', '" + start + "', '" + start + "', 'SA', 0, 1, 0)");
             db.Execute("INSERT INTO [caltato].[Activity] ([TypeId], [Subject], [StartTime], [FinishTime], [Owner], [Done], [RemindOnStart], [RemindBeforeStart]) VALUES (1, 'Not mine', '" + start + "', '" + start + "', 'OTHER', 0, 1, 0)");

@@ -91,6 +91,7 @@ namespace BrareVan.Tests
         public void CompanySearchOpensTheCompanyByDoubleClick()
         {
             int id = NewCompany("Searchable Hansen ApS");
+            Utilities.LoadLookups();
             using (FMain main = new FMain())
             {
                 Invoke(main, "navBarItemSearchCompany_LinkClicked", null, null);
@@ -107,6 +108,7 @@ namespace BrareVan.Tests
                     Assert.Empty(shown);
                     Assert.Equal(id, editor.CompanyId);
                     Assert.Equal("Searchable Hansen ApS", Field<Control>(editor, "textEdit1").Text);
+                    Assert.Equal("Denmark", Field<Control>(editor, "lookUpEdit3").Text);
                     Assert.True(Field<Control>(editor, "textEdit1").Width > 0);
                 }
                 finally { editor.Close(); panel.Close(); }
@@ -219,25 +221,27 @@ namespace BrareVan.Tests
         }
 
         // Companies by Criteria: the criteria dialog builds the query from what the user fills in
-        // (here a zip range), and the criteria tab shows the companies that meet it.
+        // (here a zip range and a country), and the criteria tab shows the companies that meet it,
+        // with their potential and country as a new database names them.
         [Fact]
         public void CriteriaSearchFindsTheCompaniesInTheZipRange()
         {
-            // The look-up rows the query joins: the "none" potential new companies get, and their country.
-            foreach (string sql in new[] { "INSERT INTO [caltato].[Potential] ([PotentialId], [Name], [Rank]) VALUES (0, 'None', 0)",
-                "INSERT INTO [caltato].[Country] ([Country], [Name], [Phone]) VALUES ('DNK', 'Denmark', '45')" })
-                try { Scalar(sql); } catch (SqlException) { }
             int inside = NewCompany("Criteria Inside A/S");
             int outside = NewCompany("Criteria Outside A/S");
             Scalar("UPDATE [caltato].[Company] SET [Zip] = '7100' WHERE [CompanyId] = @C", "@C", inside);
             Scalar("UPDATE [caltato].[Company] SET [Zip] = '9000' WHERE [CompanyId] = @C", "@C", outside);
+            Utilities.LoadLookups();
             // The dialog's Search as the main window's handler then runs it (the dialog's Load reads the
-            // trade codes beside the program, which the test runner is not).
+            // trade codes beside the program, which the test runner is not, so the country list is
+            // filled from the countries as Load fills it).
             using (FMain main = new FMain())
             using (Dialogs.dlgCompanyQuery d = new Dialogs.dlgCompanyQuery())
             {
                 Field<Control>(d, "textEditZipFrom").Text = "7000";
                 Field<Control>(d, "textEditZipTo").Text = "7999";
+                var countries = Field<DevExpress.XtraEditors.CheckedListBoxControl>(d, "checkedListBoxControlCountry");
+                foreach (Lookups.CountryRow dr in FMain.CountryLookup)
+                    countries.Items.Add(dr.Country, dr.Name, dr.Country == "DNK" ? CheckState.Checked : CheckState.Unchecked, true);
                 Invoke(d, "simpleButton1_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, d.DialogResult);
                 wpCompanySearch panel = new wpCompanySearch { MdiParent = main, SearchScope = SearchType.stCriteria };
@@ -249,6 +253,9 @@ namespace BrareVan.Tests
                     var ids = Enumerable.Range(0, view.RowCount).Select(i => Convert.ToInt32(view.GetRowCellValue(i, "CompanyId"))).ToList();
                     Assert.Contains(inside, ids);
                     Assert.DoesNotContain(outside, ids);
+                    int row = ids.IndexOf(inside);
+                    Assert.Equal("None", view.GetRowCellValue(row, "Potential"));
+                    Assert.Equal("Denmark", view.GetRowCellValue(row, "Country"));
                 }
                 finally { panel.Close(); }
             }

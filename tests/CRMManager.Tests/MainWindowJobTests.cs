@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CRMManager;
@@ -185,10 +186,12 @@ namespace CRMManager.Tests
         [Fact]
         public void PhoneCodeEditorFillsMissingCodesFromTheListAndSavesThem()
         {
-            Scalar("CCRMDB", "INSERT INTO [caltato].[Country] ([Country], [Name], [Phone]) VALUES ('DNK', 'Denmark', '')");
+            // A new database's countries are listed, without phone codes until the list fills them in.
             using (fPhoneCodeEdit f = new fPhoneCodeEdit())
             {
                 f.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                Assert.Contains("Denmark", Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Name")));
                 Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonFill").PerformClick();
                 Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonSave").PerformClick();
             }
