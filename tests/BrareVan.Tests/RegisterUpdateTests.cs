@@ -5,6 +5,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
 using Tests.Shared;
 using Xunit;
 
@@ -27,12 +30,12 @@ namespace BrareVan.Tests
                 "<NNE><Company><tdcId>4242</tdcId><officialName>Register Test A/S</officialName><street>Havnegade 1</street>" +
                 "<district>Odense C</district><zipCode>5000</zipCode><cvrNo>12345678</cvrNo><phone>66112233</phone><fax>66112234</fax>" +
                 "<email>info@register.dk</email><numberOfEmployees>12</numberOfEmployees><PNo>1001</PNo><companyForm>A/S</companyForm>" +
-                "<statusText>Normal</statusText>" +
+                "<statusText>Normal</statusText><creditRating>A</creditRating>" +
                 "<DecisionMaker><firstName>Eva</firstName><lastName>Holm</lastName><title>CEO</title><group>Direktion</group></DecisionMaker>" +
                 "<Trade><tradeCode>620100</tradeCode><trade>Computer programming</trade><primary>true</primary></Trade>" +
                 "<Finance><year>2020</year><accountingDate>2020-12-31</accountingDate><turnover>4000000</turnover><numberOfEmployees>10</numberOfEmployees></Finance>" +
                 "<Finance><year>2021</year><accountingDate>2021-12-31</accountingDate><turnover>5000000</turnover><numberOfEmployees>12</numberOfEmployees></Finance>" +
-                "</Company></NNE>");
+                "</Company><CreditRating><key>A</key><text>Good</text></CreditRating></NNE>");
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -92,6 +95,40 @@ namespace BrareVan.Tests
             Assert.Equal(id, new NNE.NneMap().CleanByTdcId(4242, 0));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Contact] WHERE [FirstNames] = 'Eva' AND [LastNames] = 'Holm'")));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Company] WHERE [TDC_ID] = 4242")));
+        }
+
+        // The company editor of a company fetched from the register: its NNM menu offers the register's
+        // items (credit rating, finance statement), not the look-up, and Credit rating shows the register's rating.
+        [Fact]
+        public void CompanyEditorOffersTheRegisterItemsOfAFetchedCompany()
+        {
+            int id = new NNE.NneMap().CleanByTdcId(4242, 0);
+            FormLayout.LoadLayouts();
+            FCompany editor = new FCompany();
+            editor.Show();
+            try
+            {
+                Call(editor, "OpenCompany", id);
+                Call(editor, "barSubItemNNM_Popup", null, EventArgs.Empty);
+                Assert.Equal(BarItemVisibility.Always, Item(editor, "barButtonItemCreditRating").Visibility);
+                Assert.Equal(BarItemVisibility.Always, Item(editor, "barButtonItemFinanceStatement").Visibility);
+                Assert.Equal(BarItemVisibility.Never, Item(editor, "barButtonItemNNMLookup").Visibility);
+                var shown = MessageBoxes.Answer(DialogResult.OK, () => Call(editor, "barButtonItemCreditRating_ItemClick", null, null));
+                Assert.Equal(new[] { "A" }, shown);
+            }
+            // The owner and priority boxes write back what the fetched company lacks (owner IMPORT is no user,
+            // no priority), so closing asks to save: no.
+            finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
+        }
+
+        static BarItem Item(FCompany editor, string name)
+        {
+            return (BarItem)typeof(FCompany).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
         }
     }
 }

@@ -162,6 +162,8 @@ namespace BrareVan.EditorsDS {
 
             private global::System.Data.DataColumn columnDebtorGroup;
 
+            private global::System.Data.DataColumn columnTDC_ID;
+
             public CompanyDataTable() {
                 this.TableName = "Company";
                 this.BeginInit();
@@ -514,6 +516,7 @@ namespace BrareVan.EditorsDS {
                 this.columnDeliveryTermId = base.Columns["DeliveryTermId"];
                 this.columnDefaultCurrency = base.Columns["DefaultCurrency"];
                 this.columnDebtorGroup = base.Columns["DebtorGroup"];
+                this.columnTDC_ID = base.Columns["TDC_ID"];
             }
 
             private void InitClass() {
@@ -589,6 +592,8 @@ namespace BrareVan.EditorsDS {
                 base.Columns.Add(this.columnDefaultCurrency);
                 this.columnDebtorGroup = new global::System.Data.DataColumn("DebtorGroup", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDebtorGroup);
+                this.columnTDC_ID = new global::System.Data.DataColumn("TDC_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTDC_ID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnCompanyId}, true));
                 this.columnCompanyId.AllowDBNull = false;
