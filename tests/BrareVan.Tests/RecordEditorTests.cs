@@ -378,6 +378,33 @@ namespace BrareVan.Tests
             }
         }
 
+        // File > New > Position: the user names the position and picks its company; Save writes
+        // both. New then shows a position without a company (the picker showed the last one's), and
+        // the first position reopens with its company.
+        [Fact]
+        public void NewPositionTakesItsCompanyAndSaves()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Position Customer A/S"));
+            using (FPosition f = new FPosition())
+            {
+                f.Show();
+                Invoke(f, "NewPosition");
+                int id = f._PositionId;
+                Field<DevExpress.XtraEditors.TextEdit>(f, "NameTextEdit").MaskBox.Text = "Welder";
+                UserControls.ucPickCompany picker = Field<UserControls.ucPickCompany>(f, "ucPickCompany1");
+                Pick(picker, "Position Customer");
+                Invoke(f, "barLargeButtonItemSave_ItemClick", null, null);
+                Assert.Equal("Welder|" + company, Scalar("SELECT [Name] + '|' + CAST([CompanyId] AS NVARCHAR(10)) FROM [caltato].[HR_Position] WHERE [PositionId] = @P", "@P", id));
+
+                Invoke(f, "barLargeButtonItem2_ItemClick", null, null);
+                Assert.NotEqual(id, f._PositionId);
+                Assert.Equal("", picker.popupContainerEdit1.Text);
+                Invoke(f, "OpenPosition", id);
+                Assert.Equal("Position Customer A/S", picker.popupContainerEdit1.Text);
+                MessageBoxes.Answer(DialogResult.No, f.Close);
+            }
+        }
+
         // A company's Contacts tab shows each contact's mail when the occupation has none of its own.
         [Fact]
         public void CompanysContactsTabShowsTheContactsMail()

@@ -21,6 +21,9 @@ namespace BrareVan.UserControls
             this.spinEdit1.Size = new System.Drawing.Size(60, 20);
             this.spinEdit1.TabStop = false;
             ((System.ComponentModel.ISupportInitialize)(this.spinEdit1.Properties)).EndInit();
+            // A record without a company shows no name (Mono leaves the name bound to the editor's
+            // emptied company list on the control, so a new record showed the last one's company).
+            this.spinEdit1.EditValueChanged += delegate { if (spinEdit1.Value == 0) popupContainerEdit1.Text = ""; };
             this.Controls.Add(this.spinEdit1);
             this.Name = "ucPickCompany";
         }
