@@ -61,6 +61,16 @@ namespace BrareVan.Tests
                 Assert.True(Field<DevExpress.XtraNavBar.NavBarGroup>(main, "navBarGroupAdministration").Visible);
                 Assert.Contains(FMain.UserLookup, u => u.UserId == "SA");
             }
+            // The next start's logon offers the server and database this one accepted, read again
+            // from the user's settings.
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null)).Reload();
+            using (dlgLogon next = new dlgLogon())
+            {
+                next.Show();
+                Assert.Equal("127.0.0.1," + db.Server.Port, Field<Control>(next, "textEditServer").Text);
+                Assert.Equal("CCRMDB", Field<Control>(next, "textEditDatabase").Text);
+            }
         }
 
         // Cancelling the logon closes the main window.

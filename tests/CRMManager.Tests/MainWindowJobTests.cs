@@ -81,6 +81,21 @@ namespace CRMManager.Tests
             Assert.True(utilities.TestConnection());
         }
 
+        // The next start's logon offers the server and login the last one accepted: the settings
+        // are read again from the user's file, as at a new start.
+        [Fact]
+        public void NextLogonOffersTheLastAcceptedServer()
+        {
+            typeof(FMain).Assembly.GetType("CRMManager.Properties.Settings").GetMethod("Reload")
+                .Invoke(typeof(FMain).Assembly.GetType("CRMManager.Properties.Settings").GetProperty("Default").GetValue(null, null), null);
+            using (dlgLogon dlg = new dlgLogon())
+            {
+                dlg.Show();
+                Assert.Equal(Server, Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditServer").Text);
+                Assert.Equal("sa", Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserId").Text);
+            }
+        }
+
         [Fact]
         public void LogonWithAWrongPasswordIsRefused()
         {
