@@ -213,6 +213,42 @@ namespace BrareVan.Tests
             }
         }
 
+        // Edit/Settings, Appearance: the skin picked from the list by its arrow is the main window's
+        // skin, saved when the program closes and read again at the next start.
+        [Fact]
+        public void PickedSkinIsKeptForTheNextStart()
+        {
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            object before = settings["ApplicationLook"];
+            try
+            {
+                using (FMain main = new FMain())
+                {
+                    MessageBoxes.AnswerDialog<Dialogs.dlgSettings>(d =>
+                    {
+                        Field<DevExpress.XtraLayout.TabbedControlGroup>(d, "tabbedControlGroup1").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(d, "layoutControlGroup3");
+                        DevExpress.XtraEditors.ComboBoxEdit skin = Field<DevExpress.XtraEditors.ComboBoxEdit>(d, "comboBoxEditUISkin");
+                        skin.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Single().PerformClick();
+                        ListBox list = skin.PopupForm.Controls.OfType<ListBox>().Single();
+                        list.SelectedItem = "Stardust";
+                        typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                        Field<Button>(d, "simpleButton2").PerformClick();
+                    }, DialogResult.OK, () => Invoke(main, "barButtonItem12_ItemClick", null, null));
+                    MessageBoxes.Answer(DialogResult.OK, () => Invoke(main, "FMain_FormClosing", main, new FormClosingEventArgs(CloseReason.UserClosing, false)));
+                    Invoke(main, "FMain_FormClosed", main, new FormClosedEventArgs(CloseReason.UserClosing));
+                }
+                settings.Reload();
+                Assert.Equal("Stardust", settings["ApplicationLook"]);
+            }
+            finally
+            {
+                settings["ApplicationLook"] = before;
+                settings.Save();
+            }
+        }
+
         // Edit/Copy and Paste reach the text box that has the focus inside an editor's control.
         [Fact]
         public void CopyAndPasteReachTheFocusedTextBox()

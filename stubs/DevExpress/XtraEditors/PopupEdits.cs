@@ -129,6 +129,8 @@ namespace DevExpress.XtraEditors
             if (closeUp.AcceptValue) SetEditValue(closeUp.Value, true);
             Properties.RaiseClosed(this, new ClosedEventArgs(mode));
             if (MaskBox.CanFocus) MaskBox.Focus();
+            // As in the real editor, the text of a picked value is the selected text.
+            if (closeUp.AcceptValue) MaskBox.SelectAll();
         }
 
         protected override void OnClickButton(EditorButton button)
@@ -221,8 +223,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             if (e.Handled || e.Alt || Properties.ReadOnly || ListItems.Count == 0) return;
-            if (e.KeyCode == Keys.Down) { SetEditValue(ItemValue(ListItems[Math.Min(ListItems.Count - 1, SelectedIndex + 1)]), true); e.Handled = true; }
-            else if (e.KeyCode == Keys.Up && SelectedIndex > 0) { SetEditValue(ItemValue(ListItems[SelectedIndex - 1]), true); e.Handled = true; }
+            if (e.KeyCode == Keys.Down) { SetEditValue(ItemValue(ListItems[Math.Min(ListItems.Count - 1, SelectedIndex + 1)]), true); MaskBox.SelectAll(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Up && SelectedIndex > 0) { SetEditValue(ItemValue(ListItems[SelectedIndex - 1]), true); MaskBox.SelectAll(); e.Handled = true; }
         }
     }
 

@@ -179,16 +179,20 @@ namespace DevExpress.XtraEditors
         }
 
         string builtButtons;
+        EditorButton[] builtFor;
 
         void BuildButtons()
         {
             if (buttonPanel == null) return;
             // Rebuilt only when the buttons change: a property change made while a button is being
-            // pressed (e.g. a drop-down's items filled on ShowingEditor) keeps that button alive.
+            // pressed (e.g. a drop-down's items filled on ShowingEditor) keeps that button alive. A
+            // button put in the place of a like one (the designer's drop-down arrow replacing the
+            // editor's first one) is a change: the shown button must press the button in the list.
             string key = string.Join("|", Properties.Buttons.Cast<EditorButton>().Select(eb =>
                 eb.Kind + ";" + eb.Visible + ";" + eb.Enabled + ";" + eb.IsLeft + ";" + eb.Caption + ";" + eb.Width + ";" + (eb.Image != null)));
-            if (key == builtButtons) return;
+            if (key == builtButtons && builtFor.SequenceEqual(Properties.Buttons)) return;
             builtButtons = key;
+            builtFor = Properties.Buttons.ToArray();
             foreach (Panel panel in new[] { buttonPanel, leftPanel })
             {
                 foreach (Control c in panel.Controls) c.Dispose();
