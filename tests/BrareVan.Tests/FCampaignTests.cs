@@ -82,5 +82,35 @@ namespace BrareVan.Tests
                 MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, () => f.Close());
             }
         }
+
+        // A saved campaign is not seen as changed: the name editor the user left validates (Mono writes its value
+        // back), Save and Save targets write, then Create calls goes on to its dialog without "Save needed", and
+        // Close closes without asking (the customer picker's 0 for no customer was written back as a change).
+        [Fact]
+        public void SavedCampaignGoesOnToCreateCallsAndClosesWithoutAsking()
+        {
+            int campaign = Scalar("EXEC [caltato].[spNewCampaign] @Name = N'Autumn calls', @CreatedBy = N'SA'");
+            int company = Scalar("INSERT INTO [caltato].[Company] ([Name], [Zip], [Owner], [CreatedBy]) VALUES (N'Call Target', N'1000', N'SA', N'SA'); SELECT SCOPE_IDENTITY()");
+            new DbDirect2.AddToCampaign().Add(campaign, company, 0);
+            using (FCampaign f = new FCampaign())
+            {
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+                f.Show();
+                Call(f, "OpenCampaign", campaign);
+                Call(f, "barLargeButtonItem1_ItemClick", null, null);
+                Field<DevExpress.XtraEditors.TextEdit>(f, "textEdit1").DoValidate();
+                DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageTargets");
+                System.Windows.Forms.Application.DoEvents();
+                Call(f, "barLargeButtonItem8_ItemClick", null, null);
+                bool dialog = false;
+                var boxes = MessageBoxes.Answer(System.Windows.Forms.DialogResult.OK, () =>
+                    MessageBoxes.AnswerDialog<Dialogs.dlgCampaignCreateCalls>(d => dialog = true, System.Windows.Forms.DialogResult.Cancel,
+                        () => Call(f, "barButtonItemCreateCalls_ItemClick", null, null)));
+                Assert.Empty(boxes);
+                Assert.True(dialog);
+                Assert.Empty(MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, () => f.Close()));
+            }
+        }
     }
 }

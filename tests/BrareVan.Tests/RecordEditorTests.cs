@@ -68,7 +68,8 @@ namespace BrareVan.Tests
         }
 
         // File > New > Project: a new project opens; the typed name and the picked customer make
-        // it changed (Save enabled), the customer's name shows, and Save writes both.
+        // it changed (Save enabled), the customer's name shows, Save writes both, and Close then closes without
+        // asking (the new project's date, set by code, was only written back at the close).
         [Fact]
         public void NewProjectTakesNameAndCustomerAndSaves()
         {
@@ -88,7 +89,7 @@ namespace BrareVan.Tests
 
                 Invoke(f, "barLargeButtonSave_ItemClick", null, null);
                 Assert.False(save.Enabled);
-                MessageBoxes.Answer(DialogResult.No, f.Close);
+                Assert.Empty(MessageBoxes.Answer(DialogResult.No, f.Close));
                 Assert.Equal("Warehouse roof|" + company, Scalar("SELECT [Name] + '|' + CAST([CompanyId] AS NVARCHAR(10)) FROM [caltato].[Project] WHERE [ProjectId] = @P", "@P", id));
             }
         }

@@ -43,6 +43,25 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        /// <summary>Mono's ContainerControl.Validate does nothing. On Windows a save's Validate and the
+        /// BindingSource.EndEdit after it hand on every editor value not yet in its binding (the focused editor's,
+        /// and one set by code, such as a new project's date); here each editor of the form hands such a value on.</summary>
+        public new bool Validate()
+        {
+            if (Type.GetType("Mono.Runtime") != null) WriteChangedValues(this);
+            return base.Validate();
+        }
+
+        static void WriteChangedValues(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var edit = c as BaseEdit;
+                if (edit != null) edit.WriteChangedValue();
+                WriteChangedValues(c);
+            }
+        }
     }
 
     public class XtraUserControl : UserControl

@@ -55,8 +55,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Mono's Binding raises no BindingComplete, which the editors' forms rely on to see a value the user
         /// gave (a record made dirty, a picked company shown): once a value the editor got since the binding last
         /// showed its row's value (by the user or by code) reaches the row, the binding's manager (and so its
-        /// BindingSource) raises BindingComplete(DataSourceUpdate, Success). Mono also writes unchanged values back
-        /// when the editor validates; those raise nothing.</summary>
+        /// BindingSource) raises BindingComplete(DataSourceUpdate, Success).</summary>
         void BindingParse(object sender, ConvertEventArgs e)
         {
             var b = (Binding)sender;
@@ -228,8 +227,30 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValidating(CancelEventArgs e)
         {
-            base.OnValidating(e);
+            // Mono's bindings write the editor's value back to the row at each validation (a form validates all its
+            // editors when it closes), which leaves the row changed even where the value is the same or is a spin
+            // editor's 0 for an empty column. As on Windows, an editor that got no value since its binding showed the
+            // row writes nothing.
+            var kept = new System.Collections.Generic.List<Binding>();
+            if (!modifiedSinceFormat && Type.GetType("Mono.Runtime") != null)
+                foreach (Binding b in DataBindings)
+                    if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; kept.Add(b); }
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in kept) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
             properties.RaiseValidating(this, e);
+        }
+
+        /// <summary>Hands a value the editor got since its binding showed the row (by the user or by code) on to the
+        /// binding, as a save's BindingSource.EndEdit does on Windows (XtraForm.Validate).</summary>
+        internal void WriteChangedValue()
+        {
+            if (!modifiedSinceFormat) return;
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
+                try { binding.WriteValue(); }
+                catch (Exception e) when (e is FormatException || e is InvalidCastException || e is ArgumentException || e is OverflowException) { }
+            }
         }
 
         bool innerJustLeft;
