@@ -1085,9 +1085,6 @@ namespace BrareVan
             this.barSubItem5.Caption = "More";
             this.barSubItem5.Id = 59;
             this.barSubItem5.Name = "barSubItem5";
-            this.barSubItem5.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem2)});
             // 
             // barLargeButtonItemDelete
             // 

@@ -106,6 +106,14 @@ namespace BrareVan.Tests
                 Field<BarCheckItem>(todo, "barCheckItemShowText").Checked = true;
                 Assert.Equal("Notes on Call Hansen", rows[0].Text);
 
+                // The rows' menu shows Move To beside its date editor.
+                PopupMenu menu = Field<PopupMenu>(todo, "popupMenu1");
+                menu.ShowPopup(System.Drawing.Point.Empty);
+                Control moveTo = ((ToolStripControlHost)(ToolStripItem)((System.Collections.IList)typeof(BarItemLink).GetField("Views", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Field<BarEditItem>(todo, "barEditItemMoveTo").Links[0]))[0]).Control;
+                Assert.Equal("Move To", moveTo.Controls.OfType<Label>().Single().Text);
+                Assert.Single(moveTo.Controls.OfType<DevExpress.XtraEditors.DateEdit>());
+                ((ContextMenuStrip)typeof(PopupMenu).GetField("strip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu)).Close();
+
                 var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(todo, "gvToDo");
                 view.FocusedRowHandle = view.GetRowHandle(0);
                 view.SelectRow(view.FocusedRowHandle);
@@ -137,6 +145,15 @@ namespace BrareVan.Tests
                 Invoke(main, "OpenCalendar");
                 wpCalendar cal = Field<wpCalendar>(main, "FormCalendar");
                 Application.DoEvents();
+                // The view buttons show their captions (their glyphs are blank).
+                foreach (var b in new[] { Tuple.Create("barButtonItemDayView", "Day View"), Tuple.Create("barButtonItemWorkWeekView", "Work Week View"),
+                    Tuple.Create("barLargeButtonItemWeekView", "Week View"), Tuple.Create("barButtonItemMonthView", "Month View"),
+                    Tuple.Create("barLargeButtonItemTimeLineView", "Time Line View") })
+                {
+                    ToolStripItem view = (ToolStripItem)((System.Collections.IList)typeof(BarItemLink).GetField("Views", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Field<BarItem>(cal, b.Item1).Links[0]))[0];
+                    Assert.Equal(b.Item2, view.Text);
+                    Assert.NotEqual(ToolStripItemDisplayStyle.Image, view.DisplayStyle);
+                }
                 DateTime start = DateTime.Today.AddHours(13);
                 cal.schedulerControl1.ActiveView.SetSelection(new TimeInterval(start, start.AddHours(1)), new Resource("SA", ""));
                 Invoke(cal, "barLargeButtonItem11_ItemClick_1", null, null);

@@ -126,6 +126,8 @@ namespace BrareVan.Tests
             try
             {
                 Invoke(editor, "OpenCompany", id);
+                // The More menu holds no editors without caption or job.
+                Assert.DoesNotContain(Field<BarSubItem>(editor, "barSubItem5").ItemLinks, l => l.Item is BarEditItem);
                 BarItem save = Field<BarItem>(editor, "barButtonSave");
                 Assert.False(save.Enabled);
                 Type(Field<Control>(editor, "textEdit2"), "Nygade 7");

@@ -81,6 +81,14 @@ namespace BrareVan.Tests
             using (OfficeUtils.GWSync f = new OfficeUtils.GWSync())
             {
                 f.Show();
+                // The tool bar and the Tools menu name the scans their items run.
+                Func<string, DevExpress.XtraBars.BarItem> item = name => (DevExpress.XtraBars.BarItem)typeof(OfficeUtils.GWSync)
+                    .GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                var views = typeof(DevExpress.XtraBars.BarItemLink).GetField("Views", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                Assert.Equal("Scan", ((System.Windows.Forms.ToolStripItem)((System.Collections.IList)views.GetValue(item("barButtonItemScan").Links[0]))[0]).Text);
+                Assert.Equal("Deep scan", ((System.Windows.Forms.ToolStripItem)((System.Collections.IList)views.GetValue(item("barButtonItemDeepScan").Links[0]))[0]).Text);
+                Assert.Equal(new[] { "Incoming mails", "Outgoing mails", "Appointments", "Contacts", "Deep scan: incoming mails", "Deep scan: outgoing mails", "Deep scan: appointments", "Deep scan: contacts" },
+                    System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(((DevExpress.XtraBars.BarSubItem)item("barSubItem2")).ItemLinks, l => l.Item.Caption)));
                 f.SyncNow(true, "A");
             }
             object id = Scalar("SELECT [ActivityId] FROM [caltato].[Activity] WHERE [Subject] = @S", "@S", "GroupWise review");

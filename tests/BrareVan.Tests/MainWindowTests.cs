@@ -60,6 +60,14 @@ namespace BrareVan.Tests
                 Assert.Equal("Logged in as: SA", Field<BarStaticItem>(main, "barStaticItemUserId").Caption);
                 Assert.True(Field<DevExpress.XtraNavBar.NavBarGroup>(main, "navBarGroupAdministration").Visible);
                 Assert.Contains(FMain.UserLookup, u => u.UserId == "SA");
+                // The tool bar's buttons show their captions (their glyphs are blank).
+                foreach (var b in new[] { Tuple.Create("barLargeButtonItem7", "Cut"), Tuple.Create("barLargeButtonItem8", "Copy"),
+                    Tuple.Create("barLargeButtonItem9", "Paste"), Tuple.Create("barLargeButtonItem10", "Sync") })
+                {
+                    ToolStripItem view = (ToolStripItem)((System.Collections.IList)typeof(BarItemLink).GetField("Views", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Field<BarItem>(main, b.Item1).Links[0]))[0];
+                    Assert.Equal(b.Item2, view.Text);
+                    Assert.NotEqual(ToolStripItemDisplayStyle.Image, view.DisplayStyle);
+                }
             }
             // The next start's logon offers the server and database this one accepted, read again
             // from the user's settings.

@@ -94,6 +94,22 @@ namespace BrareVan.Tests
             }
         }
 
+        // File > New > Position: the new position's tabs each show their caption; the stages and the
+        // record's various dates have theirs.
+        [Fact]
+        public void NewPositionShowsEachTabWithItsCaption()
+        {
+            using (FPosition f = new FPosition())
+            {
+                f.Show();
+                Invoke(f, "NewPosition");
+                DevExpress.XtraLayout.TabbedControlGroup tabs = Field<DevExpress.XtraLayout.TabbedControlGroup>(f, "LinkedTabs");
+                Assert.DoesNotContain(tabs.TabPages, p => p.Visible && string.IsNullOrEmpty(p.Text));
+                Assert.Contains(tabs.TabPages, p => p.Text == "Stages" && p.Items.Count == 2);
+                MessageBoxes.Answer(DialogResult.No, f.Close);
+            }
+        }
+
         // The order dialog as Navigation opens it from the order search: an order made by
         // spNewOrder (no e-conomic contact yet) shows its heading, customer and contact; a typed
         // heading is saved by Save.

@@ -76,6 +76,24 @@ namespace BrareVan.Tests
             }
         }
 
+        // The NNE import window (navigator: NNM import) finds the register's companies by the name typed in the
+        // box its label names.
+        [Fact]
+        public void NneImportFindsTheCompanyByTheNameTypedInItsBox()
+        {
+            using (Fnne f = new Fnne())
+            {
+                f.Show();
+                System.Windows.Forms.Control[] controls = new System.Windows.Forms.Control[f.Controls.Count];
+                f.Controls.CopyTo(controls, 0);
+                System.Windows.Forms.Control label = Array.Find(controls, c => c is DevExpress.XtraEditors.LabelControl && c.Text == "Name");
+                Assert.Equal(new[] { "Name", "Phone", "CVR" }, Array.ConvertAll(Array.FindAll(controls, c => c is DevExpress.XtraEditors.LabelControl), c => c.Text));
+                Array.Find(controls, c => c is DevExpress.XtraEditors.TextEdit && c.Left == label.Left && c.Top > label.Top).Text = "Register";
+                ((System.Windows.Forms.Button)Array.Find(controls, c => c.Text == "Search")).PerformClick();
+                Assert.StartsWith("Register Test A/S", (string)f.Hits.Rows[0]["NameInfo"]);
+            }
+        }
+
         // A register id not yet in the CRM makes a company with the register's fields, its decision maker as a
         // contact with the title, its trade code and its finance years (the latest year's turnover on the
         // company); a second update finds the same company and contact again by the register id.

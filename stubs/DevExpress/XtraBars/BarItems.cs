@@ -309,7 +309,7 @@ namespace DevExpress.XtraBars
                     foreach (ToolStripItem view in link.Views.ToArray())
                     {
                         var host = view as ToolStripControlHost;
-                        var editor = host == null ? null : host.Control as BaseEdit;
+                        var editor = host == null ? null : EditorOf(host);
                         if (editor != null && !Equals(editor.EditValue, value)) { pushing = true; try { editor.EditValue = value; } finally { pushing = false; } }
                     }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -352,15 +352,40 @@ namespace DevExpress.XtraBars
                 editing = false;
                 if (Manager != null && Manager.ActiveEditItemLink == link) Manager.ActiveEditItemLink = null;
             };
-            var host = new ToolStripControlHost(editor) { AutoSize = false };
-            host.Width = link.Width > 0 ? link.Width : width;
-            return host;
+            if (!inMenu)
+            {
+                var host = new ToolStripControlHost(editor) { AutoSize = false };
+                host.Width = link.Width > 0 ? link.Width : width;
+                return host;
+            }
+            // In a menu the item's caption shows before its editor.
+            var caption = new Label { Text = link.Caption, AutoSize = true, Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(26, 0, 6, 0) };
+            editor.Dock = DockStyle.Fill;
+            editor.Width = link.Width > 0 ? link.Width : width;
+            var row = new Panel { Height = editor.Height };
+            row.Controls.Add(editor);
+            row.Controls.Add(caption);
+            row.Width = caption.PreferredWidth + editor.Width;
+            return new ToolStripControlHost(row) { AutoSize = false, Width = row.Width };
+        }
+
+        /// <summary>The editor a view of an edit item hosts (in a menu, beside its caption).</summary>
+        internal static BaseEdit EditorOf(ToolStripControlHost host)
+        {
+            if (host.Control is BaseEdit) return (BaseEdit)host.Control;
+            foreach (Control c in host.Control.Controls)
+                if (c is BaseEdit) return (BaseEdit)c;
+            return null;
         }
 
         internal override void UpdateView(ToolStripItem view, BarItemLink link, bool inMenu)
         {
             if (view is ToolStripControlHost)
             {
+                Control hosted = ((ToolStripControlHost)view).Control;
+                if (!(hosted is BaseEdit))
+                    foreach (Control c in hosted.Controls)
+                        if (c is Label) c.Text = link.Caption;
                 view.ToolTipText = string.IsNullOrEmpty(Hint) ? link.Caption : Hint;
                 view.Enabled = Enabled;
                 view.Visible = link.IsShown;
@@ -395,7 +420,7 @@ namespace DevExpress.XtraBars
             foreach (ToolStripItem view in Views)
             {
                 var host = view as ToolStripControlHost;
-                if (host != null) { host.Control.Focus(); return; }
+                if (host != null) { (BarEditItem.EditorOf(host) ?? host.Control).Focus(); return; }
                 view.Select();
                 return;
             }
@@ -445,7 +470,7 @@ namespace DevExpress.XtraBars
                 foreach (ToolStripItem view in Views)
                 {
                     var host = view as ToolStripControlHost;
-                    if (host != null && host.Control is BaseEdit) return (BaseEdit)host.Control;
+                    if (host != null && BarEditItem.EditorOf(host) != null) return BarEditItem.EditorOf(host);
                 }
                 return null;
             }
