@@ -354,6 +354,27 @@ namespace BrareVan.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT (SELECT COUNT(*) FROM [caltato].[Order] WHERE [OrderId] = @O) + (SELECT COUNT(*) FROM [caltato].[OrderDetail] WHERE [OrderId] = @O)", "@O", order)));
         }
 
+        // The order dialog's Status box set to Lost: the dialog asks to mark the open line lost, and
+        // Save writes the order status the database's OrderStatus rows name Lost.
+        [Fact]
+        public void OrderSetLostIsSavedAsLostWithItsLines()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Lost Order A/S"));
+            int order = Convert.ToInt32(Scalar("EXEC [caltato].[spNewOrder] @CompanyId = @C, @ContactId = 0, @ProjectId = 0, @PeriodId = 0, @CampaignId = 0, @CreatedOn = @D, @CreatedBy = 'SA', @Heading = @H",
+                "@C", company, "@D", DateTime.Today, "@H", "Lost windows"));
+            Scalar("INSERT INTO [caltato].[OrderDetail] ([OrderId], [Owner], [ProductName], [Value], [Weight], [Completed], [Lost]) VALUES (@O, 'SA', N'Window', 100, 0.5, 0, 0)", "@O", order);
+            using (Dialogs.dlgOrderConfig d = new Dialogs.dlgOrderConfig())
+            {
+                d.EditOrder(order);
+                d.Show();
+                DevExpress.XtraEditors.ImageComboBoxEdit status = Field<DevExpress.XtraEditors.ImageComboBoxEdit>(d, "imageComboBoxEdit1");
+                MessageBoxes.Answer(DialogResult.Yes, () => status.SelectedItem = status.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Single(i => i.Description == "Lost"));
+                Invoke(d, "barLargeButtonItemSave_ItemClick", null, null);
+                MessageBoxes.Answer(DialogResult.No, d.Close);
+            }
+            Assert.Equal("Lost|1", Scalar("SELECT [s].[Name] + '|' + CAST([d].[Lost] AS NVARCHAR(1)) FROM [caltato].[Order] AS [o] JOIN [caltato].[OrderStatus] AS [s] ON [s].[StatusId] = [o].[OrderStatusId] JOIN [caltato].[OrderDetail] AS [d] ON [d].[OrderId] = [o].[OrderId] WHERE [o].[OrderId] = @O", "@O", order));
+        }
+
         // A company's Activities tab lists its activities; a double-click opens the activity in the
         // activity editor.
         [Fact]

@@ -1062,8 +1062,8 @@ namespace BrareVan.Dialogs
             this.dateEdit3.Properties.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.dateEdit3_Properties_QueryPopUp);
             this.imageComboBoxEdit1.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Open", 0, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Won", 1, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Lost", 2, -1)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Completed", 3, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Lost", 4, -1)});
             this.imageComboBoxEdit1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.imageComboBoxEdit1_EditValueChanging);
             this.lookUpEdit1.Properties.DataSource = this.calendarBindingSource;
             this.lookUpEdit1.Properties.DisplayMember = "PeriodLabel";
