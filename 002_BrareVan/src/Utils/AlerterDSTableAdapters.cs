@@ -213,7 +213,7 @@ namespace BrareVan.Utils.AlerterDSTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.[ActivityId], t.[Name] AS [ActivityType], a.[StartTime], a.[Subject] FROM [caltato].[Activity] a LEFT JOIN [caltato].[ActivityType] t ON a.[TypeId] = t.[TypeId] WHERE a.[ActivityId] = @ActivityId";
+            this._commandCollection[0].CommandText = "SELECT a.[ActivityId], ISNULL(t.[Name], '') AS [ActivityType], a.[StartTime], a.[Subject] FROM [caltato].[Activity] a LEFT JOIN [caltato].[ActivityType] t ON a.[TypeId] = t.[TypeId] WHERE a.[ActivityId] = @ActivityId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ActivityId", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ActivityId", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }

@@ -841,7 +841,7 @@ CREATE TABLE [caltato].[Activity] (
     [RecurrenceInfo] NVARCHAR(MAX) NULL,
     [RecurrenceType] SMALLINT NULL,
     [RemindOnStart] BIT NULL CONSTRAINT [DF_Activity_RemindOnStart] DEFAULT 0,
-    [RemindBeforeStart] INT NULL,
+    [RemindBeforeStart] INT NULL CONSTRAINT [DF_Activity_RemindBeforeStart] DEFAULT 15,
     [T_ID] ROWVERSION,
     CONSTRAINT [PK_Activity] PRIMARY KEY ([ActivityId])
 )
@@ -1608,10 +1608,10 @@ CREATE PROCEDURE [caltato].[spNewActivity]
 AS
     SET NOCOUNT ON
     INSERT INTO [caltato].[Activity] ([CompanyId], [ContactId], [ProjectId], [CampaignId], [PositionId], [HR_ProcessId], [TypeId], [KindId], [Subject], [StartTime], [FinishTime], [Location], [Text],
-        [Done], [AllDay], [BusyStatus], [Priority], [NextActivityId], [IsTimeTracked], [WizGen], [RecurrenceType],
+        [Done], [AllDay], [BusyStatus], [Priority], [NextActivityId], [IsTimeTracked], [WizGen], [RecurrenceType], [RemindOnStart], [RemindBeforeStart],
         [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner])
     VALUES (@CompanyId, @ContactId, @ProjectId, @CampaignId, @PositionId, 0, @TypeId, 0, @Subject, @StartTime, @FinishTime, '', '',
-        0, 0, 2, 1, 0, 0, 0, 0,
+        0, 0, 2, 1, 0, 0, 0, 0, 0, 15,
         GETDATE(), GETDATE(), @CreatedBy, @CreatedBy, @Owner)
     SELECT CAST(SCOPE_IDENTITY() AS INT)
 GO
