@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Tests.Shared;
@@ -95,6 +96,33 @@ namespace BrareVan.Tests
             Assert.NotNull(id);
             string store = File.ReadAllText(Path.Combine(dir, "store.xml"));
             Assert.Contains("<value>" + id + "</value>", store);
+        }
+
+        // A meeting made in the CRM, as the calendar's New activity makes it, is created in the GroupWise
+        // calendar at the sync, with its CCRMID.
+        [Fact]
+        public void CrmActivityArrivesInGroupWise()
+        {
+            DateTime start = DateTime.Today.AddDays(2).AddHours(14);
+            // As Navigation.NewActivity opens the editor on a new activity.
+            FActivity made = new FActivity();
+            made.Show();
+            made.NewActivity(0, 0, 0, 0, 0, ActivityType.atMeeting, "Planning with GroupWise", start, start.AddHours(1));
+            int id = made.ActivityId;
+            MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, made.Close);
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null))["gwLastSyncCalendar"] = DateTime.Now.AddHours(-1);
+
+            using (OfficeUtils.GWSync f = new OfficeUtils.GWSync())
+            {
+                f.Show();
+                f.SyncNow(true, "A");
+            }
+            System.Xml.Linq.XNamespace t = "http://schemas.novell.com/2005/01/GroupWise/types";
+            var item = System.Xml.Linq.XDocument.Load(Path.Combine(dir, "store.xml")).Root.Elements(t + "item")
+                .Single(i => (string)i.Element(t + "subject") == "Planning with GroupWise");
+            Assert.Equal("calendar", (string)item.Element(t + "container"));
+            Assert.Equal(id.ToString(), item.Descendants(t + "value").Single().Value);
         }
     }
 }

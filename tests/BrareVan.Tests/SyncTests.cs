@@ -97,5 +97,33 @@ namespace BrareVan.Tests
             Assert.Equal("karen@synctest.example", found.Email1Address);
             Assert.Equal(contact, Convert.ToInt32(found.UserProperties.Find("CCRMID").Value));
         }
+
+        // A meeting made in the CRM for a company (no contact), as the calendar's New activity makes it, is
+        // created in Outlook's calendar at the sync with its CCRMID and the CRM text block naming the company.
+        [Fact]
+        public void CrmActivityArrivesInOutlook()
+        {
+            int company = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (@N); SELECT CAST(SCOPE_IDENTITY() AS INT)", "@N", "Meeting Co"));
+            DateTime start = DateTime.Today.AddDays(2).AddHours(14);
+            // As Navigation.NewActivity opens the editor on a new activity.
+            FActivity made = new FActivity();
+            made.Show();
+            made.NewActivity(company, 0, 0, 0, 0, ActivityType.atMeeting, "Budget review", start, start.AddHours(1));
+            int id = made.ActivityId;
+            MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, made.Close);
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null))["OutlookLastSyncAppointments"] = DateTime.Now.AddHours(-1);
+
+            using (OfficeUtils.OutlookSync f = new OfficeUtils.OutlookSync())
+                f.SyncNow(true, "A");
+
+            Outlook.AppointmentItem found = null;
+            foreach (object o in Folder(Outlook.OlDefaultFolders.olFolderCalendar).Items)
+                if (o is Outlook.AppointmentItem && ((Outlook.AppointmentItem)o).Subject == "Budget review") found = (Outlook.AppointmentItem)o;
+            Assert.NotNull(found);
+            Assert.Equal(start, found.Start);
+            Assert.Equal(id, Convert.ToInt32(found.UserProperties.Find("CCRMID").Value));
+            Assert.Contains("Meeting Co", found.Body);
+        }
     }
 }

@@ -598,7 +598,7 @@ namespace BrareVan.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("127.0.0.1")]
         public string gwServer
         {
             get { return ((string)(this["gwServer"])); }

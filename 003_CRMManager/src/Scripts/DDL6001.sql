@@ -1607,13 +1607,17 @@ CREATE PROCEDURE [caltato].[spNewActivity]
     @Owner NVARCHAR(20)
 AS
     SET NOCOUNT ON
+    DECLARE @ActivityId INT
     INSERT INTO [caltato].[Activity] ([CompanyId], [ContactId], [ProjectId], [CampaignId], [PositionId], [HR_ProcessId], [TypeId], [KindId], [Subject], [StartTime], [FinishTime], [Location], [Text],
         [Done], [AllDay], [BusyStatus], [Priority], [NextActivityId], [IsTimeTracked], [WizGen], [RecurrenceType], [RemindOnStart], [RemindBeforeStart],
         [CreatedOn], [ChangedOn], [CreatedBy], [ChangedBy], [Owner])
     VALUES (@CompanyId, @ContactId, @ProjectId, @CampaignId, @PositionId, 0, @TypeId, 0, @Subject, @StartTime, @FinishTime, '', '',
         0, 0, 2, 1, 0, 0, 0, 0, 0, 15,
         GETDATE(), GETDATE(), @CreatedBy, @CreatedBy, @Owner)
-    SELECT CAST(SCOPE_IDENTITY() AS INT)
+    SET @ActivityId = CAST(SCOPE_IDENTITY() AS INT)
+    IF @Owner IS NOT NULL
+        INSERT INTO [caltato].[ActivityParticipant] ([ActivityId], [UserId]) VALUES (@ActivityId, @Owner)
+    SELECT @ActivityId
 GO
 
 CREATE PROCEDURE [caltato].[spNewActivityFull]
