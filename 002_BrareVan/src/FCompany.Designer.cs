@@ -1308,7 +1308,11 @@ namespace BrareVan
             this.layoutControlItem29,
             this.layoutControlItem25,
             this.layoutControlItem30,
-            this.layoutControlItem12});
+            this.layoutControlItem12,
+            this.layoutControlItem57,
+            this.layoutControlItem48,
+            this.layoutControlItem55,
+            this.layoutControlItem56});
             this.LayoutControlCompany.Name = "LayoutControlCompany";
             this.LayoutControlCompany.Root = this.layoutControlGroup1;
             this.LayoutControlCompany.HideCustomization += new System.EventHandler(this.LayoutControlCompany_HideCustomization);
@@ -2011,12 +2015,9 @@ namespace BrareVan
             // 
             // layoutControlGroupFinancials
             // 
-            this.layoutControlGroupFinancials.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.layoutControlItem57,
-            this.layoutControlItem48,
-            this.layoutControlItem55,
-            this.layoutControlItem56});
+            this.layoutControlGroupFinancials.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroupFinancials.Name = "layoutControlGroupFinancials";
+            this.layoutControlGroupFinancials.Size = new System.Drawing.Size(850, 250);
             this.layoutControlGroupFinancials.Text = "Financials";
             // 
             // layoutControlGroupCustom

@@ -6,8 +6,7 @@ namespace BrareVan.NavisionBrideVo {
     /// <summary>
     /// Client proxy of the Navision web service (web reference NavisionBrideVo) that dlgFinNavisionAdmin
     /// calls at Defaults.NavisionUrl: CallActionXml runs a named action (e.g. INVOICE.GETALL) with its
-    /// parameters and gives back the answer's XML (schema and rows). No Navision server is here: the
-    /// import reports the failed call in its error dialog.
+    /// parameters and gives back the answer's XML (schema and rows). Here stubs/Navision answers it.
     /// </summary>
     [System.Web.Services.WebServiceBindingAttribute(Name="wsfnwebserviceSoap", Namespace="http://tempuri.org/")]
     public class wsfnwebservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
