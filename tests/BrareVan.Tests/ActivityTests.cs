@@ -14,7 +14,7 @@ namespace BrareVan.Tests
     // The activity jobs of the main window: the to-do list, the calendar's new activity and the
     // activity editor it opens, against a CRM database made by the shipped scripts.
     [Collection("BrareVan session")]
-    public class ActivityTests : IClassFixture<CrmDatabaseFixture>
+    public class ActivityTests : IClassFixture<CrmDatabaseFixture>, IDisposable
     {
         readonly CrmDatabaseFixture db;
 
@@ -35,6 +35,11 @@ namespace BrareVan.Tests
             PropertyInfo app = typeof(FMain).Assembly.GetType("BrareVan.CashSingle").GetProperty("Application");
             if (app.GetValue(null, null) == null)
                 app.SetValue(null, Activator.CreateInstance(app.PropertyType), null);
+        }
+
+        public void Dispose()
+        {
+            MainWindowTests.StopAlerter();
         }
 
         object Scalar(string sql, params object[] nameValues)

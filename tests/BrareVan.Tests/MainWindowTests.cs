@@ -13,7 +13,7 @@ namespace BrareVan.Tests
 {
     // The program's start as a user runs it (FMain and its logon), and the calendar panel it opens.
     [Collection("BrareVan session")]
-    public class MainWindowTests : IClassFixture<CrmDatabaseFixture>
+    public class MainWindowTests : IClassFixture<CrmDatabaseFixture>, IDisposable
     {
         readonly CrmDatabaseFixture db;
 
@@ -26,6 +26,22 @@ namespace BrareVan.Tests
             PropertyInfo app = typeof(FMain).Assembly.GetType("BrareVan.CashSingle").GetProperty("Application");
             if (app.GetValue(null, null) == null)
                 app.SetValue(null, Activator.CreateInstance(app.PropertyType), null);
+            StopAlerter();
+        }
+
+        public void Dispose()
+        {
+            StopAlerter();
+        }
+
+        // FMain_Load starts the alerter, whose static timer reads the logged-on database every 30 s
+        // for the rest of the process. It is stopped when a test whose FMain logged on ends, and
+        // before the logons here: left running, its tick in a later test reads a stopped SQL
+        // stand-in, and the exception ends that test's open dialog (here the logon, so the licence
+        // was never checked).
+        internal static void StopAlerter()
+        {
+            ((Timer)typeof(Utils.Alerter).GetField("timerA", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Stop();
         }
 
         static T Field<T>(object o, string name)
