@@ -94,6 +94,35 @@ namespace BrareVan.Tests
             }
         }
 
+        // The project editor's drop-down arrows open their lists on a click: the company picker
+        // lists the companies, the Owner look-up the users.
+        [Fact]
+        public void PickerArrowsOpenTheirLists()
+        {
+            Scalar("EXEC [caltato].[spNewCompany] @Name = @N, @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'", "@N", "Arrow Customer A/S");
+            using (FProject f = new FProject())
+            {
+                f.Show();
+                typeof(FProject).GetMethod("NewProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { "", 0 });
+                UserControls.ucPickCompany picker = Field<UserControls.ucPickCompany>(f, "ucPickCompany1");
+                Arrow(picker.popupContainerEdit1).PerformClick();
+                Assert.True(picker.popupContainerEdit1.IsPopupOpen);
+                Assert.Contains("Arrow Customer A/S", ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(picker, "gridControl1").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["Name"]));
+                picker.popupContainerEdit1.ClosePopup();
+                DevExpress.XtraEditors.LookUpEdit owner = Field<ucUserSelector>(f, "ucUserSelector1").lookUpEdit1;
+                Arrow(owner).PerformClick();
+                Assert.True(owner.IsPopupOpen);
+                Assert.Contains("System Administrator", owner.PopupForm.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text));
+                owner.ClosePopup();
+                MessageBoxes.Answer(DialogResult.No, f.Close);
+            }
+        }
+
+        static Button Arrow(DevExpress.XtraEditors.ButtonEdit edit)
+        {
+            return edit.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Single();
+        }
+
         // File > New > Position: the new position's tabs each show their caption; the stages and the
         // record's various dates have theirs.
         [Fact]
