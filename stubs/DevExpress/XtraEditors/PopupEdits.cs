@@ -14,8 +14,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Popup
 {
-    /// <summary>The window a popup editor drops down.</summary>
-    public class PopupBaseForm : Form
+    /// <summary>The window a popup editor drops down. A mouse press outside it and its editor closes it.</summary>
+    public class PopupBaseForm : Form, IMessageFilter
     {
         bool closing;
 
@@ -45,6 +45,33 @@ namespace DevExpress.XtraEditors.Popup
         {
             base.OnDeactivate(e);
             if (OwnerEdit.Properties.CloseOnLostFocus) ClosePopup(PopupCloseMode.Normal);
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            Application.AddMessageFilter(this);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Application.RemoveMessageFilter(this);
+            base.Dispose(disposing);
+        }
+
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            // Mouse button presses, in the client or the non-client area.
+            if (closing || !Visible || !(m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207 || m.Msg == 0xA1 || m.Msg == 0xA4 || m.Msg == 0xA7)) return false;
+            // Inside this window, its editor (whose arrow closes it) or a window dropped down from it: kept open.
+            Control top = null;
+            for (Control c = Control.FromChildHandle(m.HWnd); c != null; c = c.Parent ?? (c is PopupBaseForm ? ((PopupBaseForm)c).OwnerEdit : null))
+            {
+                if (c == this || c == OwnerEdit) return false;
+                top = c;
+            }
+            if (top is Form) ClosePopup(PopupCloseMode.Immediate);
+            return false;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -119,8 +146,11 @@ namespace DevExpress.XtraEditors
             var query = new CancelEventArgs();
             Properties.RaiseQueryCloseUp(this, query);
             popupForm = null; popupContent = null;
-            object value = mode == PopupCloseMode.Cancel ? EditValue : GetPopupResult(content);
-            var closeUp = new CloseUpEventArgs(value, mode != PopupCloseMode.Cancel, mode);
+            // A click outside keeps what was edited in a drop-down (a container's, a memo's) but picks
+            // nothing from a list or a calendar.
+            bool accept = mode != PopupCloseMode.Cancel && (mode != PopupCloseMode.Immediate || this is PopupContainerEdit || this is BlobBaseEdit);
+            object value = accept ? GetPopupResult(content) : EditValue;
+            var closeUp = new CloseUpEventArgs(value, accept, mode);
             Properties.RaiseCloseUp(this, closeUp);
             form.Controls.Remove(content);
             ReleasePopupContent(content);
@@ -128,7 +158,7 @@ namespace DevExpress.XtraEditors
             form.Hide();
             if (closeUp.AcceptValue) SetEditValue(closeUp.Value, true);
             Properties.RaiseClosed(this, new ClosedEventArgs(mode));
-            if (MaskBox.CanFocus) MaskBox.Focus();
+            if (MaskBox.CanFocus && mode != PopupCloseMode.Immediate) MaskBox.Focus();
             // As in the real editor, the text of a picked value is the selected text.
             if (closeUp.AcceptValue) MaskBox.SelectAll();
         }
