@@ -118,6 +118,36 @@ namespace BrareVan.Tests
             }
         }
 
+        // The project editor's Start calendar, opened by its arrow, shows the month's day numbers (under
+        // Mono the drop-down's calendar drew none in its cells).
+        [Fact]
+        public void StartCalendarShowsTheDays()
+        {
+            using (FProject f = new FProject())
+            {
+                f.Show();
+                typeof(FProject).GetMethod("NewProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { "", 0 });
+                DevExpress.XtraEditors.DateEdit start = Field<DevExpress.XtraEditors.DateEdit>(f, "dateEdit2");
+                Arrow(start).PerformClick();
+                MonthCalendar calendar = start.PopupForm.Controls.OfType<MonthCalendar>().Single();
+                int cell = calendar.Font.Height, ink = 0;
+                using (var bmp = new System.Drawing.Bitmap(calendar.Width, calendar.Height))
+                {
+                    calendar.DrawToBitmap(bmp, new System.Drawing.Rectangle(System.Drawing.Point.Empty, calendar.Size));
+                    // The rows of days, below the month's title and the day names.
+                    for (int y = 3 * cell + 2; y < 9 * cell; y++)
+                        for (int x = 0; x < bmp.Width; x++)
+                        {
+                            System.Drawing.Color c = bmp.GetPixel(x, y);
+                            if (c.R < 80 && c.G < 80 && c.B < 80) ink++;
+                        }
+                }
+                Assert.True(ink > 100, "dark pixels in the days' rows: " + ink);
+                start.CancelPopup();
+                MessageBoxes.Answer(DialogResult.No, f.Close);
+            }
+        }
+
         static Button Arrow(DevExpress.XtraEditors.ButtonEdit edit)
         {
             return edit.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Single();

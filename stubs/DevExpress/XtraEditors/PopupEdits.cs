@@ -391,6 +391,11 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupContent()
         {
             var calendar = new MonthCalendar { MaxSelectionCount = 1, ShowWeekNumbers = Properties.ShowWeekNumbers };
+            // Mono's calendar makes a day's cell Font.Height high (13 px for its default font) and draws the day
+            // names, numbers and weeks with LineLimit, so libgdiplus, laying that font's line out 14 px high, drew
+            // none of them: they are drawn without it.
+            var cellFormat = typeof(MonthCalendar).GetField("centered_format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(calendar) as StringFormat;
+            if (cellFormat != null) cellFormat.FormatFlags &= ~StringFormatFlags.LineLimit;
             if (EditValue is DateTime) calendar.SetDate((DateTime)EditValue);
             calendar.DateSelected += delegate { ClosePopup(); };
             return calendar;
