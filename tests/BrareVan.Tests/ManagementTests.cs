@@ -143,15 +143,15 @@ namespace BrareVan.Tests
         }
 
         // All documents: a file filed on a company in its Documents tab is listed with the company's
-        // name as its parent; a double-click opens the file (here the system's file opener, a script
-        // put first on the PATH, is handed the file's path).
+        // name as its parent; a double-click opens the file (the Windows shell's stand-in, stubs/Explorer
+        // first on the PATH, is handed the file's path and notes it in its store).
         [Fact]
         public void AllDocsNamesTheParentAndOpensTheDocument()
         {
             string folder = Path.Combine(Path.GetTempPath(), "bvalldocs" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "explorer.exe"), "#!/bin/sh\necho \"$1\" > \"" + folder + "/opened.txt\"\n");
-            System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(folder, "explorer.exe") + "\"").WaitForExit();
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "CRM.sln"))) root = Path.GetDirectoryName(root);
             string source = Path.Combine(folder, "Roof offer.txt");
             File.WriteAllText(source, "the offer");
             Defaults.DocumentFolder = Path.Combine(folder, "docs");
@@ -164,7 +164,8 @@ namespace BrareVan.Tests
             }
             int document = Scalar("SELECT [DocumentId] FROM [caltato].[Document] WHERE [ParentId] = " + company + " AND [ParentType] = 'Comp'");
             string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs/Explorer") + ":" + path);
+            Environment.SetEnvironmentVariable("EXPLORER_STANDIN_STORE", folder);
             try
             {
                 using (var panel = new wpAllDocs())
@@ -176,7 +177,7 @@ namespace BrareVan.Tests
                 for (int i = 0; i < 100 && (!File.Exists(opened) || new FileInfo(opened).Length == 0); i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal(Path.Combine(Defaults.DocumentFolder, "Roof offer.txt"), File.ReadAllText(opened).Trim());
             }
-            finally { Environment.SetEnvironmentVariable("PATH", path); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); Environment.SetEnvironmentVariable("EXPLORER_STANDIN_STORE", null); }
         }
 
         // Contracts: a double-click on a contract opens it in the contract editor.
