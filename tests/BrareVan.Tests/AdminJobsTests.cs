@@ -249,6 +249,34 @@ namespace BrareVan.Tests
             }
         }
 
+        // Edit/Settings opened again on a stored skin and closed by OK, the skin untouched, keeps that
+        // skin for the next start.
+        [Fact]
+        public void SettingsOkKeepsTheStoredSkin()
+        {
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            object before = settings["ApplicationLook"];
+            try
+            {
+                settings["ApplicationLook"] = "Caramel";
+                using (FMain main = new FMain())
+                {
+                    MessageBoxes.AnswerDialog<Dialogs.dlgSettings>(d => Field<Button>(d, "simpleButton2").PerformClick(),
+                        DialogResult.OK, () => Invoke(main, "barButtonItem12_ItemClick", null, null));
+                    MessageBoxes.Answer(DialogResult.OK, () => Invoke(main, "FMain_FormClosing", main, new FormClosingEventArgs(CloseReason.UserClosing, false)));
+                    Invoke(main, "FMain_FormClosed", main, new FormClosedEventArgs(CloseReason.UserClosing));
+                }
+                settings.Reload();
+                Assert.Equal("Caramel", settings["ApplicationLook"]);
+            }
+            finally
+            {
+                settings["ApplicationLook"] = before;
+                settings.Save();
+            }
+        }
+
         // Edit/Copy and Paste reach the text box that has the focus inside an editor's control.
         [Fact]
         public void CopyAndPasteReachTheFocusedTextBox()

@@ -96,7 +96,7 @@ namespace BrareVan.Dialogs
     /// </summary>
     private void MakeSettings()
     {
-      (this.Owner as FMain).SetApplicantionLook(comboBoxEditUISkin.SelectedText);
+      (this.Owner as FMain).SetApplicantionLook(comboBoxEditUISkin.Text);
 
       if (checkEditOffice2007.Checked)
       {
