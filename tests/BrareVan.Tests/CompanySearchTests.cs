@@ -170,6 +170,48 @@ namespace BrareVan.Tests
             }
         }
 
+        // A company with a score, then one without, opened from the search into the same editor: the
+        // score navigator shows + disabled for the first and usable for the second, and the score
+        // the user adds through it is stored for the second.
+        [Fact]
+        public void ReusedEditorOffersTheScoreAppendForACompanyWithoutScore()
+        {
+            int a = NewCompany("Reuse Scored A/S"), b = NewCompany("Reuse Unscored A/S");
+            Scalar("INSERT INTO [caltato].[CompanyScore] ([CompanyId], [ScoreId]) VALUES (@C, 'DEF')", "@C", a);
+            Utilities.LoadLookups();
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "navBarItemSearchCompany_LinkClicked", null, null);
+                wpCompanySearch panel = Open<wpCompanySearch>(main);
+                Field<BarEditItem>(panel, "barEditItemCriteria").EditValue = "Reuse ";
+                Invoke(panel, "StartSearch");
+                GridView view = View(panel);
+                view.FocusedRowHandle = RowOf(view, "CompanyId", a);
+                Invoke(panel, "gridView1_DoubleClick", view, EventArgs.Empty);
+                FCompany editor = Open<FCompany>();
+                try
+                {
+                    UserControls.ucScore score = Field<UserControls.ucScore>(editor, "ucScoreLine1");
+                    DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(score, "gridControl1");
+                    // The + the user sees: the navigator's tool strip button for Append.
+                    Func<ToolStripItem> append = () => grid.EmbeddedNavigator.Controls.OfType<ToolStrip>().Single().Items
+                        .Cast<ToolStripItem>().Single(i => i.Tag == grid.EmbeddedNavigator.Buttons.Append);
+                    Assert.False(append().Enabled);
+                    view.FocusedRowHandle = RowOf(view, "CompanyId", b);
+                    Invoke(panel, "gridView1_DoubleClick", view, EventArgs.Empty);
+                    Assert.Same(editor, Open<FCompany>());
+                    Assert.True(append().Visible && append().Enabled);
+                    append().PerformClick();
+                    GridView scores = Field<GridView>(score, "gridView1");
+                    grid.Focus();
+                    scores.SetRowCellValue(scores.FocusedRowHandle, "S2", true);
+                    Field<Control>(editor, "textEdit2").Focus();
+                    Assert.Equal(true, Scalar("SELECT [S2] FROM [caltato].[CompanyScore] WHERE [CompanyId] = @C", "@C", b));
+                }
+                finally { MessageBoxes.Answer(DialogResult.No, editor.Close); panel.Close(); }
+            }
+        }
+
         // Changing the company name asks first when the user wants the warning; Cancel keeps the name.
         [Fact]
         public void ChangingTheNameAsksFirstAndCancelKeepsIt()

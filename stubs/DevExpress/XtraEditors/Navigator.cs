@@ -16,8 +16,11 @@ namespace DevExpress.XtraEditors
     {
         public NavigatorButtonBase(NavigatorButtonType buttonType) { ButtonType = buttonType; }
         public NavigatorButtonType ButtonType { get; private set; }
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
+        bool enabled = true, visible = true;
+        public bool Enabled { get { return enabled; } set { if (enabled != value) { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } } }
+        public bool Visible { get { return visible; } set { if (visible != value) { visible = value; Changed?.Invoke(this, EventArgs.Empty); } } }
+        /// <summary>Raised when Enabled or Visible changes, so a navigator showing the button shows the change at once.</summary>
+        internal event EventHandler Changed;
         public string Hint { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object Tag { get; set; }

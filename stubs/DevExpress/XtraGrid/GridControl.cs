@@ -315,6 +315,8 @@ namespace DevExpress.XtraGrid
             ImageCollection images = (Buttons.ImageList ?? Buttons.DefaultImageList) as ImageCollection;
             foreach (NavigatorButtonBase button in Buttons.All)
             {
+                button.Changed -= ButtonChanged;
+                button.Changed += ButtonChanged;
                 if (!button.Visible) continue;
                 ToolStripButton item = new ToolStripButton(Glyph(button.ButtonType)) { ToolTipText = button.Hint ?? button.ButtonType.ToString(), Enabled = button.Enabled, Tag = button };
                 int imageIndex = button.ImageIndex >= 0 || button.ButtonType == NavigatorButtonType.Custom ? button.ImageIndex : button.Index;
@@ -330,6 +332,8 @@ namespace DevExpress.XtraGrid
             strip.Items.Add(label);
             UpdateText();
         }
+
+        void ButtonChanged(object sender, EventArgs e) { BuildButtons(); }
 
         internal void UpdateText()
         {
