@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraLayout.ViewInfo
 {
@@ -187,9 +188,15 @@ namespace DevExpress.XtraLayout.ViewInfo
             else
             {
                 control.Bounds = area;
+                // A one-line editor keeps its one-line height, as in the real layout control: in a taller item
+                // it stays at the top with its label beside it, and the space below stays empty.
+                int oneLine = OneLineHeight(control);
+                if (oneLine > 0 && control.Height > oneLine) control.Height = oneLine;
                 // Controls of a fixed height (one-line text boxes) are centred in their row.
                 if (control.Height < area.Height && area.Height - control.Height < 12)
                     control.Top = area.Y + (area.Height - control.Height) / 2;
+                if (control.Height < area.Height && item.TextVisible && item.TextLocation != Locations.Top && item.TextLocation != Locations.Bottom)
+                    placed.TextBounds = new Rectangle(placed.TextBounds.X, control.Top, placed.TextBounds.Width, control.Height);
             }
             shown.Add(control);
         }
@@ -219,6 +226,15 @@ namespace DevExpress.XtraLayout.ViewInfo
             if (selected != null)
                 PlaceGroup(lc, selected, new Rectangle(content.X + selected.Location.X, content.Y + selected.Location.Y,
                     selected.Size.IsEmpty ? content.Width : selected.Size.Width, selected.Size.IsEmpty ? content.Height : selected.Size.Height), scale, shown);
+        }
+
+        /// <summary>The height of a one-line editor (a text editor and those built on it, a memo excepted), whose
+        /// AutoHeight keeps it to one line of text; 0 for other controls.</summary>
+        static int OneLineHeight(Control control)
+        {
+            var edit = control as TextEdit;
+            if (edit == null || edit is MemoEdit || !edit.Properties.AutoHeight) return 0;
+            return edit.MaskBox.PreferredHeight;
         }
 
         static Font CaptionFont(LayoutControl lc, BaseLayoutItem item)
