@@ -35,8 +35,7 @@ namespace BrareVan.Tests
             probe.Start();
             port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CRM.sln"))) root = Path.GetDirectoryName(root);
+            string root = SqlStandIn.FindRoot();
             server = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/GroupWise/bin/Debug/GroupWise.dll") + "\" --port " + port + " --data \"" + Path.Combine(dir, "store.xml") + "\"")
                 { UseShellExecute = false, RedirectStandardOutput = true });
             server.StandardOutput.ReadLine(); // "listening on N"

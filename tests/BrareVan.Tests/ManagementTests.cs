@@ -150,8 +150,7 @@ namespace BrareVan.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "bvalldocs" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "CRM.sln"))) root = Path.GetDirectoryName(root);
+            string root = SqlStandIn.FindRoot();
             string source = Path.Combine(folder, "Roof offer.txt");
             File.WriteAllText(source, "the offer");
             Defaults.DocumentFolder = Path.Combine(folder, "docs");

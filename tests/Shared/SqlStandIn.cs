@@ -48,7 +48,7 @@ namespace Tests.Shared
             }
         }
 
-        static string FindRoot()
+        internal static string FindRoot()
         {
             for (string d = Path.GetDirectoryName(typeof(SqlStandIn).Assembly.Location); d != null; d = Path.GetDirectoryName(d))
                 if (File.Exists(Path.Combine(d, "CRM.sln"))) return d;
