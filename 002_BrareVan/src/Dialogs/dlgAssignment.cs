@@ -186,6 +186,8 @@ namespace BrareVan.Dialogs {
             } catch (Exception exc) {
                 if (exc is System.Data.DBConcurrencyException) 
                     XtraMessageBox.Show(MultiLang.ml.ml_string(1968, "Problems updating activity. Possibly the activity has been updated by another user while you were entering information.\nTry refresh and enter your changes again."), "No update", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                else
+                    XtraMessageBox.Show(exc.Message, "No update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
