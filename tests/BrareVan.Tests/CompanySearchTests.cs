@@ -305,6 +305,40 @@ namespace BrareVan.Tests
             }
         }
 
+        // Companies by Criteria with a turnover bound that has decimals, on a machine whose culture
+        // writes a decimal comma: the query compares against the bound, so only the larger company is found.
+        [Fact]
+        public void CriteriaSearchWithADecimalTurnoverBoundUnderACommaCulture()
+        {
+            int big = NewCompany("Turnover Big A/S");
+            int small = NewCompany("Turnover Small A/S");
+            Scalar("UPDATE [caltato].[Company] SET [TurnOver] = 3 WHERE [CompanyId] = @C", "@C", big);
+            Scalar("UPDATE [caltato].[Company] SET [TurnOver] = 2 WHERE [CompanyId] = @C", "@C", small);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("da-DK");
+            try
+            {
+                using (FMain main = new FMain())
+                using (Dialogs.dlgCompanyQuery d = new Dialogs.dlgCompanyQuery())
+                {
+                    Field<DevExpress.XtraEditors.CalcEdit>(d, "calcEditTurnoverFrom").Value = 2.5m;
+                    Invoke(d, "simpleButton1_Click", null, EventArgs.Empty);
+                    wpCompanySearch panel = new wpCompanySearch { MdiParent = main, SearchScope = SearchType.stCriteria };
+                    panel.Show();
+                    MessageBoxes.Answer(DialogResult.OK, () => panel.StartSearchByCriteria(d.sSQL, d.sSQLTranslated));
+                    try
+                    {
+                        GridView view = View(panel);
+                        var ids = Enumerable.Range(0, view.RowCount).Select(i => Convert.ToInt32(view.GetRowCellValue(i, "CompanyId"))).ToList();
+                        Assert.Contains(big, ids);
+                        Assert.DoesNotContain(small, ids);
+                    }
+                    finally { panel.Close(); }
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
         // The row of the view whose field holds the value (-1 if none).
         static int RowOf(GridView view, string field, object value)
         {

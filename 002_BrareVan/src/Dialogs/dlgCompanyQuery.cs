@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
@@ -236,13 +237,13 @@ namespace BrareVan.Dialogs
 				sb.AppendLine("AND caltato.CompanyNace.Code IN (" + nceses + ") ");
 			// A zero means the bound is unused, so a range cannot be limited at exactly 0.
 			if (calcEditEmpFrom.Value > 0)
-				sb.AppendLine("AND caltato.Company.NumEmployees >= " + Convert.ToString(calcEditEmpFrom.Value) + " ");
+				sb.AppendLine("AND caltato.Company.NumEmployees >= " + Convert.ToString(calcEditEmpFrom.Value, CultureInfo.InvariantCulture) + " ");
 			if (calcEditEmpTo.Value > 0)
-				sb.AppendLine("AND caltato.Company.NumEmployees <= " + Convert.ToString(calcEditEmpTo.Value) + " ");
+				sb.AppendLine("AND caltato.Company.NumEmployees <= " + Convert.ToString(calcEditEmpTo.Value, CultureInfo.InvariantCulture) + " ");
 			if (calcEditTurnoverFrom.Value > 0)
-				sb.AppendLine("AND caltato.Company.TurnOver >= " + Convert.ToString(calcEditTurnoverFrom.Value) + " ");
+				sb.AppendLine("AND caltato.Company.TurnOver >= " + Convert.ToString(calcEditTurnoverFrom.Value, CultureInfo.InvariantCulture) + " ");
 			if (calcEditTurnoverTo.Value > 0)
-				sb.AppendLine("AND caltato.Company.TurnOver <= " + Convert.ToString(calcEditTurnoverTo.Value) + " ");
+				sb.AppendLine("AND caltato.Company.TurnOver <= " + Convert.ToString(calcEditTurnoverTo.Value, CultureInfo.InvariantCulture) + " ");
 			// Zip is compared as text, so '1000' sorts before '900' and a from/to range follows
 			// string order.
 			if (textEditZipFrom.Text != "")
@@ -280,13 +281,13 @@ namespace BrareVan.Dialogs
 			if (joinnace)
 				sbT.AppendLine("AND caltato.CompanyNace.Code IN (" + nceses + ") ");
 			if (calcEditEmpFrom.Value > 0)
-				sbT.AppendLine("AND caltato.Company.NumEmployees >= " + Convert.ToString(calcEditEmpFrom.Value) + " ");
+				sbT.AppendLine("AND caltato.Company.NumEmployees >= " + Convert.ToString(calcEditEmpFrom.Value, CultureInfo.InvariantCulture) + " ");
 			if (calcEditEmpTo.Value > 0)
-				sbT.AppendLine("AND caltato.Company.NumEmployees <= " + Convert.ToString(calcEditEmpTo.Value) + " ");
+				sbT.AppendLine("AND caltato.Company.NumEmployees <= " + Convert.ToString(calcEditEmpTo.Value, CultureInfo.InvariantCulture) + " ");
 			if (calcEditTurnoverFrom.Value > 0)
-				sbT.AppendLine("AND caltato.Company.TurnOver >= " + Convert.ToString(calcEditTurnoverFrom.Value) + " ");
+				sbT.AppendLine("AND caltato.Company.TurnOver >= " + Convert.ToString(calcEditTurnoverFrom.Value, CultureInfo.InvariantCulture) + " ");
 			if (calcEditTurnoverTo.Value > 0)
-				sbT.AppendLine("AND caltato.Company.TurnOver <= " + Convert.ToString(calcEditTurnoverTo.Value) + " ");
+				sbT.AppendLine("AND caltato.Company.TurnOver <= " + Convert.ToString(calcEditTurnoverTo.Value, CultureInfo.InvariantCulture) + " ");
 			if (textEditZipFrom.Text != "")
 				sbT.AppendLine("AND caltato.Company.Zip >= '" + EscapeSql(textEditZipFrom.Text) + "' ");
 			if (textEditZipTo.Text != "")
