@@ -733,8 +733,8 @@ namespace BrareVan.Dialogs
                 if (flag)
                     str1 = Utilities.StringOrEmpty(row["ReferenceId"]);
                 Decimal num3 = new Decimal(0);
-                if (flag3 && row["UnitPrice"] != null)
-                    num3 = (Decimal)row["UnitPrice"];
+                if (flag3 && row["UnitPrice"] != null && !(row["UnitPrice"] is DBNull))
+                    num3 = Convert.ToDecimal(row["UnitPrice"]);
                 string str2 = "";
                 // Without a ProductGroup column the group is "", so prices only reach products
                 // that were stored without a group.
