@@ -171,6 +171,31 @@ namespace BrareVan.Tests
             }
         }
 
+        // An invoice whose prices include VAT ("Yes" from the service) is stored with the VAT-included flag set.
+        [Fact]
+        public void NavisionSyncKeepsTheVatIncludedFlag()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "bvnav-" + Guid.NewGuid().ToString("N"));
+            int port;
+            Process server = StartNavision(dir, out port);
+            try
+            {
+                string store = Path.Combine(dir, "store.xml");
+                File.WriteAllText(store, File.ReadAllText(store).Replace("<Remaining_Amount>1250.00</Remaining_Amount>", "<Remaining_Amount>1250.00</Remaining_Amount><Prices_Including_VAT>Yes</Prices_Including_VAT>"));
+                MessageBoxes.Answer(DialogResult.OK, () => RunNavisionAdmin(port, "secret", "simpleButtonSync_Click"));
+                FinNavisionAdminDS.FinNavisionInvoiceDataTable inv = new FinNavisionAdminDS.FinNavisionInvoiceDataTable();
+                new FinNavisionInvoiceTableAdapter().Fill(inv);
+                Assert.True(inv.FindByNumber("N-5001").IsVatIncluded);
+                Assert.False(inv.FindByNumber("N-5002").IsVatIncluded);
+            }
+            finally
+            {
+                server.Kill();
+                server.WaitForExit();
+                Directory.Delete(dir, true);
+            }
+        }
+
         // A password the Navision service refuses stops the sync with the dialog's own log-on message ("Error"),
         // and nothing is imported.
         [Fact]

@@ -470,7 +470,7 @@ namespace BrareVan.Dialogs
                             }
                             catch { IsVatIncluded = false; }
                             try { IsVatIncluded = (bool)Row["Prices_Including_VAT"]; }
-                            catch { IsVatIncluded = false; }
+                            catch { }
                             decimal Remainder;
                             try 
                             { 
