@@ -236,6 +236,26 @@ namespace BrareVan.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[CompanyInfoSource] WHERE [Id] IN (20, 21)")));
             Assert.Equal("Region", Scalar("SELECT [Text] FROM [caltato].[CompanyInfoSource] WHERE [Id] = 20"));
         }
+        // A contact tag source deleted on the Contact tab is deleted in the database when the dialog
+        // is closed while another tab is selected.
+        [Fact]
+        public void InfoTagSourceDeletedOnAnotherTabIsStored()
+        {
+            Scalar("INSERT INTO [caltato].[ContactInfoSource] ([Id], [Parent], [Text]) VALUES (40, 0, N'Lead')");
+            using (Dialogs.dlgInfoEdit dlg = new Dialogs.dlgInfoEdit())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(dlg, "xtraTabControl1");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(dlg, "xtraTabPageContact");
+                TreeList tree = Field<TreeList>(dlg, "treeList2");
+                tree.FocusedNode = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => Equals(n.GetValue("Text"), "Lead"));
+                Click(dlg, "barLargeButtonItem6");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(dlg, "xtraTabPageCompany");
+                dlg.Close();
+            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[ContactInfoSource] WHERE [Id] = 40")));
+        }
         // Word mail merge exports the selected targets for Word; a contact who wants no mail is
         // left out, and the user is told.
         [Fact]

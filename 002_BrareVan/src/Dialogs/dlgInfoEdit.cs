@@ -178,8 +178,8 @@ namespace BrareVan.Dialogs
             // sends it to the database. Skipping an earlier step leaves the last typed value out
             // of the save.
             this.Validate();
-            // Only the selected tab's table is written here. Edits made on another tab reach the
-            // database only when a save runs while that tab is selected.
+            // The selected tab's table is written here first. Every other table is written below,
+            // so edits made on another tab are stored as well.
             switch (xtraTabControl1.SelectedTabPage.Name)
             {
                 case "xtraTabPageCompany":
@@ -218,9 +218,21 @@ namespace BrareVan.Dialogs
                     this.hR_PersonInfoSourceTableAdapter.Update(this.infoSourcesDS);
                     break;
             }
-            // The Company table is written on every save, whichever tab is selected.
+            // Every table is written on every save, whichever tab is selected.
             this.companyInfoSourceBindingSource.EndEdit();
             this.companyInfoSourceTableAdapter.Update(this.infoSourcesDS);
+            this.contactInfoSourceBindingSource.EndEdit();
+            this.contactInfoSourceTableAdapter.Update(this.infoSourcesDS);
+            this.projectInfoSourceBindingSource.EndEdit();
+            this.projectInfoSourceTableAdapter.Update(this.infoSourcesDS);
+            this.hRPositionInfoSourceBindingSource.EndEdit();
+            this.hR_PositionInfoSourceTableAdapter.Update(this.infoSourcesDS);
+            this.hRApplicantInfoSourceBindingSource.EndEdit();
+            this.hR_ApplicantInfoSourceTableAdapter.Update(this.infoSourcesDS);
+            this.activityInfoSourceBindingSource.EndEdit();
+            this.activityInfoSourceTableAdapter.Update(this.infoSourcesDS);
+            this.hRPersonInfoSourceBindingSource.EndEdit();
+            this.hR_PersonInfoSourceTableAdapter.Update(this.infoSourcesDS);
         }
         private void barLargeButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
