@@ -256,6 +256,22 @@ namespace BrareVan.Tests
             }
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[ContactInfoSource] WHERE [Id] = 40")));
         }
+        // Changing a company tag prefix rewrites only the leading prefix; the same text later in
+        // the tag is kept.
+        [Fact]
+        public void CompanyTagPrefixChangeKeepsInnerText()
+        {
+            int c = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Company] ([Name]) VALUES (N'Prefix Co'); SELECT CAST(SCOPE_IDENTITY() AS INT)"));
+            Scalar("INSERT INTO [caltato].[CompanyInfo] ([CompanyId], [Text]) VALUES (@C, N'Show.Show.2026')", "@C", c);
+            using (Dialogs.dlgInfoManagement dlg = new Dialogs.dlgInfoManagement())
+            {
+                dlg.Show();
+                Application.DoEvents();
+                dlg.GetType().GetMethod("ChangeCompanyInfoPrefix", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { "Show.", "Expo." });
+                dlg.Close();
+            }
+            Assert.Equal("Expo.Show.2026", Scalar("SELECT [Text] FROM [caltato].[CompanyInfo] WHERE [CompanyId] = @C", "@C", c));
+        }
         // Word mail merge exports the selected targets for Word; a contact who wants no mail is
         // left out, and the user is told.
         [Fact]

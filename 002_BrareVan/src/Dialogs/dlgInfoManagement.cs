@@ -1066,7 +1066,7 @@ namespace BrareVan.Dialogs
                             a.FillByText(t, oldP + "%");
                             foreach (InfoManagementDS.ContactInfoPrefixRow r in t.Rows)
                             {
-                                r.Text = r.Text.Replace(oldP, newP);
+                                r.Text = r.Text.StartsWith(oldP, StringComparison.Ordinal) ? newP + r.Text.Substring(oldP.Length) : r.Text;
                                 // Before the renamed row is saved, this deletes any tag the same
                                 // contact and company already have with the new text. Otherwise
                                 // the later Update could create a second row with that text. The
@@ -1098,7 +1098,7 @@ namespace BrareVan.Dialogs
                             a.FillByText(t, oldP + "%");
                             foreach (InfoManagementDS.CompanyInfoPrefixRow r in t.Rows)
                             {
-                                r.Text = r.Text.Replace(oldP, newP);
+                                r.Text = r.Text.StartsWith(oldP, StringComparison.Ordinal) ? newP + r.Text.Substring(oldP.Length) : r.Text;
                                 // Same order as the contact version: the tag that already has the
                                 // new text is removed first, keyed by company only.
                                 q.DeleteSpecificCompanyInfo(r.CompanyId, r.Text);
@@ -1125,7 +1125,7 @@ namespace BrareVan.Dialogs
                             a.FillByText(t, oldP + "%");
                             foreach (InfoManagementDS.ProjectInfoPrefixRow r in t.Rows)
                             {
-                                r.Text = r.Text.Replace(oldP, newP);
+                                r.Text = r.Text.StartsWith(oldP, StringComparison.Ordinal) ? newP + r.Text.Substring(oldP.Length) : r.Text;
                                 // Same order as the contact version, keyed by project only.
                                 q.DeleteSpecificProjectInfo(r.ProjectId, r.Text);
                             }
@@ -1151,7 +1151,7 @@ namespace BrareVan.Dialogs
                             a.FillByText(t, oldP + "%");
                             foreach (InfoManagementDS.ActivityInfoPrefixRow r in t.Rows)
                             {
-                                r.Text = r.Text.Replace(oldP, newP);
+                                r.Text = r.Text.StartsWith(oldP, StringComparison.Ordinal) ? newP + r.Text.Substring(oldP.Length) : r.Text;
                                 // Same order as the contact version, keyed by activity only.
                                 q.DeleteSpecificActivityInfo(r.ActivityId, r.Text);
                             }
