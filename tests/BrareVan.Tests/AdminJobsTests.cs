@@ -565,6 +565,27 @@ namespace BrareVan.Tests
             Assert.Equal("Partner", FMain.PrimRelationLookup.Single(r => r.PrimRelationId == 7).Name);
         }
 
+        // Administration/Lookup Management: a consultant role removed with its own grid's navigator is
+        // deleted; the stage grid's protected stage 0 does not stop it.
+        [Fact]
+        public void ConsultantRoleRemovedInItsGridIsDeleted()
+        {
+            Count("INSERT INTO [caltato].[HR_PersonOnProjectStage] ([StageId], [Stage]) VALUES (@Id, N'Proposed')", 0);
+            Count("INSERT INTO [caltato].[FreelanceRole] ([RoleId], [RoleName]) VALUES (@Id, N'Mentor')", 9);
+            using (Dialogs.dlgLookupManagement f = new Dialogs.dlgLookupManagement())
+            {
+                f.Show();
+                Application.DoEvents();
+                Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageConsultantRole");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView11");
+                view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).Single(h => Convert.ToInt32(view.GetRowCellValue(h, "RoleId")) == 9);
+                ToolStrip strip = Field<DevExpress.XtraGrid.GridControl>(f, "gridControl12").EmbeddedNavigator.Controls.OfType<ToolStrip>().Single();
+                MessageBoxes.Answer(DialogResult.OK, () => strip.Items.Cast<ToolStripItem>().Single(i => i.ToolTipText == "Remove").PerformClick());
+                f.Close();
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [caltato].[FreelanceRole] WHERE [RoleId] = @Id", 9));
+        }
+
         // Administration/Sanity Setup lists its findings from the program's settings and look-ups;
         // a double-click on the calendar finding opens the business calendar.
         [Fact]

@@ -1359,10 +1359,10 @@ namespace BrareVan.Dialogs
 
         private void gridControl6_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
-            // The `|` operator binds tighter than `&&`, so the check reads Remove && (key == " " |
+            // The `|` operator binds tighter than `&&`, so the check reads tab && Remove && (key == " " |
             // key == ""). Both the single-space key and the empty key are protected, and only for
-            // the Remove button.
-            if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove && (string)gridView6.GetFocusedRowCellValue(colTypeId1) == " " | (string)gridView6.GetFocusedRowCellValue(colTypeId1) == "")
+            // the Remove button on the project type tab.
+            if (xtraTabControl1.SelectedTabPage == xtraTabPage6 && e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove && (string)gridView6.GetFocusedRowCellValue(colTypeId1) == " " | (string)gridView6.GetFocusedRowCellValue(colTypeId1) == "")
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ml.ml_string(2199, "You cannot delete the row with Id = ' '"), ml.ml_string(2133, "Cannot delete"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 e.Handled = true;
@@ -1373,7 +1373,7 @@ namespace BrareVan.Dialogs
         {
             // Stage rows with StageId 0 cannot be removed. e.Handled stops the grid from deleting
             // the focused row.
-            if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove && (int)gridViewAssignment.GetFocusedRowCellValue(colStageId) == 0)
+            if (xtraTabControl1.SelectedTabPage == xtraTabPagePersonOnProjectStage && e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove && (int)gridViewAssignment.GetFocusedRowCellValue(colStageId) == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ml.ml_string(2197, "You cannot delete the row with Id = 0"), ml.ml_string(2133, "Cannot delete"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 e.Handled = true;
