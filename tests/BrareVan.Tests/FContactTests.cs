@@ -173,5 +173,21 @@ namespace BrareVan.Tests
                 Assert.Equal("tove@tag.example", view.GetRowCellValue(0, view.Columns["Mail"]));
             }
         }
+
+        // Merging a duplicate into a contact without a birth date keeps the duplicate's birth date on the
+        // kept contact before the duplicate is deleted.
+        [Fact]
+        public void MergedContactKeepsTheDuplicatesBirthDate()
+        {
+            int kept = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [Text], [Owner], [Mail], [PhoneMobile], [PhoneHome], [Address1], [Address2], [Zip], [City], [State], [Country], [PhoneCode], [ImportKey], [SSN], [Salutation]) VALUES (N'Karl', N'Kept', N'', N'SA', N'karl@kept.example', N'', N'', N'Main St 1', N'', N'8000', N'Aarhus', N'', N'DK', N'', N'', N'', N''); SELECT SCOPE_IDENTITY()"));
+            int duplicate = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [Text], [Owner], [Mail], [PhoneMobile], [PhoneHome], [Address1], [Address2], [Zip], [City], [State], [Country], [PhoneCode], [ImportKey], [SSN], [Salutation], [DateOfBirth]) VALUES (N'Karl', N'Kept', N'', N'SA', N'karl@kept.example', N'', N'', N'Main St 1', N'', N'8000', N'Aarhus', N'', N'DK', N'', N'', N'', N'', @D); SELECT SCOPE_IDENTITY()", "@D", new DateTime(1970, 5, 17)));
+            using (Dialogs.dlgMergeContact d = new Dialogs.dlgMergeContact())
+            {
+                d.MergeContact(kept, duplicate);
+                typeof(Dialogs.dlgMergeContact).GetMethod("PerformMerge", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, null);
+            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Contact] WHERE [ContactId] = @P", "@P", duplicate)));
+            Assert.Equal(new DateTime(1970, 5, 17), Convert.ToDateTime(Scalar("SELECT [DateOfBirth] FROM [caltato].[Contact] WHERE [ContactId] = @P", "@P", kept)));
+        }
     }
 }

@@ -172,10 +172,10 @@ namespace BrareVan.Dialogs
 			// The catch also covers a null date column, whose typed getter throws.
 			try
 			{
-				if (cRow.DateOfBirth != System.DateTime.MinValue) { }
+				if (!cRow.IsNull("DateOfBirth") && cRow.DateOfBirth != System.DateTime.MinValue) { }
 				// Any birth date before this cutoff counts as unset and is replaced. The string is
 				// parsed with the current culture.
-				if (cRow.DateOfBirth < System.Convert.ToDateTime("1-2-1900"))
+				if (cRow.IsNull("DateOfBirth") || cRow.DateOfBirth < System.Convert.ToDateTime("1-2-1900"))
 				{
 					cRow.DateOfBirth = cRow1.DateOfBirth;
 				}
@@ -185,7 +185,7 @@ namespace BrareVan.Dialogs
             {
                 // Reading a null Photo through the typed row can throw, so a failed copy is
                 // skipped rather than ending the merge.
-                if (cRow.Photo == null && cRow1.Photo != null)
+                if ((cRow.IsNull("Photo") || cRow.Photo == null) && !cRow1.IsNull("Photo") && cRow1.Photo != null)
                 {
                     cRow.Photo = cRow1.Photo;
                 }
