@@ -409,8 +409,9 @@ namespace BrareVan.Dialogs {
                 MSOffice.ExcelCalcCreate(FullTemplateFilename, FullDocFilename);
                 MSOffice.AddDocumentLink(_OrderId, "Offe", FMain.UserName, defExtension, Filename, "Calculation", "O", "", "", false, "", 0, 0, false);
             }
-            catch
+            catch (Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void ResetGrid(object sender, EventArgs e) {
