@@ -324,12 +324,12 @@ namespace BrareVan.Dialogs
         }
 
         /// <summary>
-        /// Handles codes 0, 1 and 99. It closes the dialog in every case, regardless of
+        /// Handles codes 0, 1, 2 and 99. It closes the dialog in every case, regardless of
         /// KeepQuickSearchOpen and of errors.
         /// </summary>
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            // Open the selected company or contact
+            // Open the selected company, contact or project
             try
             {
                 int id = (int)gvSearch.GetRowCellValue(gvSearch.FocusedRowHandle, colID);
@@ -340,6 +340,8 @@ namespace BrareVan.Dialogs
                     Navigation.Navigate(WindowType.wtCompany, id, key);
                 if (objtype == 1) // Contact
                     Navigation.Navigate(WindowType.wtContact, id, key);
+                if (objtype == 2) // Project
+                    Navigation.Navigate(WindowType.wtProject, id, key);
                 if (objtype == 99) // Tele Data Company
                 {
                     NneMap m = new NneMap();
