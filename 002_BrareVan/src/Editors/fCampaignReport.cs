@@ -117,8 +117,9 @@ namespace BrareVan.Editors
                             gvTargets.ExportToXls(saveFileDialog.FileName, options2);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -147,8 +148,9 @@ namespace BrareVan.Editors
                         }
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
 
