@@ -221,10 +221,9 @@ namespace BrareVan
                                 string strUser;
                                 int intCall;
                                 int intCompanyId = (int)gridViewTargets.GetRowCellValue(n, colCompanyId);
-                                // Unlike the mail merge, ContactId is cast without a fallback
-                                // here, so a company-only target row throws and ends the loop part
-                                // way through.
-                                int intContactId = (int)gridViewTargets.GetRowCellValue(n, colContactId);
+                                // As in the mail merge, a company-only target row without a
+                                // ContactId uses 0.
+                                int intContactId = gridViewTargets.GetRowCellValue(n, colContactId) is int ? (int)gridViewTargets.GetRowCellValue(n, colContactId) : 0;
 
                                 strUser = (string)gridViewTargets.GetRowCellValue(n, colActionOwner);
 
@@ -365,8 +364,9 @@ namespace BrareVan
                             gridViewTargets.ExportToXls(dialog.FileName, xlsExportOptions);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        XtraMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -397,7 +397,7 @@ namespace BrareVan
                             {
                                 string strUser;
                                 int intCompanyId = (int)gridViewTargets.GetRowCellValue(n, colCompanyId);
-                                int intContactId = (int)gridViewTargets.GetRowCellValue(n, colContactId);
+                                int intContactId = gridViewTargets.GetRowCellValue(n, colContactId) is int ? (int)gridViewTargets.GetRowCellValue(n, colContactId) : 0;
 
                                 strUser = FMain.UserName;
 
@@ -629,9 +629,19 @@ namespace BrareVan
 
         private void barButtonItem10_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The delete goes straight to the database, and the local table is not refreshed here,
-            // so the grid still shows the row until it is reloaded.
-            campaignMailTemplatesTableAdapter.Delete((string)gvAutoDocs.GetFocusedRowCellValue(colTemplateId), _CampaignId);
+            // The delete goes straight to the database, and the matching row is then removed from
+            // the local table so the grid no longer shows it.
+            string strTemplateId = (string)gvAutoDocs.GetFocusedRowCellValue(colTemplateId);
+            campaignMailTemplatesTableAdapter.Delete(strTemplateId, _CampaignId);
+            var templateRow = fCampaignDS.CampaignMailTemplates.FindByTemplateIdCampaignId(strTemplateId, _CampaignId);
+            if (templateRow != null)
+            {
+                templateRow.Delete();
+                if (templateRow.RowState == System.Data.DataRowState.Deleted)
+                {
+                    templateRow.AcceptChanges();
+                }
+            }
         }
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
