@@ -280,7 +280,7 @@ namespace BrareVan {
         queryAdapter.FillByActivityId(queryTable, ActRid);
         if (queryTable.Rows.Count > 0)
         {
-          if (queryTable.Rows[0]["Text"] != null)
+          if (queryTable.Rows[0]["Text"] != null && queryTable.Rows[0]["Text"] != DBNull.Value)
           {
             if ((string)queryTable.Rows[0]["Text"] != "") return false;
             else return true;
@@ -353,7 +353,7 @@ namespace BrareVan {
       // address is enough to colour the whole cell red.
       if ((this.barCheckItemCheckMailSyntax.Checked) && ((e.Column == colHomeMail) || (e.Column == colBusinessMail) || (e.Column == colCompanyMail)) && (e.CellValue.ToString().Trim() != ""))
       {
-        string[] Mails = e.CellValue.ToString().Trim().Split(new char[] { ';', ' ' });
+        string[] Mails = e.CellValue.ToString().Trim().Split(new char[] { ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
         foreach (string curMail in Mails)
         {
           if (!BrareVan.MSOffice.isEmail(curMail.Trim()))
@@ -607,8 +607,9 @@ namespace BrareVan {
               gvActivities.ExportToXls(dlgSave.FileName, opt);
             }
           }
-          catch
+          catch (Exception ex)
           {
+            XtraMessageBox.Show(this, ex.Message, ml.ml_string(1384, "Save Excel sheet as .."), MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
         }
       }

@@ -112,5 +112,31 @@ namespace BrareVan.Tests
                 Assert.Empty(MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, () => f.Close()));
             }
         }
+
+        // Brutal removal of a target whose call has no text removes the target and its call (the call's empty
+        // text is NULL in the database).
+        [Fact]
+        public void BrutalRemovalRemovesTargetWhoseCallHasNoText()
+        {
+            int campaign = Scalar("EXEC [caltato].[spNewCampaign] @Name = N'Brutal round', @CreatedBy = N'SA'");
+            int company = Scalar("INSERT INTO [caltato].[Company] ([Name], [Zip], [Owner], [CreatedBy]) VALUES (N'Called Co', N'1000', N'SA', N'SA'); SELECT SCOPE_IDENTITY()");
+            int call = Scalar("INSERT INTO [caltato].[Activity] ([CompanyId], [ContactId], [CampaignId], [TypeId], [Subject], [Owner]) VALUES (" + company + ", 0, " + campaign + ", 8, N'New call', N'SA'); SELECT SCOPE_IDENTITY()");
+            Scalar("INSERT INTO [caltato].[CampaignTarget] ([CampaignId], [CompanyId], [ContactId], [ActionOwner], [Assigned], [ActivityId]) VALUES (" + campaign + ", " + company + ", 0, N'SA', 1, " + call + ")");
+            using (FCampaign f = new FCampaign())
+            {
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+                f.Show();
+                Call(f, "OpenCampaign", campaign);
+                Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageTargets");
+                System.Windows.Forms.Application.DoEvents();
+                GridView targets = Field<GridView>(f, "gridViewTargets");
+                targets.SelectRow(0);
+                MessageBoxes.Answer(System.Windows.Forms.DialogResult.OK, () => Call(f, "barButtonItemRemoveTargetsBrutal_ItemClick", null, null));
+                Assert.Equal(0, targets.RowCount);
+                MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, () => f.Close());
+            }
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = " + campaign));
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM [caltato].[Activity] WHERE [ActivityId] = " + call));
+        }
     }
 }
