@@ -343,6 +343,9 @@ namespace BrareVan
         {
             Validate();
             campaignBindingSource.EndEdit();
+            campaignActionDefinitionBindingSource.EndEdit();
+            targetsBindingSource.EndEdit();
+            campaignMailTemplatesBindingSource.EndEdit();
             if (fCampaignDS.HasChanges())
             {
                 if (BrareVan.Defaults.AutoSave == true)
@@ -584,20 +587,20 @@ namespace BrareVan
 
             if (calcEditEmpFrom.Value > 0)
             {
-                sb.AppendLine("AND caltato.Company.NumEmployees >= " + calcEditEmpFrom.Value.ToString() + " ");
+                sb.AppendLine("AND caltato.Company.NumEmployees >= " + calcEditEmpFrom.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
             }
             if (calcEditEmpTo.Value > 0)
             {
-                sb.AppendLine("AND caltato.Company.NumEmployees <= " + calcEditEmpTo.Value.ToString() + " ");
+                sb.AppendLine("AND caltato.Company.NumEmployees <= " + calcEditEmpTo.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
             }
 
             if (calcEditTurnoverFrom.Value > 0)
             {
-                sb.AppendLine("AND caltato.Company.TurnOver >= " + calcEditTurnoverFrom.Value.ToString() + " ");
+                sb.AppendLine("AND caltato.Company.TurnOver >= " + calcEditTurnoverFrom.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
             }
             if (calcEditTurnoverTo.Value > 0)
             {
-                sb.AppendLine("AND caltato.Company.TurnOver <= " + calcEditTurnoverTo.Value.ToString() + " ");
+                sb.AppendLine("AND caltato.Company.TurnOver <= " + calcEditTurnoverTo.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
             }
 
             if (textEditZipFrom.Text != "")
@@ -771,8 +774,16 @@ namespace BrareVan
         {
             Validate();
             campaignBindingSource.EndEdit();
+            campaignActionDefinitionBindingSource.EndEdit();
+            targetsBindingSource.EndEdit();
+            campaignMailTemplatesBindingSource.EndEdit();
             if (fCampaignDS.HasChanges())
+            {
                 campaignTableAdapter.Update(fCampaignDS.Campaign);
+                campaignActionDefinitionTableAdapter.Update(fCampaignDS.CampaignActionDefinition);
+                targetsTableAdapter.Update(fCampaignDS.Targets);
+                campaignMailTemplatesTableAdapter.Update(fCampaignDS.CampaignMailTemplates);
+            }
         }
 
         private void barLargeButtonItem12_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -113,6 +113,29 @@ namespace BrareVan.Tests
             }
         }
 
+        // A comment typed on a target and kept with the campaign's Save is written, not lost: the unsaved check
+        // counts the target list, so the save writes it too.
+        [Fact]
+        public void TargetCommentIsWrittenBySave()
+        {
+            int campaign = Scalar("EXEC [caltato].[spNewCampaign] @Name = N'Noted targets', @CreatedBy = N'SA'");
+            int company = Scalar("INSERT INTO [caltato].[Company] ([Name], [Zip], [Owner], [CreatedBy]) VALUES (N'Noted Co', N'1000', N'SA', N'SA'); SELECT SCOPE_IDENTITY()");
+            new DbDirect2.AddToCampaign().Add(campaign, company, 0);
+            using (FCampaign f = new FCampaign())
+            {
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+                f.Show();
+                Call(f, "OpenCampaign", campaign);
+                Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageTargets");
+                System.Windows.Forms.Application.DoEvents();
+                GridView targets = Field<GridView>(f, "gridViewTargets");
+                targets.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "colComments"), "Call after summer");
+                Call(f, "barLargeButtonItem1_ItemClick", null, null);
+                MessageBoxes.Answer(System.Windows.Forms.DialogResult.No, () => f.Close());
+            }
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM [caltato].[CampaignTarget] WHERE [CampaignId] = " + campaign + " AND [Comments] = N'Call after summer'"));
+        }
+
         // Brutal removal of a target whose call has no text removes the target and its call (the call's empty
         // text is NULL in the database).
         [Fact]
