@@ -343,7 +343,8 @@ namespace BrareVan
 			    }
             }
 
-            CheckAlert(p);
+            if (bOKToOpen)
+                CheckAlert(p);
         }
 
         private void CheckAlert(int CompanyId)
