@@ -386,7 +386,7 @@ namespace BrareVan
         {
             // The city is looked up only for a 4-character zip and an empty City, so a city the
             // user typed is never overwritten.
-            if (((string)this.textEdit4.EditValue).Length == 4 && (string)((System.Data.DataRowView)this.companyBindingSource.CurrencyManager.Current)["City"] == "")
+            if (Convert.ToString(this.textEdit4.EditValue).Length == 4 && Convert.ToString(((System.Data.DataRowView)this.companyBindingSource.CurrencyManager.Current)["City"]) == "")
             {
                 this.textEdit5.EditValue = DbDirect2.Zip_DK.GetCityByZip((string)textEdit4.EditValue);
             }
