@@ -538,7 +538,7 @@ namespace BrareVan
                         CRMCustMail,
                         phone2,
                         fax,
-                        "",//email
+                        r.Mail,//email
                         www,
                         active,
                         customergroup,

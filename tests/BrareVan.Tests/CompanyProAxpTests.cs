@@ -73,5 +73,34 @@ namespace BrareVan.Tests
             Assert.Equal("Axp", (string)axpContact.Element("last_name"));
             Assert.Equal((string)axpContact.Attribute("id"), Scalar("SELECT [ImportKey] FROM [caltato].[Contact] WHERE [ContactId] = @C", "@C", contact));
         }
+
+        // "Update customer in ProAXP" sends the company's e-mail, so the customer's e-mail in ProAXP stays.
+        [Fact]
+        public void UpdateKeepsTheCustomersMailInProAxp()
+        {
+            string store = Path.Combine(Path.GetTempPath(), "bvdata-proaxp-" + Guid.NewGuid().ToString("N") + ".xml");
+            Environment.SetEnvironmentVariable("PROAXP_STANDIN_STORE", store);
+            Defaults.ProAXPUrl = "http://127.0.0.1/axp/waiter.php";
+            Defaults.ProAXPUserName = "crm";
+            Defaults.ProAXPpw = "secret";
+            Utilities.LoadLookups();
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'AXP Mail Co', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DNK'"));
+            Scalar("UPDATE [caltato].[Company] SET [Mail] = 'info@axpmail.dk', [CVR] = '12345678' WHERE [CompanyId] = @C", "@C", company);
+
+            FCompany f = new FCompany();
+            f.Show();
+            typeof(FCompany).GetMethod("OpenCompany", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { company });
+            var shown = MessageBoxes.Answer(DialogResult.OK, () =>
+            {
+                typeof(FCompany).GetMethod("barButtonItemCreateCustomerProAXP_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { null, null });
+                typeof(FCompany).GetMethod("barButtonItemUpdateCustomerProAXP_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { null, null });
+            });
+            f.Close();
+
+            Assert.Empty(shown);
+            Assert.Equal("info@axpmail.dk", (string)XElement.Load(store).Element("Customer").Element("email"));
+        }
     }
 }
