@@ -701,10 +701,9 @@ namespace BrareVan
 
 		private void barButtonItem17_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			using (XtraReport1 report = new XtraReport1())
-			{
-				report.ShowPreview();
-			} 
+			// The preview is non-modal, so the report must stay alive after this handler returns.
+			XtraReport1 report = new XtraReport1();
+			report.ShowPreview();
 
 		}
 
