@@ -106,6 +106,7 @@ namespace BrareVan
                 dtCaptionString.AddMarkedStringsRow(Caption);
             }
             SaveCaptionStrings();
+            dtCaptionString.AcceptChanges();
         }
 
         /// <summary>
@@ -277,6 +278,7 @@ namespace BrareVan
                             sWriter.Write(CaptionStrings);
                             mStream.Position = 0;
                             dtCaptionString.ReadXml(mStream);
+                            dtCaptionString.AcceptChanges();
                         }
                     }
                 }

@@ -146,6 +146,25 @@ namespace BrareVan.Tests
             Assert.Equal("Customer", FormLayout.GetCustomLabel("Company"));
         }
 
+        // A caption marked and un-marked again is not marked at the next start, whether it was
+        // marked in this session or loaded marked.
+        [Fact]
+        public void UnmarkedCaptionStaysUnmarked()
+        {
+            FormLayout.LoadLayouts();
+            FormLayout.SwitchMarkedCaption("CompanyPhone");
+            FormLayout.SwitchMarkedCaption("CompanyPhone");
+            FormLayout.LoadLayouts();
+            Assert.False(FormLayout.IsMarkedCaption("CompanyPhone"));
+
+            FormLayout.SwitchMarkedCaption("CompanyFax");
+            FormLayout.LoadLayouts();
+            Assert.True(FormLayout.IsMarkedCaption("CompanyFax"));
+            FormLayout.SwitchMarkedCaption("CompanyFax");
+            FormLayout.LoadLayouts();
+            Assert.False(FormLayout.IsMarkedCaption("CompanyFax"));
+        }
+
         // The reporting panel lists the shared views and the user's own, not other users' own.
         [Fact]
         public void ViewListHoldsSharedAndOwnViews()
