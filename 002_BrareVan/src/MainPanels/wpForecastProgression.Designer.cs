@@ -562,6 +562,10 @@ namespace BrareVan.MainPanels
 
 		private void GetData2()
 		{
+			if (!(this.dateEdit1.EditValue is DateTime))
+			{
+				return;
+			}
 			this.wonLostTableAdapter.Fill(this.forecastProgressionDS.WonLost, (DateTime)this.dateEdit1.EditValue);
 			foreach (ForecastProgressionDS.WonLostRow wonLostRow in this.forecastProgressionDS.WonLost.Rows)
 			{
@@ -788,8 +792,9 @@ namespace BrareVan.MainPanels
 						}
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					XtraMessageBox.Show(ex.Message, saveFileDialog.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
 		}
