@@ -251,6 +251,7 @@ namespace BrareVan.MainPanels
             if (xtraTabControl1.SelectedTabPage == xtraTabPageFunnel)
             {
                 chartControl2.DataSource = null;
+                int FunnelStartPeriod = Utilities.GetPeriodIdFromDate(DateTime.Now.Date) + ((bool)barEditItem3months.EditValue ? 0 : i);
                 using (BrareVan.MainPanelsDS.wpMyForecastDSTableAdapters.OrderDetailFunnelTableAdapter adapter = new BrareVan.MainPanelsDS.wpMyForecastDSTableAdapters.OrderDetailFunnelTableAdapter())
                 {
                     // The select text is edited on this adapter instance only, and the adapter is
@@ -259,7 +260,7 @@ namespace BrareVan.MainPanels
                     System.Data.SqlClient.SqlCommand[] Command = adapter.SelectCommands;
                     Command[0].CommandText = Command[0].CommandText.Replace("999", UserList);
                     adapter.SelectCommands = Command;
-                    adapter.Fill(this.wpMyForecastDS.OrderDetailFunnel, Utilities.GetPeriodIdFromDate(DateTime.Now.Date) + i);
+                    adapter.Fill(this.wpMyForecastDS.OrderDetailFunnel, FunnelStartPeriod);
                 }
 
                 // In each mode every FunnelRow's Discrete value is the inclusive lower bound on
@@ -282,7 +283,7 @@ namespace BrareVan.MainPanels
                         System.Data.SqlClient.SqlCommand[] Command = adapter.SelectCommands;
                         Command[0].CommandText = Command[0].CommandText.Replace("999", UserList);
                         adapter.SelectCommands = Command;
-                        adapter.FillWeightsTable(this.wpMyForecastDS.WeightsTable, Utilities.GetPeriodIdFromDate(DateTime.Now.Date) + i);
+                        adapter.FillWeightsTable(this.wpMyForecastDS.WeightsTable, FunnelStartPeriod);
                     }
                     wpMyForecastDS.Funnel.Rows.Clear();
                     int j = 1;
