@@ -273,6 +273,20 @@ namespace BrareVan.Tests
             Assert.Equal("Merger", field("<<Contact.LastNames>>"));
             Assert.Equal("Sehr geehrte Frau", field("<<Contact.GermanSalutation>>"));
         }
+
+        // A position's field, written as the settings' list of merge field names gives it (the
+        // position table is HR_Position), prints the position's value.
+        [Fact]
+        public void MergeFillsThePositionFieldsByTheListedName()
+        {
+            Scalar("INSERT INTO [caltato].[HR_Position] ([Name], [ReferenceNo], [Owner]) VALUES ('Merge Engineer', 'M-17', 'SA')");
+            int position = Convert.ToInt32(Scalar("SELECT [PositionId] FROM [caltato].[HR_Position] WHERE [ReferenceNo] = 'M-17'"));
+            Type merge = typeof(FMain).Assembly.GetType("BrareVan.Merge.MergeAll");
+            merge.GetMethod("Merge", new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) })
+                .Invoke(null, new object[] { 0, 0, 0, 0, 0, position, 0, 0 });
+            Func<string, string> field = name => (string)merge.GetMethod("GetMergeString").Invoke(null, new object[] { name });
+            Assert.Equal("Merge Engineer", field("<<HR_Position.Name>>"));
+        }
             // The campaign editor's report: the campaign's targets show with their company and
         // contact.
         [Fact]

@@ -595,6 +595,7 @@ namespace BrareVan.Merge
                         break;
 
                     case "Position":
+                    case "HR_Position":
                         switch (rowPosition[Column].GetType().FullName )
                         {
                             case "System.Decimal":
