@@ -160,8 +160,8 @@ namespace BrareVan.NNE
                         Company.CompanyRow clearRow = (Company.CompanyRow) clearTable.Rows[0];
                         // Negating TDC_ID marks the record as no longer returned by the directory
                         // while keeping the id. For example, 1234 becomes -1234. A second pass
-                        // with no data turns it back to 1234.
-                        clearRow.TDC_ID = -clearRow.TDC_ID;
+                        // with no data keeps it at -1234.
+                        clearRow.TDC_ID = -Math.Abs(clearRow.TDC_ID);
                         clearAdapter.Update(clearTable);
                     }
                 }
@@ -365,8 +365,8 @@ namespace BrareVan.NNE
         /// <summary>
         /// Shared by Lookup and the Find/GetInfo methods. Each call sets only some fields, so
         /// values from an earlier call stay in place. After a CVR lookup, cvrNo keeps its value
-        /// until FindByPhoneAndName, FindByName or GetInfoArray resets it to 0. tdcId is never
-        /// reset once GetInfoArray sets it.
+        /// until a name or phone Lookup, FindByPhoneAndName, FindByName or GetInfoArray resets it
+        /// to 0. GetInfoArray resets tdcId to 0 after its search.
         /// </summary>
         private dk.nnerhverv.service.QuestionTargetGroup q = new dk.nnerhverv.service.QuestionTargetGroup();
 
@@ -382,6 +382,8 @@ namespace BrareVan.NNE
             {
                 q.nameStartsWith = true;
                 q.name = Name;
+                q.phone = "";
+                q.cvrNo = 0;
                 // Up to 100 name matches, against 50 for phone and CVR searches.
                 var Answer = FMain.nn.search(q, 100, 1, 0, Defaults.NNMLoginKey);
                 if (Answer.companyBasic != null)
@@ -395,11 +397,12 @@ namespace BrareVan.NNE
             }
             if (Phone != "")
             {
-                // cvrNo is not reset here, so a CVR left over from an earlier call also filters
+                // cvrNo is reset here, so a CVR left over from an earlier call does not filter
                 // the phone search.
                 q.nameStartsWith = false;
                 q.name = "";
                 q.phone = Phone;
+                q.cvrNo = 0;
                 var Answer = FMain.nn.search(q, 50, 1, 0, Defaults.NNMLoginKey);
                 if (Answer.companyBasic != null)
                 {
@@ -629,10 +632,11 @@ namespace BrareVan.NNE
             q.district = "";
             q.street = "";
             q.cvrNo = 0;
-            // The tdcId filter stays set on the shared query for later searches, since the other
-            // methods do not reset it.
+            // The tdcId filter is cleared again after the search, since the other methods do not
+            // reset it.
             q.tdcId = TdcId;
             var Answer = FMain.nn.search(q, 100, 1, 0, Defaults.NNMLoginKey);
+            q.tdcId = 0;
             var Company = FMain.nn.fetchCompany(TdcId, 0, "", Defaults.NNMLoginKey);
             var Ownerships = FMain.nn.fetchCompanyOwnership(TdcId, 0, "", Defaults.NNMLoginKey);
             if ((Answer.companyBasic != null) && (Answer.companyBasic.Length == 1))
