@@ -123,5 +123,43 @@ namespace BrareVan.Tests
             Assert.Equal("calendar", (string)item.Element(t + "container"));
             Assert.Equal(id.ToString(), item.Descendants(t + "value").Single().Value);
         }
+
+        // An HTML mail in the GroupWise inbox from a CRM contact, with an inline PNG picture, is saved as a
+        // mail file and linked to the contact.
+        [Fact]
+        public void IncomingMailWithInlinePngIsLinkedToTheContact()
+        {
+            int contact = Convert.ToInt32(Scalar("INSERT INTO [caltato].[Contact] ([FirstNames], [LastNames], [Mail], [Owner], [ChangedOn]) VALUES (@F, @L, @M, 'SA', GETDATE()); SELECT CAST(SCOPE_IDENTITY() AS INT)",
+                "@F", "Pia", "@L", "Inlinetest", "@M", "pia@inline.example"));
+            System.Xml.Linq.XNamespace t = "http://schemas.novell.com/2005/01/GroupWise/types";
+            System.Xml.Linq.XDocument store = System.Xml.Linq.XDocument.Load(Path.Combine(dir, "store.xml"));
+            store.Root.Add(System.Xml.Linq.XElement.Parse(
+                "<item xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xsi:type='gwt:Mail' xmlns='http://schemas.novell.com/2005/01/GroupWise/types'><id>m1@gw</id><container>inbox</container>" +
+                "<subject>Picture mail</subject><delivered>" + DateTime.Now.AddHours(-1).ToString("yyyy-MM-ddTHH:mm:ss") + "</delivered>" +
+                "<distribution><from><displayName>Pia Inlinetest</displayName><email>pia@inline.example</email></from><to>sa@crm.example</to></distribution>" +
+                "<attachments><attachment><id>att1</id><name>text.htm</name><contentType>text/html</contentType></attachment>" +
+                "<attachment><id>att2</id><name>logo.png</name><contentId>&lt;logo1&gt;</contentId><contentType>image/png</contentType></attachment></attachments></item>"),
+                new System.Xml.Linq.XElement("attachment", new System.Xml.Linq.XAttribute("id", "att1"), new System.Xml.Linq.XAttribute("contentType", "text/html"),
+                    Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("<html><body>Hello <img src='cid:logo1'></body></html>"))),
+                new System.Xml.Linq.XElement("attachment", new System.Xml.Linq.XAttribute("id", "att2"), new System.Xml.Linq.XAttribute("contentType", "image/png"),
+                    Convert.ToBase64String(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A })));
+            store.Save(Path.Combine(dir, "store.xml"));
+            ((ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null))["gwFolderInId"] = "inbox";
+            string before = Defaults.DocumentFolder;
+            Defaults.DocumentFolder = dir;
+            try
+            {
+                using (OfficeUtils.GWSync f = new OfficeUtils.GWSync())
+                {
+                    f.Show();
+                    f.SyncNow(true, "I");
+                }
+            }
+            finally { Defaults.DocumentFolder = before; }
+            object file = Scalar("SELECT [FileName] FROM [caltato].[Document] WHERE [ParentType] = 'Cont' AND [ParentId] = @C AND [Title] = @T", "@C", contact, "@T", "Picture mail");
+            Assert.NotNull(file);
+            Assert.True(File.Exists((string)file));
+        }
     }
 }

@@ -1025,7 +1025,7 @@ namespace BrareVan.OfficeUtils
             string thisSubject = "";
 
             if (appointmentItem.subject != null) thisSubject = appointmentItem.subject;
-            int ltID = Convert.ToInt32(taNew.spNewActivity(0, 0, 0, 0, 0, 5, thisSubject, appointmentItem.startDate.AddHours(HoursOfset), appointmentItem.endDate.AddHours(HoursOfset), FMain.UserName, FMain.UserName));
+            int ltID = Convert.ToInt32(taNew.spNewActivity(0, 0, 0, 0, 0, 5, thisSubject, appointmentItem.startDate.AddHours(OffsetFor(appointmentItem.startDate)), appointmentItem.endDate.AddHours(OffsetFor(appointmentItem.endDate)), FMain.UserName, FMain.UserName));
 
 
             OutlookSyncDSTableAdapters.ThisActivityTableAdapter taActivity = new ThisActivityTableAdapter();
@@ -1048,8 +1048,8 @@ namespace BrareVan.OfficeUtils
             {
                 rActivity.Subject = ValueOrEmpty(appointmentItem.subject);
             }
-            rActivity.StartTime = appointmentItem.startDate.AddHours(HoursOfset);
-            rActivity.FinishTime = appointmentItem.endDate.AddHours(HoursOfset);
+            rActivity.StartTime = appointmentItem.startDate.AddHours(OffsetFor(appointmentItem.startDate));
+            rActivity.FinishTime = appointmentItem.endDate.AddHours(OffsetFor(appointmentItem.endDate));
 
             if (appointmentItem.message != null)
             {
@@ -1131,14 +1131,14 @@ namespace BrareVan.OfficeUtils
                 appointmentItem.startDateSpecified = true;
                 appointmentItem.endDateSpecified = true;
 
-                appointmentItem.startDate = rActivity.StartTime.AddHours(-HoursOfset);
+                appointmentItem.startDate = rActivity.StartTime.AddHours(-OffsetFor(rActivity.StartTime));
                 if (rActivity.FinishTime < rActivity.StartTime)
                 {
-                    appointmentItem.endDate = rActivity.StartTime.AddHours(-HoursOfset);
+                    appointmentItem.endDate = rActivity.StartTime.AddHours(-OffsetFor(rActivity.StartTime));
                 }
                 else
                 {
-                    appointmentItem.endDate = rActivity.FinishTime.AddHours(-HoursOfset);
+                    appointmentItem.endDate = rActivity.FinishTime.AddHours(-OffsetFor(rActivity.FinishTime));
                 }
 
                 string body = CRMInfo + System.Environment.NewLine + rActivity.Text;
@@ -1222,14 +1222,14 @@ namespace BrareVan.OfficeUtils
                     App.startDateSpecified = true;
                     App.endDateSpecified = true;
 
-                    App.startDate = rActivity.StartTime.AddHours(-HoursOfset);
+                    App.startDate = rActivity.StartTime.AddHours(-OffsetFor(rActivity.StartTime));
                     if (rActivity.FinishTime < rActivity.StartTime)
                     {
-                        App.endDate = rActivity.StartTime.AddHours(-HoursOfset);
+                        App.endDate = rActivity.StartTime.AddHours(-OffsetFor(rActivity.StartTime));
                     }
                     else
                     {
-                        App.endDate = rActivity.FinishTime.AddHours(-HoursOfset);
+                        App.endDate = rActivity.FinishTime.AddHours(-OffsetFor(rActivity.FinishTime));
                     }
 
                     if (IsPrivate == false)
@@ -1279,8 +1279,8 @@ namespace BrareVan.OfficeUtils
                         rActivity.Subject = ValueOrEmpty(App.subject);
                     }
 
-                    rActivity.StartTime = App.startDate.AddHours(HoursOfset);
-                    rActivity.FinishTime = App.endDate.AddHours(HoursOfset);
+                    rActivity.StartTime = App.startDate.AddHours(OffsetFor(App.startDate));
+                    rActivity.FinishTime = App.endDate.AddHours(OffsetFor(App.endDate));
 
                     if (App.comment != null)
                     {
@@ -1387,6 +1387,7 @@ namespace BrareVan.OfficeUtils
 
             response = ws.getItemsRequest(request);
 
+            if (response.items == null) return;
             int itemCount = response.items.Length;
             progressBarControl1.Properties.Maximum = itemCount;
             progressBarControl1.Position = 0;
@@ -1590,6 +1591,7 @@ namespace BrareVan.OfficeUtils
             response = ws.getItemsRequest(request);
 
 
+            if (response.items == null) return;
             int itemCount = response.items.Length;
             progressBarControl1.Properties.Maximum = itemCount;
             progressBarControl1.Position = 0;
@@ -1781,6 +1783,7 @@ namespace BrareVan.OfficeUtils
                     if (item.attachments[j].contentType.ToLower() == "image/jpeg") lrImage = new System.Net.Mail.LinkedResource(AttachStream, "image/jpeg");
                     if (item.attachments[j].contentType.ToLower() == "image/gif") lrImage = new System.Net.Mail.LinkedResource(AttachStream, "image/gif");
                     if (item.attachments[j].contentType.ToLower() == "image/tiff") lrImage = new System.Net.Mail.LinkedResource(AttachStream, "image/tiff");
+                    if (lrImage == null) lrImage = new System.Net.Mail.LinkedResource(AttachStream, item.attachments[j].contentType);
                     string thisId2 = item.attachments[j].contentId.Substring(1);
                     thisId2 = thisId2.Substring(0, thisId2.Length - 1);
                     lrImage.ContentId = thisId2;
@@ -2273,6 +2276,11 @@ namespace BrareVan.OfficeUtils
         {
             if (p == null) return "";
             return p;
+        }
+
+        private int OffsetFor(DateTime d)
+        {
+            return DateTime.SpecifyKind(d, DateTimeKind.Local).IsDaylightSavingTime() ? 2 : 1;
         }
 
     }
