@@ -74,6 +74,30 @@ namespace BrareVan.Tests
             Assert.Equal(Convert.ToInt32(id), Convert.ToInt32(back.UserProperties.Find("CCRMID").Value));
         }
 
+        // A new location given in the CRM to an activity synced from Outlook reaches the appointment, which
+        // had a location already, at the next sync.
+        [Fact]
+        public void CrmLocationChangeReachesTheOutlookAppointment()
+        {
+            DateTime start = DateTime.Today.AddDays(1).AddHours(11);
+            Outlook.AppointmentItem appt = (Outlook.AppointmentItem)Folder(Outlook.OlDefaultFolders.olFolderCalendar).Items.Add(Outlook.OlItemType.olAppointmentItem);
+            appt.Subject = "Moved meeting";
+            appt.Start = start;
+            appt.End = start.AddHours(1);
+            appt.Location = "Room 2";
+            appt.Save();
+            using (OfficeUtils.OutlookSync f = new OfficeUtils.OutlookSync())
+                f.SyncNow(true, "A");
+            object id = Scalar("SELECT [ActivityId] FROM [caltato].[Activity] WHERE [Subject] = @S", "@S", "Moved meeting");
+
+            Scalar("UPDATE [caltato].[Activity] SET [Location] = @L, [ChangedOn] = @C WHERE [ActivityId] = @A", "@L", "Room 5", "@C", DateTime.Now.AddMinutes(5), "@A", id);
+            using (OfficeUtils.OutlookSync f = new OfficeUtils.OutlookSync())
+                f.SyncNow(true, "A");
+
+            Outlook.AppointmentItem back = (Outlook.AppointmentItem)new Outlook.Application().Session.GetItemFromID(appt.EntryID);
+            Assert.Equal("Room 5", back.Location);
+        }
+
         // A contact the user owns in the CRM is created in Outlook's contacts with its company and address.
         [Fact]
         public void CrmContactArrivesInOutlook()

@@ -296,7 +296,6 @@ namespace BrareVan.OfficeUtils
                         if (!Private)
                         {
                             if (App.Location != ThisActRow.Location
-                                && string.Equals(App.Location, string.Empty)
                                 && ThisActRow.Location != "")
                                 Fresh = true;
                         }
