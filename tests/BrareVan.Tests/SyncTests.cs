@@ -149,5 +149,44 @@ namespace BrareVan.Tests
             Assert.Equal(id, Convert.ToInt32(found.UserProperties.Find("CCRMID").Value));
             Assert.Contains("Meeting Co", found.Body);
         }
+
+        // A sent mail marked with its activity (CCRMID above 1), with one attachment, is saved and linked to
+        // that activity at the sync, and with "unpack attachments" on its attachment is saved and linked too.
+        [Fact]
+        public void SentMailWithOneAttachmentIsLinkedToItsActivity()
+        {
+            DateTime start = DateTime.Today.AddHours(9);
+            int activity = Convert.ToInt32(new EditorsDS.FActivityDSTableAdapters.NewActivity().spNewActivity(0, 0, 0, 0, 0, 4, "Offer follow-up", start, start, "SA", "SA"));
+            string docs = store + "-docs";
+            Directory.CreateDirectory(Path.Combine(docs, "src"));
+            File.WriteAllText(Path.Combine(docs, "src", "Pricelist.txt"), "prices");
+            Outlook.MailItem mail = (Outlook.MailItem)new Outlook.Application().CreateItem(Outlook.OlItemType.olMailItem);
+            mail.Subject = "Offer for you";
+            mail.To = "buyer@offer.example";
+            mail.Attachments.Add(Path.Combine(docs, "src", "Pricelist.txt"));
+            mail.UserProperties.Add("CCRMID", Outlook.OlUserPropertyType.olNumber).Value = (double)activity;
+            mail.Send();
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings")
+                .GetProperty("Default").GetValue(null, null);
+            settings["OutlookSyncCategory"] = "*";
+            settings["OutlookUnpackAttachments"] = true;
+            string before = Defaults.DocumentFolder;
+            Defaults.DocumentFolder = docs;
+            try
+            {
+                using (OfficeUtils.OutlookSync f = new OfficeUtils.OutlookSync())
+                    f.SyncNow(true, "O");
+            }
+            finally
+            {
+                Defaults.DocumentFolder = before;
+                settings.Reload();
+            }
+
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Document] WHERE [ParentType] = 'Acti' AND [ParentId] = @A AND [Title] = @T", "@A", activity, "@T", "Offer for you")));
+            Assert.Equal("Pricelist.txt", Scalar("SELECT [FileName] FROM [caltato].[Document] WHERE [ParentType] = 'Acti' AND [ParentId] = @A AND [Title] = @T", "@A", activity, "@T", "Pricelist.txt"));
+            Assert.True(File.Exists(Path.Combine(docs, "Pricelist.txt")));
+            Directory.Delete(docs, true);
+        }
     }
 }

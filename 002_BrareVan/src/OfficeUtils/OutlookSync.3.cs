@@ -369,8 +369,8 @@ namespace BrareVan.OfficeUtils
                                           try
                                           {
                                             // Rollback: removing CCRMID lets the filter pick the
-                                            // mail up on the next run. Linking still goes ahead
-                                            // with the file name worked out above.
+                                            // mail up on the next run. The error is then passed on,
+                                            // so no link is made to the missing file.
                                             userPropertyDestr = ThisMail.UserProperties.Find("CCRMID", trueObject);
                                             if (userPropertyDestr != null)
                                               userPropertyDestr.Delete();
@@ -388,6 +388,7 @@ namespace BrareVan.OfficeUtils
                                           {
                                             Logger.LogInfo(X.Message + "{53468907-2D51-4c08-857B-B06F74229E33}");
                                           }
+                                          throw;
                                         }
                                     }
                                     else
@@ -433,7 +434,7 @@ namespace BrareVan.OfficeUtils
                                       MSOffice.AddDocumentLink(TargetActivity, "Acti", FMain.UserName, Path.GetExtension(FileName), RelativeFileName, Subject, "O", "", "", SentOn, SyncToSecure, "", ProjectId, 0, Attachments);
                                       if (Properties.Settings.Default.OutlookUnpackAttachments)
                                       {
-                                        for (int i = 1; i < ThisMail.Attachments.Count; i++)
+                                        for (int i = 1; i <= ThisMail.Attachments.Count; i++)
                                         {
                                           string fn = JournalizeAttachment(ThisMail.Attachments.Item(i),SyncToSecure);
                                           MSOffice.AddDocumentLink(TargetActivity, "Acti", FMain.UserName, Path.GetExtension(fn), fn, ThisMail.Attachments.Item(i).DisplayName, "O", "", "", SentOn, SyncToSecure, "", ProjectId, 0, false);
@@ -469,7 +470,7 @@ namespace BrareVan.OfficeUtils
                                               for (int i = 1; i <= ThisMail.Attachments.Count; i++)
                                               {
                                                 string fn = JournalizeAttachment(ThisMail.Attachments.Item(i),SyncToSecure);
-                                                MSOffice.AddDocumentLink(act_id, "Acti", FMain.UserName, Path.GetExtension(fn), fn, ThisMail.Attachments.Item(i).DisplayName, "O", "", "", SentOn, false, "", ProjectId, comp_id, false);
+                                                MSOffice.AddDocumentLink(act_id, "Acti", FMain.UserName, Path.GetExtension(fn), fn, ThisMail.Attachments.Item(i).DisplayName, "O", "", "", SentOn, SyncToSecure, "", ProjectId, comp_id, false);
                                                 Marshal.ReleaseComObject(ThisMail.Attachments.Item(i));
                                               }
                                             }
