@@ -156,7 +156,8 @@ namespace BrareVan.QueryBoxes
         /// </summary>
         private void simpleButtonOK_Click(object sender, EventArgs e)
         {
-            _ProjectId = Convert.ToInt32(ucPickProject1.SelectId.Text);
+            int pickedId;
+            _ProjectId = int.TryParse(ucPickProject1.SelectId.Text, out pickedId) ? pickedId : 0;
             _ProjectName = ucPickProject1.popupContainerEdit1.Text;
         }
 
@@ -183,7 +184,8 @@ namespace BrareVan.QueryBoxes
         {
             if (e.BindingCompleteContext == System.Windows.Forms.BindingCompleteContext.DataSourceUpdate)
             {
-                this.projectTableAdapter.Fill(this.askProjectDS.Project, Convert.ToInt32( ucPickProject1.SelectId.Text));
+                int pickedId;
+                this.projectTableAdapter.Fill(this.askProjectDS.Project, int.TryParse(ucPickProject1.SelectId.Text, out pickedId) ? pickedId : 0);
             
             }
         }
@@ -206,7 +208,8 @@ namespace BrareVan.QueryBoxes
             // taken as the answer and the dialog closes.
             if (e.BindingCompleteContext == System.Windows.Forms.BindingCompleteContext.DataSourceUpdate)
             {
-                _ProjectId = Convert.ToInt32(ucPickProject1.SelectId.Text);
+                int pickedId;
+                _ProjectId = int.TryParse(ucPickProject1.SelectId.Text, out pickedId) ? pickedId : 0;
                 _ProjectName = ucPickProject1.popupContainerEdit1.Text;
                 this.DialogResult = DialogResult.OK;
 
