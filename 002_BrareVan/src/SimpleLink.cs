@@ -15,8 +15,9 @@ namespace BrareVan {
 		}
         protected override void CreateDetail(BrickGraphics graph) {
             base.CreateDetail(graph);
-            // Measures with the brick's font unset, so the height comes from the graphics' current
-            // font, not _font; wrapping width is the client page width truncated to whole units.
+            // Measures with the same font the label is drawn with; wrapping width is the client
+            // page width truncated to whole units.
+            graph.Font = new System.Drawing.Font(_font, System.Drawing.FontStyle.Regular);
             System.Drawing.SizeF s = graph.MeasureString(Text, (int)graph.ClientPageSize.Width);
             System.Drawing.RectangleF rect = new System.Drawing.RectangleF(
                 0,
