@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Tests.Shared;
@@ -53,6 +54,28 @@ namespace BrareVan.Tests
                 typeof(Editors.FContract).GetMethod("barButtonItemDelete_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(f, new object[] { null, null }));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Contract] WHERE [ContractId] = @C", "@C", contract)));
+        }
+
+        // The consultant picker's search finds no freelancer: Enter on the empty result picks nothing.
+        [Fact]
+        public void ConsultantSearchWithoutMatchPicksNothing()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Consultant Co', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            Editors.FContract f = new Editors.FContract();
+            f.Show();
+            try
+            {
+                typeof(Editors.FContract).GetMethod("NewContract", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(int) }, null)
+                    .Invoke(f, new object[] { company });
+                UserControls.ucPickPerson picker = (UserControls.ucPickPerson)typeof(Editors.FContract).GetField("ucPickPerson1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((Control)typeof(UserControls.ucPickPerson).GetField("buttonEdit1", flags).GetValue(picker)).Controls.OfType<TextBox>().First().Text = "Nobody Such";
+                typeof(UserControls.ucPickPerson).GetMethod("StartSearch", flags).Invoke(picker, null);
+                typeof(UserControls.ucPickPerson).GetMethod("gvSearch_KeyPress", flags).Invoke(picker, new object[] {
+                    typeof(UserControls.ucPickPerson).GetField("gvSearch", flags).GetValue(picker), new KeyPressEventArgs('\r') });
+                Assert.Equal(0, picker.PickId);
+            }
+            finally { MessageBoxes.Answer(DialogResult.No, f.Close); }
         }
     }
 }

@@ -603,7 +603,10 @@ namespace BrareVan.UserControls
   private void gvHistory_DoubleClick(object sender, EventArgs e)
   {
     // The history row stores the opened record's number in WindowId, not ContactId.
-    PickId = (Int32)gvHistory.GetRowCellValue(gvHistory.FocusedRowHandle, colWindowId);
+    object value = gvHistory.GetRowCellValue(gvHistory.FocusedRowHandle, colWindowId);
+    if (value == null)
+      return;
+    PickId = (Int32)value;
     SelectId.Text = PickId.ToString();
     // The editor is read-only, so the chosen number reaches the data source only through this
     // explicit write; the host must have bound SelectId first.
@@ -616,7 +619,10 @@ namespace BrareVan.UserControls
   /// </summary>
   private void gvMy_DoubleClick(object sender, EventArgs e)
   {
-    PickId = (Int32)gvMy.GetRowCellValue(gvMy.FocusedRowHandle, gvMy.Columns.ColumnByFieldName("ContactId"));
+    object value = gvMy.GetRowCellValue(gvMy.FocusedRowHandle, gvMy.Columns.ColumnByFieldName("ContactId"));
+    if (value == null)
+      return;
+    PickId = (Int32)value;
     SelectId.Text = PickId.ToString();
     SelectId.DataBindings[0].WriteValue();
     popupContainerEdit1.ClosePopup();
@@ -627,7 +633,10 @@ namespace BrareVan.UserControls
   /// </summary>
   private void gvSearch_DoubleClick(object sender, EventArgs e)
   {
-    PickId = (Int32)gvSearch.GetRowCellValue(gvSearch.FocusedRowHandle, gvSearch.Columns.ColumnByFieldName("ContactId"));
+    object value = gvSearch.GetRowCellValue(gvSearch.FocusedRowHandle, gvSearch.Columns.ColumnByFieldName("ContactId"));
+    if (value == null)
+      return;
+    PickId = (Int32)value;
     SelectId.Text = PickId.ToString();
     SelectId.DataBindings[0].WriteValue();
     popupContainerEdit1.ClosePopup();
@@ -640,7 +649,10 @@ namespace BrareVan.UserControls
   {
     if (e.KeyChar == (char)13)
     {
-      PickId = (Int32)gvHistory.GetRowCellValue(gvHistory.FocusedRowHandle, colWindowId);
+      object value = gvHistory.GetRowCellValue(gvHistory.FocusedRowHandle, colWindowId);
+      if (value == null)
+        return;
+      PickId = (Int32)value;
       SelectId.Text = PickId.ToString();
       SelectId.DataBindings[0].WriteValue();
       popupContainerEdit1.ClosePopup();
@@ -654,7 +666,10 @@ namespace BrareVan.UserControls
   {
     if (e.KeyChar == (char)13)
     {
-      PickId = (Int32)gvMy.GetRowCellValue(gvMy.FocusedRowHandle, gvMy.Columns.ColumnByFieldName("ContactId"));
+      object value = gvMy.GetRowCellValue(gvMy.FocusedRowHandle, gvMy.Columns.ColumnByFieldName("ContactId"));
+      if (value == null)
+        return;
+      PickId = (Int32)value;
       SelectId.Text = PickId.ToString();
       SelectId.DataBindings[0].WriteValue();
       popupContainerEdit1.ClosePopup();
@@ -668,7 +683,10 @@ namespace BrareVan.UserControls
   {
     if (e.KeyChar == (char)13)
     {
-      PickId = (Int32)gvSearch.GetRowCellValue(gvSearch.FocusedRowHandle, gvSearch.Columns.ColumnByFieldName("ContactId"));
+      object value = gvSearch.GetRowCellValue(gvSearch.FocusedRowHandle, gvSearch.Columns.ColumnByFieldName("ContactId"));
+      if (value == null)
+        return;
+      PickId = (Int32)value;
       SelectId.Text = PickId.ToString();
       SelectId.DataBindings[0].WriteValue();
       popupContainerEdit1.ClosePopup();
