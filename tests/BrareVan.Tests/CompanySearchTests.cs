@@ -212,6 +212,33 @@ namespace BrareVan.Tests
             }
         }
 
+        // A score the user adds through the + for one company, then another company without score
+        // opened in the same editor: the score navigator offers the + again.
+        [Fact]
+        public void ScoreAppendIsOfferedAgainAfterAScoreWasAdded()
+        {
+            int a = NewCompany("Append Again A/S"), b = NewCompany("Append Again B/S");
+            FCompany editor = new FCompany();
+            editor.Show();
+            try
+            {
+                Invoke(editor, "OpenCompany", a);
+                UserControls.ucScore score = Field<UserControls.ucScore>(editor, "ucScoreLine1");
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(score, "gridControl1");
+                Func<ToolStripItem> append = () => grid.EmbeddedNavigator.Controls.OfType<ToolStrip>().Single().Items
+                    .Cast<ToolStripItem>().Single(i => i.Tag == grid.EmbeddedNavigator.Buttons.Append);
+                append().PerformClick();
+                GridView scores = Field<GridView>(score, "gridView1");
+                grid.Focus();
+                scores.SetRowCellValue(scores.FocusedRowHandle, "S2", true);
+                Field<Control>(editor, "textEdit2").Focus();
+                Assert.Equal(true, Scalar("SELECT [S2] FROM [caltato].[CompanyScore] WHERE [CompanyId] = @C", "@C", a));
+                MessageBoxes.Answer(DialogResult.No, () => Invoke(editor, "OpenCompany", b));
+                Assert.True(append().Visible && append().Enabled);
+            }
+            finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
+        }
+
         // Changing the company name asks first when the user wants the warning; Cancel keeps the name.
         [Fact]
         public void ChangingTheNameAsksFirstAndCancelKeepsIt()

@@ -273,8 +273,8 @@ namespace BrareVan.UserControls {
                 if (view == null) return;
                 //Get hint object information
                 GridHitInfo hi = view.CalcHitInfo(e.ControlMousePosition);
-                // Only header and row-indicator hits get a tooltip; cells get none.
-                if (hi.HitTest == GridHitTest.RowIndicator || hi.HitTest == GridHitTest.Column) {
+                // Only header hits get a tooltip; row-indicator hits (no column) and cells get none.
+                if ((hi.HitTest == GridHitTest.RowIndicator || hi.HitTest == GridHitTest.Column) && hi.Column != null) {
                     object o = hi.HitTest.ToString() + hi.RowHandle.ToString();
                     // Needs a non-null Tag on the column under the pointer. The Show methods set
                     // it for S1 to S16.
@@ -337,9 +337,9 @@ namespace BrareVan.UserControls {
                 gridView1.SetRowCellValue(e.RowHandle, colId, _ProjectId);
             }
             gridView1.SetRowCellValue(e.RowHandle, colScoreId, "DEF");
-            // Append is hidden once a row is being added, keeping one row per owner.
-            gridControl1.EmbeddedNavigator.Buttons.Append.Visible = false;
-            gridControl1.EmbeddedNavigator.Buttons.Remove.Visible = true;
+            // Append is disabled once a row is being added, keeping one row per owner.
+            gridControl1.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            gridControl1.EmbeddedNavigator.Buttons.Remove.Enabled = true;
         }
 
         private void gridControl1_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
