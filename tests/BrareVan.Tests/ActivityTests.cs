@@ -139,6 +139,35 @@ namespace BrareVan.Tests
             }
         }
 
+        // An activity set done in its editor leaves the to-do list; another activity saved afterwards
+        // in its editor shows its new subject in the list.
+        [Fact]
+        public void ToDoShowsAnActivitySavedAfterAnotherWasDone()
+        {
+            int first = NewActivity("Call Jensen", "SA", DateTime.Today.AddHours(9), false);
+            int second = NewActivity("Visit Jensen", "SA", DateTime.Today.AddHours(11), false);
+            using (FMain main = new FMain())
+            {
+                LogOn(main);
+                Invoke(main, "OpenToDo");
+                WindowPanels.wpToDo todo = Field<WindowPanels.wpToDo>(main, "FormToDo");
+                var rows = Field<MainPanelsDS.ToDoDS>(todo, "toDoDS").vToDo;
+                FActivity f = new FActivity();
+                f.Show();
+                f.OpenActivity(first);
+                Field<DevExpress.XtraEditors.CheckEdit>(f, "checkEditDone").Checked = true;
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonSaveClose").PerformClick();
+                f = new FActivity();
+                f.Show();
+                f.OpenActivity(second);
+                Field<Control>(f, "textEditSubject").Controls.OfType<TextBox>().First().Text = "Visit Jensen at noon";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonSaveClose").PerformClick();
+                Assert.Equal("Visit Jensen at noon", Scalar("SELECT [Subject] FROM [caltato].[Activity] WHERE [ActivityId] = @Id", "@Id", second));
+                Assert.Equal(new[] { "Visit Jensen at noon" }, rows.Where(r => r.RowState != System.Data.DataRowState.Deleted).Select(r => r.Subject).ToArray());
+                todo.Close();
+            }
+        }
+
         // The calendar's New activity opens the editor on a new meeting of the user at the selected
         // time; the subject typed and saved is stored, and the calendar shows it at once.
         [Fact]

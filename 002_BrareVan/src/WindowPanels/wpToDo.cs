@@ -455,6 +455,7 @@ namespace BrareVan.WindowPanels
             int handle = gvToDo.FocusedRowHandle;
             foreach (MainPanelsDS.ToDoDS.vToDoRow dsrow in toDoDS.vToDo.Rows)
             {
+                if (dsrow.RowState == DataRowState.Deleted) continue;
                 if (dsrow.ActivityId == id)
                 {
                     // The casts require Subject, StartTime, FinishTime and Done to be non-null in
@@ -487,6 +488,7 @@ namespace BrareVan.WindowPanels
             int handle = gvToDo.FocusedRowHandle;
             foreach (MainPanelsDS.ToDoDS.vToDoRow dsrow in toDoDS.vToDo.Rows)
             {
+                if (dsrow.RowState == DataRowState.Deleted) continue;
                 if (dsrow.ActivityId == id)
                 {
                     dsrow.Category = (string)row["Category"];
