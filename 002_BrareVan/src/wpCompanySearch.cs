@@ -81,11 +81,12 @@ namespace BrareVan
             barLargeButtonItemToView.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
         }
         /// <summary>
-        /// Leaves GetAll's visibility as it is. StartSearch drives its Enabled state.
+        /// Shows GetAll. StartSearch drives its Enabled state.
         /// </summary>
         private void PrepareAllSearch()
         {
             barEditItemCriteria.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barLargeButtonItemGetAll.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             barEditItemInfo.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             barEditItem1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             barLargeButtonItemToView.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
