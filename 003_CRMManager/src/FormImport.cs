@@ -226,8 +226,8 @@ namespace CRMManager
             
             CALTATODataSet.MATRIKELDataTable t = new CALTATODataSet.MATRIKELDataTable();
             CALTATODataSetTableAdapters.MATRIKELTableAdapter ta = new CALTATODataSetTableAdapters.MATRIKELTableAdapter();
-            // One try covers the whole step. The first failing row stops the loop, rows inserted
-            // before it stay, and nothing is counted or logged.
+            // One try covers the whole step, and each row has its own try, so a failing row is
+            // counted and logged and the loop goes on with the next row.
             try
             {
                 ta.Fill(t);
@@ -257,10 +257,18 @@ namespace CRMManager
                     }
 
                     // EJERLAV must convert to an integer. A value that doesn't throws here and
-                    // ends the step through the outer catch.
-                    ejer = System.Convert.ToInt32(rs.EJERLAV);
+                    // the row is counted and logged.
+                    try
+                    {
+                        ejer = System.Convert.ToInt32(rs.EJERLAV);
 
-                    ga.Insert(rs.PROJECT_ID, ejer, rs.MATRIKEL, 0, 0, rs.ADDRESS, rs.ZIP, rs.CITY, rs.OWNER_NAME, rs.OWNER_ADDRESS, rs.OWNER_ZIP, rs.OWNER_CITY, rs.OWNER_STATE, rs.OWNER_COUNTRY, rs.OWNER_PHONE, rs.OWNER_EMAIL, p, rs.KOMMUNENAVN, rs.REGIONSNAVN, rs.RETSKREDS, rs.INDLEVERINGSNR);
+                        ga.Insert(rs.PROJECT_ID, ejer, rs.MATRIKEL, 0, 0, rs.ADDRESS, rs.ZIP, rs.CITY, rs.OWNER_NAME, rs.OWNER_ADDRESS, rs.OWNER_ZIP, rs.OWNER_CITY, rs.OWNER_STATE, rs.OWNER_COUNTRY, rs.OWNER_PHONE, rs.OWNER_EMAIL, p, rs.KOMMUNENAVN, rs.REGIONSNAVN, rs.RETSKREDS, rs.INDLEVERINGSNR);
+                    }
+                    catch (Exception x)
+                    {
+                        this.ExCount++;
+                        LogError(x);
+                    }
 
                     progressBarControl1.Increment(1);
                     System.Windows.Forms.Application.DoEvents();
@@ -279,8 +287,8 @@ namespace CRMManager
 
             CALTATODataSet.EJERLAVDataTable t = new CALTATODataSet.EJERLAVDataTable();
             CALTATODataSetTableAdapters.EJERLAVTableAdapter ta = new CALTATODataSetTableAdapters.EJERLAVTableAdapter();
-            // As in MigrateMatrikel, one try covers the whole step, so the first failure silently
-            // stops the remaining rows.
+            // As in MigrateMatrikel, one try covers the whole step and each row has its own try,
+            // so a failing row is counted and logged and the remaining rows still run.
             try
             {
                 ta.Fill(t);
@@ -298,7 +306,15 @@ namespace CRMManager
                 {
                     CALTATODataSet.EJERLAVRow rs = (CALTATODataSet.EJERLAVRow)t.Rows[r];
 
-                    ga.Insert(rs.KODE, rs.BETEGNELSE, rs.REGIONSKODE, rs.REGIONSNAVN, rs.REGIONSKODE, rs.KOMMUNENAVN, rs.INDLEVERINGSNR, rs.RETSKREDS);
+                    try
+                    {
+                        ga.Insert(rs.KODE, rs.BETEGNELSE, rs.REGIONSKODE, rs.REGIONSNAVN, rs.REGIONSKODE, rs.KOMMUNENAVN, rs.INDLEVERINGSNR, rs.RETSKREDS);
+                    }
+                    catch (Exception x)
+                    {
+                        this.ExCount++;
+                        LogError(x);
+                    }
 
                     progressBarControl1.Increment(1);
                     System.Windows.Forms.Application.DoEvents();

@@ -180,5 +180,22 @@ namespace CRMManager.Tests
                 }
             }
         }
+
+        // A Matrikel row whose EJERLAV is not a number is counted and logged, and the rows after
+        // it are still carried across.
+        [Fact]
+        public void MatrikelRowThatFailsIsCountedAndTheNextRowsAreCarried()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s, "INSERT INTO [caltato].[MATRIKEL] ([PROJECT ID], [EJERLAV], [MATRIKEL], [ISPRIMARY], [INDLEVERINGSNR]) VALUES (100, '12a', '7b', 'Y', 0)",
+                    "INSERT INTO [caltato].[MATRIKEL] ([PROJECT ID], [EJERLAV], [MATRIKEL], [ISPRIMARY], [INDLEVERINGSNR]) VALUES (100, '12', '8c', 'N', 0)");
+                using (FormImport f = Migrate(s))
+                {
+                    Assert.True(f.ExCount == 1, ((DevExpress.XtraEditors.MemoEdit)Field(f, "memoEdit1")).Text);
+                    Assert.Equal("8c", Scalar(s, "SELECT [Matrikel] FROM [caltato].[Matrikel] WHERE [ProjectId] = 100 AND [Ejerlav] = 12"));
+                }
+            }
+        }
     }
 }
