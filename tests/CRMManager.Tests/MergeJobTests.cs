@@ -81,6 +81,19 @@ namespace CRMManager.Tests
             }
         }
 
+        // An activity on a project but on no campaign arrives on no campaign (its project id is
+        // not taken for a campaign id).
+        [Fact]
+        public void MergedActivityKeepsItsOwnCampaign()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                Databases(s, true);
+                Merge();
+                Assert.Equal(0, Convert.ToInt32(Scalar(s, "CCRMDB", "SELECT [CampaignId] FROM [caltato].[Activity] WHERE [Subject] = 'Call Eva'")));
+            }
+        }
+
         // A user of the merged database that the current one lacks stops the merge before anything
         // is copied.
         [Fact]

@@ -90,6 +90,7 @@ namespace CRMManager.Wizards
             if (_Abort)
                 return;
 
+            ResetMaps();
             ImportCompanies();
             ImportContacts();
             ImportProjects();
@@ -106,6 +107,23 @@ namespace CRMManager.Wizards
         #endregion
 
         #region Procedures
+
+        /// <summary>
+        /// Empties every map and puts back its 0 -> 0 seed pair.
+        /// </summary>
+        private void ResetMaps()
+        {
+            TransCompany.Clear();
+            TransCompany.AddCompanyTransRow(0, 0);
+            TransContact.Clear();
+            TransContact.AddContactTransRow(0, 0);
+            TransProject.Clear();
+            TransProject.AddProjectTransRow(0, 0);
+            TransCampaign.Clear();
+            TransCampaign.AddCampaignTransRow(0, 0);
+            TransActivity.Clear();
+            TransActivity.AddActivityTransRow(0, 0);
+        }
 
         /// <summary>
         /// Copies project info tags to the remapped projects. This must run after ImportProjects.
@@ -388,7 +406,7 @@ namespace CRMManager.Wizards
                 int CompanyId = TransCompany.FindByOldId(a.CompanyId).NewId;
                 int ContactId = TransContact.FindByOldId(a.ContactId).NewId;
                 int ProjectId = TransProject.FindByOldId (a.ProjectId).NewId;
-                int CampaignId = TransCampaign.FindByOldId(a.ProjectId).NewId;
+                int CampaignId = TransCampaign.FindByOldId(a.CampaignId).NewId;
                 // The stored procedure creates the row with the remapped keys and returns its id.
                 // The fill then reloads that row so the remaining source columns can be copied
                 // onto it.
@@ -660,6 +678,7 @@ namespace CRMManager.Wizards
         /// </summary>
         private void CheckUsers()
         {
+            _Abort = false;
             ShowMessage("Checking the users list for compliance");
             CRMManager.MergeDSTableAdapters.UserImportTableAdapter uiAd = new CRMManager.MergeDSTableAdapters.UserImportTableAdapter();
             MergeDS.UserImportDataTable uiDt = new MergeDS.UserImportDataTable();
