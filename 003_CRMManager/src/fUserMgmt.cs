@@ -593,10 +593,10 @@ namespace CRMManager
             // This check must run before any row gets focus, because it decides whether
             // ResolveSecurity does anything and whether the panel is enabled.
             CheckForSQLServerSecurity();
-            securityLevelsTableAdapter.Fill(this.fUserMgmtDS.SecurityLevels);
-            userTableAdapter.Fill(this.fUserMgmtDS.User);
             dtmaps = null;
             GetMappings();
+            securityLevelsTableAdapter.Fill(this.fUserMgmtDS.SecurityLevels);
+            userTableAdapter.Fill(this.fUserMgmtDS.User);
         }
 
         private void CheckForSQLServerSecurity()
@@ -658,11 +658,11 @@ namespace CRMManager
         {
             try
             {
-                // If the update fails with no row flagged in error, the exception is swallowed and
-                // nothing is reported.
+                // If the update fails with no row flagged in error, the exception message is
+                // shown.
                 userTableAdapter.Update(this.fUserMgmtDS.User);
             }
-            catch
+            catch (System.Exception ex)
             {
                 if (this.fUserMgmtDS.User.HasErrors)
                 {
@@ -673,11 +673,18 @@ namespace CRMManager
                             string Order = (string)this.fUserMgmtDS.User.Rows[i]["UserId"];
 
                             DevExpress.XtraEditors.XtraMessageBox.Show("Errors in updating:" + Order + System.Environment.NewLine + "Reverting data to original", "Errors", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                            // Only UserId is put back to its original value. Other edited columns
-                            // in the row keep their new values.
-                            this.fUserMgmtDS.User.Rows[i]["UserId"] = this.fUserMgmtDS.User.Rows[i]["UserId", System.Data.DataRowVersion.Original];
+                            // Only UserId is put back to its original value, for rows that have
+                            // one. Other edited columns in the row keep their new values.
+                            if (this.fUserMgmtDS.User.Rows[i].HasVersion(System.Data.DataRowVersion.Original))
+                            {
+                                this.fUserMgmtDS.User.Rows[i]["UserId"] = this.fUserMgmtDS.User.Rows[i]["UserId", System.Data.DataRowVersion.Original];
+                            }
                         }
                     }
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Errors in updating:" + System.Environment.NewLine + ex.Message, "Errors", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
             }
         }

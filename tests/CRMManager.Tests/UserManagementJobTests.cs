@@ -100,6 +100,22 @@ namespace CRMManager.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("CCRMDB", "SELECT COUNT(*) FROM [caltato].[User] WHERE UserId = 'MFROM'")));
         }
 
+        // A new user whose id another administrator has saved meanwhile is refused by the
+        // database: the error is shown and the form stays up.
+        [Fact]
+        public void SavingANewUserTheDatabaseRefusesShowsTheError()
+        {
+            using (fUserMgmt f = new fUserMgmt())
+            {
+                f.Show();
+                Scalar("CCRMDB", "INSERT INTO [caltato].[User] ([UserId], [FirstNames], [LastNames], [EMail], [IsActive], [IsVisible], [SecLevel]) VALUES ('TWIN', 'Tom', 'Win', '', 1, 1, 9)");
+                Field<fUserMgmtDS>(f, "fUserMgmtDS").User.AddUserRow("TWIN", "Tina", "Win", "tw@example.org", true, true, 9);
+                var boxes = MessageBoxes.Answer(DialogResult.OK, () => Invoke(f, "barLargeButtonItem1_ItemClick", f, null));
+                Assert.Equal(new[] { "Errors" }, boxes);
+            }
+            Assert.Equal("Tom", Scalar("CCRMDB", "SELECT [FirstNames] FROM [caltato].[User] WHERE [UserId] = 'TWIN'"));
+        }
+
         [Fact]
         public void ALoginCreatedForAUserCanLogOnAndItsPasswordCanBeChanged()
         {
