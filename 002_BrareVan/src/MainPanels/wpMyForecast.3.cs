@@ -200,7 +200,10 @@ namespace BrareVan.MainPanels
                             gvData.ExportToXls(saveFileDialog.FileName, options);
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, saveFileDialog.Title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
 
                 }
             }
