@@ -448,7 +448,7 @@ namespace DevExpress.XtraBars
             foreach (BarItemLink link in links)
             {
                 if (link.BeginGroup && result.Count > 0)
-                    result.Add(inMenu ? (ToolStripItem)new ToolStripSeparator() : new ToolStripSeparator());
+                    result.Add(new ToolStripSeparator());
                 ToolStripItem view = link.Item.CreateView(link, inMenu, onStatusBar);
                 view.Tag = link;
                 link.Views.Add(view);
