@@ -70,7 +70,7 @@ namespace BrareVan.Dialogs
             // typed rows read these columns as values, so a null would stop the screens that show them.
             foreach (DataColumn c in Table.Columns)
                 if (!keys.Contains(c.ColumnName) && (c.DataType == typeof(string) || c.DataType.IsPrimitive || c.DataType == typeof(decimal)))
-                    c.DefaultValue = c.DataType == typeof(string) ? (object)"" : Convert.ChangeType(0, c.DataType);
+                    c.DefaultValue = c.DataType == typeof(string) ? "" : Convert.ChangeType(0, c.DataType);
             Table.TableNewRow += Table_TableNewRow;
             gridControl1.DataSource = Table;
         }

@@ -72,7 +72,7 @@ namespace BrareVan.Editors
                             sets.Add("[" + col.ColumnName + "] = " + p);
                             object value = kv.Value;
                             if (col.DataType != typeof(string))
-                                value = kv.Value == "" ? (object)DBNull.Value : Convert.ChangeType(kv.Value, col.DataType);
+                                value = kv.Value == "" ? DBNull.Value : Convert.ChangeType(kv.Value, col.DataType);
                             cmd.Parameters.AddWithValue(p, value);
                         }
                         if (sets.Count > 0)
