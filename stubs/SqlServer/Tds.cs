@@ -275,8 +275,7 @@ namespace SqlServer
                         Byte(); Byte(); int scale = Byte(); type = new SqlType(Kind.Decimal, scale);
                         int len = Byte(); if (len == 0) return null;
                         int sign = Byte(); byte[] b = Bytes(len - 1); byte[] full = new byte[16]; Array.Copy(b, full, b.Length);
-                        decimal d = new decimal(BitConverter.ToInt32(full, 0), BitConverter.ToInt32(full, 4), BitConverter.ToInt32(full, 8), sign == 0, (byte)scale);
-                        return d;
+                        return new decimal(BitConverter.ToInt32(full, 0), BitConverter.ToInt32(full, 4), BitConverter.ToInt32(full, 8), sign == 0, (byte)scale);
                     }
                 case 0x6F:
                     {
