@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BrareVan.Tests
 {
-    // The company editor's "Create customer in ProAXP" (FCompany.4) against the ProAXP stand-in's store
+    // The company editor's "Create customer in ProAXP" (FCompany.ProAXP.cs) against the ProAXP stand-in's store
     // (stubs/ProAXP) and a CRM database made by the shipped scripts.
     [Collection("BrareVan session")]
     public class CompanyProAxpTests : IClassFixture<CrmDatabaseFixture>
