@@ -48,7 +48,7 @@ namespace CRMManager.Tests
                 c.Open();
                 Exec(c, "CREATE DATABASE [OLDCRM]");
                 c.ChangeDatabase("OLDCRM");
-                string script = File.ReadAllText(Path.Combine(s.Root, "003_CRMManager", "src", "Scripts", "OldDatabase.sql"));
+                string script = File.ReadAllText(Path.Combine(s.Root, "CRMManager", "src", "Scripts", "OldDatabase.sql"));
                 foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline))
                     if (batch.Trim().Length > 0) Exec(c, batch);
                 Exec(c, "INSERT INTO [caltato].[USERS] ([USER ID], [FULL NAME], [HAS BUDGET], [IS ACTIVE], [ASSIGNABLE], [SEC LEVEL], [EMAIL]) VALUES ('KB', 'Berg, Karen', 'Y', 'Y', 'Y', 1, 'kb@example.org')");

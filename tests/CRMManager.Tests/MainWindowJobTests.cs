@@ -135,7 +135,7 @@ namespace CRMManager.Tests
             Scalar("master", "CREATE DATABASE Old6001");
             Select("Old6001");
             using (fScript fs = new fScript())
-                Assert.Equal(0, fs.RunScript(File.ReadAllText(Path.Combine(db.Server.Root, "003_CRMManager", "src", "Scripts", "DDL6001.sql"))));
+                Assert.Equal(0, fs.RunScript(File.ReadAllText(Path.Combine(db.Server.Root, "CRMManager", "src", "Scripts", "DDL6001.sql"))));
             using (FMain main = new FMain())
             {
                 var boxes = MessageBoxes.Answer(DialogResult.Yes, () => Invoke(main, "navBarItem2_LinkClicked", main, null));

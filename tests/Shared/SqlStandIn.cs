@@ -67,7 +67,7 @@ namespace Tests.Shared
             }.ConnectionString;
         }
 
-        /// <summary>Creates a database and runs DDL6001..DDL6009 from 003_CRMManager/src/Scripts in it (batches split on GO).</summary>
+        /// <summary>Creates a database and runs DDL6001..DDL6009 from CRMManager/src/Scripts in it (batches split on GO).</summary>
         public void CreateCrmDatabase(string name)
         {
             using (SqlConnection c = new SqlConnection(ConnectionString("master")))
@@ -77,7 +77,7 @@ namespace Tests.Shared
                 c.ChangeDatabase(name);
                 for (int v = 6001; v <= 6009; v++)
                 {
-                    string script = File.ReadAllText(Path.Combine(Root, "003_CRMManager", "src", "Scripts", "DDL" + v + ".sql"));
+                    string script = File.ReadAllText(Path.Combine(Root, "CRMManager", "src", "Scripts", "DDL" + v + ".sql"));
                     foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                         if (batch.Trim().Length > 0) new SqlCommand(batch, c).ExecuteNonQuery();
                 }
