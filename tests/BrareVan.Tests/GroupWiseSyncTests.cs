@@ -54,6 +54,7 @@ namespace BrareVan.Tests
             settings["gwUserId"] = "sa";
             settings["gwFolderCalendar"] = "Calendar";
             settings["gwFolderCalendarId"] = "calendar";
+            settings["gwFolderInId"] = ""; // only the calendar, whatever an earlier run stored
         }
 
         public void Dispose()
