@@ -461,7 +461,7 @@ namespace BrareVan
             if (ProAXPCustId != 0)
             {
                
-                string CRMCustMail = "";
+                string phone = "";
                 string customerid = "";
                 string name = "";
                 string address = "";
@@ -491,7 +491,7 @@ namespace BrareVan
                         //getCustomer
                         cust = Proaxp.getCustomer(Hndle, ProAXPCustId);
 
-                        CRMCustMail = r.Phone;
+                        phone = r.Phone;
                         customerid = r.CustomerKey;
                         name = r.Name;
                         address = r.Address1 ;
@@ -535,7 +535,7 @@ namespace BrareVan
                         city,
                         cvr,
                         employees,
-                        CRMCustMail,
+                        phone,
                         phone2,
                         fax,
                         r.Mail,//email
