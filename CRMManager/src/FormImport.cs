@@ -308,7 +308,7 @@ namespace CRMManager
 
                     try
                     {
-                        ga.Insert(rs.KODE, rs.BETEGNELSE, rs.REGIONSKODE, rs.REGIONSNAVN, rs.REGIONSKODE, rs.KOMMUNENAVN, rs.INDLEVERINGSNR, rs.RETSKREDS);
+                        ga.Insert(rs.KODE, rs.BETEGNELSE, rs.REGIONSKODE, rs.REGIONSNAVN, rs.KOMMUNEKODE, rs.KOMMUNENAVN, rs.INDLEVERINGSNR, rs.RETSKREDS);
                     }
                     catch (Exception x)
                     {

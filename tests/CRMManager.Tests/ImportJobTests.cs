@@ -181,6 +181,18 @@ namespace CRMManager.Tests
             }
         }
 
+        // An Ejerlav row keeps its region code and its municipality code each in its own column.
+        [Fact]
+        public void EjerlavRowKeepsItsRegionAndMunicipalityCodes()
+        {
+            using (SqlStandIn s = new SqlStandIn())
+            {
+                OldDatabase(s, "INSERT INTO [caltato].[EJERLAV] ([KODE], [BETEGNELSE], [REGIONSKODE], [REGIONSNAVN], [KOMMUNEKODE], [KOMMUNENAVN], [INDLEVERINGSNR], [RETSKREDS]) VALUES (1051, 'Vejlby By', 1082, 'Region Midtjylland', 751, 'Aarhus', 3, 'Aarhus')");
+                using (FormImport f = Migrate(s))
+                    Assert.Equal("1082/751", Scalar(s, "SELECT CAST([RegionsKode] AS NVARCHAR(10)) + '/' + CAST([KommuneKode] AS NVARCHAR(10)) FROM [caltato].[Ejerlav] WHERE [Kode] = 1051"));
+            }
+        }
+
         // A Matrikel row whose EJERLAV is not a number is counted and logged, and the rows after
         // it are still carried across.
         [Fact]
