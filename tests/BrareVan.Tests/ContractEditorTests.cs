@@ -56,6 +56,27 @@ namespace BrareVan.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [caltato].[Contract] WHERE [ContractId] = @C", "@C", contract)));
         }
 
+        // A save that fails (the contract was deleted meanwhile) is shown, and opening another
+        // contract then keeps the edited one open.
+        [Fact]
+        public void FailingSaveIsShownAndTheEditedContractStaysOpen()
+        {
+            int company = Convert.ToInt32(Scalar("EXEC [caltato].[spNewCompany] @Name = 'Switch Co', @CreatedBy = 'SA', @Owner = 'SA', @Country = 'DK'"));
+            Editors.FContract f = new Editors.FContract();
+            f.Show();
+            try
+            {
+                MethodInfo newContract = typeof(Editors.FContract).GetMethod("NewContract", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(int) }, null);
+                int other = (int)newContract.Invoke(f, new object[] { company });
+                int edited = (int)newContract.Invoke(f, new object[] { company });
+                ((EditorsDS.FContractDS)typeof(Editors.FContract).GetField("fContractDS", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Contract[0].Name = "Service deal";
+                Scalar("DELETE FROM [caltato].[Contract] WHERE [ContractId] = @C", "@C", edited);
+                Assert.Contains("No update", MessageBoxes.Answer(DialogResult.OK, () => typeof(Editors.FContract).GetMethod("OpenContract", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { other })));
+                Assert.Equal(edited, f._ContractId);
+            }
+            finally { MessageBoxes.Answer(DialogResult.No, f.Close); }
+        }
+
         // The consultant picker's search finds no freelancer: Enter on the empty result picks nothing.
         [Fact]
         public void ConsultantSearchWithoutMatchPicksNothing()

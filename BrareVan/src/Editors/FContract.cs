@@ -33,7 +33,8 @@ namespace BrareVan.Editors
 
 		public void MergeDocumentFields()
 		{
-			// Saves first so the merge reads the values just edited.
+			// Saves first so the merge reads the values just edited. A failed save is shown, and the
+			// merge then reads the values last stored.
 			SaveData();
 			FContractDS.ContractRow r = (FContractDS.ContractRow)((DataRowView)contractBindingSource.CurrencyManager.Current).Row;
 			// Zeros fill the merge slots that do not apply to a contract.
@@ -66,9 +67,9 @@ namespace BrareVan.Editors
 		internal void OpenContract(int ContractId)
 		{
 			// Zero means no contract is loaded. Otherwise the current one is saved before another
-			// replaces it.
-			if (_ContractId > 0)
-				SaveData();
+			// replaces it, and stays open when that save fails.
+			if (_ContractId > 0 && !SaveData())
+				return;
 			_ContractId = ContractId;
             contractTableAdapter.FillByContractId(fContractDS.Contract, _ContractId);
 			// Exactly one row is expected. If there is none, the id is reset to zero before
@@ -147,7 +148,7 @@ namespace BrareVan.Editors
 			Close();
 		}
 
-		private void SaveData()    // copy of form data into the dataset and the database
+		private bool SaveData()    // copy of form data into the dataset and the database
 		{
 			try
 			{
@@ -158,8 +159,13 @@ namespace BrareVan.Editors
 				contractBindingSource.EndEdit();        // commit all into the dataset
 				contractTableAdapter.Update(fContractDS);     // put dataset into database
 				SetIsDirty(false);
+				return true;
 			}
-			catch { }
+			catch (Exception exc)
+			{
+				XtraMessageBox.Show(exc.Message, "No update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
 		}
 
 		private void barLargeButtonItemSave_ItemClick(object sender, ItemClickEventArgs e)
