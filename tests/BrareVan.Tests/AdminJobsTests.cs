@@ -822,6 +822,31 @@ namespace BrareVan.Tests
             }
         }
 
+        // The report designer's preview of SQL with an error gives its connection back: the next
+        // preview gets its rows even from a pool of one connection.
+        [Fact]
+        public void FailedPreviewGivesItsConnectionBack()
+        {
+            NewCompany("Preview company", "Lemvig");
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                using (Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>())
+                {
+                    ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(FMain).Assembly.GetType("BrareVan.Properties.Settings").GetProperty("Default").GetValue(null, null);
+                    settings["BRAREVAN2ConnectionString"] = settings["BRAREVAN2ConnectionString"] + ";Max Pool Size=1;Connect Timeout=3";
+                    Control memo = Field<Control>(qd, "memoEdit1");
+                    memo.Text = "SELECT [NoSuchColumn] FROM [caltato].[Company]";
+                    Assert.Equal(new[] { "Error in SQL" }, MessageBoxes.Answer(DialogResult.OK, () => Invoke(qd, "barLargeButtonItemGrid_ItemClick", null, null)));
+                    memo.Text = "SELECT [Name] FROM [caltato].[Company] WHERE [City] = 'Lemvig'";
+                    Invoke(qd, "barLargeButtonItemGrid_ItemClick", null, null);
+                    Assert.Equal("Preview company", Field<DevExpress.XtraGrid.Views.Grid.GridView>(qd, "gridView1").GetRowCellValue(0, "Name"));
+                }
+            }
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {

@@ -1398,7 +1398,6 @@ namespace BrareVan.Dialogs {
                 newConn.Open();
                 try {
                     da.Fill(myDS);
-                    newConn.Close();
                     // Only the first result set is shown. Further sets from a batch of several
                     // statements stay in myDS unused.
                     bs.DataSource = myDS.Tables[0];
@@ -1443,6 +1442,9 @@ namespace BrareVan.Dialogs {
                 }
                 catch (System.Exception ex) {
                     DevExpress.XtraEditors.XtraMessageBox.Show(this, ex.Message, "Error in SQL", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally {
+                    newConn.Close();
                 }
             }
         }
