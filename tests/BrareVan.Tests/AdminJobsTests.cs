@@ -847,6 +847,27 @@ namespace BrareVan.Tests
             }
         }
 
+        // The report designer's ReMap before any preview leaves the plain grid working: the next
+        // preview shows its rows.
+        [Fact]
+        public void ReMapBeforeAnyPreviewLeavesTheGridWorking()
+        {
+            NewCompany("ReMap company", "Struer");
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                using (Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>())
+                {
+                    Invoke(qd, "barLargeButtonItemReMap_ItemClick", null, null);
+                    Field<Control>(qd, "memoEdit1").Text = "SELECT [Name] FROM [caltato].[Company] WHERE [City] = 'Struer'";
+                    Invoke(qd, "barLargeButtonItemGrid_ItemClick", null, null);
+                    Assert.Equal("ReMap company", Field<DevExpress.XtraGrid.Views.Grid.GridView>(qd, "gridView1").GetRowCellValue(0, "Name"));
+                }
+            }
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {

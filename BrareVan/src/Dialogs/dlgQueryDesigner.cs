@@ -1630,8 +1630,8 @@ namespace BrareVan.Dialogs {
             // Rebuilds the columns of the current style from the last preview result in myDS.
             // Storing the new layout in GridSettings matters because TestSQL reapplies
             // GridSettings on every preview; without it the old column set would come back on the
-            // next run. If no preview has run yet, myDS has no table, the exception is swallowed
-            // and nothing changes.
+            // next run. If no preview has run yet, myDS has no table: the columns are cleared, the
+            // exception is swallowed and GridSettings is kept for the next preview.
             switch (GridStyle) {
                 case 0:
                     try {
@@ -1642,6 +1642,7 @@ namespace BrareVan.Dialogs {
                         GridSettings = this.GetSaveLayoutData();
                     }
                     catch {
+                        this.gridView1.EndUpdate();
                     }
                     break;
                 case 1:
