@@ -847,6 +847,41 @@ namespace BrareVan.Tests
             }
         }
 
+        // Save As on a stored view opened in the report designer adds a new view; the stored one
+        // keeps its name.
+        [Fact]
+        public void SaveAsOfAStoredViewAddsANewView()
+        {
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlCommand cmd = new SqlCommand("INSERT INTO [caltato].[ViewGlobal] ([ViewName], [ViewGroup], [IconIndex], [SQLText], [GridSettings], [GridMode], [Personal], [ReqSecLevel], [CreatedBy]) VALUES ('Stored view', 'Old views', 0, 'SELECT [Name] FROM [caltato].[Company]', '', 0, 0, 0, 'SA')", c))
+            {
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            using (Dialogs.dlgQueryDesigner qd = new Dialogs.dlgQueryDesigner(main))
+            {
+                main.LoadViewList();
+                qd.LoadQueryDesign("Stored view");
+                qd.Show();
+                MessageBoxes.AnswerDialog<Dialogs.dlgQuerySaveAs>(d =>
+                {
+                    d.textEditViewName.EditValue = "Copy of stored view";
+                    d.comboBoxEditGroupName.EditValue = "Old views";
+                    Field<Button>(d, "simpleButtonOK").PerformClick();
+                }, DialogResult.OK, () => Invoke(qd, "barLargeButtonItem2_ItemClick", null, null));
+            }
+            using (SqlConnection c = new SqlConnection(db.Server.ConnectionString("CCRMDB")))
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT [ViewName] FROM [caltato].[ViewGlobal] WHERE [ViewName] IN ('Stored view', 'Copy of stored view') ORDER BY [ViewName]", c))
+            {
+                DataTable views = new DataTable();
+                da.Fill(views);
+                Assert.Equal(new[] { "Copy of stored view", "Stored view" }, views.Rows.Cast<DataRow>().Select(r => (string)r["ViewName"]));
+            }
+        }
+
         // The report designer's ReMap before any preview leaves the plain grid working: the next
         // preview shows its rows.
         [Fact]

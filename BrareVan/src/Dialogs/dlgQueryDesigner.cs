@@ -1600,6 +1600,13 @@ namespace BrareVan.Dialogs {
                 SecLevel = dlg.comboBoxEditSecLevel.SelectedIndex;
                 PersonalView = dlg.checkEditPersonal.Checked;
                 System.Data.DataRowView current = ((System.Data.DataRowView)(this.bindingSource1.CurrencyManager.Current));
+                // A row that is stored already goes in as a new row, so the stored view keeps its
+                // name and design.
+                if (((current.Row.RowState == System.Data.DataRowState.Unchanged) 
+                            || (current.Row.RowState == System.Data.DataRowState.Modified))) {
+                    current.Row.AcceptChanges();
+                    current.Row.SetAdded();
+                }
                 if ((xtraTabControl1.SelectedTabPage == xtraTabPageQuery)) {
                     current["SQLText"] = this.queryBuilder1.SQL;
                 }
