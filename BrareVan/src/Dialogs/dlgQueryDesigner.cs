@@ -1231,7 +1231,7 @@ namespace BrareVan.Dialogs {
                 this.queryBuilder1.RepaintDiagramPane();
             }
             catch {
-                xtraTabControl1.SelectedTabPage = xtraTabPageQuery;
+                xtraTabControl1.SelectedTabPage = xtraTabPageSQL;
                 barEditItemAdvanced.EditValue = true;
                 this.memoEdit1.Text = current["SQLText"].ToString();
             }
