@@ -903,6 +903,29 @@ namespace BrareVan.Tests
             }
         }
 
+        // The report designer's Export XML of a new design that was never saved writes its query.
+        [Fact]
+        public void UnsavedDesignIsExported()
+        {
+            const string sql = "SELECT [Name] FROM [caltato].[Company] WHERE [City] = 'Skagen'";
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "view-" + Guid.NewGuid().ToString("N") + ".xml");
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                using (Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>())
+                {
+                    Field<ActiveDatabaseSoftware.ActiveQueryBuilder.QueryBuilder>(qd, "queryBuilder1").SQL = sql;
+                    AnswerFileDialog(file, "Save", () => Invoke(qd, "barLargeButtonItemExportXML_ItemClick", null, null));
+                }
+            }
+            BrareVan.DialogsDS.QueryDesignerDS exported = new BrareVan.DialogsDS.QueryDesignerDS();
+            exported.ViewGlobal.ReadXml(file);
+            System.IO.File.Delete(file);
+            Assert.Equal(sql, exported.ViewGlobal.Rows[0]["SQLText"]);
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {

@@ -1807,6 +1807,11 @@ namespace BrareVan.Dialogs {
                 current["SQLText"] = this.queryBuilder1.SQL;
                 this.GridSettings = this.GetSaveLayoutData();
                 current["GridSettings"] = GridSettings;
+                // A design that was never saved has no name yet, and EndEdit refuses its row
+                // without one.
+                if ((current["ViewName"] == System.DBNull.Value)) {
+                    current["ViewName"] = "New view";
+                }
                 this.bindingSource1.EndEdit();
                 // The exported copy always carries these fixed values, the open view keeps its own.
                 // An import therefore arrives as a personal view named New view in the Imported
