@@ -926,6 +926,35 @@ namespace BrareVan.Tests
             Assert.Equal(sql, exported.ViewGlobal.Rows[0]["SQLText"]);
         }
 
+        // In "SQL only" mode the report designer's Export XML writes the SQL typed on the SQL page.
+        [Fact]
+        public void SqlOnlyExportWritesTheTypedSql()
+        {
+            const string sql = "SELECT [Name] FROM [caltato].[Company] WHERE [City] = 'Thisted'";
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "view-" + Guid.NewGuid().ToString("N") + ".xml");
+            if (FMain.Alerter == null)
+                FMain.Alerter = new DevExpress.XtraBars.Alerter.AlertControl();
+            using (FMain main = new FMain())
+            {
+                Invoke(main, "simpleButton1_Click", null, EventArgs.Empty);
+                using (Dialogs.dlgQueryDesigner qd = OpenForm<Dialogs.dlgQueryDesigner>())
+                {
+                    var advanced = Field<DevExpress.XtraBars.BarEditItem>(qd, "barEditItemAdvanced");
+                    var views = (System.Collections.Generic.List<ToolStripItem>)typeof(DevExpress.XtraBars.BarItemLink)
+                        .GetField("Views", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(advanced.Links[0]);
+                    Control check = ((ToolStripControlHost)views[0]).Control.Controls.OfType<CheckBox>().Single();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(check, new object[] { EventArgs.Empty });
+                    Field<DevExpress.XtraTab.XtraTabControl>(qd, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(qd, "xtraTabPageSQL");
+                    Field<Control>(qd, "memoEdit1").Text = sql;
+                    AnswerFileDialog(file, "Save", () => Invoke(qd, "barLargeButtonItemExportXML_ItemClick", null, null));
+                }
+            }
+            BrareVan.DialogsDS.QueryDesignerDS exported = new BrareVan.DialogsDS.QueryDesignerDS();
+            exported.ViewGlobal.ReadXml(file);
+            System.IO.File.Delete(file);
+            Assert.Equal(sql, exported.ViewGlobal.Rows[0]["SQLText"]);
+        }
+
         // Answers the file dialog the job opens with the given file name and button.
         static void AnswerFileDialog(string file, string button, Action job)
         {

@@ -1803,8 +1803,14 @@ namespace BrareVan.Dialogs {
             if (((SaveDlg.ShowDialog() == DialogResult.OK) 
                         && (SaveDlg.FileName != ""))) {
                 System.Data.DataRowView current = ((System.Data.DataRowView)(this.bindingSource1.CurrencyManager.Current));
-                // The export takes its SQL from the visual builder, not from the memo.
-                current["SQLText"] = this.queryBuilder1.SQL;
+                // The export takes its SQL from the visual builder, or in SQL-only mode from the
+                // memo.
+                if (((bool)(barEditItemAdvanced.EditValue) == false)) {
+                    current["SQLText"] = this.queryBuilder1.SQL;
+                }
+                else {
+                    current["SQLText"] = this.memoEdit1.Text;
+                }
                 this.GridSettings = this.GetSaveLayoutData();
                 current["GridSettings"] = GridSettings;
                 // A design that was never saved has no name yet, and EndEdit refuses its row
