@@ -420,5 +420,28 @@ namespace BrareVan.Tests
             new DbDirect2.FullTextSearchTableAdapters.spSearchFTCompanyByNameTableAdapter().Fill(ft.spSearchFTCompanyByName, "\"Roofing\"", 200);
             Assert.Equal(company, ft.spSearchFTCompanyByName[0].CompanyId);
         }
+
+        // Escape while the full-text search looks up the documents' parents stops the lookup; the
+        // completion of the stopped lookup leaves the found documents as they are.
+        [Fact]
+        public void FullTextEscapeStopsTheLookupQuietly()
+        {
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Walrus notes', 0, 'Cont')");
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (FullText.FullTextMain search = new FullText.FullTextMain())
+            {
+                search.Show();
+                Enter(search, "barEditItemSearch", "walrus");
+                typeof(FullText.FullTextMain).GetMethod("PerformQuery", flags).Invoke(search, null);
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(FullText.FullTextMain).GetField("backgroundWorker1", flags).GetValue(search);
+                Assert.True(worker.IsBusy);
+                typeof(FullText.FullTextMain).GetMethod("FullTextMain_KeyDown", flags).Invoke(search, new object[] { search, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Escape) });
+                for (DateTime until = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < until; ) System.Windows.Forms.Application.DoEvents();
+                // What the worker hands on when its lookup stopped at Escape.
+                typeof(FullText.FullTextMain).GetMethod("backgroundWorker1_RunWorkerCompleted", flags).Invoke(search,
+                    new object[] { worker, new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, true) });
+                Assert.Equal(1, ((FullText.FullTextDS)typeof(FullText.FullTextMain).GetField("fullTextDS", flags).GetValue(search)).Document.Count);
+            }
+        }
     }
 }

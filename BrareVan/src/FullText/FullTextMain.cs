@@ -1020,9 +1020,9 @@ namespace BrareVan.FullText
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A null result means the work was cancelled. The grid then keeps the rows exactly as
+            // A cancelled run has no result to read. The grid then keeps the rows exactly as
             // the search query returned them, without company, contact, activity or project names.
-            if (e.Result == null)
+            if (e.Cancelled || e.Result == null)
                 return;
             FullTextDS.DocumentDataTable dt = (FullTextDS.DocumentDataTable)e.Result;
             FullTextDS.DocumentRow row;
