@@ -443,5 +443,25 @@ namespace BrareVan.Tests
                 Assert.Equal(1, ((FullText.FullTextDS)typeof(FullText.FullTextMain).GetField("fullTextDS", flags).GetValue(search)).Document.Count);
             }
         }
+
+        // The full-text search's lookup shows the subject of the activity a found document belongs
+        // to, also when the activity has no company, contact or project.
+        [Fact]
+        public void FullTextLookupShowsTheActivityOfADocument()
+        {
+            int activity = NewActivity("Gecko planning", DateTime.Today, "SA");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Gecko notes', " + activity + ", 'Acti')");
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (FullText.FullTextMain search = new FullText.FullTextMain())
+            {
+                search.Show();
+                Enter(search, "barEditItemSearch", "gecko");
+                typeof(FullText.FullTextMain).GetMethod("PerformQuery", flags).Invoke(search, null);
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(FullText.FullTextMain).GetField("backgroundWorker1", flags).GetValue(search);
+                for (DateTime until = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < until; ) System.Windows.Forms.Application.DoEvents();
+                FullText.FullTextDS ds = (FullText.FullTextDS)typeof(FullText.FullTextMain).GetField("fullTextDS", flags).GetValue(search);
+                Assert.Equal("Gecko planning", ds.Document[0]["ActivitySubject"]);
+            }
+        }
     }
 }
