@@ -463,5 +463,29 @@ namespace BrareVan.Tests
                 Assert.Equal("Gecko planning", ds.Document[0]["ActivitySubject"]);
             }
         }
+
+        // A second full-text search started while the first one's lookup still runs gets the
+        // lookup of its own documents: the document of an activity shows the activity's subject.
+        [Fact]
+        public void FullTextSecondSearchGetsItsOwnLookup()
+        {
+            int activity = NewActivity("Narwhal review", DateTime.Today, "SA");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Beluga notes', " + activity + ", 'Acti')");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Narwhal notes', " + activity + ", 'Acti')");
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (FullText.FullTextMain search = new FullText.FullTextMain())
+            {
+                search.Show();
+                Enter(search, "barEditItemSearch", "beluga");
+                typeof(FullText.FullTextMain).GetMethod("PerformQuery", flags).Invoke(search, null);
+                Enter(search, "barEditItemSearch", "narwhal");
+                typeof(FullText.FullTextMain).GetMethod("PerformQuery", flags).Invoke(search, null);
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(FullText.FullTextMain).GetField("backgroundWorker1", flags).GetValue(search);
+                for (DateTime until = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < until; ) System.Windows.Forms.Application.DoEvents();
+                FullText.FullTextDS ds = (FullText.FullTextDS)typeof(FullText.FullTextMain).GetField("fullTextDS", flags).GetValue(search);
+                Assert.Equal("Narwhal notes", ds.Document[0].Title);
+                Assert.Equal("Narwhal review", ds.Document[0]["ActivitySubject"]);
+            }
+        }
     }
 }

@@ -33,6 +33,11 @@ namespace BrareVan.FullText
         /// </summary>
         private BrareVan.Editors.FAssignmentMatch _amParent;
         private BrareVan.Editors.FMatchBuilder _mbParent;
+        /// <summary>
+        /// Set when a search refilled the document table while the previous lookup still ran. Its
+        /// completed handler then starts the lookup of the new rows.
+        /// </summary>
+        private bool _refilled;
         #endregion
 
         #region ***Designer stuff***
@@ -733,8 +738,12 @@ namespace BrareVan.FullText
         {
             // The worker gets a copy of the Document table so the background thread never touches
             // the table bound to gridView1. The enriched copy is merged back by DocumentId in
-            // backgroundWorker1_RunWorkerCompleted, on the UI thread.
-            backgroundWorker1.RunWorkerAsync(fullTextDS.Document.Copy());
+            // backgroundWorker1_RunWorkerCompleted, on the UI thread. A lookup still running, even
+            // a cancelled one, keeps the worker busy until its completed handler has run.
+            if (backgroundWorker1.IsBusy)
+                _refilled = true;
+            else
+                backgroundWorker1.RunWorkerAsync(fullTextDS.Document.Copy());
         }
 
         /// <summary>
@@ -1020,6 +1029,14 @@ namespace BrareVan.FullText
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // The lookup of an older search is dropped once a new search has refilled the table,
+            // and the lookup of the new rows starts.
+            if (_refilled)
+            {
+                _refilled = false;
+                GetParents();
+                return;
+            }
             // A cancelled run has no result to read. The grid then keeps the rows exactly as
             // the search query returned them, without company, contact, activity or project names.
             if (e.Cancelled || e.Result == null)
