@@ -487,5 +487,26 @@ namespace BrareVan.Tests
                 Assert.Equal("Narwhal review", ds.Document[0]["ActivitySubject"]);
             }
         }
+
+        // The full-text search's lookup names the company of a document whose parent is a company,
+        // also when another document found is linked to a company by hand.
+        [Fact]
+        public void FullTextLookupNamesTheParentCompany()
+        {
+            int linked = NewCompany("Okapi Linked ApS"), parent = NewCompany("Okapi Parent ApS");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType], [CompanyId]) VALUES ('Okapi quote', " + linked + ", 'Comp', " + linked + ")");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Okapi order', " + parent + ", 'Comp')");
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (FullText.FullTextMain search = new FullText.FullTextMain())
+            {
+                search.Show();
+                Enter(search, "barEditItemSearch", "okapi");
+                typeof(FullText.FullTextMain).GetMethod("PerformQuery", flags).Invoke(search, null);
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(FullText.FullTextMain).GetField("backgroundWorker1", flags).GetValue(search);
+                for (DateTime until = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < until; ) System.Windows.Forms.Application.DoEvents();
+                FullText.FullTextDS ds = (FullText.FullTextDS)typeof(FullText.FullTextMain).GetField("fullTextDS", flags).GetValue(search);
+                Assert.Equal("Okapi Parent ApS", ds.Document.Select("Title = 'Okapi order'")[0]["CompanyName"]);
+            }
+        }
     }
 }

@@ -793,10 +793,13 @@ namespace BrareVan.FullText
             {
                 // The adapter's select command text carries the token "- 999", which is replaced
                 // by the comma-joined id list. For ids 12 and 40 it becomes "12,40". Assigning
-                // SelectCommands back makes the next Fill use the edited text.
-                sc[1].CommandText = sc[1].CommandText.Replace("- 999", IdString);
+                // SelectCommands back makes the next Fill use the edited text. The text with the
+                // token is put back, as the stage of companies as parents runs the same command.
+                string CompanySql = sc[1].CommandText;
+                sc[1].CommandText = CompanySql.Replace("- 999", IdString);
                 ta.SelectCommands = sc;
                 ta.FillByCompanyList(RelationsLookup);
+                sc[1].CommandText = CompanySql;
 
                 foreach (FullTextDS.RelationsLookupRow row in RelationsLookup.Rows)
                 {
