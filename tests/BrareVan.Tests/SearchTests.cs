@@ -508,5 +508,27 @@ namespace BrareVan.Tests
                 Assert.Equal("Okapi Parent ApS", ds.Document.Select("Title = 'Okapi order'")[0]["CompanyName"]);
             }
         }
+
+        // Each document found of the same activity gets the activity's subject from the lookup.
+        [Fact]
+        public void FullTextLookupFillsEveryDocumentOfAnActivity()
+        {
+            int activity = NewActivity("Quokka visit", DateTime.Today, "SA");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Quokka agenda', " + activity + ", 'Acti')");
+            db.Execute("INSERT INTO [caltato].[Document] ([Title], [ParentId], [ParentType]) VALUES ('Quokka minutes', " + activity + ", 'Acti')");
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (FullText.FullTextMain search = new FullText.FullTextMain())
+            {
+                search.Show();
+                Enter(search, "barEditItemSearch", "quokka");
+                typeof(FullText.FullTextMain).GetMethod("PerformQuery", flags).Invoke(search, null);
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(FullText.FullTextMain).GetField("backgroundWorker1", flags).GetValue(search);
+                for (DateTime until = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < until; ) System.Windows.Forms.Application.DoEvents();
+                FullText.FullTextDS ds = (FullText.FullTextDS)typeof(FullText.FullTextMain).GetField("fullTextDS", flags).GetValue(search);
+                Assert.Equal(2, ds.Document.Count);
+                Assert.Equal("Quokka visit", ds.Document[0]["ActivitySubject"]);
+                Assert.Equal("Quokka visit", ds.Document[1]["ActivitySubject"]);
+            }
+        }
     }
 }

@@ -845,34 +845,34 @@ namespace BrareVan.FullText
                 foreach (FullTextDS.RelationsLookupRow row in RelationsLookup.Rows)
                 {
                     FullTextDS.DocumentRow[] rr = (FullTextDS.DocumentRow[])dt.Select("ParentId = " + row.ActivityId.ToString() + " AND ParentType = 'Acti'");
-                    if (rr.Length > 0)
+                    foreach (FullTextDS.DocumentRow sr in rr)
                     {
                         // An existing CompanyId, for example from a manual link, is kept. The
                         // activity's company is used only when none is set.
-                        if (rr[0].CompanyId == 0)
+                        if (sr.CompanyId == 0)
                         {
-                            rr[0].CompanyId = row.CompanyId;
-                            rr[0].CompanyName = row.CompanyName;
+                            sr.CompanyId = row.CompanyId;
+                            sr.CompanyName = row.CompanyName;
                         }
 
-                        rr[0].ContactId = row.ContactId;
-                        rr[0].ContactName = row.ContactName;
+                        sr.ContactId = row.ContactId;
+                        sr.ContactName = row.ContactName;
                         // Reading a null column of a typed DataSet row throws a
                         // StrongTypingException. The catch makes a missing ApplicantId count as
                         // "not an applicant".
                         try
                         {
                             if (row.ApplicantId > 0)
-                                rr[0].IsApplicant = 1;
+                                sr.IsApplicant = 1;
                         }
                         catch { }
-                        rr[0].ActivitySubject = row.Subject;
-                        rr[0].ActivityId = row.ActivityId;
+                        sr.ActivitySubject = row.Subject;
+                        sr.ActivityId = row.ActivityId;
 
-                        if (rr[0].ProjectId == 0)
+                        if (sr.ProjectId == 0)
                         {
-                            rr[0].ProjectId = row.ProjectId;
-                            rr[0].ProjectName = row.ProjectName;
+                            sr.ProjectId = row.ProjectId;
+                            sr.ProjectName = row.ProjectName;
                         }
                     }
                 }
