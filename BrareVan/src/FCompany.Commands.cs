@@ -680,7 +680,7 @@ namespace BrareVan
                 this.textEditCompany.Text = "";
                 this.textEditAddress.Text = "";
                 this.textEditCity.Text = "";
-                this.textEditPhone.Text = "";
+                this.textEdit9.Text = "";
                 this.textEditCVR.Text = "";
                 this.memoEditSubscriptionRules.Text = "";
                 this.memoEditOwners.Text = "";
@@ -693,7 +693,7 @@ namespace BrareVan
                     this.textEditCompany.Text = info[0];
                     this.textEditAddress.Text = info[1];
                     this.textEditCity.Text = info[2];
-                    this.textEditPhone.Text = info[3];
+                    this.textEdit9.Text = info[3];
                     this.textEditCVR.Text = info[4];
                     this.barEditItemNNMPreviewContainer.EditValue = info[0];
                     this.memoEditSubscriptionRules.Text = info[5];

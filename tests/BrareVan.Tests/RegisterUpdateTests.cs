@@ -138,6 +138,27 @@ namespace BrareVan.Tests
             finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
         }
 
+        // NNM > Preview of a fetched company shows the register's phone in the preview and leaves the phone the
+        // user typed in the company's own box.
+        [Fact]
+        public void PreviewLeavesTheCompanysOwnPhone()
+        {
+            int id = new NNE.NneMap().CleanByTdcId(4242, 0);
+            FormLayout.LoadLayouts();
+            FCompany editor = new FCompany();
+            editor.Show();
+            try
+            {
+                Call(editor, "OpenCompany", id);
+                Func<string, Control> box = name => (Control)typeof(FCompany).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+                MessageBoxes.Answer(DialogResult.OK, () => box("textEditPhone").Text = "70707070");
+                MessageBoxes.Answer(DialogResult.OK, () => Call(editor, "barSubItemNNMPreview_Popup", null, EventArgs.Empty));
+                Assert.Equal("66112233", box("textEdit9").Text);
+                Assert.Equal("70707070", box("textEditPhone").Text);
+            }
+            finally { MessageBoxes.Answer(DialogResult.No, editor.Close); }
+        }
+
         static BarItem Item(FCompany editor, string name)
         {
             return (BarItem)typeof(FCompany).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
