@@ -177,6 +177,9 @@ namespace BrareVan
               MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
                 // try to delete
+                // The deletes run on one connection in one transaction: when a step fails, the steps
+                // before it are rolled back, so the company keeps its contacts and links.
+                System.Data.SqlClient.SqlConnection conn = Defaults.Connection();
                 try
                 {
                     // occupation DataTable
@@ -195,6 +198,12 @@ namespace BrareVan
                     // create tableadapter for other things
                     DialogsDS.DeleteManagementDSTableAdapters.QueriesTableAdapter otherTA =
                         new BrareVan.DialogsDS.DeleteManagementDSTableAdapters.QueriesTableAdapter();
+                    conn.Open();
+                    System.Data.SqlClient.SqlTransaction tr = conn.BeginTransaction();
+                    occOtherTA.Connection = conn;
+                    occOtherTA.Transaction = tr;
+                    otherTA.Connection = conn;
+                    otherTA.Transaction = tr;
                     foreach (DialogsDS.DeleteManagementDS.OccupationRow ocRow in occDT.Rows)                            // for each occupation
                     {
                         // delete occuppation
@@ -212,18 +221,24 @@ namespace BrareVan
                         new BrareVan.DialogsDS.DeleteManagementDSTableAdapters.CompanyOrganizationTableAdapter();
                     DialogsDS.DeleteManagementDS.CompanyOrganizationDataTable corgDT =
                         new BrareVan.DialogsDS.DeleteManagementDS.CompanyOrganizationDataTable();
+                    corgTA.Connection = conn;
+                    corgTA.Transaction = tr;
                     corgTA.Fill(corgDT, CompId);
                     foreach (DialogsDS.DeleteManagementDS.CompanyOrganizationRow corgRow in corgDT.Rows)
                     {
                         corgTA.Delete(corgRow.FatherId, corgRow.DaughterId); 
                     }
                     otherTA.DeleteCompany(CompId);
+                    tr.Commit();
+                    conn.Dispose();
                     HistoryData.RemoveFromHistory(WindowType.wtCompany, CompId);
                     CompanyId = 0;
                     Close();
                 }
                 catch
                 {
+                    // Closing the connection rolls back the steps that were not committed.
+                    conn.Dispose();
                     XtraMessageBox.Show(ml.ml_string(1709, "One or more linked items prevents deletion."));
                 }
             }

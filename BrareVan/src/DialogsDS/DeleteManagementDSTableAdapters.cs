@@ -131,6 +131,8 @@ namespace BrareVan.DialogsDS.DeleteManagementDSTableAdapters {
 
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+
         private bool _clearBeforeFill;
 
         public OccupationOtherTableAdapter() {
@@ -168,6 +170,18 @@ namespace BrareVan.DialogsDS.DeleteManagementDSTableAdapters {
                     if ((this.CommandCollection[i] != null)) {
                         ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
+                }
+            }
+        }
+
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
                 }
             }
         }
@@ -247,6 +261,8 @@ namespace BrareVan.DialogsDS.DeleteManagementDSTableAdapters {
 
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+
         private bool _clearBeforeFill;
 
         public CompanyOrganizationTableAdapter() {
@@ -284,6 +300,30 @@ namespace BrareVan.DialogsDS.DeleteManagementDSTableAdapters {
                     if ((this.CommandCollection[i] != null)) {
                         ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
+                }
+            }
+        }
+
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
                 }
             }
         }
@@ -403,6 +443,8 @@ namespace BrareVan.DialogsDS.DeleteManagementDSTableAdapters {
 
         private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
 
+        private global::System.Data.SqlClient.SqlTransaction _transaction;
+
         public QueriesTableAdapter() {
         }
 
@@ -419,6 +461,18 @@ namespace BrareVan.DialogsDS.DeleteManagementDSTableAdapters {
                     if ((this.CommandCollection[i] != null)) {
                         ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
                     }
+                }
+            }
+        }
+
+        internal global::System.Data.SqlClient.SqlTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
                 }
             }
         }
